@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Acord.AcordPDFService.Acords {
+    class Acord3 {
+        public static List<GenerateData> GetPDFValues() {
+            List<GenerateData> MyGD = new List<GenerateData>();
+
+            Dictionary<string, string> Main = Helpers.ConcatPDFValues(Program.App.AppAgency.GetPDFValues(),
+                                                                      Program.App.Insured.GetPDFValues(),
+                                                                      Program.App.OtherForms.GeneralLiabilityNoticeOccurrence.GetPDFValues());
+            MyGD.Add(new GenerateData(Main, null));
+
+
+
+            return MyGD;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace Acord.AcordPDFService.Acords
+{
+    class SpecialEventApp
+    {
+        /// <summary>
+        /// Always one field set: agency, insured and special event application values.
+        /// </summary>
+        public static List<GenerateData> GetPDFValues()
+        {
+            List<GenerateData> genList = new List<GenerateData>();
+
+            var tempValues = Helpers.ConcatPDFValues(
+                Program.App.AppAgency.GetPDFValues(),
+                Program.App.Insured.GetPDFValues(),
+                Program.App.Supplementals.SpecialEventApp.GetPDFValues());
+
+            genList.Add(new GenerateData(tempValues));
+
+            return genList;
+        }
+    }
+}

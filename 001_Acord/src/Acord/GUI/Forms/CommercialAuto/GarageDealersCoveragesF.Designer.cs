@@ -1,0 +1,249 @@
+namespace Acord.GUI.Forms.CommercialAuto
+{
+    partial class GarageDealersCoveragesF
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.tsStatusAppName = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tlPanelMain = new System.Windows.Forms.TableLayoutPanel();
+            this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
+            this.panelPrevNext = new System.Windows.Forms.Panel();
+            this.btnNext = new System.Windows.Forms.Button();
+            this.btnPrevious = new System.Windows.Forms.Button();
+            this.panelBuildersRiskHeader = new System.Windows.Forms.Panel();
+            this.lblBusinessAutoCoverage = new System.Windows.Forms.Label();
+            this.tlPanelCoverage = new System.Windows.Forms.TableLayoutPanel();
+            this.panelHeaderForm = new System.Windows.Forms.Panel();
+            this.panelMenuForm = new System.Windows.Forms.Panel();
+            this.panelPPE = new System.Windows.Forms.Panel();
+            this.statusStrip.SuspendLayout();
+            this.tlPanelMain.SuspendLayout();
+            this.tlPanelBody.SuspendLayout();
+            this.panelPrevNext.SuspendLayout();
+            this.panelBuildersRiskHeader.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsStatusAppName});
+            this.statusStrip.Location = new System.Drawing.Point(0, 494);
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(792, 22);
+            this.statusStrip.TabIndex = 1;
+            this.statusStrip.Text = "statusStrip1";
+            // 
+            // tsStatusAppName
+            // 
+            this.tsStatusAppName.Name = "tsStatusAppName";
+            this.tsStatusAppName.Size = new System.Drawing.Size(56, 17);
+            this.tsStatusAppName.Text = "App Name";
+            // 
+            // tlPanelMain
+            // 
+            this.tlPanelMain.ColumnCount = 2;
+            this.tlPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 135F));
+            this.tlPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlPanelMain.Controls.Add(this.tlPanelBody, 1, 1);
+            this.tlPanelMain.Controls.Add(this.panelHeaderForm, 0, 0);
+            this.tlPanelMain.Controls.Add(this.panelMenuForm, 0, 1);
+            this.tlPanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlPanelMain.Location = new System.Drawing.Point(0, 0);
+            this.tlPanelMain.Name = "tlPanelMain";
+            this.tlPanelMain.RowCount = 2;
+            this.tlPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tlPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tlPanelMain.Size = new System.Drawing.Size(792, 494);
+            this.tlPanelMain.TabIndex = 2;
+            // 
+            // tlPanelBody
+            // 
+            this.tlPanelBody.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tlPanelBody.ColumnCount = 1;
+            this.tlPanelBody.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlPanelBody.Controls.Add(this.panelPrevNext, 0, 3);
+            this.tlPanelBody.Controls.Add(this.panelBuildersRiskHeader, 0, 0);
+            this.tlPanelBody.Controls.Add(this.tlPanelCoverage, 0, 1);
+            this.tlPanelBody.Controls.Add(this.panelPPE, 0, 2);
+            this.tlPanelBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlPanelBody.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.tlPanelBody.Location = new System.Drawing.Point(138, 33);
+            this.tlPanelBody.Name = "tlPanelBody";
+            this.tlPanelBody.RowCount = 4;
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.tlPanelBody.Size = new System.Drawing.Size(651, 458);
+            this.tlPanelBody.TabIndex = 2;
+            // 
+            // panelPrevNext
+            // 
+            this.panelPrevNext.Controls.Add(this.btnNext);
+            this.panelPrevNext.Controls.Add(this.btnPrevious);
+            this.panelPrevNext.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelPrevNext.Location = new System.Drawing.Point(4, 410);
+            this.panelPrevNext.Name = "panelPrevNext";
+            this.panelPrevNext.Size = new System.Drawing.Size(643, 44);
+            this.panelPrevNext.TabIndex = 11;
+            // 
+            // btnNext
+            // 
+            this.btnNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnNext.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNext.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnNext.Location = new System.Drawing.Point(563, 13);
+            this.btnNext.Name = "btnNext";
+            this.btnNext.Size = new System.Drawing.Size(75, 23);
+            this.btnNext.TabIndex = 607;
+            this.btnNext.TabStop = false;
+            this.btnNext.Text = "Next >";
+            this.btnNext.UseVisualStyleBackColor = true;
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+            // 
+            // btnPrevious
+            // 
+            this.btnPrevious.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPrevious.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnPrevious.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnPrevious.Location = new System.Drawing.Point(482, 13);
+            this.btnPrevious.Name = "btnPrevious";
+            this.btnPrevious.Size = new System.Drawing.Size(75, 23);
+            this.btnPrevious.TabIndex = 606;
+            this.btnPrevious.TabStop = false;
+            this.btnPrevious.Text = "< Previous";
+            this.btnPrevious.UseVisualStyleBackColor = true;
+            this.btnPrevious.Click += new System.EventHandler(this.btnPrevious_Click);
+            // 
+            // panelBuildersRiskHeader
+            // 
+            this.panelBuildersRiskHeader.Controls.Add(this.lblBusinessAutoCoverage);
+            this.panelBuildersRiskHeader.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelBuildersRiskHeader.Location = new System.Drawing.Point(4, 4);
+            this.panelBuildersRiskHeader.Name = "panelBuildersRiskHeader";
+            this.panelBuildersRiskHeader.Size = new System.Drawing.Size(643, 44);
+            this.panelBuildersRiskHeader.TabIndex = 10;
+            // 
+            // lblBusinessAutoCoverage
+            // 
+            this.lblBusinessAutoCoverage.AutoSize = true;
+            this.lblBusinessAutoCoverage.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblBusinessAutoCoverage.ForeColor = System.Drawing.Color.DimGray;
+            this.lblBusinessAutoCoverage.Location = new System.Drawing.Point(13, 13);
+            this.lblBusinessAutoCoverage.Margin = new System.Windows.Forms.Padding(0);
+            this.lblBusinessAutoCoverage.Name = "lblBusinessAutoCoverage";
+            this.lblBusinessAutoCoverage.Size = new System.Drawing.Size(192, 15);
+            this.lblBusinessAutoCoverage.TabIndex = 7;
+            this.lblBusinessAutoCoverage.Text = "Garage && Dealers Coverages";
+            // 
+            // tlPanelCoverage
+            // 
+            this.tlPanelCoverage.AutoScroll = true;
+            this.tlPanelCoverage.ColumnCount = 1;
+            this.tlPanelCoverage.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlPanelCoverage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlPanelCoverage.Location = new System.Drawing.Point(4, 55);
+            this.tlPanelCoverage.Name = "tlPanelCoverage";
+            this.tlPanelCoverage.RowCount = 1;
+            this.tlPanelCoverage.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelCoverage.Size = new System.Drawing.Size(643, 287);
+            this.tlPanelCoverage.TabIndex = 12;
+            // 
+            // panelHeaderForm
+            // 
+            this.tlPanelMain.SetColumnSpan(this.panelHeaderForm, 2);
+            this.panelHeaderForm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelHeaderForm.Location = new System.Drawing.Point(0, 0);
+            this.panelHeaderForm.Margin = new System.Windows.Forms.Padding(0);
+            this.panelHeaderForm.Name = "panelHeaderForm";
+            this.panelHeaderForm.Size = new System.Drawing.Size(792, 30);
+            this.panelHeaderForm.TabIndex = 3;
+            // 
+            // panelMenuForm
+            // 
+            this.panelMenuForm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMenuForm.Location = new System.Drawing.Point(0, 30);
+            this.panelMenuForm.Margin = new System.Windows.Forms.Padding(0);
+            this.panelMenuForm.Name = "panelMenuForm";
+            this.panelMenuForm.Size = new System.Drawing.Size(135, 464);
+            this.panelMenuForm.TabIndex = 4;
+            // 
+            // panelPPE
+            // 
+            this.panelPPE.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelPPE.Location = new System.Drawing.Point(1, 346);
+            this.panelPPE.Margin = new System.Windows.Forms.Padding(0);
+            this.panelPPE.Name = "panelPPE";
+            this.panelPPE.Size = new System.Drawing.Size(649, 60);
+            this.panelPPE.TabIndex = 13;
+            // 
+            // GarageDealersCoveragesF
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 516);
+            this.Controls.Add(this.tlPanelMain);
+            this.Controls.Add(this.statusStrip);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.ForeColor = System.Drawing.Color.Black;
+            this.MinimumSize = new System.Drawing.Size(800, 550);
+            this.Name = "GarageDealersCoveragesF";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Load += new System.EventHandler(this.Form_Load);
+            this.VisibleChanged += new System.EventHandler(this.CoveragesF_VisibleChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CoveragesF_FormClosing);
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.tlPanelMain.ResumeLayout(false);
+            this.tlPanelBody.ResumeLayout(false);
+            this.panelPrevNext.ResumeLayout(false);
+            this.panelBuildersRiskHeader.ResumeLayout(false);
+            this.panelBuildersRiskHeader.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel tsStatusAppName;
+        private System.Windows.Forms.TableLayoutPanel tlPanelMain;
+        private System.Windows.Forms.TableLayoutPanel tlPanelBody;
+        private System.Windows.Forms.Panel panelPrevNext;
+        private System.Windows.Forms.Button btnNext;
+        private System.Windows.Forms.Button btnPrevious;
+        private System.Windows.Forms.Panel panelHeaderForm;
+        private System.Windows.Forms.Panel panelMenuForm;
+        private System.Windows.Forms.Label lblBusinessAutoCoverage;
+        private System.Windows.Forms.Panel panelBuildersRiskHeader;
+        private System.Windows.Forms.TableLayoutPanel tlPanelCoverage;
+        private System.Windows.Forms.Panel panelPPE;
+    }
+}

@@ -1,0 +1,41 @@
+using Acord.Controls;
+using Acord.GUI.Parsers.CommercialAuto;
+using Acord.GUI.Parsings;
+using Acord.RulesEngine.GUI.Parsers.CommercialAuto;
+using Acord.Reports.Acord.CommercialAuto;
+using Acord.Tables.CommercialAuto;
+using Acord.Tables.DwellingFire;
+using Acord.Tables.General;
+using Acord.Tables.PersonalAuto;
+using Acord.Tables.TestTables;
+using System.Windows.Forms;
+using USD.ApplicationBlocks.USDControls;
+using USD.ApplicationBlocks.USDTags;
+
+namespace Acord.GUI.Forms.CommercialAuto
+{
+    public partial class UCTruckers : BaseUC
+    {
+        /// <summary>
+        /// Marks whether the current additional insured entry is being added, edited or deleted.
+        /// The explicit values 0 to 2 stay fixed if members are reordered.
+        /// </summary>
+        private enum enumAIRecord
+        {
+            Add = 0,
+            Edit = 1,
+            Delete = 2
+        }
+
+        /// <summary>
+        /// Tracks the same three actions for terminal entries, kept separate from additional
+        /// insured.
+        /// </summary>
+        private enum enumTerminalRecord
+        {
+            Add = 0,
+            Edit = 1,
+            Delete = 2
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using USD.Controls;
+using Misc;
+using AMS.Profile;
+using System.Xml.Serialization;
+using AMS.Forms;
+using XMLExchange;
+using USD.Refresher;
+using Payment;
+using AMS.Collections;
+using AMS.Forms.Actions;
+using PolicyData = System.Collections.Generic.List<PaymentOption>;
+using PolicyRefresher = USD.Refresher.Refresher<System.Collections.Generic.List<PaymentOption>>;
+using AMS.Data.AmsPoso;
+using Insurance.Definitions;
+using Insurance.Definitions.Params;
+using Insurance.Definitions.Results;
+using ConfiguratorAMSEPService;
+using FinanceCalculator;
+
+
+namespace Acord.GUI.Forms.FinanceOptions
+{
+    public partial class FinanceOptionsF : Form
+    {
+        /// <summary>
+        /// Company codes whose financing is handled offline; a code should appear in only one of
+        /// these two lists.
+        /// </summary>
+        static string[] OfflineFinanceCompanies = { "TORLANOR" };
+        /// <summary>
+        /// Company codes reached through an online service rather than handled offline.
+        /// </summary>
+        static string[] OnlineFinanceCompanies = { "AICC", "CONMAC" };
+
+        /// <summary>
+        /// The flag tells the calculation whether the deposit-required setting has just changed.
+        /// </summary>
+        private delegate void Calculate(bool bDepositRequiredChange);
+    }
+}

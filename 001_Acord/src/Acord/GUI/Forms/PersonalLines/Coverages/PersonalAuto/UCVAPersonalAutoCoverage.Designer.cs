@@ -1,0 +1,193 @@
+namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
+{
+    partial class UCVAPersonalAutoCoverage
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.tlPanelPersonalAuto = new System.Windows.Forms.TableLayoutPanel();
+            this.label12 = new System.Windows.Forms.Label();
+            this.fSUM = new System.Windows.Forms.ComboBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.fBodilyInjury = new System.Windows.Forms.ComboBox();
+            this.fPropertyDamage = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.fMedPayments = new System.Windows.Forms.ComboBox();
+            this.fSUMPropertyDamage = new System.Windows.Forms.ComboBox();
+            this.tlPanelPersonalAuto.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tlPanelPersonalAuto
+            // 
+            this.tlPanelPersonalAuto.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tlPanelPersonalAuto.ColumnCount = 2;
+            this.tlPanelPersonalAuto.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelPersonalAuto.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelPersonalAuto.Controls.Add(this.label12, 0, 4);
+            this.tlPanelPersonalAuto.Controls.Add(this.fSUM, 1, 2);
+            this.tlPanelPersonalAuto.Controls.Add(this.label14, 0, 2);
+            this.tlPanelPersonalAuto.Controls.Add(this.label2, 0, 0);
+            this.tlPanelPersonalAuto.Controls.Add(this.label4, 0, 1);
+            this.tlPanelPersonalAuto.Controls.Add(this.fBodilyInjury, 1, 0);
+            this.tlPanelPersonalAuto.Controls.Add(this.fPropertyDamage, 1, 1);
+            this.tlPanelPersonalAuto.Controls.Add(this.label1, 0, 3);
+            this.tlPanelPersonalAuto.Controls.Add(this.fMedPayments, 1, 4);
+            this.tlPanelPersonalAuto.Controls.Add(this.fSUMPropertyDamage, 1, 3);
+            this.tlPanelPersonalAuto.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlPanelPersonalAuto.Location = new System.Drawing.Point(0, 0);
+            this.tlPanelPersonalAuto.Margin = new System.Windows.Forms.Padding(0);
+            this.tlPanelPersonalAuto.Name = "tlPanelPersonalAuto";
+            this.tlPanelPersonalAuto.RowCount = 5;
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelPersonalAuto.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tlPanelPersonalAuto.Size = new System.Drawing.Size(400, 152);
+            this.tlPanelPersonalAuto.TabIndex = 14;
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label12.Location = new System.Drawing.Point(4, 121);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(192, 30);
+            this.label12.TabIndex = 118;
+            this.label12.Text = "Medical Payments";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fSUM
+            // 
+            this.fSUM.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.fSUM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fSUM.FormattingEnabled = true;
+            this.fSUM.Location = new System.Drawing.Point(203, 64);
+            this.fSUM.Name = "fSUM";
+            this.fSUM.Size = new System.Drawing.Size(193, 23);
+            this.fSUM.TabIndex = 112;
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label14.Location = new System.Drawing.Point(4, 61);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(192, 29);
+            this.label14.TabIndex = 118;
+            this.label14.Text = "SUM";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label2.Location = new System.Drawing.Point(4, 1);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(192, 29);
+            this.label2.TabIndex = 10;
+            this.label2.Text = "Bodily Injury";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label4.Location = new System.Drawing.Point(4, 31);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(192, 29);
+            this.label4.TabIndex = 115;
+            this.label4.Text = "Property Damage";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fBodilyInjury
+            // 
+            this.fBodilyInjury.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.fBodilyInjury.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fBodilyInjury.FormattingEnabled = true;
+            this.fBodilyInjury.Location = new System.Drawing.Point(203, 4);
+            this.fBodilyInjury.Name = "fBodilyInjury";
+            this.fBodilyInjury.Size = new System.Drawing.Size(193, 23);
+            this.fBodilyInjury.TabIndex = 100;
+            // 
+            // fPropertyDamage
+            // 
+            this.fPropertyDamage.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.fPropertyDamage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fPropertyDamage.FormattingEnabled = true;
+            this.fPropertyDamage.Location = new System.Drawing.Point(203, 34);
+            this.fPropertyDamage.Name = "fPropertyDamage";
+            this.fPropertyDamage.Size = new System.Drawing.Size(193, 23);
+            this.fPropertyDamage.TabIndex = 102;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label1.Location = new System.Drawing.Point(4, 91);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(192, 29);
+            this.label1.TabIndex = 119;
+            this.label1.Text = "SUM Property Damage";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fMedPayments
+            // 
+            this.fMedPayments.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.fMedPayments.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fMedPayments.FormattingEnabled = true;
+            this.fMedPayments.Location = new System.Drawing.Point(203, 124);
+            this.fMedPayments.Name = "fMedPayments";
+            this.fMedPayments.Size = new System.Drawing.Size(193, 23);
+            this.fMedPayments.TabIndex = 114;
+            // 
+            // fSUMPropertyDamage
+            // 
+            this.fSUMPropertyDamage.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.fSUMPropertyDamage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.fSUMPropertyDamage.FormattingEnabled = true;
+            this.fSUMPropertyDamage.Location = new System.Drawing.Point(203, 94);
+            this.fSUMPropertyDamage.Name = "fSUMPropertyDamage";
+            this.fSUMPropertyDamage.Size = new System.Drawing.Size(193, 23);
+            this.fSUMPropertyDamage.TabIndex = 113;
+            // 
+            // UCVAPersonalAutoCoverage
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tlPanelPersonalAuto);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.Name = "UCVAPersonalAutoCoverage";
+            this.Size = new System.Drawing.Size(400, 152);
+            this.Load += new System.EventHandler(this.Form_Load);
+            this.tlPanelPersonalAuto.ResumeLayout(false);
+            this.tlPanelPersonalAuto.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel tlPanelPersonalAuto;
+        private System.Windows.Forms.ComboBox fBodilyInjury;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.ComboBox fPropertyDamage;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.ComboBox fMedPayments;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.ComboBox fSUM;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox fSUMPropertyDamage;
+    }
+}

@@ -1,0 +1,3 @@
+namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
+{
+}
