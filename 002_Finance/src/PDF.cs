@@ -140,8 +140,23 @@ namespace Finance
             string m_ResultShortFile;                       // Только имя создаваемого файла
 
             #region DLL из PDF.nf:
-            [DllImport("PDFDoc.dll", EntryPoint = "_PDF_MakeFromTemplate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-            public static extern bool PDF_MakeFromTemplate([MarshalAs(UnmanagedType.LPStr)] string values, [MarshalAs(UnmanagedType.LPArray)] byte[] error);
+            // The PDFDoc library (003): the "key=value" lines become its value collection, and its
+            // error text is written into the caller's buffer.
+            public static bool PDF_MakeFromTemplate(string values, byte[] error)
+            {
+                var nvl = new System.Collections.Specialized.NameValueCollection();
+                foreach (string line in values.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int eq = line.IndexOf('=');
+                    if (eq > 0)
+                        nvl[line.Substring(0, eq)] = global::PDFDoc.PDFDoc.Encode(line.Substring(eq + 1));
+                }
+                string err;
+                bool ok = global::PDFDoc.PDFDoc.MakeFromTemplate(nvl, (int?)null, out err);
+                byte[] text = System.Text.Encoding.Default.GetBytes(err ?? "");
+                Array.Copy(text, error, Math.Min(text.Length, error.Length));
+                return ok;
+            }
             #endregion
 
             /// <summary>

@@ -14,7 +14,7 @@ namespace PDFDoc
     {
         public static class PageSize
         {
-            public static Rect LETTER { get { return new Rect(iTextSharp.text.PageSize.LETTER.Width, iTextSharp.text.PageSize.LETTER.Height); } }
+            public static Rect LETTER { get { return new Rect(iTextSharp.text.PageSize.Letter.Width, iTextSharp.text.PageSize.Letter.Height); } }
         }
 
         private const double LegacyTextShiftY = 0.7;
@@ -463,7 +463,9 @@ namespace PDFDoc
                                                 // White pixels become transparent so the image does
                                                 // not cover whatever lies under the box.
                                                 bmp.MakeTransparent(System.Drawing.Color.White);
-                                                var image = iTextSharp.text.Image.GetInstance(bmp, System.Drawing.Imaging.ImageFormat.Png);
+                                                var png = new MemoryStream();
+                                                bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                                                var image = iTextSharp.text.Image.GetInstance(png.ToArray());
                                                 // The image is fitted within lx by ly keeping its
                                                 // aspect ratio, and its top-left corner sits at the
                                                 // box's top-left corner.
@@ -809,9 +811,9 @@ namespace PDFDoc
         {
             if ((field.fldtype & 3) != 0)
             {
-                canvas.SetRGBColorStroke(TTemplateField.GetRed(field.textColor), TTemplateField.GetGreen(field.textColor),
+                canvas.SetRgbColorStroke(TTemplateField.GetRed(field.textColor), TTemplateField.GetGreen(field.textColor),
                                          TTemplateField.GetBlue(field.textColor));
-                canvas.SetRGBColorFill(TTemplateField.GetRed(field.bgColor), TTemplateField.GetGreen(field.bgColor),
+                canvas.SetRgbColorFill(TTemplateField.GetRed(field.bgColor), TTemplateField.GetGreen(field.bgColor),
                                        TTemplateField.GetBlue(field.bgColor));
                 canvas.SetLineWidth((float)field.lineWidth);
                 var x1 = field.x;
@@ -847,8 +849,8 @@ namespace PDFDoc
 
         private static void DrawFieldCell(PdfContentByte canvas, TTemplateField field)
         {
-            canvas.SetRGBColorStroke(TTemplateField.GetRed(field.textColor), TTemplateField.GetGreen(field.textColor), TTemplateField.GetBlue(field.textColor));
-            canvas.SetRGBColorFill(TTemplateField.GetRed(field.bgColor), TTemplateField.GetGreen(field.bgColor), TTemplateField.GetBlue(field.bgColor));
+            canvas.SetRgbColorStroke(TTemplateField.GetRed(field.textColor), TTemplateField.GetGreen(field.textColor), TTemplateField.GetBlue(field.textColor));
+            canvas.SetRgbColorFill(TTemplateField.GetRed(field.bgColor), TTemplateField.GetGreen(field.bgColor), TTemplateField.GetBlue(field.bgColor));
             canvas.SetLineWidth((float)field.lineWidth);
             canvas.NewPath();
             canvas.MoveTo(field.x, field.y);
@@ -953,7 +955,7 @@ namespace PDFDoc
         {
             using (var ms = new MemoryStream())
             {
-                using (var document = new Document(iTextSharp.text.PageSize.LETTER))
+                using (var document = new Document(iTextSharp.text.PageSize.Letter))
                 {
                     using (var writer = PdfWriter.GetInstance(document, ms))
                     {
@@ -980,7 +982,7 @@ namespace PDFDoc
             error = string.Empty;
             try
             {
-                var document = new Document(iTextSharp.text.PageSize.LETTER);
+                var document = new Document(iTextSharp.text.PageSize.Letter);
                 // The FileStream is not disposed directly. It is left to close along with the
                 // writer.
                 var writer = PdfWriter.GetInstance(document, new FileStream(fileName, FileMode.Create));

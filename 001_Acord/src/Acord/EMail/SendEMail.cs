@@ -355,7 +355,7 @@ namespace Acord.EMail
 							if (SendProcessFlag == SendActionFlag.Proceeding)
 							{
 								// Send throw USD.SendMail
-								Mail.SendThroughNewUSDMail(msg, 
+								Mail.SendThroughNewOBTEDEXMail(msg, 
 																producerName, 
 																userName,
 															 	Program.Name, 
