@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Acord.CustomClass;
-using Acord.XMLSerialization.TagSerialization;
+using static Acord.XMLSerialization.TagSerialization;
 using USD.Controls;
 using OBTEDEX.Tags;
 

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using Acord.CustomClass;
 using USD.Sys;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 
 namespace Acord
 {

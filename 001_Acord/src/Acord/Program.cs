@@ -20,12 +20,11 @@ using USD.Refresher;
 using USD.Sys;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Forms.NYState;
 using OBTEDEX.Tags.Acord.PersonalLines;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Serialization;
 
 namespace Acord
 {

@@ -1,4 +1,3 @@
-using OBTEDEX.Libraries;
 using System;
 
 namespace Acord

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using USD.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Preferences;
 
 namespace Acord
 {

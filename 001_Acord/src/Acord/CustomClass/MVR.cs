@@ -1,5 +1,4 @@
 using System;
-using OBTEDEX.OBTEDEXControls;
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
 using OBTEDEX;

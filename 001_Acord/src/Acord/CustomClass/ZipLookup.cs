@@ -4,17 +4,13 @@ namespace Acord.CustomClass {
 	using USD.Common;
 	using USD.Controls;
 	using USD.Collections;
-	using USD.Controls.DOM;
 
 	using System;
 	using System.IO;
 	using System.Text.RegularExpressions;
 	using System.Windows.Forms;
-	using USD.Common.TemplateEngines;
 	using USD.Data;
 	using OBTEDEX.Tags;
-	using USD.Common.DOM;
-	using USD.Controls.DOM.Interfaces;
 
 	public static class ZipLookup {
 		public static string OnlyZip(string Address1, string Address2, string City, string State, string Zip, string County)

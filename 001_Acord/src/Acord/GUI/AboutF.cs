@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Acord.GUI.EMail;
 using Acord.CustomClass;
-using USDCommon;
 
 namespace Acord.GUI
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ACORD_Lib;
-using ACORD_Lib.Class;
 using USD.Services;
-using USD.Services.Search;
 
 using Acord.ExtensionMethods;
 using Acord.CustomClass;

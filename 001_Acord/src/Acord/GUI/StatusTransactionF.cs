@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.CustomClass;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.StatusTransaction;
+using static OBTEDEX.Tags.Acord.StatusTransaction;
 
 using Acord.GUI.SmallForms;
 

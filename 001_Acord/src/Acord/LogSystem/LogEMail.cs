@@ -4,13 +4,12 @@ using System.Xml;
 using System.Xml.XPath;
 using System.IO;
 
-using USD.Common.ExtensionMethods;
 using OBTEDEX.Tags;
 using USD.Common;
 using USD.Common.Helpers;
 
 using Acord.XMLSerialization;
-using Acord.EMail.SendEMail;
+using static Acord.EMail.SendEMail;
 using Acord.ExtensionMethods;
 
 namespace Acord.LogSystem

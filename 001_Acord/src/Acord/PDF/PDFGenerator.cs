@@ -7,7 +7,6 @@ using Acord.CustomClass;
 using Pdf;
 using USD.Collections;
 using USD.Common;
-using USD.Parsers;
 using OBTEDEX.Tags.Acord.PDF;
 
 namespace Acord.PDF

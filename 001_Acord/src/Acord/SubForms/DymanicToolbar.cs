@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Acord.GUI.SubForms;
-using USD.Resources;
 using OBTEDEX.Tags;
 
 #endregion

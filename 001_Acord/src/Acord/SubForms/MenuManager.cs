@@ -16,7 +16,7 @@ using Acord.GUI.SubForms;
 using Acord.GUI.USDApplication;
 using Acord.ImportExport.DBIII;
 using Acord.LogSystem;
-using Acord.PDF.PDFTemplateHelper;
+using static Acord.PDF.PDFTemplateHelper;
 using OBTEDEX.Tags;
 using Acord.CustomClass;
 using USD.Collections;

@@ -11,7 +11,6 @@ using USD.Common.Helpers;
 using USD.Common;
 using OBTEDEX.Tags;
 
-using TagSerialization;
 using Acord.Attributes;
 
 namespace Acord.XMLSerialization

@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 using USD.Controls;
 using USD.Common;
-using OBTEDEX.Tags.Acord.Policies;
 
 using Acord.ExtensionMethods;
 using DateTimeClass = USD.Common.DateTimeClass;

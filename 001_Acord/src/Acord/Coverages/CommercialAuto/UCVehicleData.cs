@@ -13,11 +13,10 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 using USD.Collections;
 using USD.Common;
 using USD.Controls;
-using USD.Resources.Data;
 
 namespace Acord.Coverages.CommercialAuto
 {

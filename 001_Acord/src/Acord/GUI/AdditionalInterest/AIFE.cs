@@ -12,7 +12,6 @@ using Acord.GUI.Forms;
 using Acord.GUI.SmallForms;
 using Acord.ExtensionMethods;
 
-using Acord.GUI.SelectedRecords;
 
 
 namespace Acord.GUI.AdditionalInterest

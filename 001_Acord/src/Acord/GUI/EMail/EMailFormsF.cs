@@ -1,24 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Acord.Document;
-using USDTags;
-using USDResources;
-using USDData;
 using Microsoft.Win32;
 using System.IO;
-using Acord.DataClasses;
-using USDNet;
 using USD.Refresher;
-using USD.Refresher.Services;
 using Acord.GUI.PDF;
-using Acord.GUI.PDF.CtrlClasses;
-using USDCommon;
 using Acord.CustomClass;
 using Acord.GUI.EMail;
-using Acord.GUI.Settings;
 using Acord.EMail;
-using Acord.GUI.Agency;
 
 namespace Acord.GUI.EMail
 {

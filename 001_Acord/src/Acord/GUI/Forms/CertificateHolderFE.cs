@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using USD.Common;
 using USD.Collections;
 using OBTEDEX.Tags;
-using USD.Insurance;
 using USD.Controls;
 
 using Acord.GUI.Forms.CertificateHelpers;

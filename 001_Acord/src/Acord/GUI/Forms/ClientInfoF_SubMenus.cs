@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
-using Acord.GUI.Cards;
-using Acord.GUI.Forms.Client;
 using Acord.GUI.Locations;
 using USD.Common;
-using USD.Insurance.Acord101.Forms.Client;
-using USD.Services.Services;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Master;
 using AddressInfoRecord = OBTEDEX.Tags.Acord.Insured.LocationInfo.LocationInfoRecord.AddressInfo.AddressInfoRecord;
 
 namespace Acord.GUI.Forms

@@ -22,7 +22,6 @@ using Acord.CustomClass;
 using OBTEDEX.Tags.Acord.Coverages.Binder;
 using OBTEDEX.Tags.Acord.PersonalLines;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
-using Acord.GUI.Helpers;
 
 namespace Acord.GUI.Forms
 {

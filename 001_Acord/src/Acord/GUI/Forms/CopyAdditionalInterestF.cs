@@ -21,9 +21,8 @@ using Acord.CustomClass;
 using OBTEDEX.Tags.Acord.Coverages.Binder;
 using OBTEDEX.Tags.Acord.PersonalLines;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
-using Acord.GUI.Helpers;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence;
-using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCAdditionalInterests;
+using static OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCAdditionalInterests;
 
 namespace Acord.GUI.Forms
 {

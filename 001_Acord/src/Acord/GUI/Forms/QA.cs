@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using USD.GUIControls;
 using myFuns = USD.Common;
 using OBTEDEX.Tags;
 

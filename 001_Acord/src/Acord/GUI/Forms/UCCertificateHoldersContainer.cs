@@ -8,11 +8,8 @@ using System.Collections.Generic;
 
 using USD.Common;
 using USD.Collections;
-using OBTEDEX.Tags.Acord.Common;
 
 using Acord;
-using Acord.Agency;
-using Acord.Language;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.CertificateHelpers;
 

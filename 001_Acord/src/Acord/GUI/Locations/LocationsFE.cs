@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using OBTEDEX.Tags;
 
 using Acord.GUI.Locations;
-using OBTEDEX.Tags.Acord.Insured.LocationInfo;
+using static OBTEDEX.Tags.Acord.Insured.LocationInfo;
 namespace Acord.GUI.Locations
 {
     public partial class LocationsFE : Form

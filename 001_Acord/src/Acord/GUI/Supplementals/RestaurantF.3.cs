@@ -4,11 +4,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using USD.Common;
-using USD.GUI;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Refresher;
-using OBTEDEX.Tags.Refresher.Binding;
-using OBTEDEX.Tags.XDocumentClasses;
 using Acord.GUI.SmallForms;
 using Acord.ExtensionMethods;
 

@@ -1,18 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using OBTEDEX.Tags.Acord.CommercialPackagePart;
-using OBTEDEX.Tags.Acord.Property;
-using OBTEDEX.Tags.Acord.IL.RestaurantSubTabOrder;
-using OBTEDEX.Tags.Acord.Supplementals.RestaurantQuestions;
-using OBTEDEX.Tags.Acord.Supplementals.Restaurant;
-using OBTEDEX.Tags.Acord.IL;
-using OBTEDEX.Tags.Acord.IL.IL103;
-using OBTEDEX.Tags.Acord.Location;
-using OBTEDEX.Tags.Acord.Coverage.GeneralLiability;
-using OBTEDEX.Tags.Acord.Coverage.BugAndBk;
-using OBTEDEX.Tags.Acord.Coverage.FireMed;
-using OBTEDEX.Tags.Acord.Coverage;
+using static OBTEDEX.Tags.Acord.Supplementals.RestaurantQuestions;
+using static OBTEDEX.Tags.Acord.Supplementals.Restaurant;
 using OBTEDEX.Tags.Acord.BusinessDescription;
 
 namespace Acord.GUI.Supplementals

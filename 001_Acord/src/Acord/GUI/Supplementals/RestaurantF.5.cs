@@ -5,7 +5,6 @@ using System.Linq;
 
 using OBTEDEX.Tags;
 using USD.Services;
-using USD.Insurance;
 using Acord.PDF;
 using Acord.GUI.SmallForms;
 

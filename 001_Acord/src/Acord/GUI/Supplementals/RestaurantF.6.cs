@@ -12,9 +12,6 @@ namespace Acord.GUI.Supplementals {
 
 	using USD.Controls;
 	using USD.Common;
-	using USD.Common.FileTypes;
-	using USD.Common.Printing;
-	using USD.Controls.ENP;
 
 	using Acord.GUI;
 	using Acord.GUI.SmallForms;

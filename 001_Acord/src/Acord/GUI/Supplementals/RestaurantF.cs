@@ -10,7 +10,7 @@ using Acord.SubForms;
 using USD.Common;
 using USD.Common.Helpers;
 using USD.Controls;
-using OBTEDEX.Tags.Acord.Supplementals.RestaurantQuestions.Questions;
+using static OBTEDEX.Tags.Acord.Supplementals.RestaurantQuestions.Questions;
 
 namespace Acord.GUI.Supplementals
 {

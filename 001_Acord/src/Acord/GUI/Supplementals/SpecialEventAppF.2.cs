@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using Acord.ExtensionMethods.WinForm;
 using myF = Acord.GUI.Main.Share.fSUPP_Share;
 
 using USD;
-using USD.Core;
-using USD.Parsers;
 using USD.Refresher;
-using USD.WinForms;
 
 using USDCOLLECTIONS = USDCollections;
 

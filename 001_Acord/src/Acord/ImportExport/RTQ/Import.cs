@@ -11,8 +11,6 @@ using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 using OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.GeneralAnswers;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.RTQ;
-using OBTEDEX.Tags.RTQ.Contractors;
 
 namespace Acord.ImportExport.RTQ
 {

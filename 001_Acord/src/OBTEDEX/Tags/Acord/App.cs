@@ -11,7 +11,6 @@ using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 using OBTEDEX.Tags.Acord.Coverages.Proposal;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage;
-using OBTEDEX.Tags.Acord.Coverages.PropertyCoverageEvidence;
 using OBTEDEX.Tags.Acord.Coverages.PropertyEvidence;
 using OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess;
 using OBTEDEX.Tags.Acord.Coverages.WorkersComp;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OBTEDEX.Common;
-using OBTEDEX.Tags.Acord.Defaults;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Acord.Standard;
 using Acord.ExtensionMethods.Convert;
 
 namespace OBTEDEX.Tags.Acord

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using USD;
 using USD.Common;
 using USD.Controls;
-using USD.Insurance;
-using USD.MainApplication;
 using OBTEDEX.Tags.Acord.Bonds.LiquorLicenseBond;
 
 namespace Acord.GUI.Bonds.LiquorLicenseBond

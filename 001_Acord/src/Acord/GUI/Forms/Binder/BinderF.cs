@@ -4,15 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using Acord.Reports;
 using Acord.GUI.Forms.CertificateHelpers;
-using Acord.ExceptionsTranslator;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using Acord.Processing;
 
 using OBTEDEX.Tags.Acord.Coverages.Binder;
-using OBTEDEX.Tags.TagExt;
 
 namespace Acord.GUI.Forms.Binder
 {

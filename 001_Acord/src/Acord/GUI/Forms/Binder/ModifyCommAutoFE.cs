@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.ACORD;
-using USD.Common.Controls;
-using OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
-using OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder;
+using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
+using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder;
 
 namespace Acord.GUI.Forms.Binder
 {

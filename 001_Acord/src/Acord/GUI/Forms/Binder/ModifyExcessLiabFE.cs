@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder;
-using OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess;
+using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder;
+using static OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess;
 using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms.Binder

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
+using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
 using T = OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder;
 
 namespace Acord.GUI.Forms.Binder

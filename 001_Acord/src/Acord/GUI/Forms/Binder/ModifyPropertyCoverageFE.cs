@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
+using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage;
 using Acord.CustomClass;
 using Acord.GUI.Forms.PropertyCoverage;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Tags.Acord.Coverages.BuildersRisk.SpecificJob.CausesLoss.Item;
+using static OBTEDEX.Tags.Acord.Coverages.BuildersRisk.SpecificJob.CausesLoss.Item;
 
 namespace Acord.GUI.Forms.BuildersRisk
 {

@@ -4,7 +4,6 @@ using System.Data;
 
 using System.Windows.Forms;
 using Acord.GUI.SubForms;
-using Acord.GUI.Forms.Insurers;
 using OBTEDEX.Tags.Acord.Coverages.CertificateHolders;
 using OBTEDEX.Tags.Acord.Rolodex;
 using Acord.ExtensionMethods.Convert;

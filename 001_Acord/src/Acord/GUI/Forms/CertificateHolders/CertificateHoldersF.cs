@@ -2,12 +2,10 @@
 
 using System;
 using System.Windows.Forms;
-using USD.API;
 using Acord.CustomClass;
 using Acord.Rolodex;
 using Acord.SubForms;
 using USD.Common.Helpers;
-using USD.IFWin;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags.Acord.Coverages.CertificateHolders;

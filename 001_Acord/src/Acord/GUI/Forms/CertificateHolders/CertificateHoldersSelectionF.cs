@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using OBTEDEX.Tags;
-using USD.COM;
-using Acord.GUI.Forms.USD;
-using USD.Exceptions;
-using OBTEDEX.Tags.Collection;
 
 using GuiGod = USD.GUI.God;
 using IFace = USD.Interfaces;

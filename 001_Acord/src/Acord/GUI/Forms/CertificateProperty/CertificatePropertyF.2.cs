@@ -9,9 +9,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
     using OBTEDEX.Tags.Acord.Coverages.CertificateProperty;
 
     using USD.Controls;
-    using USD.Data.ExtensionMethods;
     using Acord.ExtensionMethods.Convert;
-    using Acord.ExtensionMethods.USDCollections;
 
     public partial class CertificatePropertyF : System.Windows.Forms.Form {
         private void LocationFillDDL() {

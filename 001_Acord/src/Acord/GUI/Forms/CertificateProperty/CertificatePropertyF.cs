@@ -1,20 +1,15 @@
 using System;
 using System.Windows.Forms;
-using Acord.Lookups;
 using Acord.Rolodex;
 using Acord.CustomClass;
 using Acord.SubForms;
-using Acord.Lookup;
 using System.Drawing;
 using Acord.GUI.SubForms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Maps;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.CertificateProperty;
-using OBTEDEX.Tags.Acord.Lookups;
-using USD.Lookup;
 using USD.Controls;
 
 namespace Acord.GUI.Forms.CertificateProperty

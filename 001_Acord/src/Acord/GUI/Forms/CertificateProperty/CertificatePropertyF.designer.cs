@@ -1,11 +1,9 @@
-using Acord.GUI.Controls;
 using Acord.Rolodex;
 using USD.Controls;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Coverages.CertificateProperty.PropertyTag;
-using OBTEDEX.Tags.Acord.Coverages.GeneralLiability.CoverageTag;
+using static OBTEDEX.Tags.Acord.Coverages.CertificateProperty.PropertyTag;
 
 namespace Acord.GUI.Forms.CertificateProperty {
 	partial class CertificatePropertyF {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
 namespace Acord.GUI.Forms.CommercialAuto
 {
 	public class AZCommAutoCoverageF : Form

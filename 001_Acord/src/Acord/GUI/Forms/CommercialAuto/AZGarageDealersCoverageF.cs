@@ -9,8 +9,8 @@ using USD.Common;
 using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
 using OBTEDEX.Tags.Acord.Insured;
 
 #endregion

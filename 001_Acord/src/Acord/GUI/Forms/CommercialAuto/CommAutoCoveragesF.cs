@@ -3,15 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Acord.CustomClass;
-using Acord.GUI.States.CommercialAuto.AZ;
-using Acord.GUI.States.CommercialAuto.FL;
-using Acord.GUI.States.CommercialAuto.GA;
-using Acord.GUI.States.CommercialAuto.NJ;
-using Acord.GUI.States.CommercialAuto.NV;
-using Acord.GUI.States.CommercialAuto.NY;
-using Acord.GUI.States.CommercialAuto.TX;
 
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.States;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using Acord.Data;
 using USD.Common;

@@ -11,12 +11,12 @@ using USD.Controls;
 using Acord.GUI.SmallForms;
 using Acord.ExtensionMethods;
 using Acord.PDF;
-using Acord.PDF.DocumentsValidation;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto.DTF802;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto.MV82;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static Acord.PDF.DocumentsValidation;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto.DTF802;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto.MV82;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
 using OBTEDEX.Tags.Acord.Insured;
 
 #endregion Using Directives

@@ -11,7 +11,7 @@ using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
 using OBTEDEX.Controls;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
 
 using Acord.CustomClass;
 using OBTEDEXCommon = OBTEDEX.Common;

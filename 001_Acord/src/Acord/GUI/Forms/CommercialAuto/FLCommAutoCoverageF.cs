@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using System.IO;
-using Acord.Controls;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 

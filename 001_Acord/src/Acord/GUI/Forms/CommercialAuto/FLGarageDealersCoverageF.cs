@@ -8,9 +8,9 @@ namespace Acord.GUI.Forms.CommercialAuto {
     using USD.Controls;
     using OBTEDEX.Tags.Acord;
     using OBTEDEX.Tags.Acord.BaseItems;
-    using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto;
-    using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
-    using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
+    using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto;
+    using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
+    using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
     using GKComprehensiveRecord = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.FLGarageDealersTag.GarageKeepers.GKComprehensive.GKComprehensiveRecord;
     using GKCollisionRecord = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.FLGarageDealersTag.GarageKeepers.GKCollision.GKCollisionRecord;
     using PDComprehensiveRecord = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.FLGarageDealersTag.PhysicalDamage.PDComprehensive.PDComprehensiveRecord;

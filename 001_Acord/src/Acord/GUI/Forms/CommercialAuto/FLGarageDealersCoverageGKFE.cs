@@ -9,11 +9,6 @@ using System.Drawing;
 using USD.Controls;
 
 using Acord;
-using Acord.Policy;
-using Acord.Forms;
-using Acord.Library.SystemTables;
-using Acord.Org;
-using Acord.Person;
 
 using USD.Common;
 

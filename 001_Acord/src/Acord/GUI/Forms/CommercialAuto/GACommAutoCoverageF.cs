@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
 using Acord.ExtensionMethods.Convert;
 using Acord.ExtensionMethods;
 using GA = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages.GA;
 using Convert = Acord.ExtensionMethods.Convert.ToDecimalExt;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

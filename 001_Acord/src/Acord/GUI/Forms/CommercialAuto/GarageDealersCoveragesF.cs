@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Acord.CustomClass;
-using Acord.FormGlobal;
 using Acord.GUI.SubForms;
 using Acord.GUI.SmallForms;
-using Acord.Parser;
 using Acord.PDF;
 using Acord.SubForms;
 

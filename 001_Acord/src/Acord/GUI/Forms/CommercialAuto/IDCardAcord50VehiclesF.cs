@@ -4,12 +4,12 @@ using System.Windows.Forms;
 
 using Acord.ExtensionMethods.Convert;
 using Acord.PDF;
-using Acord.PDF.DocumentsValidation;
+using static Acord.PDF.DocumentsValidation;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {
     using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-    using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+    using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 
     public partial class IDCardAcord50VehiclesF : Form
     {

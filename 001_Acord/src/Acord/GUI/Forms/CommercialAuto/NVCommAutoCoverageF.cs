@@ -5,8 +5,8 @@ using System.Linq;
 using System.Xml.Linq;
 
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
 
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;

@@ -5,7 +5,7 @@ using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

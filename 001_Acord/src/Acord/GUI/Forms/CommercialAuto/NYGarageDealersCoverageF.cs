@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
 
 namespace Acord.GUI.Forms.CommercialAuto {
 	public partial class NYGarageDealersCoverageF : UserControl {

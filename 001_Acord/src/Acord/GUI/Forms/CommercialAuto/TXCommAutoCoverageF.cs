@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 

@@ -7,13 +7,12 @@ using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Insured;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
-using OBTEDEX.Tags.Acord.Coverages.GeneralLiabilityTag.CGLCoverageArealRatingTag.CGLCoverageArealRating.CGLCoverageArealRatingRecord;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Other;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Other.InformationTag.Information;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability;
@@ -26,7 +25,6 @@ using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDeale
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag.PropertyDamage;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag.PropertyDamage.PropertyDamageLimitTag;
-using USD.Coverages.GeneralLiability;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

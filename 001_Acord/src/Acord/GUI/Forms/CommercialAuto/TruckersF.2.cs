@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using USD.Parsers;
 using OBTEDEX.Tags.Acord;
 
-using Acord.BLL.BusinessEventArgs;
 using Acord.ExtensionMethods;
-using Acord.Extensions;
 using Acord.GUI.SmallForms;
 
-using GlobalUSD;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

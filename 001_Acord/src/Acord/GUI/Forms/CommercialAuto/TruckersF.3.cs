@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.GUI.SmallForms;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.Terminals;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.Terminals;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

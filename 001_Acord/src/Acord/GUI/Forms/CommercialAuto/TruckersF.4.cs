@@ -12,7 +12,7 @@ using Acord.ExtensionMethods;
 using OBTEDEX.Tags;
 using USD.Collections;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

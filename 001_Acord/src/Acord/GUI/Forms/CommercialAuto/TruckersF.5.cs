@@ -3,13 +3,8 @@
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
-using USDCollections;
-using USD.Insurance;
 using USD.Services;
 using USD.Refresher;
-using software_updater;
-using USDSystem;
-using USDCommon;
 using System.Windows.Forms.Layout;
 #endregion
 namespace Acord.GUI.Forms.CommercialAuto {

@@ -3,36 +3,20 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Enums;
 
-using OBTEDEX.Data.Query;
-using OBTEDEX.Data.Xml;
-using OBTEDEX.Data.Table;
-using OBTEDEX.Data.Builders;
-using OBTEDEX.Data.Compilers;
 
-using OBTEDEX.Common.Helpers;
-using OBTEDEX.UI.Extensions;
 
 using OBTEDEX.Controls;
-using OBTEDEX.Controls.Classes;
 
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Xml;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Data.Query.Extensions;
 
 
-using Acord.Data.Mapping;
-using Acord.Data.Compilers;
 
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using Acord.SmallForms.Classes;
-using Acord.Creators.Classes;
 
-using Acord.GUI.Forms.Rolodex;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
 

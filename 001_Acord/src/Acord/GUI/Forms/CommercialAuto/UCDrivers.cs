@@ -11,9 +11,8 @@ using Acord.GUI.SmallForms;
 using OBTEDEX.Common;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
 using OBTEDEX.Tags.Acord.GeneralQuestions;
-using OBTEDEX.Tags.CustomControls;
 using Math = System.Math;
 
 namespace Acord.GUI.Forms.CommercialAuto

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Acord.Forms.Common;
 using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms.CommercialAuto

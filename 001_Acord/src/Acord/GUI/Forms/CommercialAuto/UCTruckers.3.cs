@@ -5,13 +5,8 @@ using System.Windows.Forms;
 #region Custom
 
 using Acord.CustomClass;
-using Acord.System;
 using USD.Common;
 using USD.Data;
-using USD.Data.DBMapping;
-using USD.Parsers.CORE;
-using USD.Parsers.SYSTEM;
-using USD.Sorting;
 
 #endregion
 

@@ -1,16 +1,4 @@
-using Acord.Controls;
-using Acord.GUI.Parsers.CommercialAuto;
-using Acord.GUI.Parsings;
-using Acord.RulesEngine.GUI.Parsers.CommercialAuto;
-using Acord.Reports.Acord.CommercialAuto;
-using Acord.Tables.CommercialAuto;
-using Acord.Tables.DwellingFire;
-using Acord.Tables.General;
-using Acord.Tables.PersonalAuto;
-using Acord.Tables.TestTables;
 using System.Windows.Forms;
-using USD.ApplicationBlocks.USDControls;
-using USD.ApplicationBlocks.USDTags;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using USD;
 using Acord.ExtensionMethods.Convert;
-using OBTEDEX.Tags.Acord.Coverages.Contractors.SOCQuestions.Questions;
-using OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Operations.Classification.Answers;
+using static OBTEDEX.Tags.Acord.Coverages.Contractors.SOCQuestions.Questions;
+using static OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Operations.Classification.Answers;
 
 namespace Acord.GUI.Forms.Contractors
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Operations.WorkPercentage.Answers;
-using OBTEDEX.Tags.Acord.Coverages.Contractors.SOWQuestions.Questions;
+using static OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Operations.WorkPercentage.Answers;
+using static OBTEDEX.Tags.Acord.Coverages.Contractors.SOWQuestions.Questions;
 
 namespace Acord.GUI.Forms.Contractors
 {

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using Acord.CustomClass;
-using USD.Common.Helpers.Utils;
 using Acord.GUI.SubForms;
 using Acord.GUI.SmallForms;
-using Acord.Configs;
 using Acord.SubForms;
 using USD.Common.Helpers;
 

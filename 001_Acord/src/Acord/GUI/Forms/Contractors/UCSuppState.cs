@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using USD.Controls;
-using OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Information.InsuredStates;
+using static OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Information.InsuredStates;
 using OBTEDEX.Tags;
 using Acord.CustomClass;
 

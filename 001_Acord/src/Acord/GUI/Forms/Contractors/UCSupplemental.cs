@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Acord.BusinessLayer.Coverages.ContractorsSupplemental;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using USD.Controls;
-using USD.Forms;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags.Acord;
 

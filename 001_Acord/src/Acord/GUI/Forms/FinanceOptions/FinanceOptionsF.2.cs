@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using Acord.Mvp.Presenter;
 using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
-using OBTEDEX.Tags.FieldTags;
-using USD.Core;
 
-using Acord.Builders;
-using USD.Core.AppLogic.StaticsDB;
-using USD.Core.AppLogic.StaticsDB.Enums;
-using USD.Core.Struct;
 using USD.Controls;
-using Acord.Mvp.Presenter.Base;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

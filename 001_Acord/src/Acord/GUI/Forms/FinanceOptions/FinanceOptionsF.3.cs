@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
-using OBTEDEX.Tags.Acord.Coverages.FinanceOptions.RecourseAgreement;
-using USD.Controls.ExtensionMethods;
+using static OBTEDEX.Tags.Acord.Coverages.FinanceOptions.RecourseAgreement;
 using Acord.ExtensionMethods;
 using Finance;
 using USD.Common;
@@ -14,14 +13,8 @@ using USD.Refresher;
 using Acord.PDF;
 using Acord.CustomClass;
 using Acord.ExtensionMethods.Convert;
-using USD.Controls.ExtensionMethods.ControlsTypesConverter;
-using Acord.GUI.Common;
 using Acord.GUI.EMail;
-using USD.Data.Uploading;
-using Acord.GUI.DataExchange.BQUpload;
 using System.IO;
-using Acord.GUI.FinanceItem;
-using USD.Refresher.Panels;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

@@ -1,23 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using USD.Controls;
-using Misc;
-using AMS.Profile;
 using System.Xml.Serialization;
-using AMS.Forms;
-using XMLExchange;
 using USD.Refresher;
-using Payment;
-using AMS.Collections;
-using AMS.Forms.Actions;
 using PolicyData = System.Collections.Generic.List<PaymentOption>;
 using PolicyRefresher = USD.Refresher.Refresher<System.Collections.Generic.List<PaymentOption>>;
-using AMS.Data.AmsPoso;
-using Insurance.Definitions;
-using Insurance.Definitions.Params;
-using Insurance.Definitions.Results;
-using ConfiguratorAMSEPService;
-using FinanceCalculator;
 
 
 namespace Acord.GUI.Forms.FinanceOptions

@@ -9,7 +9,6 @@ using Acord.PDF;
 using myF = Acord.CustomClass.Form;
 using Acord.CustomClass;
 
-using Acord.Utility;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Acord;
-using Acord.Objects;
 using USD;
 using USD.Controls;
 using USD.Data;
@@ -12,7 +11,7 @@ using Acord.ExtensionMethods;
 using Acord.CustomClass;
 using USD.Common;
 using USD.Controls.ACComboBox;
-using OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues;
+using static OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

@@ -5,12 +5,8 @@ using Finance;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
-using Acord.GUI.Util;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using Acord.ExtensionMethods.Data;
-using Acord.GUI.Forms.PolicyOptions;
-using Acord.Refresher;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

@@ -1,14 +1,5 @@
 using System.Windows.Forms;
 
-using OBTEDEX.CommonFunctions;
-using OBTEDEX.DBConnections;
-using OBTEDEX.Insurance;
-using OBTEDEX.Insurance.DBEntries;
-using OBTEDEX.Logger;
-using OBTEDEX.Resources;
-using OBTEDEX.Services;
-using OBTEDEX.XMLMessaging;
-using OBTEDEXNet.Lib;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

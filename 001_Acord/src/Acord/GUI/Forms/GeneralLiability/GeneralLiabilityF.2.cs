@@ -11,10 +11,8 @@ using OBTEDEX.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
-using OBTEDEX.Tags.Acord.Coverages.GeneralLiability.GLLimits.ProductOperations;
+using static OBTEDEX.Tags.Acord.Coverages.GeneralLiability.GLLimits.ProductOperations;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Administrative.AdditionalInterest;
-using OBTEDEX.Services.Tags.Acord.Insured;
 using Acord.ExtensionMethods;
 namespace Acord.GUI.Forms.GeneralLiability
 {

@@ -3,10 +3,8 @@ using System.Xml;
 using USD.Collections;
 using USD.Controls;
 using USD.Data;
-using USD.Parsers;
 using OBTEDEX.Tags;
 using USD.Common;
-using Acord.GUI.Main;
 using Acord.GUI.Forms.MessageBox;
 namespace Acord.GUI.Forms.GeneralLiability
 {

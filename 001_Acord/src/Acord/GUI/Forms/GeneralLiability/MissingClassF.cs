@@ -11,8 +11,6 @@ using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.InsuredOrPrincipal;
-using OBTEDEX.Tags.Acord.MedicalPayM;
 using USD.Controls;
 
 namespace Acord.GUI.Forms.GeneralLiability

@@ -1,22 +1,17 @@
 using System;
 using System.Windows.Forms;
-using USD.Insurance;
-using Acord.Documents;
 using Acord.PDF;
-using Acord.Helpers;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using USD.GUI.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
 using USD.Common;
-using Acord.GUI.AccountInformation;
 using Acord.GUI.AdditionalInterest;
 using Acord.GUI.SmallForms;
 using System.Collections.Generic;
 using System.Data;
-using OBTEDEX.Tags.Acord.Coverages.GeneralLiability.GLLimits.ProductOperations;
+using static OBTEDEX.Tags.Acord.Coverages.GeneralLiability.GLLimits.ProductOperations;
 
 namespace Acord.GUI.Forms.GeneralLiability
 {

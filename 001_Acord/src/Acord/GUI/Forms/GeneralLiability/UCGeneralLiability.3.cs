@@ -6,8 +6,6 @@ using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.InsuredOrPrincipal;
-using OBTEDEX.Tags.Acord.MedicalPayM;
 #endregion
 
 namespace Acord.GUI.Forms.GeneralLiability

@@ -9,8 +9,7 @@ using USD.Collections;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
 using OBTEDEX.Tags.Acord.GeneralQuestions;
-using OBTEDEX.Tags.Acord.Insured.LocationInfo;
-using OBTEDEX.Tags.Acord.Insured.ClassificationInfo;
+using static OBTEDEX.Tags.Acord.Insured.LocationInfo;
 
 namespace Acord.GUI.Forms.GeneralLiability
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Acord;
-using USD.GUI;
 
 using USD.Data;
 using USD.Collections;
@@ -9,9 +8,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Extended;
-using OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request;
-using OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.AISnapshot;
+using static OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request;
+using static OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.AISnapshot;
 
 namespace Acord.GUI.Forms.PolicyChangeRequest
 {

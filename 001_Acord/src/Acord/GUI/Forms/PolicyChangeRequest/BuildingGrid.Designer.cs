@@ -8,8 +8,8 @@ using Acord.GUI.SmallForms;
 using USD.Common;
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request;
-using OBTEDEX.Tags.Acord.Insured.LocationInfo;
+using static OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request;
+using static OBTEDEX.Tags.Acord.Insured.LocationInfo;
 using BuildingSnapshot = OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.BuildingSnapshot;
 
 namespace Acord.GUI.Forms.PolicyChangeRequest;

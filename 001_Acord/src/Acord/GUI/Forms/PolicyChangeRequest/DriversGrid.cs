@@ -8,7 +8,7 @@ using USD.Controls;
 using OBTEDEX.Tags;
 using Acord.Coverages.CommercialAuto;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
 using DriversSnapshot = OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.BusinessAutoSnapshot.DriversSnapshot;
 
 namespace Acord.GUI.Forms.PolicyChangeRequest

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.PDF;
-using OBTEDEX.Application;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest;
 

@@ -6,7 +6,7 @@ using OBTEDEX.Tags;
 using Acord;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 
 namespace Acord.GUI.Forms.PolicyChangeRequest
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags;
 

@@ -1,21 +1,14 @@
 using System;
 using System.Windows.Forms;
-using Acord.MForm2.Extension.GUI.Process;
 
-using USD.Parsers;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.ACORD;
-using OBTEDEX.Tags.ACORD.Forms;
-using OBTEDEX.Tags.Acord.BlankValues;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 
 
-using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 using USD.Common;
-using OBTEDEX.Tags.CommonLib;
-using OBTEDEX.Tags.CommonLib.Policies;
 using Acord.ExtensionMethods.Convert;
 using USD.Controls;
 

@@ -7,11 +7,9 @@ using USD.Data;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using OBTEDEX.Tags.Acord.Enumerations;
 using OBTEDEX.Tags.Acord.Rolodex;
 
 using OBTEDEX.Tags;
-using USD.Data.DataAccess;
 using Acord.ExtensionMethods.Convert;
 
 using Tags = OBTEDEX.Tags;

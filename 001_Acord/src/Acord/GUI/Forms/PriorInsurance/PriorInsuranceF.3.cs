@@ -6,13 +6,9 @@ using Acord.Rolodex;
 using System.Data;
 using USD.Common;
 using USD.Controls;
-using Acord.GUI.Forms.Rolodex;
-using USD.Parsers.CSFormat1;
 using Acord.ExtensionMethods;
-using Acord.ExtensionMethods.Tags;
 using Acord.ExtensionMethods.Convert;
 using Acord.CustomClass;
-using Acord.ExtensionMethods.Windows;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {

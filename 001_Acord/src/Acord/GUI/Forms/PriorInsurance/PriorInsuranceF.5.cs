@@ -3,10 +3,7 @@ using System.Windows.Forms;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Quote;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using Acord.GUI.Tools;
-using Acord.GUI.Forms.Tools;
 using USDControl = USD.Interface.Sys.Controls;
 
 namespace Acord.GUI.Forms.PriorInsurance

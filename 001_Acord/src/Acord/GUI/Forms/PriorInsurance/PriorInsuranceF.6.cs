@@ -1,6 +1,4 @@
 using Acord.CustomClass;
-using Acord.CustomForms;
-using Acord.GUI.CustomControls;
 using FirebirdSql.Data.FirebirdClient;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;
@@ -8,30 +6,9 @@ using USD.Collections;
 using USD.Common;
 using USD.Controls;
 using USD.Data;
-using USD.Data.Builders;
-using USD.Data.Databases.FirBird1;
-using USD.IO;
-using USD.Parsers.Xml;
-using USD.Services.Data;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.Lookup;
-using OBTEDEX.Tags.AcordCommon.Mappers;
-using OBTEDEX.Tags.AcordCommon.USDXmlTagger;
-using OBTEDEX.Tags.AcordCommon.USDXmlTagger.AAL.PriorInsurance;
-using OBTEDEX.Tags.USDXmlTagger.PriorInsurance;
-using OBTEDEX.Tags.Dao.AgencyManagementService;
-using OBTEDEX.Tags.Dod.Acord;
-using OBTEDEX.Tags.Dod.Acord.Coverages.PriorInsurance;
-using OBTEDEX.Tags.USDXmlTagger;
-using OBTEDEX.Tags.Xml;
-using USD.TransitManager;
-using USDControls;
-using USDTags;
-using Acord.GUI.Classes;
-using Acord.AUlt.File;
-using USD.Parsers.Common;
-using USD.MsgBox;
 using USD.Services;
 
 namespace Acord.GUI.Forms.PriorInsurance

@@ -5,13 +5,11 @@ namespace Acord.GUI.Forms.PriorInsurance
 	using System.Windows.Forms;
 	using Acord;
 	using Acord.CustomClass;
-	using Acord.Rolodex.Rolodex;
 	using Acord.GUI.SubForms;
 	using USD.Common;
 	using USD.Common.Helpers;
-	using USD.Components.Callbacks;
 	using USD.Controls;
-	using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+	using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 	public partial class PriorInsuranceF : Form
 	{
 		private MenuForm menuform;

@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Acord.Common;
 using Acord.ExtensionMethods.Convert;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;

@@ -8,7 +8,6 @@ using USD.Common;
 using Acord.CustomClass;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 using Acord.ExtensionMethods;
-using USD.Parsers;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Acord.Rolodex;
-using Acord.Loss;
-using Acord.PriorInsurance;
 using USD.Services;
 using System.Collections.Generic;
 

@@ -1,16 +1,9 @@
 using System.Windows.Forms;
 using Acord.GUI.Forms.PriorInsurance;
-using OBTEDEX.Tags.ACORD.Abstract;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using OBTEDEX.Tags.Acord.Policy;
 using Policy=OBTEDEX.Tags.Acord.Core.Policy;
-using OBTEDEX.Tags.Base;
-using OBTEDEX.Tags.Systems;
-using OBTEDEX.Tags.Utility.Calculator;
-using USDApp.GUI.Forms.Claims;
-using USDControls;
 
 using PriorPolicy = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.PriorPolicy;
 using PolicyUsed = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.PriorPolicy.PolicyUsed;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using OBTEDEX.Tags;
 using Acord.GUI.Forms.UmbrellaExcess;
 using Acord.Rolodex;
-using OBTEDEX.Insurance.LossSummaryDesigner;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;

@@ -8,8 +8,8 @@ using Acord.CustomClass;
 using Acord.Rolodex;
 using USD.Controls;
 using Acord.ExtensionMethods;
-using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCGlassSignCoverage.GlassSchedule;
-using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCGlassSignCoverage.SignSchedule;
+using static OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCGlassSignCoverage.GlassSchedule;
+using static OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCGlassSignCoverage.SignSchedule;
 
 namespace Acord.GUI.Forms.PropertyCoverage
 {

@@ -9,7 +9,7 @@ using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PropertyCoverage;
+using static OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PropertyCoverage;
 
 #endregion
 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ACORD;
-using OBTEDEXAutoData;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using USD.IO;
 using OBTEDEX.Tags;
 using USD.Common;
 using USD.Controls;

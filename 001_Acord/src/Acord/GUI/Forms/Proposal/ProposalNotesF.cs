@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using OBTEDEX.Tags.Acord.Coverages.Proposal.ProposalNotes;
+using static OBTEDEX.Tags.Acord.Coverages.Proposal.ProposalNotes;
 
 namespace Acord.GUI.Forms.Proposal
 {

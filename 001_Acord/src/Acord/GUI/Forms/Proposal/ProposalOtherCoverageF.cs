@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.Proposal.Proposals;
+using static OBTEDEX.Tags.Acord.Coverages.Proposal.Proposals;
 
 using Acord.ExtensionMethods;
 

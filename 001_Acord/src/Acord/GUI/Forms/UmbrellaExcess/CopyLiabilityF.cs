@@ -7,7 +7,6 @@ using Acord;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.GUI;
-using Acord.Reports;
 using OBTEDEX.Tags;
 using ACORD = OBTEDEX.Tags.Acord.Coverages;
 

@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Acord.Support;
-using Acord.Support.Schemas;
 using USD.Controls;
-using USD.Insurance;
-using USD.GUI.CustomEvents;
 using ACT = USD.Insurance.ClassCode.UMBRELLAEXCESSCLASSCODES;
 using XTB = USD.Controls.ExtendedTextBox;
 using CMC = USD.Insurance.CommercialMultiPeril;

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using Acord;
 using Acord.ExtensionMethods;
 using Acord.GUI;
-using Acord.GUI.CustomControls;
 
-using Acord.Objects;
-using USD.Insurance;
 
 using USD.Data;
-using USD.Data.Objects;
 using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms.UmbrellaExcess

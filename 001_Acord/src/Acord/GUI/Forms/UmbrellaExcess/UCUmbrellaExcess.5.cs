@@ -11,7 +11,6 @@ using USD.Services;
 using USD.Refresher;
 
 
-using Acord.Rating;
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using USD.Controls;
-using Acord.Collections;
-using Acord.Common;
 using USD.Data;
-using USD.Data.Collections.Generic;
 using System.Collections.Generic;
-using Acord.Environment;
 using USD.Common;
 using Acord.Rolodex;
 

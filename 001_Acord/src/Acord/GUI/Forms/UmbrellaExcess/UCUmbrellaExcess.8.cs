@@ -2,20 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using USD.UserControls;
-using USD.ApplicationObjects.Data;
-using USD.ApplicationObjects.Controls;
-using USD.ApplicationObjects.Classes;
-using USD.ApplicationObjects;
-using USD.ApplicationObjects.Rules;
 using globUI = USD.ApplicationObjects.UI;
 using USD.Common;
 using Abs = USD.Controls;
-using USD.ApplicationObjects.Interfaces;
-using USD.ApplicationObjects.Rating;
 
-using USDControls;
-using USDControls.Controls;
 
 
 

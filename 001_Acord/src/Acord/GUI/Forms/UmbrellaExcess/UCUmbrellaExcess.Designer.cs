@@ -1,7 +1,6 @@
 namespace Acord.GUI.Forms.UmbrellaExcess {
     using System.Windows.Forms;
     using USD.Controls;
-    using USD.Interfaces;
     
     
     public partial class UCUmbrellaExcess : Acord.GUI.Forms.BaseUC {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess;
-using OBTEDEX.Tags.Producers.ProducerProperties;
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.Attribute;
 using System.Windows.Forms.VisualStyles;
 
 using Acord.ExtensionMethods.Convert;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Acord.GUI.CustomControls;
-using USD.GUI;
 
 namespace Acord.GUI.Forms.UmbrellaExcess {
 	public partial class UmbrellaExcessF : Form {

@@ -1,18 +1,13 @@
 using System;
 using System.Data.OleDb;
 using System.Drawing;
-using Acord.XmlSupport;
 using USD.Controls;
 using USD.Collections;
 using System.Linq;
 using System.Windows.Forms;
-using Encryption;
 using USD.Services;
 using USD.Data;
 
-using Acord.GUI.Controls;
-using Acord.GUI.Classes;
-using Acord.Classes;
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {

@@ -5,28 +5,13 @@ using System.Drawing;
 using USD.Common;
 using USD.Controls;
 using USD.Collections;
-using USD.XML;
 using USD.Data;
-using USD.Data.SQLStatements;
-using USD.Services.EMailer;
-using USD.Common.Utils.SelectList;
-using USD.Common.Utils;
-using USD.Parsers;
-using USD.Reports;
 using OBTEDEX.Tags;
-using USD.GUI;
-using USD.Insurance;
 
 using Microsoft.Win32;
-using Acord.Collections;
-using Acord.Acord_Data;
 using Acord;
 using Acord.GUI;
-using Acord.Services.AInsure;
 
-using MedTransData;
-using MedTransGUI;
-using USD.Refresher.GUI.Renewals;
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {

@@ -9,17 +9,7 @@ using USD.Common;
 using USD.Controls;
 using USD.Collections;
 using USD.Refresher;
-using USData;
-using USDCommon;
-using USDCollections;
-using Acord.AcordCollections.UmbrellaExcess;
-using Acord.Code;
-using Acord.Common;
-using Acord.Code.UmbrellaExcess;
-using Acord.Controls;
 using Acord.GUI;
-using Acord.GUI.Controls;
-using AcordData.DBUmbrellaExcess;
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {

@@ -5,11 +5,7 @@ using System.Drawing;
 
 
 using Acord;
-using Acord.Support;
-using Acord.Controls;
 using Acord.CustomClass;
-using Acord.Forms;
-using Acord.Configuration;
 using Acord.GUI.SubForms;
 using Acord.GUI.SmallForms;
 using USD.Controls;

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using Acord.Configuration;
-using Acord.Controls;
-using Acord.Forms;
-using Acord.Support;
 using Acord.CustomClass;
 using Acord.GUI.SubForms;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Acord.Rolodex;
 using Acord.GUI.SmallForms;
-using Acord.XForms;
 
 namespace Acord.GUI.Forms.WorkersComp {
     /// <summary>

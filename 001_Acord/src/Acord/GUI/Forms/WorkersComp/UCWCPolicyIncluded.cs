@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
-using USD.Kernel;
 using USD.Services;
 using USD;
 

@@ -4,16 +4,12 @@ using System.Windows.Forms;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using Acord.GUI.Forms.Claims;
-using Acord.GUI.MyLicenseControl;
 using Acord.GUI.SmallForms;
 using Acord.Rolodex;
 using USD.Controls;
 using USD.Data;
-using USD.Data.Active_Record;
-using USD.Objects;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.Insured.LocationInfo;
+using static OBTEDEX.Tags.Acord.Insured.LocationInfo;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.WorkersComp;
 

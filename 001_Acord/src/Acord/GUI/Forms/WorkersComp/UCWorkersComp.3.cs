@@ -3,19 +3,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Acord;
-using Acord.Logic;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using Acord.Refresher;
-using Acord.Events;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.WorkersComp;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.ABFields.GeneralLiabilityClassification;
-using OBTEDEX.Tags.Acord.ABFields.Location;
-using OBTEDEX.Tags.Acord.ABFields.Person;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCRatingInformation;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCRatingInformation;
 
 
 namespace Acord.GUI.Forms.WorkersComp

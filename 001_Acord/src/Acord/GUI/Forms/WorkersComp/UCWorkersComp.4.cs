@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Acord.GUI.Forms;
 using USD;
-using USD.CodeTables;
-using USD.Kernel;
 using USD.Services;
 
 namespace Acord.GUI.Forms.WorkersComp

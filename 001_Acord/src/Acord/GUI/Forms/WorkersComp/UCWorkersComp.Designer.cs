@@ -6,10 +6,6 @@ using System.Windows.Forms;
 
 using USD.Common;
 using USD.Controls;
-using USD.Data.Parsers;
-using USD.Insurance.Acord;
-using USD.Insurance.Acord.Control;
-using USD.Services.Data;
 using Acord.Rolodex;
 
 using Acord.SmallForms;

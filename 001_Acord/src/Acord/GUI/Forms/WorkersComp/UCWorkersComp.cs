@@ -3,30 +3,17 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using Acord.PDF;
-using Acord.FormProcessing;
 using Acord.GUI;
 using Acord.GUI.Forms;
 using Acord.GUI.SmallForms;
 using Acord.SmallForms;
-using Acord.Insurance;
 using Acord.Rolodex;
-using Acord.Remote;
 using Acord.CustomClass;
-using Acord.CustomClass.Helpers;
-using Acord.Spellchecker;
-using Acord.Typing.PersonName;
-using Acord.Typing.Address;
 
 using USD.Controls;
 using OBTEDEX.Tags.Acord.Coverages.WorkersComp;
-using OBTEDEX.Tags.Acord.Coverages.AppliedRatings.AppliedRatings;
-using OBTEDEX.Tags.Acord.Policy.Policy;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.StateSpecificQuestions.Modify;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCOwnership;
-using OBTEDEX.Tags.Acord.XMLTable;
-using OBTEDEX.Tags.Acord.Person;
-using OBTEDEX.Tags.Acord.Codifiable;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCOwnership;
 
 
 namespace Acord.GUI.Forms.WorkersComp

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using Acord.ExtensionMethods;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCEmployees;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCEmployees;
 
 namespace Acord.GUI.Forms.WorkersComp
 {

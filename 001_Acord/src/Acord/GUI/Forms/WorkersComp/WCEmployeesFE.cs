@@ -12,8 +12,8 @@ using Acord.ExtensionMethods.Convert;
 
 using USD.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCEmployees;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCEmployees;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
 using OBTEDEX.Tags.Acord.BaseItems;
 
 namespace Acord.GUI.Forms.WorkersComp

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Acord.Classes;
 using Acord.ExtensionMethods;
-using USD.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages;

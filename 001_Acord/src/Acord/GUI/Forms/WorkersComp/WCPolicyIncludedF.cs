@@ -3,15 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using USD.Common;
-using Acord.FormSchema;
 using USD.Common.Helpers;
-using OBTEDEX.Tags.Converter;
 using OBTEDEX.Tags;
-using USD.Table.ClassCode;
-using Acord.TableProvider;
 using Acord.SubForms;
 using Acord.GUI.SubForms;
-using Acord.TableUI;
 using Acord.CustomClass;
 
 namespace Acord.GUI.Forms.WorkersComp

@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using Acord;
 using Acord.GUI;
 using Acord.GUI.Forms;
-using Acord.GUI.Forms.ACORD.ACORD25;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using Acord.Reports;
-using Acord.Reports.RecapSheet;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.WorkersComp;
 

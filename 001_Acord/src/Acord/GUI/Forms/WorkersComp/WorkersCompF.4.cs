@@ -5,10 +5,8 @@ using OBTEDEX.Tags;
 using USD.Data;
 using USD.Collections;
 using USD.Common;
-using USD.Insurance;
 using USD.Refresher;
 
-using Acord.Forms;
 
 using Acord.Data;
 using Acord.Data.Models;

@@ -1,4 +1,3 @@
-using Acord.GUI.Customization;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
 using System;

@@ -4,7 +4,6 @@ using USD.Controls;
 using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using Acord.GUI.EventHandlers;
 using myF = Acord.GUI.EventHandlers.myF;
 using OBTEDEX.Tags.Acord.OtherForms.Affidavit;
 

@@ -5,16 +5,12 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Drawing2D;
 
-using USD.Parsers.OLACCORD;
-using OBTEDEX.Tags.Acord.OLACCORD;
 
 using USD.Common;
 using USD.Data;
-using USD.Parsers.FinancialData;
 using USD.Refresher;
 using USD.Services;
 using OBTEDEX.Tags;
-using USD.Resources;
 using OBTEDEX.Tags.Acord;
 
 namespace Acord.GUI.OtherForms.Affidavit

@@ -1,12 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using OBTEDEX.Tags.Library;
 using USD.Controls;
 using USD;
 using OBTEDEX.Tags;
 using Acord.Rolodex;
-using OBTEDEX.Tags.Acord.OtherForms.Affidavit.AffidavitNY.AuthorizedCompany;
+using static OBTEDEX.Tags.Acord.OtherForms.Affidavit.AffidavitNY.AuthorizedCompany;
 
 namespace Acord.GUI.OtherForms.Affidavit
 {

@@ -7,10 +7,6 @@ using OBTEDEX.Tags;
 using Acord.GUI;
 using Acord.GUI.SmallForms;
 using Acord.CustomClass;
-using Acord.Core.Data;
-using Acord.Core.Language;
-using Acord.Core.Tags;
-using Acord.Core.Tags.AcordForms;
 
 
 using Enums = Acord.Core.Data.Enums;
@@ -19,7 +15,6 @@ using myF = Acord.Core.Tags.AcordForms.Functions;
 using myTagF = Acord.Core.Data.TagFunctions;
 using Acord.ExtensionMethods;
 using Acord.PDF;
-using Acord.GUI.SmallForms.PrintSave;
 
 namespace Acord.GUI.OtherForms.AntiArson
 {

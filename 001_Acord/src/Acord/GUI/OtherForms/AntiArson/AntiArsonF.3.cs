@@ -1,22 +1,8 @@
 #region Using
 using System.Windows.Forms;
 using OBTEDEX.Tags.Acord.OtherForms.AntiArson;
-using USD.Collections.Enumeration;
 using OBTEDEX.Tags.Acord.Coverages;
-using OBTEDEX.Tags.Acord.Coverages.Crime;
-using OBTEDEX.Tags.Acord.Coverages.MarineSV;
-using OBTEDEX.Tags.Acord.Coverages.Auto;
-using OBTEDEX.Tags.Acord.Coverages.EquipBreak;
-using OBTEDEX.Tags.Acord.Coverages.POS;
-using OBTEDEX.Tags.Acord.Coverages.Sprinkler;
-using OBTEDEX.Tags.Acord.Coverages.BOP;
-using OBTEDEX.Tags.Acord.CommonEndorsements;
-using OBTEDEX.Tags.Acord.Coverages.Umb5000;
-using OBTEDEX.Tags.Acord.Coverages.AllRisks;
-using OBTEDEX.Tags.Acord.Insurance;
 using Acord.CustomClass;
-using Acord.AppAccess;
-using PDFCore.Net;
 using PDFDoc;
 #endregion
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
+using static OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
 
 namespace Acord.GUI.OtherForms.AntiArson
 {

@@ -8,15 +8,10 @@ using AntiArsonTags = OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
 
 using OBTEDEX.Tags;
 using covRLib = OBTEDEX.Tags.Coverages.Coverages.GeneralLiabilityX.LocationGLResidentialLobRecord;
-using OBTEDEX.Tags.Acord.Person;
-using OBTEDEX.Tags.Acord.Busines;
 using OBTEDEX.Tags.Acord.Coverages;
-using USD.Insurance.Coverages;
 using UPers = OBTEDEX.Tags.Acord.Person;
 using UQuotes = OBTEDEX.Tags.Acord.QuickQuote;
 using covRecord = OBTEDEX.Tags.Coverages.Coverages.CommercialGeneralLiabilityX.CoveragesNewInfo;
-using OBTEDEX.Tags.Coverages.Coverages;
-using OBTEDEX.Tags.Coverages.Coverages.CommercialGeneralLiabilityX;
 using Acord.GUI.SmallForms;
 using Acord.CustomClass;
 

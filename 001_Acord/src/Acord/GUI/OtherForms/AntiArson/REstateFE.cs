@@ -8,8 +8,6 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CertificateHolders;
 using OBTEDEX.Tags.Acord.OtherForms.AntiArson;
 using RealEstateTransactionRecord = OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson.AntiArsonRecord.Ownership.RealEstate.RealEstateTransactionRecord;
-using OBTEDEX.Tags.Acord.Coverages.AdditionalInterests;
-using USD.Collections.Enumeration;
 using Acord.CustomClass;
 
 namespace Acord.GUI.OtherForms.AntiArson

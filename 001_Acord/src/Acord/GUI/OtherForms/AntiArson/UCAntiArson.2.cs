@@ -9,11 +9,10 @@ namespace Acord.GUI.OtherForms.AntiArson
     using Acord.GUI.SmallForms;
     using USD.Common;
     using OBTEDEX.Tags;
-    using OBTEDEX.Tags.Acord.Policy;
     using USD.Collections;
     using USD.Services;
     using Acord.PDF;
-    using OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
+    using static OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
     using Acord.GUI.Forms;
 
     public partial class UCAntiArson : BaseUC

@@ -1,7 +1,6 @@
 namespace Acord.GUI.OtherForms.AntiArson
 {
     using Acord;
-    using Acord.DAL;
     using Acord.GUI.Forms;
     using System.Windows.Forms;
 

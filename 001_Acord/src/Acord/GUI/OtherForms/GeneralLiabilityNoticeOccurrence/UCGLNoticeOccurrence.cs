@@ -4,7 +4,7 @@ using Acord.Rolodex;
 using Acord.GUI.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence;
-using OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
+using static OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
 using OBTEDEX.Tags.Acord.BaseItems;
 using USD.Controls;
 using Acord.ExtensionMethods.Convert;

@@ -13,10 +13,8 @@ using USD.Common.Helpers;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Insured;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Acord.CommercialApplication;
 using OBTEDEX.Tags.Acord.OtherForms.PropertyLossNotice;
-using OBTEDEX.Tags.Acord.Application.Status;
-using OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
+using static OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
 using OBTEDEX.Tags.Acord.Rolodex;
 
 namespace Acord.GUI.OtherForms.PropertyLossNotice

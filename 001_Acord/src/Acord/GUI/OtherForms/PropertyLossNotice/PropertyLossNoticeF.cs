@@ -11,7 +11,7 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Insured;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.OtherForms.PropertyLossNotice;
-using OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
+using static OBTEDEX.Tags.Acord.OtherForms.PersonInfo;
 using OBTEDEX.Tags.Acord.Rolodex;
 
 namespace Acord.GUI.OtherForms.PropertyLossNotice

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using USD.Controls;
 
-using Acord.GUI.Classes;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags.Acord.OtherForms.Reg194NY;
 

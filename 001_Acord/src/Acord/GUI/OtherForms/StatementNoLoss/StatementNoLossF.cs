@@ -4,7 +4,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Acord.GUI.Common;
 using Acord.GUI.SmallForms;
 
 using USD.Common;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using USD.Common.Helpers;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.OtherForms.TotalCost;
-using USD.Validation;
 using Acord.CustomClass;
 using USD.Controls;
 using Acord.GUI.SubForms;

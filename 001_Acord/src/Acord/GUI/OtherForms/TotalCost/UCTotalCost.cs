@@ -10,10 +10,8 @@ using USD.Collections;
 using USD.Common;
 using USD.Controls;
 using USD.Data;
-using USD.Insurance;
 using USD.Refresher;
 using USD.Services;
-using USD.System.Config;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.OtherForms.TotalCost;
 

@@ -2,7 +2,6 @@ using System;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
 using OBTEDEX.Data;
-using OBTEDEX.Resources;
 
 
 namespace OBTEDEX.Tags.Acord.Notes

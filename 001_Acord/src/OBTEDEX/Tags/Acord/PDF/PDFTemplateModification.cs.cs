@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using OBTEDEX.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Core;
 using Acord;
 using System.IO;
-using OBTEDEX.API;
-using FinanceCalculator.Finances.FinanceDrafts;
-using OBTEDEX.Business;
 
 namespace OBTEDEX.Tags.Acord.PDF
 {

@@ -10,11 +10,8 @@ using OBTEDEX.Tags.Acord.PersonalLines.Coverages;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.RecreationalVehicle;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
-using OBTEDEX.Tags.Acord.PersonalLines.Tags.ListsTypesHelpers;
-using OBTEDEX.Resources.Data;
 using OBTEDEX.Tags.Acord.Rolodex;
 
 #endregion

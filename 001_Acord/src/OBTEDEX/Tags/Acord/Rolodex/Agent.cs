@@ -1,4 +1,3 @@
-using OBTEDEX.Core;
 using OBTEDEX.Tags.Acord.BaseItems;
 
 namespace OBTEDEX.Tags.Acord.Rolodex

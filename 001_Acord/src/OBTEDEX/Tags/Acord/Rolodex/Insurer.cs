@@ -1,5 +1,4 @@
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Core;
 using System.Data;
 
 namespace OBTEDEX.Tags.Acord.Rolodex

@@ -1,9 +1,7 @@
 using System;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Data;
 using OBTEDEX.Tags.Collections;
 
-using OBTEDEX.Tags.Text;
 
 namespace OBTEDEX.Tags.Acord.Supplementals
 {

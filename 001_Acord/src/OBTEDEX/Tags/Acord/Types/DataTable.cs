@@ -1,8 +1,6 @@
 using System;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Common.Errors;
-using OBTEDEX.Tags.Forms;
 
 namespace OBTEDEX.Tags.Acord.Types
 {

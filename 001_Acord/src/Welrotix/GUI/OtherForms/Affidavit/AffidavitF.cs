@@ -2,11 +2,7 @@
 
 using System;
 using System.Windows.Forms;
-using Welrotix.CustomClass;
 using Welrotix.GUI.SmallForms;
-using Welrotix.GUI.SubForms;
-using Welrotix.OtherForms.Affidavit.States;
-using Welrotix.PDF;
 using USD.Common;
 using USD.Common.Helpers;
 using OBTEDEX.Tags.Welrotix.OtherForms.Affidavit;

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using USD.Common;
-using USD.Parsers.DataProviders;
 using USD.Services;
 using Acord.GUI.Forms.PersonalLines;
-using Acord.GUI.Tools;
 using Tools = Acord.GUI.Tools;
 using T = OBTEDEX.Tags;
 using DataProviders = USD.Parsers.DataProviders;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
-using Acord.GUI.Properties;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;

@@ -9,30 +9,12 @@ using System.Drawing.Imaging;
 
 using OBTEDEX.Tags;
 using USD.Data;
-using OBTEDEX.Tags.Acord.Applicant;
-using OBTEDEX.Tags.Acord.ProducerRolodex;
-using USD.CustomControls.AddressTagControl;
-using USD.CustomControls.AddressTagControl.Address;
 using Acord.CustomClass;
-using Acord.ControlsClass;
-using Acord.ControlsClass.CustomDataGridView;
 using Acord.ExtensionMethods;
 using Acord.GUI.AdditionalInterest;
-using Acord.GUI.AdditionalInterest.DataGridViewClass;
-using Acord.GUI.ClearForms;
-using Acord.GUI.CustomerCommunication.EmailHelpers;
-using Acord.GUI.CustomerCommunication.LetterHelpers;
-using Acord.GUI.Forms.Agency;
-using Acord.GUI.Forms.PersonalLines.Contact;
 using OBTEDEX.Tags.Acord.PersonalLines;
 using Acord.GUI.SmallForms;
-using USDTags;
-using OBTEDEX.Tags.Acord.Transactions;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.ResidentialPolicies;
-using Acord.GUI.PaymentPlan;
-using Acord.GUI.Memo;
 using Acord.PDF;
-using Acord.PDF.AcordFieldValuesClass;
 
 namespace Acord.GUI.Forms.PersonalLines.Insured
 {

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using Acord.Rolodex;
 using USD.Controls;
-using USD.Controls.USDLabel;
-using USD.Controls.USDPanel;
 using RadioButton = System.Windows.Forms.RadioButton;
 using TableLayoutPanel = System.Windows.Forms.TableLayoutPanel;
 using TextBox = System.Windows.Forms.TextBox;
-using USD.Controls.USDText;
 
 namespace Acord.GUI.Forms.Velnoto.WorkersComp
 {

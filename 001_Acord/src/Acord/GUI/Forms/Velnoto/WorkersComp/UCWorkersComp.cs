@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Acord.ExtensionMethods.Convert;
 
-using FinanceCalculator;
 
 using USD.Common;
 using OBTEDEX.Tags;

@@ -5,7 +5,6 @@ using OBTEDEX.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Parsers;
 using myF = Acord.myF;
 
 namespace OBTEDEX.Tags.Acord.Bonds.FidelityCrimeApp

@@ -5,7 +5,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Binder
     using OBTEDEX.Tags;
     using OBTEDEX.Tags.Acord;
     using OBTEDEX.Tags.Acord.BaseItems;
-    using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
+    using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
     using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
     using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage;
     using OBTEDEX.Tags.Acord.Coverages.WorkersComp;

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
-using PDFParsers;
 using OBTEDEX.Common;
 using OBTEDEX.Data;
-using OBTEDEX.Data.Filters;
 using OBTEDEX.Collections;
 using Acord;
 using Acord.ExtensionMethods;
-using Acord.Tags;
-using Acord.Tags.Acord.Coverages.Crime.Household;
-using Acord.Tags.Acord.Coverages;
 using OBTEDEX.Tags;
 
 namespace OBTEDEX.Tags.Acord.Coverages.BuildersRisk

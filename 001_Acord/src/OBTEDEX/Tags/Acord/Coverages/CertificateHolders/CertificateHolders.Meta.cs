@@ -2,16 +2,12 @@ using System;
 using OBTEDEX.Collections;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.Coverages.FireMultiPeril;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
-using OBTEDEX.Tags.Acord.Coverages.GlassBoiler;
-using OBTEDEX.Tags.Acord.Coverages.Inland;
-using OBTEDEX.Tags.Acord.Coverages.Ocean;
 using OBTEDEX.Common;
 using OBTEDEX.Collections;
 using Acord.PDF;
 using Acord.PDF;
-using Acord.PDF.PDFTemplateHelper;
+using static Acord.PDF.PDFTemplateHelper;
 using Acord.ExtensionMethods.Convert;
 using Acord.ExtensionMethods;
 

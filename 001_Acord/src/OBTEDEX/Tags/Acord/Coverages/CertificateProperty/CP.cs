@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using OBTEDEX.Common;
-using OBTEDEX.Common.CommonProvider;
-using OBTEDEX.SerializationInfo;
 using OBTEDEX.Collections;
-using OBTEDEX.ControlTag;
-using OBTEDEX.Tags.SystemLib;
 using System.Windows.Forms;
 using Acord;
 using Acord.ExtensionMethods;
-using Acord.dbSchema;
 using Acord.PDF;
-using AcordDAL;
-using Edit;
 using System.Drawing;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Collections;
-using OBTEDEX.Data.Columns;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Data;
 using OBTEDEX.Tags.Collections;
 
-using OBTEDEX.Tags.Text;
-using OBTEDEX.Tags.Attributes;
 using OBTEDEX.Common;
 using OBTEDEX.Tags.Acord.Types;
 

@@ -1,7 +1,5 @@
 using OBTEDEX.Tags;
-using OBTEDEX.Resources;
 using System;
-using OBTEDEX.Tags.Enhanced;
 using OBTEDEX.Collections;
 using OBTEDEX.Data;
 

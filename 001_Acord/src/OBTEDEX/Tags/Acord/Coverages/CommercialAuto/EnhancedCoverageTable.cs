@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using OBTEDEX.Services;
 using OBTEDEX.Common;
 using OBTEDEX.Collections;
 using System.Web;
 using OBTEDEX.Data;
-using OBTEDEX.Collections.Criteria;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

@@ -1,7 +1,5 @@
 using USD.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Types;
-using OBTEDEX.Tags.Types.Atomic;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

@@ -1,8 +1,6 @@
 using System;
 using USD.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Types;
-using OBTEDEX.Tags.Types.Atomic;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

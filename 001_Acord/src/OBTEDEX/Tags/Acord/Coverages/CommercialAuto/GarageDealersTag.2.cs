@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Common;
-using OBTEDEX.Windows;
 using OBTEDEX.Tags.Acord.Insured;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto

@@ -3,13 +3,7 @@ using System.Collections.Generic;
 
 using OBTEDEX.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Tools;
-using OBTEDEX.Tags.Acord.Common;
-using OBTEDEX.Tags.Acord.Policy;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.Coverages.General;
-using OBTEDEX.Tags.Acord.Prefills;
-using OBTEDEX.Parsers.OBTEDEX.Generators;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto {
 	#region COMMERCIAL AUTO - GARAGE

@@ -2,11 +2,6 @@ using System.Collections.Generic;
 using OBTEDEX.Common;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.Insured.Lists;
-using OBTEDEX.Tags.Acord.Vehicles;
-using OBTEDEX.Tags.Common;
-using OBTEDEX.Tags.Common.Lists;
-using OBTEDEX.Tags.Interfaces;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

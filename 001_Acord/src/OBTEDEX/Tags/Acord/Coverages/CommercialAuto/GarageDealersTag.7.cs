@@ -1,7 +1,4 @@
-using OBTEDEX.Tags.Acord.Coverages.Streams;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.EPackage;
-using OBTEDEX.Globals;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OBTEDEX.Common;
-using OBTEDEX.Parsers;
-using OBTEDEX.Services;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

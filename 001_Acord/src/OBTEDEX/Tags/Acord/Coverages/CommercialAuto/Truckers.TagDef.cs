@@ -5,12 +5,9 @@ using Acord.ExtensionMethods;
 using OBTEDEX.Common;
 using OBTEDEX.Data;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Base;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.GeneralQuestions;
-using OBTEDEX.Tags.Acord.Policy;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Acord.VehicleModels;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

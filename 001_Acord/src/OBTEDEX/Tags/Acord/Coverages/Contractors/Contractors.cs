@@ -4,9 +4,7 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 
-using OBTEDEX.Services;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.EPackage;
 using OBTEDEX.Tags.Acord.Coverages.Contractors;
 
 namespace OBTEDEX.Tags.Acord.Coverages.Contractors

@@ -4,11 +4,7 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using Finance;
-using People.Types;
 using OBTEDEX.Common;
-using OBTEDEX.Reflection.FileAttributes;
-using OBTEDEX.Reflection.TagAttributes;
-using OBTEDEX.Tags.BaseTags;
 
 
 namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Acord.Tags;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions

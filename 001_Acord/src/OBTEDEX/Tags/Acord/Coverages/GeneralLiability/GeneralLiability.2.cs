@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using OBTEDEX.Collections;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Fields;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Fields.Custom;
-using OBTEDEX.Reflection.DynamicComplexInterpreter;
 
 namespace OBTEDEX.Tags.Acord.Coverages.GeneralLiability
 {

@@ -1,7 +1,6 @@
 using System;
 using OBTEDEX.Common;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Fields;
 
 namespace OBTEDEX.Tags.Acord.Coverages.GeneralLiability
 {

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using OBTEDEX.Common;
-using OBTEDEX.Common.ExtensionMethods;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Collections;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
-using OBTEDEX.Collections.Tuples;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 using Acord;
 using Acord.ExtensionMethods;
 

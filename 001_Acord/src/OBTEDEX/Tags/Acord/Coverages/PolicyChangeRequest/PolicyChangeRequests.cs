@@ -1,7 +1,7 @@
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 
 namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 {

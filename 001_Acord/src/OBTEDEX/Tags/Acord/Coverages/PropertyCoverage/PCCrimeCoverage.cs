@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using OBTEDEX.ApplicationPorts.TagLib.FieldTags;
 
 namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage
 {

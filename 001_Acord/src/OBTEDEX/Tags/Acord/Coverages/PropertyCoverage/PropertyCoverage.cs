@@ -7,7 +7,6 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Types;
 using OBTEDEX.Tags.Acord.Insured;
 using OBTEDEX.Common;
-using OBTEDEX.Common.Enumerations;
 using Acord;
 using Acord.ExtensionMethods;
 

@@ -6,7 +6,6 @@ using OBTEDEX.Common;
 using OBTEDEX.Data;
 
 using Acord;
-using Acord.XMLData;
 
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.BaseItems;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Services;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.BaseItems;

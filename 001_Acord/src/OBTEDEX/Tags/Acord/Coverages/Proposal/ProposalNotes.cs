@@ -2,29 +2,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using OBTEDEX.MVC;
-using OBTEDEX.MVC.UI;
-using OBTEDEX.MVC.UI.Controls;
-using OBTEDEX.Tags.ACORD.Definitions;
-using OBTEDEX.Refresher.UI.Utilities;
-using OBTEDEX.Services.Providers.Entities;
-using OBTEDEX.Resources.EntityProviders;
-using OBTEDEX.Resources;
-using OBTEDEX.Collections.Tags;
 using OBTEDEX.Tags;
 using OBTEDEX.Controls;
-using OBTEDEX.Security;
 using OBTEDEX.Collections;
-using OBTEDEX.Tags.AgencyQMFramework.Generic;
-using OBTEDEX.Security.Authorization.AgencyQMFramework;
 using Acord;
-using Acord.CustomControls;
-using Acord.Entities;
-using Acord.Entities.Contact;
-using Acord.Entities.Location;
-using Acord.Entities.Organization;
-using Acord.Entities.Property;
-using Acord.TagDefinitions;
 #endregion
 
 namespace OBTEDEX.Tags.Acord.Coverages.Proposal

@@ -1,8 +1,5 @@
 using OBTEDEX.Tags.Collections;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Collections.Common;
-using OBTEDEX.Tags.Acord.Person.Insured;
-using OBTEDEX.Tags.Acord.InsuranceApplication;
 using System.Windows.Forms;
 using OBTEDEX.Common;
 using Acord.ExtensionMethods.Convert;

@@ -1,11 +1,8 @@
 using System;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Collections.Common;
 using OBTEDEX.Tags.Collections;
-using OBTEDEX.Tags.Acord.Person.Insured;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Acord.InsuranceApplication;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp

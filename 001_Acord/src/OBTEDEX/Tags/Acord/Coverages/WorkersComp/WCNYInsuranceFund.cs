@@ -1,6 +1,5 @@
 using System;
 using OBTEDEX.Tags.Collections;
-using OBTEDEX.Tags.Collections.Common;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp

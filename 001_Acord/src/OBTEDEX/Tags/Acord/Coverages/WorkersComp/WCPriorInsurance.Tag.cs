@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags.Collections;
-using OBTEDEX.Tags.Collections.Common;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 

@@ -1,7 +1,6 @@
 using System;
 using OBTEDEX.Tags.Collections;
-using OBTEDEX.Tags.Collections.Common;
-using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp

@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using OBTEDEX.Message.Administration;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Data.Administration;
-using OBTEDEX.Data.Policies;
 using OBTEDEX.Data;
-using OBTEDEX.Message.Policies;
-using OBTEDEX.Tags.Acord.AL3;
-using OBTEDEX.Tags.Acord.Fields.MessageTypes;
-using OBTEDEX.Tags.Acord.Services;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.Affidavit
 {

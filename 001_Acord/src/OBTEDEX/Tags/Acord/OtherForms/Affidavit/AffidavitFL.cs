@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using Acord;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Resources;
 using OBTEDEX.Data;
 using OBTEDEX.Tags.Acord.Types;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Tags.Acord.Submission;
-using PDFDoc.Net;
 
 
 namespace OBTEDEX.Tags.Acord.OtherForms.Affidavit

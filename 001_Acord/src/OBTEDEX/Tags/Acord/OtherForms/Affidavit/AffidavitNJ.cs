@@ -4,7 +4,6 @@ using System.Linq;
 
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
-using OBTEDEX.Resources;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags.Acord.BaseItems;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Acord;
 using Acord.ExtensionMethods.Convert;
 using OBTEDEX.Common;
-using OBTEDEX.Common.Attributes;
 using OBTEDEX.Tags.Acord.Rolodex;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.Affidavit

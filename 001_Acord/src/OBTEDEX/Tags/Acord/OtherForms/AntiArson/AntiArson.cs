@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using OBTEDEX.Common;
 using OBTEDEX.Tags.Acord.Insured;
-using OBTEDEX.Refresher;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Collections;
 using Acord.ExtensionMethods;
 using Acord;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Acord.Documents;
-using Acord.Forms;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags.Acord.GeneralQuestions;
-using Acord.Refreshers;
 
 
 namespace OBTEDEX.Tags.Acord.OtherForms.AntiArson

@@ -1,21 +1,14 @@
 using System.Windows.Forms;
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Insurance;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages;
-using OBTEDEX.Tags.Acord.Coverages.WorkersCompensation;
 using OBTEDEX.Tags.Acord.Rolodex;
 
-using PDFCore.PdfClasses;
-using PDFCore.HtmlParser;
-using PDFCore.HtmlParser.Html;
-using PDFCore.HtmlParser.Fields;
 
 using OBTEDEX.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence;
-using OBTEDEX.TreeUI.Sorting;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 	public partial class GeneralLiabilityNoticeOccurrence : ComplexTag<GeneralLiabilityNoticeOccurrence, GeneralLiabilityNoticeOccurrence.Meta> {

@@ -1,18 +1,10 @@
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Acord.Coverages.WorkersCompensation;
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
-using OBTEDEX.Insurance;
-using OBTEDEX.Services;
-using OBTEDEX.TreeUI.Sorting;
 using System.Windows.Forms;
 
-using PDFCore.PdfClasses;
-using PDFCore.HtmlParser;
-using PDFCore.HtmlParser.Html;
-using PDFCore.HtmlParser.Fields;
 using Acord;
 namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 	public partial class GeneralLiabilityNoticeOccurrence {

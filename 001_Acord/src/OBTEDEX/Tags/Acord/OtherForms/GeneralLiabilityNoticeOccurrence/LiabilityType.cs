@@ -4,14 +4,8 @@ using System.Linq;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Common;
-using OBTEDEX.Services;
-using OBTEDEX.TreeUI.Sorting;
 using System.Windows.Forms;
 
-using PDFCore.PdfClasses;
-using PDFCore.HtmlParser;
-using PDFCore.HtmlParser.Html;
-using PDFCore.HtmlParser.Fields;
 using Acord;
 namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 	public partial class GeneralLiabilityNoticeOccurrence {

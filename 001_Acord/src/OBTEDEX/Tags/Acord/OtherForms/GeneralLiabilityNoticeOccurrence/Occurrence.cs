@@ -2,21 +2,14 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using OBTEDEX.Insurance;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Acord.Coverages.WorkersCompensation;
 using OBTEDEX.Tags.Acord.Rolodex;
 
-using PDFCore.PdfClasses;
-using PDFCore.HtmlParser;
-using PDFCore.HtmlParser.Html;
-using PDFCore.HtmlParser.Fields;
 
 using OBTEDEX.Common;
 using OBTEDEX.Tags;
 
 
-using OBTEDEX.TreeUI.Sorting;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 

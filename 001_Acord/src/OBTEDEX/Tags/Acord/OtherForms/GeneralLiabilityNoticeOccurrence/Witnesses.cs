@@ -3,13 +3,8 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
-using OBTEDEX.TreeUI.Sorting;
 using System.Windows.Forms;
 
-using PDFCore.PdfClasses;
-using PDFCore.HtmlParser;
-using PDFCore.HtmlParser.Html;
-using PDFCore.HtmlParser.Fields;
 using Acord;
 namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 	public partial class GeneralLiabilityNoticeOccurrence {

@@ -4,8 +4,6 @@ using Acord;
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Refresher;
-using OBTEDEXTags;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.Reg194NY

@@ -4,7 +4,6 @@ using OBTEDEX.Common;
 using OBTEDEX.Tags.Acord.Rolodex;
 using Acord.ExtensionMethods.Convert;
 using Acord.ExtensionMethods;
-using Acord.AgencyTemplate;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.StatementNoLoss
 {

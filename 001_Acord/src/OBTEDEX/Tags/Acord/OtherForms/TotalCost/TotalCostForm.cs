@@ -5,7 +5,6 @@ using OBTEDEX.Tags.Acord.Rolodex;
 using Acord;
 using Acord.ExtensionMethods.Convert;
 using Acord.ExtensionMethods;
-using Acord.AgencyTemplate;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.TotalCost
 {

@@ -4,18 +4,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Acord.CustomClass;
-using Acord.GUI.Presenters.Lists;
-using Acord.GUI.Presenters.Messages;
 using Acord.GUI.SmallForms;
-using Acord.UIHelper;
 using USD.Common;
 using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.PersonalLines;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.DTF802;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.MV82;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.DTF802;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.MV82;
 #endregion
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto

@@ -10,7 +10,7 @@ using USD.Controls;
 
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Vehicles;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Vehicles;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto { 
 	using PersonalAuto = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto;

@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Acord.GUI.Modules;
-using Acord.Remark;
 using OBTEDEX.Tags;
 using USD.Controls;
-using OBTEDEX.Tags.Modules;
 using USD.Collections;
 using Acord.Data;
-using Acord.GUI.Common;
-using USD.Data.Queries;
-using Acord.GUI.AcordUIProvider;
-using Acord.GUI.Modules.Policy;
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {
 	public partial class DriversF : System.Windows.Forms.Form

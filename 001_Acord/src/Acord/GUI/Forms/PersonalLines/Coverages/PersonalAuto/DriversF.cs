@@ -6,9 +6,8 @@ using USD.Common;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Drivers;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Drivers;
 using Acord.ExtensionMethods;
-using Acord.Logic;
 
 #endregion
 

@@ -7,7 +7,6 @@ using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.GUI.AdditionalInterest;
 using Acord.GUI.SmallForms;
-using Acord.GUI.Util;
 using Acord.PDF;
 using USD.Common.Helpers;
 using USD.Controls;

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.PersonalAutoQuestions;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.GeneralQuestions;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.PersonalAutoQuestions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.GeneralQuestions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto;
 
 using Acord;
 using Acord.GUI.SmallForms;

@@ -6,9 +6,9 @@ using Acord.GUI.SmallForms;
 
 using USD.Controls;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.GeneralQuestions;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.PersonalAutoQuestions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.GeneralQuestions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.PersonalAutoQuestions;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

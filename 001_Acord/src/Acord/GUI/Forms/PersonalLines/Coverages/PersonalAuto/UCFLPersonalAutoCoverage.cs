@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {
     public partial class UCFLPersonalAutoCoverage : UserControl

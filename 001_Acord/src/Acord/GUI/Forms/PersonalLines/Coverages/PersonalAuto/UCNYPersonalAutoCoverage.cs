@@ -8,7 +8,6 @@ using HTML = System.Collections.Generic.Dictionary<string, string>;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Data;
 using OBTEDEX.Collections;
-using OBTEDEX.License;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Acord.GUI.Libraries;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

@@ -1,13 +1,7 @@
 using System;
-using System.Globals.USDCommonFunctions;
-using System.GUI.Forms.USDPopup;
 using System.Windows.Forms;
-using USD.Runtime.Base;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
-using OBTEDEX.Tags.Classes;
-using OBTEDEX.Tags.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Tags.PersonalLines.Coverages.PersonalAuto.Coverages;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

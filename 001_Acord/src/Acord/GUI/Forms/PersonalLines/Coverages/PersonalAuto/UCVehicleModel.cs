@@ -5,7 +5,6 @@ using OBTEDEX.Tags;
 using Acord.Data.Models;
 using System.Drawing;
 using USD.Data;
-using Acord.Data.View;
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using USD.Controls;
 using USD.Data;
-using USD.Controls.Extensions;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

@@ -4,12 +4,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
     using System.Drawing;
     using System.Windows.Forms;
     using global::Acord.GUI;
-    using Acord.Query;
     using Acord.GUI.Forms.PersonalLines;
-    using Acord.Base;
-    using Acord.GUI.Forms.Plugins;
     using System.Collections.Generic;
-    using UCVehicleModelNS;
 
     public partial class VehiclesF : Form
     {        

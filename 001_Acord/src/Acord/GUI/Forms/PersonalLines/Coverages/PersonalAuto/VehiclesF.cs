@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Acord.SubForms;
-using Acord.DOM;
 using Acord.CustomClass;
 using Acord.PDF;
 using Acord.Rolodex;
@@ -10,9 +9,7 @@ using Acord.Rolodex;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Tags.Acord.Rolodex;
-using OBTEDEX.Tags.Acord.Standard;
 using USD.Common;
-using USD.Resources.Data;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

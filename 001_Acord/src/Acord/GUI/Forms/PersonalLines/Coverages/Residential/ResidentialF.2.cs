@@ -13,7 +13,7 @@ using USD.Common.Helpers;
 using USD.Controls;
 using USD.Data;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.GeneralQuestions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.GeneralQuestions;
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using myF = Functions.F;
 
 using USD.Common;
-using USD.GenFormat;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential;
 using Acord.GUI;

@@ -5,7 +5,7 @@ using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
 {

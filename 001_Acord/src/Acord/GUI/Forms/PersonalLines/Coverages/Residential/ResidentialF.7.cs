@@ -5,8 +5,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
     using System.Windows.Forms;
 
     using USD.Controls;
-    using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase;
-    using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
+    using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase;
+    using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
 
     using Acord.ExtensionMethods;
     using Acord.ExtensionMethods.Convert;

@@ -6,10 +6,9 @@ using System.Windows.Forms;
 using Acord.GUI.SmallForms;
 using USD.Controls;
 using USD.Data;
-using USD.Forms;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.GeneralQuestions.Questions;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.GeneralQuestions.Questions;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
 {

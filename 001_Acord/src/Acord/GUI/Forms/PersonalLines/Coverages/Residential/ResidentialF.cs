@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using USD.Insurance;
 
 using Acord.CustomClass;
 

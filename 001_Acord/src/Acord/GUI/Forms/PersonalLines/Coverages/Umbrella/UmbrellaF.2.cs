@@ -5,14 +5,10 @@ using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
-using Acord.Reports.Docs.PL;
-using Acord.VOI.Main;
 using USD.Common.Helpers;
 using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella;
-using OBTEDEX.Tags.Helper;
-using OBTEDEX.Tags.Report.CommonReport;
 using USD.Common;
 using UmbrellaTag = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.Umbrella;
 

@@ -1,20 +1,13 @@
 using System;
 using System.Windows.Forms;
-using USD.Insurance;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella;
-using OBTEDEX.Tags.Acord.PersonalLines.Policies;
 using USD.Controls;
-using USD.Data.Query;
-using USD.Collections.Tags;
-using USD.Collections.Tags.Acord.PersonalLines.Policies;
 using USD.Services;
-using USD.Controls.DropDownDatas;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella
 {
     using Defaults = Constants.Defaults;
-    using USD.Collections.Tags.Acord.PersonalLines.Coverages.Umbrella;
 
     public partial class UmbrellaF : System.Windows.Forms.Form
     {

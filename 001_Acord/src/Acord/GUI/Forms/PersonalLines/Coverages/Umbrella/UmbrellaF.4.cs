@@ -12,7 +12,7 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.PersonalLines;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.KnowledgeBase;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.KnowledgeBase;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
 
 using UmbrellaTag = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.Umbrella;

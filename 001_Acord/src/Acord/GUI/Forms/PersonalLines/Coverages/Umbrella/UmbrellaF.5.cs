@@ -5,7 +5,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella {
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella;
-	using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.KnowledgeBase;
+	using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.KnowledgeBase;
 
 	public partial class UmbrellaF : Form {
 		IContainer components;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Acord;
-using Acord.CSC;
-using Acord.Lookup;
 using Acord.Rolodex;
 using USDAppSys = USD.ApplicationSystem.PolicyClass;
 using USD;

@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using OBTEDEX.Tags;
-using USD.Forms;
 using USD.Common;
 
 using Acord.GUI.SmallForms;

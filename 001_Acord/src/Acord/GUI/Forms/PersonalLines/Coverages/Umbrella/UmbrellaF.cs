@@ -6,11 +6,8 @@ using System.Resources;
 using System.Windows.Forms;
 
 using Acord.CustomClass;
-using Acord.Details;
-using Acord.GUI.Error;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
-using Acord.Lookup;
 using Acord.PDF;
 using Acord.Rolodex;
 using Acord.SubForms;

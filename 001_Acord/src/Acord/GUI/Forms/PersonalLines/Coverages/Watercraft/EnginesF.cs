@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Acord.DataAccess;
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft.Watercraft.WatercraftRecord.WatercraftTag.Engine;
+using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft.Watercraft.WatercraftRecord.WatercraftTag.Engine;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using HtmlDoc;
 using OBTEDEX.Common;
-using OBTEDEX.Insurance;
 using Option = System.Collections.Generic.KeyValuePair<string, string>;
 using OBTEDEX.Collections;
 using System.Linq;
@@ -11,7 +9,6 @@ using System.Reflection.Emit;
 using System.IO;
 
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Helpers;
 
 using Acord;
 using Acord.ExtensionMethods;

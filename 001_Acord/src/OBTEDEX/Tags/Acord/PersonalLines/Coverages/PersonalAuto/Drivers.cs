@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using OBTEDEX.Core;
-using OBTEDEX.Core.Attributes;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 

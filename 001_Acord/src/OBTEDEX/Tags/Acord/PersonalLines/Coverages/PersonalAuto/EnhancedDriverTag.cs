@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using OBTEDEX.Common;
-using OBTEDEX.Windows;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 {

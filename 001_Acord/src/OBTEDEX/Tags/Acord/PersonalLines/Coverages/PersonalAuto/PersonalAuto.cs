@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Tags.Acord.BaseCoverages;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Collections;

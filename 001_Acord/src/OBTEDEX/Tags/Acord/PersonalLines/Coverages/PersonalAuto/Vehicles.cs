@@ -1,13 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Insurance;
-using OBTEDEX.Refresher;
-using OBTEDEX.Services;
-using OBTEDEXCollections;
-using OBTEDEXCommon;
-using OBTEDEXParsers;
-using OBTEDEXSystem;
-using OBTEDEXTags;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 {

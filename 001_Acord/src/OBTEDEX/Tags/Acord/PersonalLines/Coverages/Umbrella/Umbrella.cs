@@ -6,7 +6,6 @@ using OBTEDEX.Tags.Acord.GeneralQuestions;
 using Acord;
 using Acord.ExtensionMethods;
 using Acord.XMLSerialization;
-using KnowledgeBase;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags;
-using OBTEDEX.Paths;
-using OBTEDEX.Application;
 using OBTEDEX.Controls;
-using OBTEDEX.Data.Expressions;
 using Acord.ExtensionMethods.Convert;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella

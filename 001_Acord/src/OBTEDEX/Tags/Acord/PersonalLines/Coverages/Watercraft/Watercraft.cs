@@ -5,9 +5,6 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft
 	using System.Windows.Forms;
 	
 	using OBTEDEX.Common;
-	using OBTEDEX.PDF;
-	using OBTEDEX.Tags.Acord.Common;
-	using PDFCore;
 	
 	public class Watercraft : ComplexTag<Watercraft, Watercraft.Meta>
 	{
