@@ -98,6 +98,10 @@ namespace Acord
 
         private static bool IsFirebirdServiceInstalled()
         {
+            // Mono has no service manager (GetServices throws there); on Linux the embedded
+            // engine opens the file.
+            if( Environment.OSVersion.Platform == PlatformID.Unix )
+                return false;
             var services = ServiceController.GetServices();
             foreach( var service in services )
                 if( service.ServiceName == "FirebirdServerDefaultInstance" )
@@ -108,7 +112,9 @@ namespace Acord
         private static string GetDbConnectionString( string database )
         {
 
-            string path = Path.Combine( Program.ApplicationDirectory, database );
+            // The engine gets the path as is, so a backslash of ApplicationDirectory must be the
+            // system's separator.
+            string path = Path.Combine( Program.ApplicationDirectory, database ).Replace( '\\', Path.DirectorySeparatorChar );
             if( !File.Exists( path ) )
             {
                 throw new OpenDatabaseException( "Database file '{0}' is missing. Please reinstall Desktop Acord.", path );
@@ -140,10 +146,14 @@ namespace Acord
                     throw new DatabaseManager.OpenDatabaseException( "Desktop Acord can't open database file '{0}'. It must have been used by another application.", path );
                 }
 
+                // Debian's Firebird 3 engine is its client library, named by soname; it needs a
+                // user name. Elsewhere the client's default embedded library stays.
                 return new FbConnectionStringBuilder
                 {
                     ServerType = FbServerType.Embedded,
-                    Database = path
+                    Database = path,
+                    ClientLibrary = Environment.OSVersion.Platform == PlatformID.Unix ? "libfbclient.so.2" : "fbembed",
+                    UserID = "SYSDBA"
                 }.ToString();
             }
             
