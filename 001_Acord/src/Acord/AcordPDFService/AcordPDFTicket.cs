@@ -74,6 +74,12 @@ namespace Acord.AcordPDFService
         { }
 
         /// <summary>
+        /// For PDF Generation, with no attached forms
+        /// </summary>
+        public GenerateData(Dictionary<string, string> MData) : this(MData, null)
+        { }
+
+        /// <summary>
         /// For PDF Generation
         /// </summary>
         public GenerateData(Dictionary<string, string> MData, List<Tuple<AcordDocSupport, Dictionary<string, string>>> AData)

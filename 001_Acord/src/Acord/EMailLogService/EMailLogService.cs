@@ -71,4 +71,28 @@ namespace Acord.EMailLogService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public delegate void GetDRTQLogsReportCompletedEventHandler(object sender, GetDRTQLogsReportCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetDRTQWholesalersCompletedEventHandler(object sender, GetDRTQWholesalersCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetHOQuotesLogsCompletedEventHandler(object sender, GetHOQuotesLogsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetHOSummaryCompletedEventHandler(object sender, GetHOSummaryCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetLogsReportCompletedEventHandler(object sender, GetLogsReportCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetProjectsCompletedEventHandler(object sender, GetProjectsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetRBHOReportCompletedEventHandler(object sender, GetRBHOReportCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetTORLANORUploadLogsCompletedEventHandler(object sender, GetTORLANORUploadLogsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void IsTORLANORUploadExistsCompletedEventHandler(object sender, IsTORLANORUploadExistsCompletedEventArgs e);
 }
