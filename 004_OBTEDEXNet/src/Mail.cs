@@ -89,7 +89,7 @@ namespace OBTEDEX.Net
         {
             byte[] jsonDataBytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(select));
 
-            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(new Uri(@"https://emailer.example/ws/cc/api/config/read"));
+            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(new Uri(System.Configuration.ConfigurationManager.AppSettings["EmailerConfigURL"] ?? @"http://127.0.0.1:8785/ws/cc/api/config/read"));
             webRequest.AllowAutoRedirect = true;
             webRequest.Accept = @"*/*";
             webRequest.AutomaticDecompression = DecompressionMethods.GZip;

@@ -184,7 +184,7 @@ namespace Acord
                 UpdateInfo.ProductName = "Desktop Acord";
                 UpdateInfo.ProductID   = "all_in_one";
                 UpdateInfo.CurrentVersion = Version;
-                UpdateInfo.URL            = "http://www.vendor.example/programs/desktopacordsetup.exe";
+                UpdateInfo.URL            = Properties.Settings.Default.UpdateURL;
                 UpdateInfo.FileName       = @"C:\jdtemp\Desktop Acord\desktopacordsetup.exe";
             }
 

@@ -301,7 +301,7 @@ namespace Acord.GUI.OtherForms
             // reg1
             // 
             this.reg1.Credentials = null;
-            this.reg1.Url = "http://www.registration.example/OBS/reg.asmx";
+            this.reg1.Url = global::Acord.Properties.Settings.Default.USD_Services_OBSRegistration_reg;
             this.reg1.UseDefaultCredentials = false;
             // 
             // UCPersonInfo
