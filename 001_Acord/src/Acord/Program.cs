@@ -68,7 +68,7 @@ namespace Acord
                         if (TORLANOR.IsNoReg)                     appDataMain      = "TORLANOR Allinone NR";
                         else if (TORLANOR.IsTORLANOR) appDataMain                       = "TORLANOR Allinone";
                     }
-                    _appDataDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "USD\\" + appDataMain);
+                    _appDataDirectory = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "USD\\" + appDataMain);
                     if (!Directory.Exists(_appDataDirectory))
                     {
                         Directory.CreateDirectory(_appDataDirectory);
@@ -762,7 +762,7 @@ namespace Acord
 
         static class AutoSave
         {
-            static readonly string ASFileName = string.Format("{0} {1} {2}.daf", "Autosave", Environment.MachineName, Environment.UserName);
+            static readonly string ASFileName = string.Format("{0} {1} {2}.daf", "Autosave", System.Environment.MachineName, System.Environment.UserName);
             const int StartDueTime = 0;
             static System.Threading.Timer m_AutoSaveTimer;
             static Int64 _IsBusy;

@@ -766,16 +766,16 @@ namespace Acord
 		/// <param name="blockWidth">pixel</param>
 		public static List<string> DivideBySpace(string value, int blockWidth, Font blockFont)
 		{
-			return DivideBySpace(value, new USD.Collections.Tuple<int, Font>(blockWidth, blockFont), -1).Item1;
+			return DivideBySpace(value, new System.Tuple<int, Font>(blockWidth, blockFont), -1).Item1;
 		}
 
-		public static USD.Collections.Tuple<List<string>, List<string>> DivideBySpace(string value, USD.Collections.Tuple<int, Font> blockInfoFirst, USD.Collections.Tuple<int, Font> blockInfoSecond, int linesBlockFirst)
+		public static System.Tuple<List<string>, List<string>> DivideBySpace(string value, System.Tuple<int, Font> blockInfoFirst, System.Tuple<int, Font> blockInfoSecond, int linesBlockFirst)
 		{
-			USD.Collections.Tuple<List<string>, string> result1 = DivideBySpace(value, blockInfoFirst, linesBlockFirst);
+			System.Tuple<List<string>, string> result1 = DivideBySpace(value, blockInfoFirst, linesBlockFirst);
 			// The second block gets the text the first block did not use, found by the length of
 			// the first block's consumed text.
-			USD.Collections.Tuple<List<string>, string> result2 = DivideBySpace(value.Substring(result1.Item2.Length, value.Length - result1.Item2.Length), blockInfoSecond, -1);
-			return new USD.Collections.Tuple<List<string>, List<string>>(result1.Item1, result2.Item1);
+			System.Tuple<List<string>, string> result2 = DivideBySpace(value.Substring(result1.Item2.Length, value.Length - result1.Item2.Length), blockInfoSecond, -1);
+			return new System.Tuple<List<string>, List<string>>(result1.Item1, result2.Item1);
 		}
 
 		/// <summary>
@@ -783,11 +783,11 @@ namespace Acord
 		/// so a caller can carry the rest into another block. A requiredLinesCount of -1 never
 		/// equals the line count, so every line is wrapped.
 		/// </summary>
-		private static USD.Collections.Tuple<List<string>, string> DivideBySpace(string value, USD.Collections.Tuple<int, Font> blockInfo, int requiredLinesCount)
+		private static System.Tuple<List<string>, string> DivideBySpace(string value, System.Tuple<int, Font> blockInfo, int requiredLinesCount)
 		{
 			if (string.IsNullOrEmpty(value))
 			{
-				return new USD.Collections.Tuple<List<string>, string>(new List<string>(), string.Empty);
+				return new System.Tuple<List<string>, string>(new List<string>(), string.Empty);
 			}
 
 			List<string> resultDivations = new List<string>();
@@ -821,7 +821,7 @@ namespace Acord
 
 					if (resultDivations.Count == requiredLinesCount)
 					{
-						return new USD.Collections.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
+						return new System.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
 					}
 					continue;
 				}
@@ -865,12 +865,12 @@ namespace Acord
 					splitted.Insert(i + 1, next + (isLastEndIsSpaceToken ? " " : string.Empty));
 					if (resultDivations.Count == requiredLinesCount)
 					{
-						return new USD.Collections.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
+						return new System.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
 					}
 				}
 			}
 
-			return new USD.Collections.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
+			return new System.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
 		}
 
 		public static List<string> DivideBySpace(StringTag value, int linelength)
@@ -1575,7 +1575,7 @@ namespace Acord
 		/// then "AI_Other-1" and so on, up to additionalMAX entries, and the rest are dropped.
 		/// Dictionary.Add throws when the same field name comes up twice.
 		/// </summary>
-		public static void PDFAdditionalInterestFields(Dictionary<string, string> PDFValues, IEnumerable<USD.Collections.Tuple<string, string>> mainAI, IEnumerable<string> fullAI, string indexAI, int additionalMAX)
+		public static void PDFAdditionalInterestFields(Dictionary<string, string> PDFValues, IEnumerable<System.Tuple<string, string>> mainAI, IEnumerable<string> fullAI, string indexAI, int additionalMAX)
 		{
 			if (additionalMAX < 0)
 			{
@@ -1587,7 +1587,7 @@ namespace Acord
 			{
 				bool exists = false;
 
-				foreach (USD.Collections.Tuple<string, string> element in mainAI)
+				foreach (System.Tuple<string, string> element in mainAI)
 				{
 					if (value_ai == element.Item1)
 					{

@@ -48,7 +48,7 @@ namespace Acord
 
     public static string MyDocumentsPath()
     {
-      return Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+      return System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
     }
 
     public static bool CreateSaveDirectory()

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Acord.AcordPDFService.Acords;
 using Acord.PDF;
+using System;
 using USD.Collections;
 
 namespace Acord.AcordPDFService
@@ -270,7 +271,7 @@ namespace Acord.AcordPDFService
 
             // Commercial items are sent before personal items. This fixes the order of the
             // request, and of the concatenated file.
-            foreach (ItmAcordClass item in USD.Collections.Helpers.Concatenate(new IEnumerable<ItmAcordClass>[] { CBItems.CommItems, CBItems.PersItems }))
+            foreach (ItmAcordClass item in OBTEDEX.Collections.Helpers.Concatenate(new IEnumerable<ItmAcordClass>[] { CBItems.CommItems, CBItems.PersItems }))
             {
                 if (item.Checked)
                 {
@@ -785,7 +786,7 @@ namespace Acord.AcordPDFService
         {
             // A unique file name keeps an earlier output of the same form in the temp folder from
             // being overwritten when one form yields several items.
-            string fnamepdf = USD.Common.FileUtils.GetUniqueFilename(string.Format(@"{0}\AcordPDF_{1}.pdf", myPath.DATEMP, pdfOutItem.AcordDocument));
+            string fnamepdf = OBTEDEX.Common.FileUtils.GetUniqueFilename(string.Format(@"{0}\AcordPDF_{1}.pdf", myPath.DATEMP, pdfOutItem.AcordDocument));
 
             using (System.IO.FileStream sw = new System.IO.FileStream(fnamepdf, System.IO.FileMode.Create))
             {

@@ -16,14 +16,14 @@ namespace Acord.CustomClass
             // An empty registry value counts as not installed, as does one of only whitespace; the
             // download offer appears only then.
             if( path.Trim() != string.Empty )
-                OBTEDEX.Common.Environment.Run( path );
+                USD.Common.Environment.Run( path );
             else
             {
                 DialogResult result = MessageBoxC.ShowQuestionDialog( "The program is not found.\r\nDo you want to download and install the OBTEDEX MVR Utility ?\r\nAfter installation, call OBTEDEX Tech Support at 800-555-0100 for an account login." );
                 // Only an explicit Yes opens the download link; any other answer leaves nothing
                 // started.
                 if( result == DialogResult.Yes )
-                    OBTEDEX.Common.Environment.InternetExplorer.Open( MVRUrl );
+                    USD.Common.Environment.InternetExplorer.Open( MVRUrl );
             }
         }
     }

@@ -210,7 +210,7 @@ namespace Acord.CustomClass
 
         private static void CreateDirectory(string mainPath, string filename)
         {
-            string fullpath = USD.Collections.Helpers.Join("\\", mainPath, filename);
+            string fullpath = OBTEDEX.Collections.Helpers.Join("\\", mainPath, filename);
             fullpath = myPath.DirectoryNameOnly(fullpath);
             if (!myPath.IsDirectoryExists(fullpath))
             {

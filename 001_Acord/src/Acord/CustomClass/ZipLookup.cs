@@ -102,7 +102,7 @@ namespace Acord.CustomClass {
 		}
 
 		public static class Helpers {
-			public static USD.Collections.Tuple<string, string> CityStateExtractor(string address) {
+			public static System.Tuple<string, string> CityStateExtractor(string address) {
 				try {
 					// Only the second line is read; an input without one fails and falls through
 					// to the empty pair.
@@ -125,12 +125,12 @@ namespace Acord.CustomClass {
 					if (state.Length > 2) {
 						state = USD.Common.States.GetAbbreviation(state);
 					}
-					var tp = new USD.Collections.Tuple<string, string>(myF.Capitalize(city.ToLower()), state);
+					var tp = new System.Tuple<string, string>(myF.Capitalize(city.ToLower()), state);
 					return tp;
 				} catch {
 
 				}
-				return new USD.Collections.Tuple<string, string>("", "");
+				return new System.Tuple<string, string>("", "");
 			}
 		}
 	}

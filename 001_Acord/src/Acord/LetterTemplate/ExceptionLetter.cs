@@ -50,7 +50,7 @@ namespace Acord.LetterTemplate
             //Date
             Items.Add(new LetterItem("Date", "Date", myF.CurrentDateS()));
             //Windows
-            Items.Add(new LetterItem("Windows", "Windows", Environment.OSVersion.VersionString + " " + (IntPtr.Size == 4 ? "x86" : "x64")));
+            Items.Add(new LetterItem("Windows", "Windows", System.Environment.OSVersion.VersionString + " " + (IntPtr.Size == 4 ? "x86" : "x64")));
             //Desktop Acord Version
             Items.Add(new LetterItem("DesktopAcordVersion", "Desktop Acord Version", (appLoaded ? Program.Version : "None")));
             //Saved File Version

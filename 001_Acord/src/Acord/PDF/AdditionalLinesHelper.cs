@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using OBTEDEX.Collections;
+using System;
 
 namespace Acord.PDF
 {

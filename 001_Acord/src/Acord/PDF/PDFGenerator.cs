@@ -107,7 +107,7 @@ namespace Acord.PDF
 
       // Item1 is the blank PDF and Item2 the field template. Both are stored in static fields, so
       // two generations running at once would overwrite each other.
-      USD.Collections.Tuple<string, string> priority = PDFTemplateHelper.Version.GetTemplateFile(_acord, Program.PDF);
+      System.Tuple<string, string> priority = PDFTemplateHelper.Version.GetTemplateFile(_acord, Program.PDF);
       BasePDFFile = priority.Item1;
       BasePDTFile = priority.Item2;
 
@@ -212,7 +212,7 @@ namespace Acord.PDF
       // unique within OutPath.
       string outputPdfName = String.Format("{0} {1}.pdf", FileNamePrefix, _acord);
       outputPdfName = myF.CorrectOutputFileName(outputPdfName);
-      outputPdfName = FileUtils.GetUniqueFilename(JoinString("\\", OutPath, outputPdfName));
+      outputPdfName = OBTEDEX.Common.FileUtils.GetUniqueFilename(JoinString("\\", OutPath, outputPdfName));
       outputPdfName = myPath.FileNameOnly(outputPdfName);
 
       fileNames.Add(outputPdfName);
@@ -339,7 +339,7 @@ namespace Acord.PDF
 
     static string JoinString(string sep, string s1, string s2)
     {
-      return USD.Collections.Helpers.Join(sep, new object[] { s1, s2 });
+      return OBTEDEX.Collections.Helpers.Join(sep, new object[] { s1, s2 });
     }
 
     static void SetVersioning(string _acord)

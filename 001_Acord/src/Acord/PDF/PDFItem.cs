@@ -502,8 +502,8 @@ namespace Acord.PDF {
         //Modifying PDF Fields
         private void AddPDFValues(Dictionary<string, string> nvcone, Dictionary<string, string> nvctwo) {
             try {
-                USD.Collections.Tuple<string, int> splitted_key;
-                USD.Collections.Tuple<string, int, string> helper_key;
+                System.Tuple<string, int> splitted_key;
+                System.Tuple<string, int, string> helper_key;
 
                 foreach (KeyValuePair<string, string> pair in nvctwo) {
                     splitted_key = SplitPDFFieldKey(pair.Key);
@@ -586,8 +586,8 @@ namespace Acord.PDF {
         /// Returns the first helper entry whose name equals the key. When the form has no helper
         /// list or no entry matches, it returns ("", -1, "").
         /// </summary>
-        private static USD.Collections.Tuple<string, int, string> FindHelperKey(string key, string acshort) {
-            var result = new USD.Collections.Tuple<string, int, string>("", -1, "");
+        private static System.Tuple<string, int, string> FindHelperKey(string key, string acshort) {
+            var result = new System.Tuple<string, int, string>("", -1, "");
             var helper_collection = ALHelper.GetHelper(acshort);
             if (helper_collection == null) return result;
             foreach (var obj in helper_collection) {
@@ -600,7 +600,7 @@ namespace Acord.PDF {
         /// reversed text. It returns the part before that tail together with the parsed number, or
         /// ("", -1) when there is no numeric tail.
         /// </summary>
-        private static USD.Collections.Tuple<string, int> SplitPDFFieldKey(string key) {
+        private static System.Tuple<string, int> SplitPDFFieldKey(string key) {
             //Reverse string with splitted key
             char[] arr = key.ToCharArray();
             Array.Reverse(arr);
@@ -614,15 +614,15 @@ namespace Acord.PDF {
                     if (line_number != -1) {
                         // The current length i includes the first non-digit character, so the
                         // remaining prefix length is Length - i + 1.
-                        return new USD.Collections.Tuple<string, int>(key.Substring(0, rkey.Length - i + 1), line_number);
+                        return new System.Tuple<string, int>(key.Substring(0, rkey.Length - i + 1), line_number);
                     }
-                    return new USD.Collections.Tuple<string, int>("", -1);
+                    return new System.Tuple<string, int>("", -1);
                 }
                 line_number = number;
             }
             // Reached only when the whole key parses as a number, which is treated as having no
             // base name.
-            return new USD.Collections.Tuple<string, int>("", -1);
+            return new System.Tuple<string, int>("", -1);
         }
         #endregion
     }

@@ -112,13 +112,13 @@ namespace Acord.PDF
             /// Returns the PDF path as Item1 and the layout path as Item2. Each path has the form
             /// "version\\file".
             /// </summary>
-            public static USD.Collections.Tuple<string, string> GetTemplateFile(string acshort, PDFClass pdfClass)
+            public static System.Tuple<string, string> GetTemplateFile(string acshort, PDFClass pdfClass)
             {
                 int layout = GetLayoutVersion(acshort);
                 int pdf = GetPdfVersion(acshort);
                 PDFClass class1 = pdfClass;
                 FileHelper.AcordFileNames names = FileHelper.MakeFileName(acshort, class1);
-                return new USD.Collections.Tuple<string, string>(string.Format("{0}\\{1}", pdf, names.PDFFile), string.Format("{0}\\{1}", layout, names.TemplateFile));
+                return new System.Tuple<string, string>(string.Format("{0}\\{1}", pdf, names.PDFFile), string.Format("{0}\\{1}", layout, names.TemplateFile));
             }
 
             public static string GetTemplateFile(string acshort, PDFClass pdfClass, DocumentType doc)
@@ -154,7 +154,7 @@ namespace Acord.PDF
                 /// </summary>
                 public static AcordFileNames MakeFileName(string acord, PDFClass PDF)
                 {
-                    foreach (string acord2 in Helpers.Concatenate(new IEnumerable<string>[] { StandardList, PersonalList, Acord45List, ExclusionList }))
+                    foreach (string acord2 in OBTEDEX.Collections.Helpers.Concatenate(new IEnumerable<string>[] { StandardList, PersonalList, Acord45List, ExclusionList }))
                     {
                         if (acord2 == acord)
                         {
@@ -214,7 +214,7 @@ namespace Acord.PDF
 
             private static Template LoadTemplateFile(string acShort)
             {
-                USD.Collections.Tuple<string, string> tuple = PDFTemplateHelper.Version.GetTemplateFile(acShort, Program.PDF);
+                System.Tuple<string, string> tuple = PDFTemplateHelper.Version.GetTemplateFile(acShort, Program.PDF);
                 // Only the layout file (Item2) is extracted from the archive; the PDF path in
                 // Item1 is not used here. Item2 includes the version folder, so the file is read
                 // from that subfolder under the template path.

@@ -254,14 +254,14 @@ namespace Acord.PDF
 		/// Returns the generator's success flag and error message. The file name is set even when
 		/// generation fails, so check Item1 before using it.
 		/// </summary>
-		static USD.Collections.Tuple<bool, string> PDFGenerator(string acord, string prefix, out string filename)
+		static System.Tuple<bool, string> PDFGenerator(string acord, string prefix, out string filename)
 		{
 			var generator = new PDFGenerator();
 			generator.FileNamePrefix = prefix;
 			generator.GeneratePDF(acord);
 
 			filename = generator.FileName;
-			return new USD.Collections.Tuple<bool, string> (generator.Success, generator.ErrorMessage);
+			return new System.Tuple<bool, string> (generator.Success, generator.ErrorMessage);
 		}
 
 		/// <summary>

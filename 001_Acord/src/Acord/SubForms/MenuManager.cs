@@ -565,7 +565,7 @@ namespace Acord.SubForms
 			ExtractPDFFile.ExtractZip(myPath.PDFTEMPLATEZIPFILE, fileList);
 
 			// ShowFile reports failure as a message string; an empty string means the file opened.
-			string strResult = myF.ShowFile(Helpers.Join("\\", myPath.PDFOUT, FileWithPath));
+			string strResult = myF.ShowFile(OBTEDEX.Collections.Helpers.Join("\\", myPath.PDFOUT, FileWithPath));
 			if (strResult != "")
 			{
 				MessageBoxC.ShowErrorDialog(strResult);

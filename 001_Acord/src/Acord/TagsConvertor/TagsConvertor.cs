@@ -7,6 +7,7 @@ using OBTEDEX.Collections;
 using System.Reflection;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
+using USD.Collections;
 
 namespace Acord.TagsConvertor
 {

@@ -14,7 +14,7 @@ namespace Acord.AcordPDFService.Acords {
                 MyGD.Add(new GenerateData(Main, null));
                 return MyGD;
             } else {
-                List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>>();
+                List<System.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<System.Tuple<AcordDocSupport, Dictionary<string, string>>>();
                 foreach (AcordDocSupport d in Support) {
                     Dictionary<string, string> SupportValues = new Dictionary<string, string>();
                     // Unlike the 127 form this checks the general A163 condition, not the
@@ -30,7 +30,7 @@ namespace Acord.AcordPDFService.Acords {
 
                     // A support is only added when its condition held and it produced values.
                     if (SupportValues.Count > 0) {
-                        Support2.Add(new USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
+                        Support2.Add(new System.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
                     }
 
                 }

@@ -49,7 +49,7 @@ namespace Acord.AcordPDFService.Acords {
                 if (Support.Length == 0) {
                     MyGD.Add(new GenerateData(Main, null));
                 } else {
-                    List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>>();
+                    List<System.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<System.Tuple<AcordDocSupport, Dictionary<string, string>>>();
                     foreach (AcordDocSupport d in Support) {
                         Dictionary<string, string> SupportValues = new Dictionary<string, string>();
                         if (d == AcordDocSupport.A45) {
@@ -69,7 +69,7 @@ namespace Acord.AcordPDFService.Acords {
                         // Support documents that produced no values are left out of the list
                         // rather than added empty.
                         if (SupportValues.Count > 0) {
-                            Support2.Add(new USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
+                            Support2.Add(new System.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
                         }
                     }
                     MyGD.Add(new GenerateData(Main, Support2));
@@ -131,7 +131,7 @@ namespace Acord.AcordPDFService.Acords {
 
                 // Maps the interest tags onto the loss payee and mortgagee check fields for this
                 // record.
-                myF.PDFAdditionalInterestFields(Values, new List<USD.Collections.Tuple<string, string>> { new USD.Collections.Tuple<string,string>("Loss Payee", "AI_LossPayee"), new USD.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee") }, myF.Tags.ArrayTag2List(a.Interest), adInt, 1);
+                myF.PDFAdditionalInterestFields(Values, new List<System.Tuple<string, string>> { new System.Tuple<string,string>("Loss Payee", "AI_LossPayee"), new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee") }, myF.Tags.ArrayTag2List(a.Interest), adInt, 1);
                 i++;
             }
 

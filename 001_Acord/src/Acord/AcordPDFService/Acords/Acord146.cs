@@ -14,7 +14,7 @@ namespace Acord.AcordPDFService.Acords {
                 MyGD.Add(new GenerateData(Main, null));
                 return MyGD;
             } else {
-                List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>>();
+                List<System.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<System.Tuple<AcordDocSupport, Dictionary<string, string>>>();
                 foreach (AcordDocSupport d in Support) {
                     Dictionary<string, string> SupportValues = new Dictionary<string, string>();
                     // The additional interest sheet is added only when the floater data requires
@@ -25,7 +25,7 @@ namespace Acord.AcordPDFService.Acords {
 
                     // An empty result means no A45 sheet is attached.
                     if (SupportValues.Count > 0) {
-                        Support2.Add(new USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
+                        Support2.Add(new System.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
                     }
 
                 }

@@ -13,7 +13,7 @@ namespace Acord.AcordPDFService.Acords {
                 MyGD.Add(new GenerateData(Main, null));
                 return MyGD;
             } else {
-                List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>>();
+                List<System.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<System.Tuple<AcordDocSupport, Dictionary<string, string>>>();
                 foreach (AcordDocSupport d in Support) {
                     Dictionary<string, string> SupportValues = new Dictionary<string, string>();
                     // Passes false here, while the 28 form passes true to its own additional
@@ -24,7 +24,7 @@ namespace Acord.AcordPDFService.Acords {
 
                     // Supports that produced no values are not attached.
                     if (SupportValues.Count > 0) {
-                        Support2.Add(new USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
+                        Support2.Add(new System.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues));
                     }
 
                 }

@@ -31,8 +31,8 @@ namespace Acord.AcordPDFService.Acords {
                         SupportValues = Program.App.PolicyCollection.PropertyCoverageEvidence.GetAcord45PDFValues(true);
                     }
                     if (SupportValues.Count > 0) {
-                        List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>>{
-                            new USD.Collections.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues)
+                        List<System.Tuple<AcordDocSupport, Dictionary<string, string>>> Support2 = new List<System.Tuple<AcordDocSupport, Dictionary<string, string>>>{
+                            new System.Tuple<AcordDocSupport, Dictionary<string, string>>(d, SupportValues)
                         };
                         // The A45 values serve as both the main values and the support entry of
                         // that document.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using OBTEDEX.Collections;
+using System;
 
 using Acord.AcordPDFService;
 using Acord.AcordPDFService.Acords;

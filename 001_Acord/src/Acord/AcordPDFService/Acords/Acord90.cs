@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 
-using OBTEDEX.Collections;
+using System;
 
 using Acord.AcordPDFService;
 using Acord.AcordPDFService.Acords;

@@ -16,6 +16,8 @@ using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles;
 using USD.Collections;
 using USD.Common;
+using USD.Data;
+using USD.Resources.Data;
 using USD.Controls;
 
 namespace Acord.Coverages.CommercialAuto

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
-using OBTEDEX.Common;
-using OBTEDEX.Data;
+using USD.Common;
+using USD.Data;
+using OBTEDEX.Tags;
 
 namespace Acord.Data.Models
 {

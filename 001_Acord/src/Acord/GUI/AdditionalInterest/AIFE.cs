@@ -30,7 +30,7 @@ namespace Acord.GUI.AdditionalInterest
         private AIFE(AdditionalInterestRecord.Document document, SelectedAI selectedAI)
         {
             InitializeComponent();
-            Text = USD.Collections.Helpers.Join(" ", new object[] { Program.Name, "[", "Additional Interest.",
+            Text = OBTEDEX.Collections.Helpers.Join(" ", new object[] { Program.Name, "[", "Additional Interest.",
                 AdditionalInterestRecord.GetNamebyEnum(document), "]" });
 
 

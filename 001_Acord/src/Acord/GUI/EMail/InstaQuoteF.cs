@@ -8,7 +8,6 @@ using Acord.EMail;
 using USD.Collections;
 using USD.Controls;
 
-using myF = USD.Common.FUNC;
 
 namespace Acord.GUI.EMail
 {
@@ -206,7 +205,7 @@ namespace Acord.GUI.EMail
 
             if (temp.Count > 0)
             {
-                string s = Helpers.Join(temp, "\r\n");
+                string s = OBTEDEX.Collections.Helpers.Join(temp, "\r\n");
                 MessageBoxC.ShowErrorDialog(s);
             }
 
@@ -229,7 +228,7 @@ namespace Acord.GUI.EMail
             if (f.Success)
             {
                 Program.GlobalSettings.EMailOptionsItem.EMailAddress.Value = f.Value;
-                return USD.Common.FUNC.Check_Email(f.Value);
+                return myF.Check_Email(f.Value);
             }
             return false;
         }

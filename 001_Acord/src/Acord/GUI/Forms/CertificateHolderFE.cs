@@ -29,7 +29,7 @@ namespace Acord.GUI.Forms {
 		#region CONSTRUCTORS -------------------------------------
 		private CertificateHolderFE(CertificateHolder certHolder, ActionEnum action, CertificateTypeEnum certificateType, Dictionary<string, string> insurers) {
 			InitializeComponent();
-			this.Text = USD.Collections.Helpers.Join(" ", new object[] { Program.Name, "[", "Certificate Holder", "]" });
+			this.Text = OBTEDEX.Collections.Helpers.Join(" ", new object[] { Program.Name, "[", "Certificate Holder", "]" });
 			// In Add mode the passed holder is ignored and a new one is created. In Edit mode this
 			// dialog writes directly into the caller's instance.
 			CertificateHolder = (action == ActionEnum.Add || certHolder == null) ? new CertificateHolder() : certHolder;
@@ -192,10 +192,10 @@ namespace Acord.GUI.Forms {
 
 		#region VALIDATE CONTROLS ---------------------------------
 		private bool ValidateControls() {
-			List<USD.Collections.Tuple<string, Control>> err = new List<USD.Collections.Tuple<string, Control>>();
+			List<System.Tuple<string, Control>> err = new List<System.Tuple<string, Control>>();
 			// Name is the only required field. Only the first error is shown, and focus moves to
 			// that field.
-			if (fName.Value.Trim() == string.Empty) err.Add(new USD.Collections.Tuple<string, Control>("Name cannot be empty.", fName));
+			if (fName.Value.Trim() == string.Empty) err.Add(new System.Tuple<string, Control>("Name cannot be empty.", fName));
 			if (err.Count > 0) {
 				Acord.CustomClass.MessageBoxC.ShowErrorDialog(err[0].Item1);
 				err[0].Item2.Focus();

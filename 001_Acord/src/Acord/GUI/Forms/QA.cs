@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using myFuns = USD.Common;
+using myFuns = Acord;
 using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms

@@ -366,7 +366,7 @@ namespace Acord.GUI.Forms
                 DR["Checked"] = certHolder.Checked;
                 DR["InsurerLetter"] = certHolder.InsurerLetter;
                 DR["IssueDate"] = certHolder.IssueDate.ToString("MM/dd/yyyy");
-                DR["CertHolderName"] = USD.Collections.Helpers.Join(" ", certHolder.Name, certHolder.Name2);
+                DR["CertHolderName"] = OBTEDEX.Collections.Helpers.Join(" ", certHolder.Name, certHolder.Name2);
                 DT.Rows.Add(DR);
             }
             return DT;
@@ -595,7 +595,7 @@ namespace Acord.GUI.Forms
             {
                 if (certHolder.Checked)
                 {
-                    this.AIList.Add(new AIItem(certHolder.CertHolder_ID, USD.Collections.Helpers.Join(" ", certHolder.Name, certHolder.Name2)));
+                    this.AIList.Add(new AIItem(certHolder.CertHolder_ID, OBTEDEX.Collections.Helpers.Join(" ", certHolder.Name, certHolder.Name2)));
                 }
             }
             this.fAIList.Items.Clear();

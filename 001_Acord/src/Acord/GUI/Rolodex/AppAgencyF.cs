@@ -463,7 +463,7 @@ namespace Acord.GUI.Rolodex
 		// validators
 		private bool ValidateData()
 		{
-			List<USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> ErrorList = new List<USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>>();
+			List<System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> ErrorList = new List<System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>>();
 
 			ValidatePerson(ErrorList);
 			ValidateAddress(ErrorList);
@@ -476,7 +476,7 @@ namespace Acord.GUI.Rolodex
 			// then sub-agent address) decides which tab and control get focus.
 			if (ErrorList.Count == 0) return true;
 			{  // There is error -> need to show the error to user
-				USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string> error = ErrorList[0];
+				System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string> error = ErrorList[0];
 				System.Windows.Forms.TabPage tp = error.Item1;
 				System.Windows.Forms.Control ctrl = error.Item2;
 				string msg = error.Item3;
@@ -488,25 +488,25 @@ namespace Acord.GUI.Rolodex
 			return false;
 		}
 
-		private void ValidatePerson(List<USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
+		private void ValidatePerson(List<System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
 		{
 			if (ucPerson.ValidatePerson())
 				return;
-			errorList.Add(new USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPAgency, ucPerson, "You need to setup an employee."));
+			errorList.Add(new System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPAgency, ucPerson, "You need to setup an employee."));
 		}
 
-		private void ValidateAddress(List<USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
+		private void ValidateAddress(List<System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
 		{
 			if (ucAddress.ValidateAddress())
 				return;
-			errorList.Add(new USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPAgency, ucAddress, "Agency Address cannot be empty."));
+			errorList.Add(new System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPAgency, ucAddress, "Agency Address cannot be empty."));
 		}
 
-		private void ValidateSAAddress(List<USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
+		private void ValidateSAAddress(List<System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>> errorList)
 		{
 			if (ucAddressSA.ValidateAddress())
 				return;
-			errorList.Add(new USD.Collections.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPSubAgent, ucAddressSA, "Sub Agent Address cannot be empty."));
+			errorList.Add(new System.Tuple<System.Windows.Forms.TabPage, System.Windows.Forms.Control, string>(TPSubAgent, ucAddressSA, "Sub Agent Address cannot be empty."));
 		}
 
 		/// <summary>

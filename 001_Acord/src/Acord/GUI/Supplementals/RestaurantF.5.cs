@@ -243,13 +243,13 @@ namespace Acord.GUI.Supplementals
             // The page is submitted before the tab changes, so edits are stored on the record.
             // False moves back and true moves forward.
             SUBMIT();
-            USD.Services.Program.ApplicationContext.TabActiveForm(false);
+            Program.ApplicationContext.TabActiveForm(false);
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
             SUBMIT();
-            USD.Services.Program.ApplicationContext.TabActiveForm(true);
+            Program.ApplicationContext.TabActiveForm(true);
         }
         #endregion
 
@@ -260,7 +260,7 @@ namespace Acord.GUI.Supplementals
             List<string> myReturn = new List<string>();            
             List<string> tmp = new List<string>();
             
-            OBTEDEX.Tags.Acord.Supplementals.Restaurant restTag = USD.Services.Program.App.Supplementals.RestaurantItem;
+            OBTEDEX.Tags.Acord.Supplementals.Restaurant restTag = Program.App.Supplementals.RestaurantItem;
             // CurrentRestaurant is loaded from the application's restaurant tag first, so every
             // pass prints from the same data and policy number.
             OBTEDEX.Tags.TagUtils.Assign(OBTEDEX.Tags.Acord.Supplementals.Restaurant.CurrentRestaurant.ArrayTag, restTag);

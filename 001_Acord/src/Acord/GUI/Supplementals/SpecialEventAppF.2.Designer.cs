@@ -5,11 +5,11 @@ namespace Acord.GUI.Supplementals
     {
         private void InitializeComponent()
         {
-            OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass3 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass4 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass5 = new OBTEDEX.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass2 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass3 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass4 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass5 = new USD.Common.DateTimeClass();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.tsStatusAppName = new System.Windows.Forms.ToolStripStatusLabel();
             this.tlPanelMain = new System.Windows.Forms.TableLayoutPanel();

@@ -6,8 +6,6 @@ using Acord.CustomClass;
 using USD.Controls;
 using USD.Collections;
 using Acord.USDApplication;
-using myF = USD.Sys.FileUtils;
-using myPath = USD.Sys.PathUtils;
 using USD.Sys;
 
 namespace Acord.GUI.USDApplication
@@ -305,7 +303,7 @@ namespace Acord.GUI.USDApplication
 
         private bool ValidateDirectory()
         {
-            bool b = USD.Sys.PathUtils.IsDirectoryExists(m_CurrentPath);
+            bool b = myPath.IsDirectoryExists(m_CurrentPath);
             if (!b)
             {
                 MessageBoxC.ShowErrorDialog("Directory doesn't exist.");

@@ -207,7 +207,7 @@ namespace Acord.ImportExport.DBIII
                             {
                                 // A unique name keeps an earlier export file that is still in use
                                 // from being overwritten.
-                                String dbFile = FileUtils.GetUniqueFilename(
+                                String dbFile = OBTEDEX.Common.FileUtils.GetUniqueFilename(
                                     myPath.DATEMP + '\\' + ExportFileName);
 
                                 // The application must be saved before the file path is handed to
@@ -219,7 +219,7 @@ namespace Acord.ImportExport.DBIII
                         case 1:
                             if (ais[0] != null)
                             {
-                                var dbFile = FileUtils.GetUniqueFilename(myPath.DATEMP + '\\' + ExportFileName);
+                                var dbFile = OBTEDEX.Common.FileUtils.GetUniqueFilename(myPath.DATEMP + '\\' + ExportFileName);
                                 Acord.Program.SaveLoadAppHelper.SaveApplication(dbFile);
                                 ais[0].SendMessage("DAImport", new VCLVariant(dbFile));
                                 // After the file is sent, the receiving copy is brought to the
@@ -236,7 +236,7 @@ namespace Acord.ImportExport.DBIII
 
                             if (instance != null)
                             {
-                                var dbFile = FileUtils.GetUniqueFilename(myPath.DATEMP + '\\' + ExportFileName);
+                                var dbFile = OBTEDEX.Common.FileUtils.GetUniqueFilename(myPath.DATEMP + '\\' + ExportFileName);
                                 Acord.Program.SaveLoadAppHelper.SaveApplication(dbFile);
                                 instance.SendMessage("DAImport", new VCLVariant(dbFile));
                                 User32.SetForegroundWindow(instance.MainWindowHandle);

@@ -17,9 +17,9 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 
 		private void InitializeComponent()
 		{
-			OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-			OBTEDEX.Common.DateTimeClass dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
-			OBTEDEX.Common.DateTimeClass dateTimeClass3 = new OBTEDEX.Common.DateTimeClass();
+			USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
+			USD.Common.DateTimeClass dateTimeClass2 = new USD.Common.DateTimeClass();
+			USD.Common.DateTimeClass dateTimeClass3 = new USD.Common.DateTimeClass();
 			this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
 			this.panelContractors = new System.Windows.Forms.Panel();
 			this.panel4 = new System.Windows.Forms.Panel();

@@ -511,7 +511,7 @@ namespace Acord.GUI.Forms.Binder
             foreach (Binders.Binder.AdditionalInterests.AdditionalInterestRecord record in BinderResult.AdditionalInterestsInfo.AIRecord)
             {
                 AIList.Add(new AIItem(record.Record_ID.Value,
-                    USD.Collections.Helpers.Join(" ", record.Name, record.Name2)));
+                    OBTEDEX.Collections.Helpers.Join(" ", record.Name, record.Name2)));
             }
             fAIList.Items.Clear();
             // The placeholder always sits at index 0, and AIItem entries start at index 1.

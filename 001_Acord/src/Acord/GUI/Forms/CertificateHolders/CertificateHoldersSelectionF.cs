@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 using OBTEDEX.Tags;
 
-using GuiGod = USD.GUI.God;
-using IFace = USD.Interfaces;
-using Misc = USD.App.Misc;
 using System.Data;
 using Acord.ExtensionMethods;
 using Acord.CustomClass;

@@ -17,8 +17,8 @@ namespace Acord.GUI.Forms.CommercialAuto
 
         private void InitializeComponent()
         {
-            OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass2 = new USD.Common.DateTimeClass();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Drivers2F));
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.tsStatusAppName = new System.Windows.Forms.ToolStripStatusLabel();

@@ -353,7 +353,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             {
                 // Called off the UI thread, it re-queues itself with BeginInvoke and returns. The
                 // reset to the first page only happens on the UI thread.
-                this.BeginInvoke(new OBTEDEXCommon.Helpers.Callback(UpdateFormGUI));
+                this.BeginInvoke(new USD.Common.Helpers.Callback(UpdateFormGUI));
                 return;
             }
 

@@ -515,7 +515,7 @@ namespace Acord.GUI.Forms.CommercialAuto
         {
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new Callback(UpdateFormGUI));
+                this.BeginInvoke(new USD.Common.Helpers.Callback(UpdateFormGUI));
             }
             else
             {

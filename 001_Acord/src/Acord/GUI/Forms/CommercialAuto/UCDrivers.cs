@@ -8,7 +8,7 @@ using Acord.Coverages.CommercialAuto;
 using Acord.CustomClass;
 using Acord.ExtensionMethods.Convert;
 using Acord.GUI.SmallForms;
-using OBTEDEX.Common;
+using USD.Common;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
@@ -569,8 +569,8 @@ namespace Acord.GUI.Forms.CommercialAuto
         /// </summary>
         private void InitializeComponent()
         {
-            var dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-            var dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
+            var dateTimeClass1 = new USD.Common.DateTimeClass();
+            var dateTimeClass2 = new USD.Common.DateTimeClass();
             this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
             this.tlPanelGeneralQA = new System.Windows.Forms.TableLayoutPanel();
             this.ucYNC103 = new Acord.GUI.SmallForms.UCYESNOClear();

@@ -461,7 +461,7 @@ namespace Acord.GUI.Forms.EquipmentFloater
                 dataRow["AIAddress"] = REC.Address.GetAddress();
 
                 //fill interest
-                dataRow["AIInterest"] = USD.Collections.Helpers.Join(OBTEDEX.Tags.ArrayHelpers.ToEnumerable(REC.Interest), " , ");
+                dataRow["AIInterest"] = OBTEDEX.Collections.Helpers.Join(OBTEDEX.Tags.ArrayHelpers.ToEnumerable(REC.Interest), " , ");
 
                 table.Rows.Add(dataRow);
             }

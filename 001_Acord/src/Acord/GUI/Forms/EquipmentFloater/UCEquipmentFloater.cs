@@ -512,7 +512,7 @@ namespace Acord.GUI.Forms.EquipmentFloater {
 				REW["AIName"] = REC.Name.Value + " " + REC.Name2.Value;
 				REW["AIAddress"] = REC.Address.GetAddress();
 				// Multiple interests are shown in one cell, separated by " , ".
-				REW["AIInterest"] = Helpers.Join(REC.Interest.ToEnumerable(), " , ");
+				REW["AIInterest"] = OBTEDEX.Collections.Helpers.Join(REC.Interest.ToEnumerable(), " , ");
 				AIDT.Rows.Add(REW);
 			}
 			return AIDT;

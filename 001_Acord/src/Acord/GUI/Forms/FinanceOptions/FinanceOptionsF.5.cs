@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using USD.Controls;
 using System.Xml.Serialization;
 using USD.Refresher;
-using PolicyData = System.Collections.Generic.List<PaymentOption>;
-using PolicyRefresher = USD.Refresher.Refresher<System.Collections.Generic.List<PaymentOption>>;
 
 
 namespace Acord.GUI.Forms.FinanceOptions

@@ -11,15 +11,15 @@ namespace Acord.GUI.Forms.GeneralLiability
         /// </summary>
         private void InitializeComponent()
         {
-            OBTEDEX.Common.DateTimeClass value1 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass value2 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass value3 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass value4 = new OBTEDEX.Common.DateTimeClass();
+            USD.Common.DateTimeClass value1 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass value2 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass value3 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass value4 = new USD.Common.DateTimeClass();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            OBTEDEX.Common.DateTimeClass value5 = new OBTEDEX.Common.DateTimeClass();
+            USD.Common.DateTimeClass value5 = new USD.Common.DateTimeClass();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GeneralLiabilityF));
             this.tlPanelMain = new System.Windows.Forms.TableLayoutPanel();
             this.panelHeaderForm = new System.Windows.Forms.Panel();

@@ -109,8 +109,8 @@ namespace Acord.GUI.Forms.GeneralLiability
                     ? UCYESNOClear.Answer.Yes
                     : UCYESNOClear.Answer.No);
             // A null date is shown as an empty date box rather than a default date.
-            dBClaimsMadeProposedDate.Value = poGL.GLC.CMQuestions.RetroProposedDate_1.Null ? (DateTimeClass) null : poGL.GLC.CMQuestions.RetroProposedDate_1.Value;
-            dBClaimsMadeEntryDate.Value = poGL.GLC.CMQuestions.EntryDate_1.Null ? (DateTimeClass) null : poGL.GLC.CMQuestions.EntryDate_1.Value;
+            dBClaimsMadeProposedDate.Value = poGL.GLC.CMQuestions.RetroProposedDate_1.Null ? (USD.Common.DateTimeClass) null : poGL.GLC.CMQuestions.RetroProposedDate_1.Value;
+            dBClaimsMadeEntryDate.Value = poGL.GLC.CMQuestions.EntryDate_1.Null ? (USD.Common.DateTimeClass) null : poGL.GLC.CMQuestions.EntryDate_1.Value;
             fClaimsMadeQRemarks.Value = poGL.GLC.CMQuestions.Remarks.Value;
         }
 
@@ -165,7 +165,7 @@ namespace Acord.GUI.Forms.GeneralLiability
             fNEmployeesWPlans.Value = liability.NEmployeesWPlan;
             fAnyField.Value = liability.AnyField;
             fEBRemarks.Value = liability.Remarks;
-            fRetroDate.Value = liability.RetroActiveDate.Null ? (DateTimeClass) null : liability.RetroActiveDate.Value;
+            fRetroDate.Value = liability.RetroActiveDate.Null ? (USD.Common.DateTimeClass) null : liability.RetroActiveDate.Value;
         }
 
         private void GeneralLiabilityClearFields()

@@ -424,7 +424,7 @@ namespace Acord.GUI.Forms.GeneralLiability
                 
                 AIDR["AIAddress"] = item.Address.GetAddress();
                 // Multiple interests are shown in one cell, separated by " , ".
-                AIDR["AIInterest"] = USD.Collections.Helpers.Join(item.Interest.ToEnumerable(), " , ");
+                AIDR["AIInterest"] = OBTEDEX.Collections.Helpers.Join(item.Interest.ToEnumerable(), " , ");
 
                 AIDT.Rows.Add(AIDR);
             }

@@ -175,7 +175,7 @@ namespace Acord.GUI.Forms.Letters
 
 		private void InitializeComponent()
 		{
-			OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
+			USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
 			this.tlPanelBody = new TableLayoutPanel();
 			this.GBButtons = new GroupBox();
 			this.btnOK = new Button();

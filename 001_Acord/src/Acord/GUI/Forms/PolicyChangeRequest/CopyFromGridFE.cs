@@ -12,7 +12,6 @@ using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using OBTEDEX.Tags.Acord.Insured;
 using System.Data;
 using System.Collections.Generic;
-using USD.Common.Functional;
 #endregion
 
 namespace Acord.GUI.Forms.PolicyChangeRequest

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using USDControl = USD.Interface.Sys.Controls;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {

@@ -11,9 +11,9 @@ namespace Acord.GUI.Forms.WorkersComp
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WorkersCompF));
-            OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
-            OBTEDEX.Common.DateTimeClass dateTimeClass3 = new OBTEDEX.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass2 = new USD.Common.DateTimeClass();
+            USD.Common.DateTimeClass dateTimeClass3 = new USD.Common.DateTimeClass();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();

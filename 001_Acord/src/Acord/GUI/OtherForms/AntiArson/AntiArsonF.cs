@@ -460,7 +460,7 @@ namespace Acord.GUI.OtherForms.AntiArson
             // and this call returns at once, before the refresh has run.
             if (InvokeRequired)
             {
-                BeginInvoke(new OBTEDEX.Common.Helpers.Callback(UpdateFormGUI));
+                BeginInvoke(new USD.Common.Helpers.Callback(UpdateFormGUI));
                 return;
             }
             CLEARFIELDS();

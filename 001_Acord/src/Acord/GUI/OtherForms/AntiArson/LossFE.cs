@@ -180,7 +180,7 @@ namespace Acord.GUI.OtherForms.AntiArson
 		}
 		private void InitializeComponent()
 		{
-			OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
+			USD.Common.DateTimeClass dateTimeClass1 = new USD.Common.DateTimeClass();
 			this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
 			this.panelAIAddress = new System.Windows.Forms.Panel();
 			this.CB_Amount = new OBTEDEX.Controls.CurrencyBox();

@@ -10,10 +10,6 @@ using USD.Common;
 using USD.Controls;
 using OBTEDEX.Tags;
 
-using USDDocument = USD.Collections.Document<OBTEDEX.Tags.BaseTag>;
-using USDSection = USD.Collections.Section<OBTEDEX.Tags.BaseTag>;
-using USDTable = USD.Collections.Table<OBTEDEX.Tags.BaseTag>;
-using USDRow = USD.Collections.Row<OBTEDEX.Tags.BaseTag>;
 
 #endregion
 

@@ -11,7 +11,6 @@ using Acord.GUI.SubForms;
 using Acord.GUI.SmallForms;
 using Acord.PDF;
 using Acord.SubForms;
-using myF = USD.Common.Functions;
 
 namespace Acord.GUI.OtherForms.TotalCost
 {

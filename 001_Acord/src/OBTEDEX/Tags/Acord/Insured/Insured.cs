@@ -8,7 +8,7 @@ using OBTEDEX.Tags.Acord.BaseItems;
 using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using OBTEDEX.Common;
+using USD.Common;
 
 #endregion
 

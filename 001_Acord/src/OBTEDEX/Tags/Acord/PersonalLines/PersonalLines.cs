@@ -3,9 +3,11 @@
 using System.Collections.Generic;
 
 using Acord;
+using System;
 using OBTEDEX.Common;
 using OBTEDEX.Collections;
 using OBTEDEX.Tags;
+using USD.Resources.Data;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft;

@@ -5,7 +5,6 @@ using USD.Services;
 using Acord.GUI.Forms.PersonalLines;
 using Tools = Acord.GUI.Tools;
 using T = OBTEDEX.Tags;
-using DataProviders = USD.Parsers.DataProviders;
 using Acord.GUI.SmallForms;
 
 namespace Acord.GUI.Forms.PersonalLines.Insured

@@ -9,6 +9,7 @@ using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
 using static OBTEDEX.Tags.Acord.PersonalLines.PersonalLines;
 using USD.Common;
+using USD.Resources.Data;
 using Acord.CustomClass;
 using Acord.ExtensionMethods;
 using LocationRecordTag = OBTEDEX.Tags.Acord.PersonalLines.Tags.LocationTag.LocationRecordTag;
@@ -69,7 +70,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
       {
         firstVehicle.NYAIPTerritory.Zip.Value = PLines.FirstInsured.Person.Address.ZIP.Value;
 
-        USDList<NYAIPTerritory> territoryList = new USDList<NYAIPTerritory>();
+        OBTEDEX.Collections.OBTEDEXList<NYAIPTerritory> territoryList = new OBTEDEX.Collections.OBTEDEXList<NYAIPTerritory>();
 
         // The lookup uses only the five-digit part of the ZIP, for example "12345-6789" becomes
         // "12345".

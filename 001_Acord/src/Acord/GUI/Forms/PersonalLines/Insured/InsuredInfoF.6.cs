@@ -281,7 +281,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
                 dr["AIName"] = record.Name.Value + " " + record.Name2.Value;
                 dr["AIAddress"] = record.Address.GetAddress();
                 // Multiple interests appear in one cell separated by " , ".
-                dr["AIInterest"] = USD.Collections.Helpers.Join(record.Interest.ToEnumerable(), " , ");
+                dr["AIInterest"] = OBTEDEX.Collections.Helpers.Join(record.Interest.ToEnumerable(), " , ");
                 dt.Rows.Add(dr);
             }
             return dt;

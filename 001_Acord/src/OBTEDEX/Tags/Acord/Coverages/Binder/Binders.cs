@@ -13,6 +13,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Binder
     using OBTEDEX.Tags.Acord.Rolodex;
     using System;
     using System.Collections.Generic;
+    using USD.Collections;
     using System.IO;
     using System.Linq;
     using System.Web;
@@ -998,13 +999,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.Binder
 
                 myF.PDFAdditionalInterestFields(
                     list[AI_Page],
-                    new List<OBTEDEX.Collections.Tuple<string, string>>()
+                    new List<System.Tuple<string, string>>()
                     {
-                        new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
+                        new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                        new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                        new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                        new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
                     },
                     myF.Tags.ArrayTag2List(AIRecord.Interest),
                     P_Number,
@@ -1037,11 +1038,11 @@ namespace OBTEDEX.Tags.Acord.Coverages.Binder
 
             myF.PDFAdditionalInterestFields(
                     list,
-                    new List<OBTEDEX.Collections.Tuple<string, string>>()
+                    new List<System.Tuple<string, string>>()
                     {
-                        new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured")
+                        new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                        new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                        new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured")
                     },
                     myF.Tags.ArrayTag2List(AIRecord.Interest),
                     P_Number,

@@ -494,8 +494,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
             // The note is wrapped in two passes: lines up to the main-page limit use the main
             // field's width, and the rest are re-wrapped at the 101 field's width.
             var spanedText = myF.DivideBySpace(holders.Note.Value,
-                                new OBTEDEX.Collections.Tuple<int, Font>(mainDescription.Width, mainDescription.ScaledTemplateFont),
-                                new OBTEDEX.Collections.Tuple<int, Font>(page101.Width, page101.ScaledTemplateFont),
+                                new System.Tuple<int, Font>(mainDescription.Width, mainDescription.ScaledTemplateFont),
+                                new System.Tuple<int, Font>(page101.Width, page101.ScaledTemplateFont),
                                 Helpers.GetMaxPDFNoteLines(CertHolders, holders.CertHolder_ID));
 
             // Only the overflow part (Item2) goes on the 101 page, as one CRLF-joined multi-line
@@ -576,12 +576,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
                 // names. The list passes the field name without the row prefix, and A45row is
                 // passed separately.
                 myF.PDFAdditionalInterestFields(PDFValues[pnum],
-                    new List<OBTEDEX.Collections.Tuple<string, string>>()
-                {new OBTEDEX.Collections.Tuple<string,string>("Mortgagee" , "AI_Mortgagee"),
-                new OBTEDEX.Collections.Tuple<string,string>("Additional Insured" , "AI_AdditionalInsured"),
-                new OBTEDEX.Collections.Tuple<string,string>("Loss Payee" , "AI_LossPayee"),
-                new OBTEDEX.Collections.Tuple<string,string>("Lienholder" , "AI_Lienholder"),
-                new OBTEDEX.Collections.Tuple<string,string>("Employee As Lessor" , "AI_EmployeeAsLessor")
+                    new List<System.Tuple<string, string>>()
+                {new System.Tuple<string,string>("Mortgagee" , "AI_Mortgagee"),
+                new System.Tuple<string,string>("Additional Insured" , "AI_AdditionalInsured"),
+                new System.Tuple<string,string>("Loss Payee" , "AI_LossPayee"),
+                new System.Tuple<string,string>("Lienholder" , "AI_Lienholder"),
+                new System.Tuple<string,string>("Employee As Lessor" , "AI_EmployeeAsLessor")
                 },
                     PDFfields,
                     A45row, 1);

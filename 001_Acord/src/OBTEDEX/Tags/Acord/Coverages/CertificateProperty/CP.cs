@@ -422,8 +422,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
             // GetMaxPDFNoteLines lines. The remainder is wrapped at the A101 description width and
             // font. Item2 holds that remainder.
             var split = myF.DivideBySpace(Holder.Note.Value,
-                new OBTEDEX.Collections.Tuple<int, Font>(cpTemplate.Width, cpTemplate.ScaledTemplateFont),
-                new OBTEDEX.Collections.Tuple<int, Font>(a101Template.Width, a101Template.ScaledTemplateFont),
+                new System.Tuple<int, Font>(cpTemplate.Width, cpTemplate.ScaledTemplateFont),
+                new System.Tuple<int, Font>(a101Template.Width, a101Template.ScaledTemplateFont),
                 GetMaxPDFNoteLines());
 
             // The continuation lines are joined with CRLF so they show as separate lines in the

@@ -154,9 +154,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
                 // This list is never filled before being passed, so any extra interests come only
                 // from the called method.
                 global::Acord.myF.PDFAdditionalInterestFields(aPDFValues[iPage],
-                new List<OBTEDEX.Collections.Tuple<string, string>> { new OBTEDEX.Collections.Tuple<string,string>("Mortgagee", "AI_Mortgagee"),
-                new OBTEDEX.Collections.Tuple<string,string>("Additional Insured", "AI_AdditionalInsured"),
-                new OBTEDEX.Collections.Tuple<string,string>("Loss Payee", "AI_LossPayee"), new OBTEDEX.Collections.Tuple<string,string>("Lienholder", "AI_Lienholder"), new OBTEDEX.Collections.Tuple<string,string>("Employee As Lessor", "AI_EmployeeAsLessor") }, aExtraInterests, sIndex, 1);
+                new List<System.Tuple<string, string>> { new System.Tuple<string,string>("Mortgagee", "AI_Mortgagee"),
+                new System.Tuple<string,string>("Additional Insured", "AI_AdditionalInsured"),
+                new System.Tuple<string,string>("Loss Payee", "AI_LossPayee"), new System.Tuple<string,string>("Lienholder", "AI_Lienholder"), new System.Tuple<string,string>("Employee As Lessor", "AI_EmployeeAsLessor") }, aExtraInterests, sIndex, 1);
 
                 // The slot advances only after its fields are written, so the page-break check
                 // sees the slot count so far.

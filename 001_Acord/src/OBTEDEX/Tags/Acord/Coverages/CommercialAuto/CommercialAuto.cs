@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using OBTEDEX.Common;
+using USD.Common;
 using OBTEDEX.Tags;
-using Refresher;
 
 using Acord;
 using Acord.ExtensionMethods;
@@ -677,7 +676,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     additionalDriversData["Driver.LicNumber_" + driverKey] = driver.DriverTag.Driver.License.Number.Value;
                 additionalDriversData["Driver.SSN_" + driverKey] = driver.DriverTag.Driver.Person.SSN.Value;
                 if (driver.DriverTag.Driver.License.Status.EnumKey != "not-licensed")
-                    additionalDriversData["Driver.LicState_" + driverKey] = OBTEDEX.Common.States.GetAbbreviation(driver.DriverTag.Driver.License.State.Value);
+                    additionalDriversData["Driver.LicState_" + driverKey] = USD.Common.States.GetAbbreviation(driver.DriverTag.Driver.License.State.Value);
                 if (!driver.DriverTag.DateOfHire.Null)
                     additionalDriversData["Driver.DateOfHire_" + driverKey] = driver.DriverTag.DateOfHire.Value.ToString("MM/dd/yyyy");
                 int i_VN = VehiclesList.FindVehicleNumber(driver.Vehicle_ID);
@@ -746,7 +745,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                 additionalVehicleData["Vehicle.GarageAddress.City_" + VehicleKey] = VehT.GarageLocation.City.Value;
                 additionalVehicleData["Vehicle.GarageAddress.State_" + VehicleKey] = VehT.GarageLocation.State.Abbreviated();
                 additionalVehicleData["Vehicle.GarageAddress.Zip_" + VehicleKey] = myF.PrepareMaskEditZIP(VehT.GarageLocation.Zip.Value);
-                additionalVehicleData["Vehicle.LicState_" + VehicleKey] = OBTEDEX.Common.States.GetAbbreviation(VehT.Information.License.State.Value);
+                additionalVehicleData["Vehicle.LicState_" + VehicleKey] = USD.Common.States.GetAbbreviation(VehT.Information.License.State.Value);
                 additionalVehicleData["Vehicle.TerrCode_" + VehicleKey] = VehT.NYAIPTerritory.AIP.Value;
                 additionalVehicleData["Vehicle.GWVGCV_" + VehicleKey] = GetGWVGCV(VehT.Parameters.GrossVehicleWeight.Value, VehT.Parameters.GrossCombinedWeight.Value);
                 additionalVehicleData["Vehicle.Class_" + VehicleKey] = VehT.Information.ClassCode.Value;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Acord;
 using Acord.ExtensionMethods;
-using OBTEDEX.Collections;
+using System;
 using OBTEDEX.Tags;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto

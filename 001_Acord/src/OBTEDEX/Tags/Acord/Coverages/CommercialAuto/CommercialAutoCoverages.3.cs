@@ -90,13 +90,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                 /// </summary>
                 /// <param name="value"></param>
                 /// <returns></returns>
-                public static OBTEDEX.Collections.Tuple<string, string> PrepareEALimit(string value)
+                public static System.Tuple<string, string> PrepareEALimit(string value)
                 {
                     // A CSL value can't be split into two parts, so both items of the pair carry
                     // the original text unchanged. Null or empty input is passed through the same
                     // way.
                     if (string.IsNullOrEmpty(value) || value.ToUpper().Contains("CSL"))
-                        return new OBTEDEX.Collections.Tuple<string, string>(value, value);
+                        return new System.Tuple<string, string>(value, value);
 
                     // The text is split at the first '/' only. Any later '/' stays in the second
                     // part.
@@ -134,7 +134,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                             temp[i] = val + StringHelpers.Repeat("0", 3);
                         }
                     }
-                    return new OBTEDEX.Collections.Tuple<string, string>(temp[0], temp[1]);
+                    return new System.Tuple<string, string>(temp[0], temp[1]);
                 }
 
             }

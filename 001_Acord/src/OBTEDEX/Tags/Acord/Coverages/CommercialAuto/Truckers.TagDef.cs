@@ -414,12 +414,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                 // The interest list of this record is mapped to checkbox fields through the label
                 // and field-name pairs. The main page offers four interest kinds. The attachment
                 // list adds Mortgagee.
-                myF.PDFAdditionalInterestFields(p, new List<OBTEDEX.Collections.Tuple<string, string>>
+                myF.PDFAdditionalInterestFields(p, new List<System.Tuple<string, string>>
 				{
-					new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-					new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-					new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured")
+					new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+					new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+					new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"),
+                    new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured")
 				}, myF.Tags.ArrayTag2List(ala.Interest), prefix, 1);
 
                 index += 1;
@@ -479,13 +479,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     // label, not into a field of its own. The label is printed even when the loan
                     // number is empty.
                     p.Add("AdditionalInterests_n" + prefix + ".AI_ItemDescription", "Loan Number: " + ala.LoanNumber.Value);
-                    myF.PDFAdditionalInterestFields(p, new List<OBTEDEX.Collections.Tuple<string, string>>
+                    myF.PDFAdditionalInterestFields(p, new List<System.Tuple<string, string>>
                     {
-                        new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
+                        new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                        new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                        new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                        new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
                     }, myF.Tags.ArrayTag2List(ala.Interest), prefix, 1);
                     index += 1;
                     iCount += 1;

@@ -164,7 +164,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
                 if (index < 3)
                 {
                     result.Add("CS.InsuredState.Number-" + index, num.ToString());
-                    result.Add("CS.InsuredState.State-" + index, OBTEDEX.Common.States.GetName(rec.State));
+                    result.Add("CS.InsuredState.State-" + index, USD.Common.States.GetName(rec.State));
                     result.Add("CS.InsuredState.LicenseNumber-" + index, rec.LicenseNumber);
                     // The percentage is always printed with a % sign, even when it is 0.
                     result.Add("CS.InsuredState.Percentage-" + index, rec.Percentage + "%");
@@ -174,7 +174,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
                     // Builds a one-line summary for the overflow list. For example, the 5th record
                     // gives "5. State: <name>, License Number: L1, Percentage: 40%".
                     String state = num + ". ";
-                    state += "State: " + OBTEDEX.Common.States.GetName(rec.State) + ", ";
+                    state += "State: " + USD.Common.States.GetName(rec.State) + ", ";
                     // Empty parts are left out. Each part that is kept ends in ", " until the
                     // trailing pair is trimmed below.
                     if (rec.LicenseNumber != "")

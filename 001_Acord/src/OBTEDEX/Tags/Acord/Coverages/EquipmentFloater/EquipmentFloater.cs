@@ -144,8 +144,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.EquipmentFloater
 
                 // The main page only has Loss Payee and Lienholder boxes. The trailing argument is
                 // 1 here and 0 in the ACORD 45 version, which lists five interest types.
-                global::Acord.myF.PDFAdditionalInterestFields(pdfValueDict, new List<OBTEDEX.Collections.Tuple<string, string>>(){ new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                                                                                                       new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder")}, 
+                global::Acord.myF.PDFAdditionalInterestFields(pdfValueDict, new List<System.Tuple<string, string>>(){ new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                                                                                                       new System.Tuple<string, string>("Lienholder", "AI_Lienholder")}, 
                                                       global::Acord.myF.Tags.ArrayTag2List(Rec.Interest), index, 1);
                 counter++;
             }
@@ -258,11 +258,11 @@ namespace OBTEDEX.Tags.Acord.Coverages.EquipmentFloater
                 if (Rec.LoanNumber != "") pdfValueDict.Add("AdditionalInterests_n" + index + ".AI_ItemDescription", "Loan Number: " + Rec.LoanNumber);
                 if (Rec.CertificationRequired) pdfValueDict.Add("AdditionalInterests_n" + index + ".AI_CertificateRequired", "X");
 
-                global::Acord.myF.PDFAdditionalInterestFields(pdfValueDict, new List<OBTEDEX.Collections.Tuple<string, string>>(){ new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                                                                                                       new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                                                                                                       new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                                                                                                       new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                                                                                                       new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")}, 
+                global::Acord.myF.PDFAdditionalInterestFields(pdfValueDict, new List<System.Tuple<string, string>>(){ new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                                                                                                       new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                                                                                                       new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                                                                                                       new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                                                                                                       new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")}, 
                                                                                                       global::Acord.myF.Tags.ArrayTag2List(Rec.Interest), index, 0);
                 counter++;
                 // This keeps numberTrimmed counting after the skipping stops. Since it only goes

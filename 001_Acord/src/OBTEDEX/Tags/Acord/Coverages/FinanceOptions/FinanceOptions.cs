@@ -4,7 +4,7 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using Finance;
-using OBTEDEX.Common;
+using USD.Common;
 
 
 namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
@@ -552,7 +552,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
 
             PDFValues.Add("AAddress1", global::Acord.Program.App.Insured.Location.GetMailingAddress().GetAddress());												 //  PDF symbol 								
             PDFValues.Add("ACity", global::Acord.Program.App.Insured.Location.GetMailingAddress().City);							 //  PDF symbol
-            PDFValues.Add("AState", OBTEDEX.Common.States.GetName(global::Acord.Program.App.Insured.Location.GetMailingAddress().State));							 //  PDF symbol
+            PDFValues.Add("AState", USD.Common.States.GetName(global::Acord.Program.App.Insured.Location.GetMailingAddress().State));							 //  PDF symbol
             PDFValues.Add("AZip", global::Acord.Program.App.Insured.Location.GetMailingAddress().ZIP);											 //  PDF symbol	
 
             //agent
@@ -864,7 +864,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
                         Dict.Add("CarrierAddress" + iPos, policy.Carrier.Address.Address1);
                         Dict.Add("CarrierAddress2" + iPos, policy.Carrier.Address.Address2);
                         Dict.Add("CarrierCity" + iPos, policy.Carrier.Address.City);
-                        Dict.Add("CarrierState" + iPos, OBTEDEX.Common.States.GetName(policy.Carrier.Address.State));
+                        Dict.Add("CarrierState" + iPos, USD.Common.States.GetName(policy.Carrier.Address.State));
                         Dict.Add("CarrierZIP" + iPos, policy.Carrier.Address.ZIP);
 
                         if (policy.IsGeneralAgent)
@@ -873,7 +873,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
                             Dict.Add("GAgentName" + iPos, policy.GeneralAgent.FullName);
                             Dict.Add("GAgentAddress" + iPos, policy.GeneralAgent.Address.GetAddress());
                             Dict.Add("GAgentCity" + iPos, policy.GeneralAgent.Address.City);
-                            Dict.Add("GAgentState" + iPos, OBTEDEX.Common.States.GetName(policy.GeneralAgent.Address.State));
+                            Dict.Add("GAgentState" + iPos, USD.Common.States.GetName(policy.GeneralAgent.Address.State));
                             Dict.Add("GAgentZIP" + iPos, policy.GeneralAgent.Address.ZIP);
                             Dict.Add("GAgentFax" + iPos, policy.GeneralAgent.Fax);
                             Dict.Add("GAgentPhone" + iPos, policy.GeneralAgent.Phone);
@@ -900,7 +900,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
                     Dict.Add("AStreet", global::Acord.Program.App.Insured.InsuredAddress.Address1);
                     Dict.Add("AStreet2", global::Acord.Program.App.Insured.InsuredAddress.Address2);
                     Dict.Add("ACity", global::Acord.Program.App.Insured.InsuredAddress.City);
-                    Dict.Add("AState", OBTEDEX.Common.States.GetName(global::Acord.Program.App.Insured.InsuredAddress.State));
+                    Dict.Add("AState", USD.Common.States.GetName(global::Acord.Program.App.Insured.InsuredAddress.State));
                     Dict.Add("AZipCode", global::Acord.Program.App.Insured.InsuredAddress.ZIP);
                     Dict.Add("ABPhone", global::Acord.Program.App.Insured.InsuredContactInfo.InspectionContact.Phone);
                     Dict.Add("InsuredEmail", global::Acord.Program.App.Insured.Email);
@@ -989,7 +989,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
                         fileStream.Close();
                     }
 
-                    OBTEDEX.Common.Environment.InternetExplorer.Open(fileName);
+                    USD.Common.Environment.InternetExplorer.Open(fileName);
 
                     return true;
                 }
@@ -1100,7 +1100,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions
                         fileStream.Close();
                     }
 
-                    OBTEDEX.Common.Environment.InternetExplorer.Open(fileName);
+                    USD.Common.Environment.InternetExplorer.Open(fileName);
 
                     return true;
                 }

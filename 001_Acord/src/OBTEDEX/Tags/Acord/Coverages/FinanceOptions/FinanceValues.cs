@@ -225,8 +225,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
                 this.PolicyType.DefaultValue = 2; //2 = Commercial
                 // Defaults use the date when this Meta is built, not when a record is created, so
                 // a Meta kept past midnight hands out the previous day.
-                this.FinanceDate.DefaultValue = (OBTEDEX.Common.DateTimeClass)System.DateTime.Today.Date;
-                this.DueDate.DefaultValue = (OBTEDEX.Common.DateTimeClass)System.DateTime.Today.Date;
+                this.FinanceDate.DefaultValue = (USD.Common.DateTimeClass)System.DateTime.Today.Date;
+                this.DueDate.DefaultValue = (USD.Common.DateTimeClass)System.DateTime.Today.Date;
             }
         }
 
@@ -395,7 +395,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
                     this.Kind.DefaultValue = "New";
                     // Placeholder policy number used until a real one is entered.
                     this.Number.DefaultValue = "UNASSIGNED";
-                    this.EffDate.DefaultValue = (OBTEDEX.Common.DateTimeClass)System.DateTime.Today.Date;
+                    this.EffDate.DefaultValue = (USD.Common.DateTimeClass)System.DateTime.Today.Date;
                     // Expiration defaults to twelve months after the effective default, for
                     // example 2024-01-31 gives 2025-01-31; a start on 29 February gives 28
                     // February a year later.

@@ -359,12 +359,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.GeneralLiability
 					{
 						ret.Add("AdditionalInterests_n" + prefix + ".AI_CertificateRequired", "X");
 					}
-					global::Acord.myF.PDFAdditionalInterestFields(ret, new List<OBTEDEX.Collections.Tuple<string, string>>() {
-						new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-						new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-						new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-						new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-						new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
+					global::Acord.myF.PDFAdditionalInterestFields(ret, new List<System.Tuple<string, string>>() {
+						new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+						new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+						new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+						new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+						new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
 					}, global::Acord.myF.Tags.ArrayTag2List(record.Interest), prefix, 1);
 					location++;
 				}
@@ -421,12 +421,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.GeneralLiability
 				{
 					ret.Add("AdditionalInterests_n" + prefix + ".AI_CertificateRequired", "X");
 				}
-				global::Acord.myF.PDFAdditionalInterestFields(ret, new List<OBTEDEX.Collections.Tuple<string, string>>() {
-						new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-						new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-						new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-						new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-						new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
+				global::Acord.myF.PDFAdditionalInterestFields(ret, new List<System.Tuple<string, string>>() {
+						new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+						new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+						new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+						new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+						new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
 					}, global::Acord.myF.Tags.ArrayTag2List(record.Interest), prefix, 0);
 				location++;
 				iterator++;

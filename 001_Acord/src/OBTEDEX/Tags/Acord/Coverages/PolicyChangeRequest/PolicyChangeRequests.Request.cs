@@ -372,7 +372,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 						retValue["Vehicle.GarageAddress.Zip_" + suffix] = myF.PrepareMaskEditZIP(vehicleTag.GarageLocation.Zip.Value);
 						
 						// State
-						retValue["Vehicle.LicState_" + suffix] = OBTEDEX.Common.States.GetAbbreviation(vehicleTag.Information.License.State.Value);
+						retValue["Vehicle.LicState_" + suffix] = USD.Common.States.GetAbbreviation(vehicleTag.Information.License.State.Value);
 						
 						// territory
 						retValue["Vehicle.TerrCode_" + suffix] = vehicleTag.NYAIPTerritory.AIP.Value;
@@ -594,14 +594,14 @@ namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 						retValue.Add(string.Format("AdditionalInterests_n" + suffix2 + ".AI_CertificateRequired"), "X");
 					}
 					retValue[string.Format("AdditionalInterests_n" + suffix2 + ".AI_LoanNumber")] = item.AIRecord.LoanNumber.Value;
-					List<OBTEDEX.Collections.Tuple<string, string>> Interests = new List<OBTEDEX.Collections.Tuple<string, string>>();
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Owner", "AI_Owner"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Registrant", "AI_Registrant"));
+					List<System.Tuple<string, string>> Interests = new List<System.Tuple<string, string>>();
+					Interests.Add(new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"));
+					Interests.Add(new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"));
+					Interests.Add(new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"));
+					Interests.Add(new System.Tuple<string, string>("Lienholder", "AI_Lienholder"));
+					Interests.Add(new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"));
+					Interests.Add(new System.Tuple<string, string>("Owner", "AI_Owner"));
+					Interests.Add(new System.Tuple<string, string>("Registrant", "AI_Registrant"));
 					// The main page offers seven interest types, including Owner and Registrant,
 					// and passes 1 as the last argument. The overflow pages list five types and
 					// pass 0.
@@ -722,7 +722,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 					{
 						// This reads the state through States.GetAbbreviation rather than the
 						// Abbreviated helper used on the main page.
-						retValue[string.Format("Driver.LicState_{0}", i)] = OBTEDEX.Common.States.GetAbbreviation(driverTag.Driver.License.State.Value);
+						retValue[string.Format("Driver.LicState_{0}", i)] = USD.Common.States.GetAbbreviation(driverTag.Driver.License.State.Value);
 					}
 					
 					// DateOfHire
@@ -835,7 +835,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 					retValue["Vehicle.GarageAddress.Zip_" + suffix] = myF.PrepareMaskEditZIP(vehicleTag.GarageLocation.Zip.Value);
 					
 					// State
-					retValue["Vehicle.LicState_" + suffix] = OBTEDEX.Common.States.GetAbbreviation(vehicleTag.Information.License.State.Value);
+					retValue["Vehicle.LicState_" + suffix] = USD.Common.States.GetAbbreviation(vehicleTag.Information.License.State.Value);
 					
 					// territory
 					retValue["Vehicle.TerrCode_" + suffix] = vehicleTag.NYAIPTerritory.AIP.Value;
@@ -994,12 +994,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest
 						retValue.Add(string.Format("AdditionalInterests_n" + suffix + ".AI_CertificateRequired"), "X");
 					}
 					retValue[string.Format("AdditionalInterests_n" + suffix + ".AI_LoanNumber")] = item.AIRecord.LoanNumber.Value;
-					List<OBTEDEX.Collections.Tuple<string, string>> Interests = new List<OBTEDEX.Collections.Tuple<string, string>>();
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"));
-					Interests.Add(new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"));
+					List<System.Tuple<string, string>> Interests = new List<System.Tuple<string, string>>();
+					Interests.Add(new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"));
+					Interests.Add(new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"));
+					Interests.Add(new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"));
+					Interests.Add(new System.Tuple<string, string>("Lienholder", "AI_Lienholder"));
+					Interests.Add(new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"));
 					myF.PDFAdditionalInterestFields(retValue, Interests, myF.Tags.ArrayTag2List(item.AIRecord.Interest), suffix, 0);
 					i++;
 				}

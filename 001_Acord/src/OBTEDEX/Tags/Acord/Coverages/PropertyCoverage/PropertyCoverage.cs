@@ -736,10 +736,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage
 
 					// This call sets the loss payee and mortgagee checkboxes from the record's
 					// Interest entries. It passes the mapping from interest text to field name.
-					myF.PDFAdditionalInterestFields(values, new List<OBTEDEX.Collections.Tuple<string, string>>
+					myF.PDFAdditionalInterestFields(values, new List<System.Tuple<string, string>>
 					{
-						new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-						new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+						new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+						new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
 					}, myF.Tags.ArrayTag2List(additionalInterest.Interest), index, 1);
 
 					break;

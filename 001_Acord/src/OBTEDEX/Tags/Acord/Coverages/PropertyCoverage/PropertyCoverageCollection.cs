@@ -339,12 +339,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage
 
 
                     // Interest type combo boxes
-                    var InterestValue = new List<OBTEDEX.Collections.Tuple<string, string>>(){
-                    new OBTEDEX.Collections.Tuple<string, string>("Mortgagee","AI_Mortgagee"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Loss Payee","AI_LossPayee"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Lienholder","AI_Lienholder"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"),
+                    var InterestValue = new List<System.Tuple<string, string>>(){
+                    new System.Tuple<string, string>("Mortgagee","AI_Mortgagee"),
+                    new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                    new System.Tuple<string, string>("Loss Payee","AI_LossPayee"),
+                    new System.Tuple<string, string>("Lienholder","AI_Lienholder"),
+                    new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor"),
                     };
 
                     // Starts at 0, so every interest type listed above is mapped to its checkbox

@@ -224,11 +224,11 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyEvidence
 
                 // The list pairs interest text with a checkbox field suffix for this form. The
                 // continuation form uses its own longer list in a different order.
-                myF.PDFAdditionalInterestFields(myValuesNames, new List<OBTEDEX.Collections.Tuple<string, string>> { 
-                    new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
+                myF.PDFAdditionalInterestFields(myValuesNames, new List<System.Tuple<string, string>> { 
+                    new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                    new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                    new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                    new System.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
                 inc++;
             }
 
@@ -279,13 +279,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyEvidence
                     // "Loan Number: " prefix, not into a loan-number field.
                     if (rec.LoanNumber.Value != "") myValues.Add("AdditionalInterests_n" + ind + ".AI_ItemDescription", "Loan Number: " + rec.LoanNumber.Value);
 
-                    myF.PDFAdditionalInterestFields(myValues, new List<OBTEDEX.Collections.Tuple<string, string>> { 
-                        new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
+                    myF.PDFAdditionalInterestFields(myValues, new List<System.Tuple<string, string>> { 
+                        new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                        new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                        new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                        new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                        new System.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable"),
+                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
 
                     i++;
                     n++;

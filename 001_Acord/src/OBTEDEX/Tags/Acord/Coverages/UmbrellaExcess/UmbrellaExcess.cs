@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Common;
+using USD.Common;
 using OBTEDEX.Data;
 
 namespace OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess

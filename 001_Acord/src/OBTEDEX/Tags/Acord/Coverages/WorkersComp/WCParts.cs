@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using OBTEDEX.Common;
+using USD.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
 {
@@ -197,7 +197,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
                 {
                     // Keys are turned back into enum values through States.Translate, which is the
                     // reverse of the ToString used when storing.
-                    yield return OBTEDEX.Common.States.Translate(item.EnumKey);
+                    yield return USD.Common.States.Translate(item.EnumKey);
                 }
             }
         }

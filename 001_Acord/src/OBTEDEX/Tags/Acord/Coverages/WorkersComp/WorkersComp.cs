@@ -14,7 +14,7 @@ using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using Acord.XMLSerialization;
 using OBTEDEX.Collections;
-using OBTEDEX.Common;
+using USD.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
 {

@@ -329,7 +329,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms.CancellationRequest
 				// Each pair maps an interest text to its checkbox field suffix. This list differs
 				// from the one for the attached page, so a text absent from a list marks no box
 				// there.
-				myF.PDFAdditionalInterestFields(result, new List<OBTEDEX.Collections.Tuple<string, string>>() { new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"), new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"), new OBTEDEX.Collections.Tuple<string, string>("Insured", "AI_Insured"), new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"), new OBTEDEX.Collections.Tuple<string, string>("Company", "AI_Company"), new OBTEDEX.Collections.Tuple<string, string>("Finance Company", "AI_FinanceCompany") }, myF.Tags.ArrayTag2List(rec.Interest), pre, 2);
+				myF.PDFAdditionalInterestFields(result, new List<System.Tuple<string, string>>() { new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"), new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"), new System.Tuple<string, string>("Insured", "AI_Insured"), new System.Tuple<string, string>("Lienholder", "AI_Lienholder"), new System.Tuple<string, string>("Company", "AI_Company"), new System.Tuple<string, string>("Finance Company", "AI_FinanceCompany") }, myF.Tags.ArrayTag2List(rec.Interest), pre, 2);
 				i += 1;
 			}
 			
@@ -378,7 +378,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms.CancellationRequest
 					}
 					// Interest list for the attached page. It includes Additional Insured and
 					// Employee As Lessor, which the main page list lacks.
-					myF.PDFAdditionalInterestFields(result, new List<OBTEDEX.Collections.Tuple<string, string>>() { new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"), new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"), new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"), new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"), new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), pre, 1);
+					myF.PDFAdditionalInterestFields(result, new List<System.Tuple<string, string>>() { new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"), new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"), new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"), new System.Tuple<string, string>("Lienholder", "AI_Lienholder"), new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), pre, 1);
 					// cur advances only for written records, so indexes have no gaps after the
 					// skipped ones.
 					cur += 1;

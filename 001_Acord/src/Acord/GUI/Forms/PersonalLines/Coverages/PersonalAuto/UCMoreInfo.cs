@@ -282,7 +282,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
                 DR["AIName"] = Rec.Name.Value + " " + Rec.Name2.Value;
                 DR["AIAddress"] = Rec.Address.GetAddress();
                 // Multiple interests are shown in one cell separated by " , ".
-                DR["AIInterest"] = Helpers.Join((System.Collections.IEnumerable)ArrayHelpers.ToEnumerable(Rec.Interest), " , ");
+                DR["AIInterest"] = OBTEDEX.Collections.Helpers.Join((System.Collections.IEnumerable)ArrayHelpers.ToEnumerable(Rec.Interest), " , ");
                 DT.Rows.Add(DR);
             }
 

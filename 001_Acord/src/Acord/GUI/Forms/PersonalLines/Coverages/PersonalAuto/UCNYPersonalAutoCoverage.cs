@@ -125,7 +125,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             fPropertyDamage.SelectedIndex = myF.GetComboboxIndexbyValue(fPropertyDamage, this.NYState.NYPersonalAutoTag.PropertyDamage.Limit.Value);
             // Whether property damage is offered depends on the stored bodily injury limit.
             // TabStop follows Enabled so a disabled box is skipped when tabbing.
-            fPropertyDamage.Enabled = Helpers.IsPDEnabled(this.NYState.NYPersonalAutoTag.BodilyInjury.Limit.Value);
+            fPropertyDamage.Enabled = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Helpers.IsPDEnabled(this.NYState.NYPersonalAutoTag.BodilyInjury.Limit.Value);
             fPropertyDamage.TabStop = fPropertyDamage.Enabled;
         }
         private void FillPIP()

@@ -12,6 +12,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using USD.Common.Helpers;
+using USD.Resources.Data;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {

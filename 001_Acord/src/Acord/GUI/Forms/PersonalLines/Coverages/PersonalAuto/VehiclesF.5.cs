@@ -9,17 +9,17 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 		/// and any other column shows its AIP code. The row item is cast with "as", so an item that
 		/// is not an NYAIPTerritory leaves territory null.
 		/// </summary>
-		private static void aoi(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aoi(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){USD.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as USD.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Same as aoi: column 0 gives Territory and any other column gives AIP for the item at
 		/// RowIndex.
 		/// </summary>
-		private static void aok(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aok(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){USD.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as USD.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Same as aoi: column 0 gives Territory and any other column gives AIP for the item at
 		/// RowIndex.
 		/// </summary>
-		private static void aom(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aom(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){USD.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as USD.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Groups the controls for one vehicle so the form can handle each vehicle's set as a unit.
 		/// </summary>

@@ -284,7 +284,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 			// Marshals to the UI thread. Afterwards the form always restarts at the first page.
 			if (InvokeRequired)
 			{
-				BeginInvoke(new OBTEDEX.Common.Helpers.Callback(UpdateFormGUI));
+				BeginInvoke(new USD.Common.Helpers.Callback(UpdateFormGUI));
 				return;
 			}
 

@@ -453,12 +453,12 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                 return lim;
             }
 
-            public static OBTEDEX.Collections.Tuple<string, string> PrepareEALimit(string value)
+            public static System.Tuple<string, string> PrepareEALimit(string value)
             {
                 // A CSL or empty value comes back unchanged in both slots, so callers that only
                 // test for an empty string still receive the whole value.
                 if (String.IsNullOrEmpty(value) || value.ToUpper().Contains("CSL"))
-                    return new OBTEDEX.Collections.Tuple<string, string>(value, value);
+                    return new System.Tuple<string, string>(value, value);
 
                 // Split limits have the form "per person/per accident", such as "25/50", which
                 // becomes ("25000", "50000"). Only the first '/' separates the parts, so any later
@@ -498,7 +498,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                     }
                 }
 
-                return new OBTEDEX.Collections.Tuple<string, string>(results[0], results[1]);
+                return new System.Tuple<string, string>(results[0], results[1]);
             }
         }
 

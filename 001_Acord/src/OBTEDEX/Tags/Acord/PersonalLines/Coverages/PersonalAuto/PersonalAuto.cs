@@ -231,7 +231,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                     // This combined line starts with the vehicle number, not the location number.
                     // For example, vehicle 3 garaged at the first alternate address prints "3 ..."
                     // in location row 0.
-                    pdf.Add("Vehicles.GarageLocation-" + LocaArrayPosition, Helpers.Join(" ", vnumb.ToString(),
+                    pdf.Add("Vehicles.GarageLocation-" + LocaArrayPosition, OBTEDEX.Collections.Helpers.Join(" ", vnumb.ToString(),
                         vtag.GarageLocation.Street1, vtag.GarageLocation.Street2.Value, vtag.GarageLocation.City.Value,
                         vtag.GarageLocation.State.Abbreviated(), vtag.GarageLocation.Zip.Value));
 
@@ -266,7 +266,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                 pdf.Add("Drivers.Driver-" + s + ".FirstName", driver.Driver.Person.FirstName.Value);
                 pdf.Add("Drivers.Driver-" + s + ".MiddleName", driver.Driver.Person.MiddleName.Value);
                 pdf.Add("Drivers.Driver-" + s + ".LastName", driver.Driver.Person.LastName.Value);
-                pdf.Add("Drivers.Driver-" + s + ".Name", Helpers.Join(" ", driver.Driver.Person.Prefix,
+                pdf.Add("Drivers.Driver-" + s + ".Name", OBTEDEX.Collections.Helpers.Join(" ", driver.Driver.Person.Prefix,
                     driver.Driver.Person.FirstName, driver.Driver.Person.MiddleName,
                     driver.Driver.Person.LastName, driver.Driver.Person.Suffix));
                 // Anything that IsMale does not report as male prints as "F".
@@ -368,13 +368,13 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                 // The interest labels map onto checkbox field names. The trailing 1 and the 0 in
                 // the ACORD 45 call are passed to PDFAdditionalInterestFields, which decides how
                 // they are used.
-                global::Acord.myF.PDFAdditionalInterestFields(pdf, new List<OBTEDEX.Collections.Tuple<string, string>>
+                global::Acord.myF.PDFAdditionalInterestFields(pdf, new List<System.Tuple<string, string>>
                 {
-                    new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Registrant", "AI_Registrant"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Owner", "AI_Owner"),
-                    new OBTEDEX.Collections.Tuple<string, string>("Additional Interest", "AI_AdditionalInterest")
+                    new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                    new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                    new System.Tuple<string, string>("Registrant", "AI_Registrant"),
+                    new System.Tuple<string, string>("Owner", "AI_Owner"),
+                    new System.Tuple<string, string>("Additional Interest", "AI_AdditionalInterest")
                 }, global::Acord.myF.Tags.ArrayTag2List(ai.Interest), formatString, 1);
                 aci++;
             }
@@ -503,13 +503,13 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
                     if (ai.CertificationRequired.Value)
                         pdf.Add("AdditionalInterests_n" + formatString + ".AI_CertificateRequired", "X");
 
-                    global::Acord.myF.PDFAdditionalInterestFields(pdf, new List<OBTEDEX.Collections.Tuple<string, string>>
+                    global::Acord.myF.PDFAdditionalInterestFields(pdf, new List<System.Tuple<string, string>>
                     {
-                        new OBTEDEX.Collections.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Lienholder", "AI_Lienholder"),
-                        new OBTEDEX.Collections.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
+                        new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
+                        new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
+                        new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
+                        new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
+                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor")
                     }, global::Acord.myF.Tags.ArrayTag2List(ai.Interest), formatString, 0);
 
                     aci++;

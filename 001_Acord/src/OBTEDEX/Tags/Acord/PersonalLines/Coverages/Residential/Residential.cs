@@ -1449,9 +1449,9 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 						PDFClass.TemplateInfo[acshort + "101", ("A101.Description")];
 				// Wraps once at the main field's width for the first N lines, then wraps the rest
 				// at the continuation field's width. Item2 holds the overflow lines.
-				OBTEDEX.Collections.Tuple<List<string>, List<string>> remarks = myF.DivideBySpace(HomeOwnerItem.InformationItem.Remarks.Value,
-						new OBTEDEX.Collections.Tuple<int, System.Drawing.Font>(templateRemarks.Width, templateRemarks.ScaledTemplateFont),
-						new OBTEDEX.Collections.Tuple<int, System.Drawing.Font>(templateA101Remarks.Width, templateA101Remarks.ScaledTemplateFont), GetMaxPDFNoteLines(acshort));
+				System.Tuple<List<string>, List<string>> remarks = myF.DivideBySpace(HomeOwnerItem.InformationItem.Remarks.Value,
+						new System.Tuple<int, System.Drawing.Font>(templateRemarks.Width, templateRemarks.ScaledTemplateFont),
+						new System.Tuple<int, System.Drawing.Font>(templateA101Remarks.Width, templateA101Remarks.ScaledTemplateFont), GetMaxPDFNoteLines(acshort));
 
 				string sRemarks = Helpers.Join(remarks.Item2.ToArray(), "\r\n", false);
 				fields["A101.Description"] = myF.PDFDOC_MultiLineString(sRemarks);
