@@ -1,4 +1,3 @@
-using OBTEDEX.Data;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX;
 

@@ -1,6 +1,5 @@
 using System;
 
-using OBTEDEX.Data;
 
 using OBTEDEX.Tags;
 

@@ -1,7 +1,6 @@
 using System;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 
 
 namespace OBTEDEX.Tags.Acord.Notes

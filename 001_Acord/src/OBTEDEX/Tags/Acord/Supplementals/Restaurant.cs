@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 using Acord;
 using Acord.ExtensionMethods;
 

@@ -1,4 +1,3 @@
-using OBTEDEX.Data;
 using OBTEDEX.Tags;
 
 namespace OBTEDEX.Tags.Acord.Coverages.Binder

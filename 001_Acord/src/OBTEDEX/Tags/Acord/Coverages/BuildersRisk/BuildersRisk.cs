@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 using OBTEDEX.Collections;
 using Acord;
 using Acord.ExtensionMethods;

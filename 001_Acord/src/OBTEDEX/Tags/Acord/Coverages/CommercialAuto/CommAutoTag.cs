@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 using OBTEDEX.Collections;
 
 #endregion

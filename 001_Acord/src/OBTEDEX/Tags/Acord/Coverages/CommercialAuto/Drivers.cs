@@ -1,7 +1,6 @@
 using OBTEDEX.Tags;
 using System;
 using OBTEDEX.Collections;
-using OBTEDEX.Data;
 
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto

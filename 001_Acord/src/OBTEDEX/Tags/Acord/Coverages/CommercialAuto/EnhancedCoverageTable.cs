@@ -3,7 +3,6 @@ using System.Linq;
 using OBTEDEX.Common;
 using OBTEDEX.Collections;
 using System.Web;
-using OBTEDEX.Data;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

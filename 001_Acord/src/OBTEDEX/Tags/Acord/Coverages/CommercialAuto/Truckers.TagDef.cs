@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Acord;
 using Acord.ExtensionMethods;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.GeneralQuestions;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 
 using Acord;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using USD.Common;
-using OBTEDEX.Data;
 
 namespace OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OBTEDEX.Tags.Acord;
-using OBTEDEX.Data;
 
 namespace OBTEDEX.Tags.Acord.OtherForms.Affidavit
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Acord;
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Data;
 using OBTEDEX.Tags.Acord.Types;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Tags.Acord.Insured;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using HTML = System.Collections.Generic.Dictionary<string, string>;
 
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Data;
 using OBTEDEX.Collections;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto

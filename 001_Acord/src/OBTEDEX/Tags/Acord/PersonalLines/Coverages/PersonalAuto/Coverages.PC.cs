@@ -15,7 +15,6 @@ using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 
 using AppSettings = Acord.Program.AppSettings;
-using DynamicEnumAttribute = OBTEDEX.Insurance.DynamicEnumAttribute;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 {
