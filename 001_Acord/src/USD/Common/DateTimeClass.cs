@@ -30,6 +30,14 @@ namespace USD.Common
 			return value == null ? DateTime.MinValue : value.Value;
 		}
 
+		/// <summary>
+		/// An empty holder (null) gives no date (null).
+		/// </summary>
+		public static implicit operator DateTime?(DateTimeClass value)
+		{
+			return value == null ? (DateTime?)null : value.Value;
+		}
+
 		public int Year
 		{
 			get { return Value.Year; }

@@ -7,8 +7,8 @@ namespace USD.Data
 {
 	/// <summary>
 	/// A row of a database table. The table's columns are the public fields of the model that are
-	/// ModelFields; the table's key is the column ID. The table is named after the model's class
-	/// unless the model gives the name.
+	/// ModelFields; the table's key is the column ID. The table is the model's class name in the
+	/// plural (Vehicle: VEHICLES) unless the model gives the name.
 	/// </summary>
 	public abstract class Model<T> where T : Model<T>
 	{
@@ -18,7 +18,7 @@ namespace USD.Data
 		readonly string table;
 		List<ModelField> fields;
 
-		protected Model(IDbConnection Database) : this(Database, typeof(T).Name)
+		protected Model(IDbConnection Database) : this(Database, typeof(T).Name + "s")
 		{
 		}
 

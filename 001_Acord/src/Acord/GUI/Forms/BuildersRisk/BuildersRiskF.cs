@@ -8,7 +8,7 @@ using USD.Common;
 using USD.Common.Helpers;
 using USD.Controls;
 using OBTEDEX.Tags;
-using USD.Collections;
+using OBTEDEX.Collections;
 using OBTEDEX.Tags.Acord.Coverages.BuildersRisk;
 using System.Windows.Forms;
 using Acord.SubForms;

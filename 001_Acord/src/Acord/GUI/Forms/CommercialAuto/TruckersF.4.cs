@@ -10,7 +10,7 @@ using Acord.CustomClass;
 using Acord.ExtensionMethods;
 
 using OBTEDEX.Tags;
-using USD.Collections;
+using OBTEDEX.Collections;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;
 

@@ -8,7 +8,7 @@ using Acord.Coverages.CommercialAuto;
 using Acord.CustomClass;
 using Acord.ExtensionMethods.Convert;
 using Acord.GUI.SmallForms;
-using USD.Common;
+using OBTEDEX.Common;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
@@ -416,11 +416,11 @@ namespace Acord.GUI.Forms.CommercialAuto
             // An empty stored date shows as an empty box. Otherwise the stored text is converted
             // back to a date.
             dBEffectiveDate.Value = CA.EffectiveDate.Value == ""
-                                            ? (DateTimeClass)null
+                                            ? (USD.Common.DateTimeClass)null
                                             : CA.EffectiveDate.ToOBTEDEXDateEx();
 
             dBExpirationDate.Value = CA.ExpirationDate.Value == ""
-                                             ? (DateTimeClass)null
+                                             ? (USD.Common.DateTimeClass)null
                                              : CA.ExpirationDate.ToOBTEDEXDateEx();
         }
 

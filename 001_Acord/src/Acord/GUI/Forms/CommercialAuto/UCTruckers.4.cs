@@ -1,7 +1,7 @@
 using Acord.ExtensionMethods;
 using Acord.GUI.SmallForms;
 using Acord.PDF;
-using USD.Collections;
+using OBTEDEX.Collections;
 using USD.Controls;
 using OBTEDEX.Tags;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers;

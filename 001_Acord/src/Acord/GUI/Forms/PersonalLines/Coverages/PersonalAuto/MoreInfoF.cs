@@ -10,7 +10,7 @@ using Acord.GUI.SmallForms;
 using Acord.PDF;
 using USD.Common.Helpers;
 using USD.Controls;
-using USD.Collections;
+using OBTEDEX.Collections;
 using OBTEDEX.Tags;
 using ARTAG = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.AdditionalInterests.AdditionalInterestRecord;
 using ParagraphTag = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.PersonalAutoQuestions.PersonalAutoQA;
