@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using OBTEDEX.Common;
+using OBTEDEX.Tags;
 
 namespace Acord.PDF
 {

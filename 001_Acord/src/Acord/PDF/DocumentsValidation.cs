@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using USD.Common;
+using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 
 namespace Acord.PDF

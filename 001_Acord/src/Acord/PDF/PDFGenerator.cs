@@ -6,7 +6,7 @@ using Acord.GUI.Forms;
 using Acord.CustomClass;
 using Pdf;
 using USD.Collections;
-using USD.Common;
+using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PDF;
 
 namespace Acord.PDF

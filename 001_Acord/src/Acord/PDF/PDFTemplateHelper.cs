@@ -7,7 +7,7 @@ namespace Acord.PDF
     using System.Drawing;
     using System.IO;
     using USD.Collections;
-    using USD.Common;
+    using OBTEDEX.Tags;
 
     public class PDFTemplateHelper
     {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using OBTEDEX.Common;
+using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.CertificateHolders;
 using OBTEDEX.Tags.Acord.Coverages.CertificateProperty;
 using Acord.ExtensionMethods;

@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using USD.Common;
+using OBTEDEX.Tags;
 using USD.Collections;
 
 using Acord;

@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using USD.Collections;
-using USD.Common;
+using OBTEDEX.Tags;
 using USD.Sys;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
