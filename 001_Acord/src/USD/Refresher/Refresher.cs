@@ -44,6 +44,8 @@ namespace USD.Refresher
 			if (info == null || string.IsNullOrEmpty(info.URL) || string.IsNullOrEmpty(info.FileName))
 				return false;
 
+			// Where '\\' is no separator (Mono on Linux), the backslashes of the given path become separators.
+			string file = Path.DirectorySeparatorChar == '\\' ? info.FileName : info.FileName.Replace('\\', Path.DirectorySeparatorChar);
 			Exception error = null;
 			bool newer = false;
 			using (Form window = CreateWindow(info, icon))
@@ -54,7 +56,7 @@ namespace USD.Refresher
 					{
 						try
 						{
-							newer = Fetch(info) && (force || IsNewer(info));
+							newer = Fetch(info.URL, file) && (force || IsNewer(file, info.CurrentVersion));
 						}
 						catch (Exception x)
 						{
@@ -70,7 +72,7 @@ namespace USD.Refresher
 
 			if (newer)
 			{
-				installer = info.FileName;
+				installer = file;
 				return true;
 			}
 			if (!quiet)
@@ -109,51 +111,56 @@ namespace USD.Refresher
 		}
 
 		/// <summary>
-		/// Brings the local installer up to date with the server's; false when there is none.
+		/// Brings the local installer up to date with the server's; false when the server has none.
 		/// </summary>
-		static bool Fetch(Info info)
+		static bool Fetch(string url, string file)
 		{
-			string folder = Path.GetDirectoryName(Path.GetFullPath(info.FileName));
+			string folder = Path.GetDirectoryName(Path.GetFullPath(file));
 			Directory.CreateDirectory(folder);
 
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(info.URL);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 			request.Timeout = 30000;
-			if (File.Exists(info.FileName))
-				request.IfModifiedSince = File.GetLastWriteTime(info.FileName);
+			if (File.Exists(file))
+				request.IfModifiedSince = File.GetLastWriteTime(file);
 			try
 			{
 				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 				{
-					string temp = info.FileName + ".download";
+					string temp = file + ".download";
 					using (Stream input = response.GetResponseStream())
 					using (Stream output = File.Create(temp))
 						input.CopyTo(output);
-					if (File.Exists(info.FileName))
-						File.Delete(info.FileName);
-					File.Move(temp, info.FileName);
+					if (File.Exists(file))
+						File.Delete(file);
+					File.Move(temp, file);
 					if (response.Headers[HttpResponseHeader.LastModified] != null)
-						File.SetLastWriteTime(info.FileName, response.LastModified);
+						File.SetLastWriteTime(file, response.LastModified);
 				}
 			}
 			catch (WebException x)
 			{
 				HttpWebResponse response = x.Response as HttpWebResponse;
-				if (response == null || response.StatusCode != HttpStatusCode.NotModified)
+				if (response == null)
 					throw;
+				HttpStatusCode status = response.StatusCode;
 				response.Close();
+				if (status == HttpStatusCode.NotFound)
+					return false;
+				if (status != HttpStatusCode.NotModified)
+					throw;
 			}
-			return File.Exists(info.FileName);
+			return File.Exists(file);
 		}
 
 		/// <summary>
 		/// Whether the version in the installer's version resource is above the running version;
 		/// an installer without one is not taken for newer.
 		/// </summary>
-		static bool IsNewer(Info info)
+		static bool IsNewer(string file, string currentVersion)
 		{
-			FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(info.FileName);
+			FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(file);
 			Version fetched = ParseVersion(fvi.ProductVersion) ?? ParseVersion(fvi.FileVersion);
-			Version current = ParseVersion(info.CurrentVersion) ?? new Version(0, 0);
+			Version current = ParseVersion(currentVersion) ?? new Version(0, 0);
 			return fetched != null && fetched > current;
 		}
 
