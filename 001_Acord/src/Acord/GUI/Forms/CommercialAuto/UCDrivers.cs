@@ -416,11 +416,11 @@ namespace Acord.GUI.Forms.CommercialAuto
             // An empty stored date shows as an empty box. Otherwise the stored text is converted
             // back to a date.
             dBEffectiveDate.Value = CA.EffectiveDate.Value == ""
-                                            ? (DateTimeClass)null
+                                            ? (USD.Common.DateTimeClass)null
                                             : CA.EffectiveDate.ToOBTEDEXDateEx();
 
             dBExpirationDate.Value = CA.ExpirationDate.Value == ""
-                                             ? (DateTimeClass)null
+                                             ? (USD.Common.DateTimeClass)null
                                              : CA.ExpirationDate.ToOBTEDEXDateEx();
         }
 
@@ -569,8 +569,8 @@ namespace Acord.GUI.Forms.CommercialAuto
         /// </summary>
         private void InitializeComponent()
         {
-            var dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
-            var dateTimeClass2 = new OBTEDEX.Common.DateTimeClass();
+            var dateTimeClass1 = new USD.Common.DateTimeClass();
+            var dateTimeClass2 = new USD.Common.DateTimeClass();
             this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
             this.tlPanelGeneralQA = new System.Windows.Forms.TableLayoutPanel();
             this.ucYNC103 = new Acord.GUI.SmallForms.UCYESNOClear();

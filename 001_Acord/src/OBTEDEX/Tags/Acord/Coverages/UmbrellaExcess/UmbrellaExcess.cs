@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Common;
-using OBTEDEX.Data;
+using USD.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using HTML = System.Collections.Generic.Dictionary<string, string>;
 
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
-using OBTEDEX.Data;
 using OBTEDEX.Collections;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
@@ -125,7 +124,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             fPropertyDamage.SelectedIndex = myF.GetComboboxIndexbyValue(fPropertyDamage, this.NYState.NYPersonalAutoTag.PropertyDamage.Limit.Value);
             // Whether property damage is offered depends on the stored bodily injury limit.
             // TabStop follows Enabled so a disabled box is skipped when tabbing.
-            fPropertyDamage.Enabled = Helpers.IsPDEnabled(this.NYState.NYPersonalAutoTag.BodilyInjury.Limit.Value);
+            fPropertyDamage.Enabled = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Helpers.IsPDEnabled(this.NYState.NYPersonalAutoTag.BodilyInjury.Limit.Value);
             fPropertyDamage.TabStop = fPropertyDamage.Enabled;
         }
         private void FillPIP()
