@@ -1389,7 +1389,7 @@ namespace Acord.GUI.Bonds.StreetObstructionBond
         /// </summary>
         private static void ValidateZip(Control zipControl)
         {
-            if (myF.ValidateZIP(zipControl.Text)) return;
+            if (Acord.myF.ValidateZIP(zipControl.Text)) return;
 
             Acord.CustomClass.MessageBoxC.ShowErrorDialog("ZIP Code is invalid.");
             zipControl.Focus();

@@ -236,7 +236,7 @@ namespace Acord.GUI.Forms.Contractors
         /// </summary>
         private static void FillYesNoDDL(ComboBox cb)
         {
-            myF.FillCombobox(myF.SelectString, new OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.SubContractors.Meta().SubContractors_1.Values, cb);
+            Acord.myF.FillCombobox(Acord.myF.SelectString, new OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.SubContractors.Meta().SubContractors_1.Values, cb);
         }
 
         /// <summary>

@@ -566,7 +566,7 @@ namespace Acord.GUI.OtherForms.GeneralLiabilityNoticeOccurrence
                 {
                     return Contact.GetPersonNameFull();
                 }
-                return myF.SelectString;
+                return Acord.myF.SelectString;
             }
         }
 
@@ -627,7 +627,7 @@ namespace Acord.GUI.OtherForms.GeneralLiabilityNoticeOccurrence
                 {
                     return Address.GetAddress();
                 }
-                return myF.SelectString;
+                return Acord.myF.SelectString;
             }
         }
 

@@ -51,7 +51,7 @@ namespace Acord.GUI.OtherForms.PropertyLossNotice
       {
         // An empty contact shows the shared placeholder text, which makes the first list entry
         // read like the other combos.
-        if (Contact.IsEmpty()) return myF.SelectString;
+        if (Contact.IsEmpty()) return Acord.myF.SelectString;
         String Prefix = Contact.Prefix;
         String FirstName = Contact.FName;
         String MiddleName = Contact.MName;
@@ -85,7 +85,7 @@ namespace Acord.GUI.OtherForms.PropertyLossNotice
         // An empty address shows the placeholder text instead of a blank line.
         if (!this.Address.IsEmpty())
           return Address.GetAddress();
-        return myF.SelectString;
+        return Acord.myF.SelectString;
       }
     } 
 
