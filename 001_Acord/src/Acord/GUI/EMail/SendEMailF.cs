@@ -260,12 +260,8 @@ namespace Acord.GUI.EMail
                 MessageBoxC.ShowErrorDialog("Please enter your e-mail address.");
                 return;
             }
-            var options = Program.GlobalSettings.EMailOptionsItem;
-            if (!options.IsUSDMail() && !options.IsSMTP() && !options.IsMAPI())
-            {
-                MessageBoxC.ShowErrorDialog("No e-mail system is set up. Choose one under Options.");
+            if (!IsMailSystemSet())
                 return;
-            }
             foreach (string file in Attachment)
             {
                 if (!File.Exists(file))
@@ -315,6 +311,18 @@ namespace Acord.GUI.EMail
                 return;
             }
             MessageBoxC.ShowInfoDialog("E-Mail sent successfully.");
+        }
+
+        /// <summary>
+        /// SendEMail sends nothing when no mail system is chosen; the user is told so instead.
+        /// </summary>
+        internal static bool IsMailSystemSet()
+        {
+            var options = Program.GlobalSettings.EMailOptionsItem;
+            if (options.IsUSDMail() || options.IsSMTP() || options.IsMAPI())
+                return true;
+            MessageBoxC.ShowErrorDialog("No e-mail system is set up. Choose one in the E-Mail Options.");
+            return false;
         }
 
         private static void AddRow(TableLayoutPanel table, string caption, Control control, SizeType sizeType, float height)

@@ -248,7 +248,7 @@ namespace Acord.GUI.Forms.CertificateHelpers
             // DateTime.MinValue is passed.
             CurrentHolder.IssueDate = (CertificateType == CertificateTypeEnum.Liability) ? holder.IssueDate : DateTime.MinValue;
 
-            return PDF.PDFClass.GenerateAcord(Helpers.GetACShort(CertificateType), false);
+            return Acord.PDF.PDFClass.GenerateAcord(Helpers.GetACShort(CertificateType), false);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Acord.GUI.Forms.CertificateHelpers
 
             // The supplement form code is the type's short code followed by "101". Only the first
             // generated file is kept.
-            List<string> fileNames = PDF.PDFClass.GenerateAcord(Helpers.GetACShort(CertificateType) + "101");
+            List<string> fileNames = Acord.PDF.PDFClass.GenerateAcord(Helpers.GetACShort(CertificateType) + "101");
 
             if (fileNames.Count > 0)
             {

@@ -38,7 +38,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             this.tlPanelQA.AutoSize = true;
 
             //init print prewiev email control
-            ppe = new SmallForms.UCPrintPreviewEmailSave(PDF.PDFClass.GetAcordMultistateName("90"));
+            ppe = new SmallForms.UCPrintPreviewEmailSave(Acord.PDF.PDFClass.GetAcordMultistateName("90"));
             this.ppe.Parent = this.panelPPE;
             this.ppe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ppe.OnSubmitRequired += new SmallForms.UCPrintPreviewEmailSave.SubmitRequired(this.SUBMIT);
