@@ -57,6 +57,7 @@ namespace Acord.GUI.SmallForms
                                        return;
                                    Apply();
                                    Success = true;
+                                   DialogResult = DialogResult.OK;
                                    Close();
                                };
         }
