@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using OBTEDEX.Tags;
+using USD.Common;
 
 namespace Acord.GUI.SmallForms
 {
@@ -156,6 +158,23 @@ namespace Acord.GUI.SmallForms
             box.Checked = DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
             if (box.Checked)
                 box.Value = date;
+        }
+
+        protected static void SetDateTag(DateTimePicker box, DateTimeTag tag)
+        {
+            box.Checked = !tag.Null && tag.Value != null;
+            if (box.Checked)
+                box.Value = tag.Value.Value;
+        }
+
+        /// <summary>
+        /// An empty box leaves the stored date and marks it Null.
+        /// </summary>
+        protected static void GetDateTag(DateTimePicker box, DateTimeTag tag)
+        {
+            if (box.Checked)
+                tag.Value = (DateTimeClass)box.Value.Date;
+            tag.Null = !box.Checked;
         }
 
         protected static void SelectItem(ComboBox combo, string value)
