@@ -181,7 +181,7 @@ namespace OBTEDEX.Tags.Acord
         /// </summary>
         public bool Save() {
             using (System.IO.FileStream f = new System.IO.FileStream(XMLStatusTransaction, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
-                OBTEDEX.Common.XMLSerialization.SaveTag(StatusTransactionRecord, "StatusTransaction", f, false);
+                OBTEDEX.Tags.XMLSerialization.SaveTag(StatusTransactionRecord, "StatusTransaction", f, false);
             return true;
         }
 

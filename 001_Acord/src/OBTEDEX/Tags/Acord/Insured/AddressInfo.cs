@@ -146,7 +146,7 @@ partial class LocationInfo
                     public Meta()
                     {
                         //BuildingInterest.
-                        BuildingInterest.SetItems(OBTEDEX.Common.StringHelpers.MakePairs
+                        BuildingInterest.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs
                             (
                             new[]
                             {
@@ -157,7 +157,7 @@ partial class LocationInfo
                                         })
                                        );
 
-                        ConstructionType.SetItems(OBTEDEX.Common.StringHelpers.MakePairs
+                        ConstructionType.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs
                             (
                             new[]
                             {
@@ -173,7 +173,7 @@ partial class LocationInfo
                                         })
                                        );
 
-                        CityLimits_1.SetItems(OBTEDEX.Common.StringHelpers.MakePairs
+                        CityLimits_1.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs
                             (
                             new[]
                             {

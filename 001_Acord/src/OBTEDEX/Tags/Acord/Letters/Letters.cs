@@ -115,7 +115,7 @@ public OBTEDEX.Tags.EnumTag.Meta NoFaultCoverage_1 = new OBTEDEX.Tags.EnumTag.Me
 public Meta() {
 // MakePairs takes the array as alternating key and display pairs, so "50000" is stored and
 // "50,000" is shown. Values loaded in LoadObsoleteField must match the stored keys.
-NoFaultCoverage_1.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] {"50000", "50,000", "75000", "75,000", "100000", "100,000", "150000", "150,000", "200000", "200,000", "250000", "250,000", "300000", "300,000", "350000", "350,000", "400000", "400,000", "450000", "450,000", "500000", "500,000"}));
+NoFaultCoverage_1.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] {"50000", "50,000", "75000", "75,000", "100000", "100,000", "150000", "150,000", "200000", "200,000", "250000", "250,000", "300000", "300,000", "350000", "350,000", "400000", "400,000", "450000", "450,000", "500000", "500,000"}));
 }
 }
 #endregion Meta
@@ -300,7 +300,7 @@ public OBTEDEX.Tags.StringTag.Meta Wholesaler = new OBTEDEX.Tags.StringTag.Meta(
 public Meta() {
 // "Standard" is the first item and the default, so new letters use the standard form unless NYAIP
 // is chosen.
-LetterVersion.SetItems(OBTEDEX.Common.StringHelpers.MakePairs("Standard","Standard", new string[] {"NYAIP","NYAIP"}));
+LetterVersion.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs("Standard","Standard", new string[] {"NYAIP","NYAIP"}));
 LetterVersion.DefaultValue = "Standard";
 }
 }

@@ -66,7 +66,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms
                 {
                     // Key and display text are identical, so a stored string can be matched
                     // against Values directly.
-                    this.PhoneType_1.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "Home", "Home", "Office", "Office", "Cell", "Cell" }));
+                    this.PhoneType_1.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "Home", "Home", "Office", "Office", "Cell", "Cell" }));
                 }
             }
             #endregion

@@ -257,8 +257,8 @@ namespace OBTEDEX.Tags.Acord.Bonds.FidelityCrimeApp
                 /// </summary>
                 public Meta()
                 {
-                    this.Limit_1.SetItems(OBTEDEX.Common.StringHelpers.MakePairs("25000", "25,000", "50000", "50,000", "100000", "100,000", "250000", "250,000", "500000", "500,000", "1000000", "1,000,000"));
-                    this.Deductible_1.SetItems(OBTEDEX.Common.StringHelpers.MakePairs("2500", "2,500", "5000", "5,000", "10000", "10,000"));
+                    this.Limit_1.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs("25000", "25,000", "50000", "50,000", "100000", "100,000", "250000", "250,000", "500000", "500,000", "1000000", "1,000,000"));
+                    this.Deductible_1.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs("2500", "2,500", "5000", "5,000", "10000", "10,000"));
                 }
             }
 

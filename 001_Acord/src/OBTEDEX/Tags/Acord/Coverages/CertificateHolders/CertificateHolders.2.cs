@@ -68,7 +68,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
             {
                 // Items are given as flat key and display pairs, so "Y" is stored and "Yes" is
                 // shown.
-                WaiverSubrogation.SetItems(global::OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "Y", "Yes", "N", "No" }));
+                WaiverSubrogation.SetItems(global::OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "Y", "Yes", "N", "No" }));
             }
         }
         #endregion
@@ -87,7 +87,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
                 CoverageName.DefaultValue = "General Liability";
                 // The stored key for the first item is lowercase "none", but the default below is
                 // "None". The other keys use the same text as their display names.
-                LimitApplies.SetItems(global::OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "none", "None", "Policy", "Policy", "Project", "Project", "Location", "Location" }));
+                LimitApplies.SetItems(global::OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "none", "None", "Policy", "Policy", "Project", "Project", "Location", "Location" }));
                 LimitApplies.DefaultValue = "None";
                
             }
@@ -132,7 +132,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
             public Meta()
             {
                 CoverageName.DefaultValue = "Excess/Umbrella Liability";
-                PolicyType.SetItems(global::OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "excess", "Excess", "umbrella", "Umbrella" }));
+                PolicyType.SetItems(global::OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "excess", "Excess", "umbrella", "Umbrella" }));
             }
         }
         #endregion

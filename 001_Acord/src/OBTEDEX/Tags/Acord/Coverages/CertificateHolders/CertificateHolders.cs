@@ -518,7 +518,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateHolders
 
 
             IEnumerable<CertHolders.CertHoldersRecord> ApplicantHolders =
-                OBTEDEX.Common.Functional.Filter<CertHolders.CertHoldersRecord>(x => x.CertHolder_ID.Value != ExcludedCertHolder_ID && x.Checked,
+                OBTEDEX.Tags.Functional.Filter<CertHolders.CertHoldersRecord>(x => x.CertHolder_ID.Value != ExcludedCertHolder_ID && x.Checked,
                 (IEnumerable<CertHolders.CertHoldersRecord>)CertHolders.Record);
 
             int crow = 0;

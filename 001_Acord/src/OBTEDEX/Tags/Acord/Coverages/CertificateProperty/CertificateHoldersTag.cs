@@ -107,7 +107,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
 
             // Only checked holders go on the form, and the excluded ID leaves out one holder even
             // if it is checked.
-            IEnumerable<CertificateHolderTag> aCertificateHolders = OBTEDEX.Common.Functional.Filter(x => x.CertHolder_ID.Value != ExcludedCertHolder_ID && x.Checked, this.Record);
+            IEnumerable<CertificateHolderTag> aCertificateHolders = OBTEDEX.Tags.Functional.Filter(x => x.CertHolder_ID.Value != ExcludedCertHolder_ID && x.Checked, this.Record);
             int iIndex = 0;
             int iPage = 0;
 

@@ -233,7 +233,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
                 return Record_ID.Value;
 	        }
         }
-        object OBTEDEX.IIdentifiedTag.Key
+        object IIdentifiedTag.Key
         {
             get
             {
@@ -694,7 +694,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
                     return Record_ID.Value;
                 }
             }
-            object OBTEDEX.IIdentifiedTag.Key
+            object IIdentifiedTag.Key
             {
                 get
                 {

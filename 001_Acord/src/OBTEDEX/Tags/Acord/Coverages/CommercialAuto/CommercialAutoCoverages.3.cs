@@ -5,7 +5,7 @@ using ToDoubleExt = Acord.ExtensionMethods.Convert.ToDoubleExt;
 using ToStringExt = Acord.ExtensionMethods.ToStringExt;
 using Program = Acord.Program;
 
-using StringHelpers = OBTEDEX.Common.StringHelpers;
+using StringHelpers = OBTEDEX.Tags.StringHelpers;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 {

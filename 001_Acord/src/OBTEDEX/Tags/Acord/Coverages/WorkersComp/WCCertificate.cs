@@ -13,7 +13,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp {
             public DateTimeTag.Meta CertificateDate = new DateTimeTag.Meta();
 
             public Meta() {
-                IncludedExcluded.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "allIncluded", "All Included", "allsomeExcluded", "All Some Excluded" }));
+                IncludedExcluded.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "allIncluded", "All Included", "allsomeExcluded", "All Some Excluded" }));
             }
         }
         
@@ -55,7 +55,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp {
             results.Add("C105.2.EffectiveDate", EffectiveDate.Value.Value.ToString("MM/dd/yyyy"));
             results.Add("C105.2.ExpirationDate", ExpirationDate.Value.Value.ToString("MM/dd/yyyy"));
 
-            results.Add("CertHolder.CertHolderName", OBTEDEX.Common.StringHelpers.Join(" ",CertHolder.Name, CertHolder.Name2));
+            results.Add("CertHolder.CertHolderName", OBTEDEX.Tags.StringHelpers.Join(" ",CertHolder.Name, CertHolder.Name2));
             results.Add("CertHolder.CertHolderAddress1", CertHolder.Address.Address1);
             results.Add("CertHolder.CertHolderAddress2", CertHolder.Address.Address2);
             results.Add("CertHolder.CertHolderCityStateZip", CertHolder.Address.GetCityStateZip());

@@ -83,7 +83,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms.CancellationRequest
 				
 				public Meta()
 				{
-					Reason.SetItems(OBTEDEX.Common.StringHelpers.MakePairs("not taken", "Not Taken", "requested", "Requested by Insured", "rewritten", "Rewritten", "other", "Other"));
+					Reason.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs("not taken", "Not Taken", "requested", "Requested by Insured", "rewritten", "Rewritten", "other", "Other"));
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms.CancellationRequest
 				
 				public Meta()
 				{
-					Method.SetItems(OBTEDEX.Common.StringHelpers.MakePairs("flat", "Flat", "short rate", "Short Rate", "pro data", "Pro Data"));
+					Method.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs("flat", "Flat", "short rate", "Short Rate", "pro data", "Pro Data"));
 				}
 			}
 		}

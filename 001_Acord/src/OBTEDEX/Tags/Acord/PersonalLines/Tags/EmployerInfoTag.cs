@@ -48,7 +48,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Tags
                 // MakePairs takes alternating key and display strings, so the list must keep an
                 // even length. Comparisons elsewhere use the display text, such as
                 // "Self-Employed", not the key.
-                this.Occupation.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "none", "None", "disabled", "Disabled", "homemaker", "Homemaker", "housewife", "Housewife", "self_employed", "Self-Employed", "student", "Student", "unemployed", "Unemployed", "retired", "Retired", "other", "Other" }));
+                this.Occupation.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "none", "None", "disabled", "Disabled", "homemaker", "Homemaker", "housewife", "Housewife", "self_employed", "Self-Employed", "student", "Student", "unemployed", "Unemployed", "retired", "Retired", "other", "Other" }));
                 // The default is the display text "None", not the key "none".
                 this.Occupation.DefaultValue = "None";
 

@@ -222,11 +222,11 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Tags
 
                     public Meta()
                     {
-                        this.Interest.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "none", "None", "Owner", "Owner", "Tenant", "Tenant", "Lessor", "Lessor", "Lessee", "Lessee" }));
+                        this.Interest.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "none", "None", "Owner", "Owner", "Tenant", "Tenant", "Lessor", "Lessor", "Lessee", "Lessee" }));
                         this.Interest.DefaultValue = "None";
-                        this.Occupancy.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "none", "None", "OwnerOccupied", "Owner Occupied", "RentedToOthers", "Rented To Others", "VacantDwelling", "Vacant Dwelling", "OwnerSeasonalUse", "Owner Seasonal Use" }));
+                        this.Occupancy.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "none", "None", "OwnerOccupied", "Owner Occupied", "RentedToOthers", "Rented To Others", "VacantDwelling", "Vacant Dwelling", "OwnerSeasonalUse", "Owner Seasonal Use" }));
                         this.Occupancy.DefaultValue = "None";
-                        this.Usage.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new string[] { "none", "None", "PrimaryResidence", "Primary Residence", "SecondaryResidence", "Secondary Residence", "RentalProperty", "Rental Property" }));
+                        this.Usage.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new string[] { "none", "None", "PrimaryResidence", "Primary Residence", "SecondaryResidence", "Secondary Residence", "RentalProperty", "Rental Property" }));
                         this.Usage.DefaultValue = "None";
                         // Evaluated when the metadata is built, so the default year is the current
                         // year at that time, not a fixed value.

@@ -630,7 +630,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
           public Meta()
           {
             // Item pairs are given as key and display text, for example "building" and "Building".
-            PropertyType.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "building", "Building", "businesspersonalproperty", "Business Personal Property" }));
+            PropertyType.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "building", "Building", "businesspersonalproperty", "Business Personal Property" }));
           }
         }
 
@@ -681,7 +681,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
             {
               // The keys here equal the display texts, unlike the lower-case keys used by the
               // yes/no lists.
-              PerilsInsured.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "Broad", "Broad", "Basic", "Basic", "Special", "Special", "Other", "Other" }));
+              PerilsInsured.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "Broad", "Broad", "Basic", "Basic", "Special", "Special", "Other", "Other" }));
             }
           }
 
@@ -706,7 +706,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
 
               public Meta()
               {
-                CoverageActive.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
+                CoverageActive.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
               }
             }
           }
@@ -724,7 +724,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
 
               public Meta()
               {
-                CoverageActive.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
+                CoverageActive.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
               }
             }
           }
@@ -746,7 +746,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
 
               public Meta()
               {
-                CoverageActive.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
+                CoverageActive.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
               }
             }
           }
@@ -762,7 +762,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
 
               public Meta()
               {
-                CoverageActive.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
+                CoverageActive.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
               }
             }
           }
@@ -784,7 +784,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence
 
               public Meta()
               {
-                CoverageActive.SetItems(OBTEDEX.Common.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
+                CoverageActive.SetItems(OBTEDEX.Tags.StringHelpers.MakePairs(new[] { "yes", "Yes", "no", "No", "n/a", "N/A" }));
               }
             }
           }

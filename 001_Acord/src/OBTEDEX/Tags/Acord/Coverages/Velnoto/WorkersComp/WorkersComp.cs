@@ -235,9 +235,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
             [System.Obsolete("", true)]
             public Information.Meta m_Information;
 
-            public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta EffectiveDate = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+            public StringTag.Meta EffectiveDate = new StringTag.Meta();
 
-            public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta ExpirationDate = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+            public StringTag.Meta ExpirationDate = new StringTag.Meta();
 
             public WorkersComp.Information.Meta InformationItem = new WorkersComp.Information.Meta();
         }
@@ -331,29 +331,29 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                 public OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta LiabilityCarrier = new OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta LiabilityPolicyNumber = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta LiabilityPolicyNumber = new StringTag.Meta();
 
                 public OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta DisabilityBenefitsCarrier = new OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta DisabilityBenefitsPolicyNumber = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta DisabilityBenefitsPolicyNumber = new StringTag.Meta();
 
                 public OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta WCCarrier = new OBTEDEX.Tags.Acord.Rolodex.Insurer.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta WCPolicyNumber = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta WCPolicyNumber = new StringTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta WCEffectiveDate = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta WCEffectiveDate = new StringTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta WCExpirationDate = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta WCExpirationDate = new StringTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta NumberClaims = new OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta();
+                public IntegerTag.Meta NumberClaims = new IntegerTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsOtherEntity = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                public BooleanTag.Meta IsOtherEntity = new BooleanTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta OtherEntity = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta OtherEntity = new StringTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsBusinessDifferentName = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                public BooleanTag.Meta IsBusinessDifferentName = new BooleanTag.Meta();
 
-                public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta BusinessDifferentName = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                public StringTag.Meta BusinessDifferentName = new StringTag.Meta();
                 #region MetaTags
 
 
@@ -378,15 +378,15 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                 public new class Meta : ComplexTag<WorkersComp.Information.MedallionNumber, WorkersComp.Information.MedallionNumber.Meta>.Meta
                 {
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta MedallionNumber1 = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta MedallionNumber1 = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta MedallionNumber2 = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta MedallionNumber2 = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta MedallionNumber3 = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta MedallionNumber3 = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta MedallionNumber4 = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta MedallionNumber4 = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta MedallionNumber5 = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta MedallionNumber5 = new StringTag.Meta();
                     #region MetaTags
 
 
@@ -475,15 +475,15 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                     public new class Meta : ComplexTag<WorkersComp.Information.Classifications.Record, WorkersComp.Information.Classifications.Record.Meta>.Meta
                     {
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta Code = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta Code = new StringTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta Name = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta Name = new StringTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta NumberVehicles = new OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta();
+                        public IntegerTag.Meta NumberVehicles = new IntegerTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta NumberEmployees = new OBTEDEX.Tags.Acord.BaseItems.IntegerTag.Meta();
+                        public IntegerTag.Meta NumberEmployees = new IntegerTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta Payroll = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta Payroll = new StringTag.Meta();
                         #region MetaTags
 
 
@@ -509,11 +509,11 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                 public new class Meta : ComplexTag<WorkersComp.Information.Risk, WorkersComp.Information.Risk.Meta>.Meta
                 {
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsTowTruck = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsTowTruck = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsRepairVehicles = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsRepairVehicles = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsOwnBus = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsOwnBus = new BooleanTag.Meta();
                     #region MetaTags
 
 
@@ -561,29 +561,29 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                 public new class Meta : ComplexTag<WorkersComp.Information.Management, WorkersComp.Information.Management.Meta>.Meta
                 {
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsOwner = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsOwner = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta ManagementCompany = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta ManagementCompany = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta OperationModeSpecifiedDrivers = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta OperationModeSpecifiedDrivers = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta OperationModeNonSpecifiedDrivers = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta OperationModeNonSpecifiedDrivers = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta ManagementCompanyContactPerson = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta ManagementCompanyContactPerson = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta ManagementCompanyPhone = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta ManagementCompanyPhone = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta OwnerName = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta OwnerName = new StringTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta OwnerPhone = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta OwnerPhone = new StringTag.Meta();
 
                     public OBTEDEX.Tags.Acord.BaseItems.BaseAddress.Meta OwnerAddress = new OBTEDEX.Tags.Acord.BaseItems.BaseAddress.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsDriversTLC = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsDriversTLC = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsSameControllingEntity = new BooleanTag.Meta();
+                    public BooleanTag.Meta IsSameControllingEntity = new BooleanTag.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta ControllingEntity = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta ControllingEntity = new StringTag.Meta();
                     #region MetaTags
 
 
@@ -627,7 +627,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
                         Secretary.Title.DefaultValue = "Secretary";
                     }
 
-                    public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta IsSoloProprietor = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                    public StringTag.Meta IsSoloProprietor = new StringTag.Meta();
 
                     public WorkersComp.Information.CoverageRequested.Record.Meta President = new WorkersComp.Information.CoverageRequested.Record.Meta();
 
@@ -637,7 +637,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                     public WorkersComp.Information.CoverageRequested.Record.Meta Secretary = new WorkersComp.Information.CoverageRequested.Record.Meta();
 
-                    public OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta IsExecutiveOfficers = new OBTEDEX.Tags.Acord.BaseItems.BooleanTag.Meta();
+                    public BooleanTag.Meta IsExecutiveOfficers = new BooleanTag.Meta();
                     #region MetaTags
 
 
@@ -661,13 +661,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp
 
                     public new class Meta : ComplexTag<WorkersComp.Information.CoverageRequested.Record, WorkersComp.Information.CoverageRequested.Record.Meta>.Meta
                     {
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta Title = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta Title = new StringTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta PersonName = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta PersonName = new StringTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta HomeAddress = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta HomeAddress = new StringTag.Meta();
 
-                        public OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta Salary = new OBTEDEX.Tags.Acord.BaseItems.StringTag.Meta();
+                        public StringTag.Meta Salary = new StringTag.Meta();
                         #region MetaTags
 
 

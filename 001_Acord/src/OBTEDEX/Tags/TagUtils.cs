@@ -1,0 +1,14 @@
+namespace OBTEDEX.Tags
+{
+	/// <summary>
+	/// Helpers over whole tags.
+	/// </summary>
+	public static class TagUtils
+	{
+		/// <summary>Copies the values of the source into the tag (same-named fields of a complex tag).</summary>
+		public static void Assign<T>(T dest, ITag source) where T : ITag
+		{
+			dest.Assign(source);
+		}
+	}
+}
