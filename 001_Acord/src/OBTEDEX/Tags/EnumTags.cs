@@ -107,13 +107,24 @@ namespace OBTEDEX.Tags
 			/// </summary>
 			public DeserializeHandler Deserialize { get; set; }
 
-			/// <summary>The key when there is one, else the text.</summary>
+			/// <summary>The item of the key when the list has it, else the text (else the key itself).</summary>
 			public static void DefaultDeserialize(BaseEnumTag tag, string key, string text)
 			{
-				if (!string.IsNullOrEmpty(key))
+				Meta meta = tag.MetaInfo;
+				if (!string.IsNullOrEmpty(key) && meta != null && meta.GetValue(key) != "")
 					tag.EnumKey = key;
-				else
+				else if (!string.IsNullOrEmpty(text) || string.IsNullOrEmpty(key))
 					tag.Value = text;
+				else
+					tag.Value = key;
+			}
+
+			/// <summary>A copy of this metadata that reads values with DefaultDeserialize.</summary>
+			internal Meta CopyWithDefaultReader()
+			{
+				Meta copy = (Meta)MemberwiseClone();
+				copy.Deserialize = DefaultDeserialize;
+				return copy;
 			}
 
 			/// <summary>The (key, display text) pairs.</summary>

@@ -122,6 +122,23 @@ namespace OBTEDEX.Tags
 			throw new InvalidOperationException("Cannot create the metadata of tag class " + tagType.FullName);
 		}
 
+		/// <summary>
+		/// The class of the tag created for a field of this class with this metadata: metadata of a
+		/// derived tag class (or of the class of an abstract field) makes a tag of that class.
+		/// </summary>
+		public static Type ResolveTagType(Type type, IMeta meta)
+		{
+			if (meta == null)
+				return type;
+			Type metaType = GetMetaType(type);
+			Type declared = meta.GetTagType();
+			if (metaType != null && !metaType.IsInstanceOfType(meta))
+				return declared != null && type.IsAssignableFrom(declared) ? declared : type;
+			if ((type.IsAbstract || type.IsInterface) && declared != null)
+				return declared;
+			return type;
+		}
+
 		/// <summary>The item class of an array tag class, or null.</summary>
 		public static Type GetArrayItemType(Type tagType)
 		{
@@ -136,20 +153,12 @@ namespace OBTEDEX.Tags
 	{
 		public static ITag Create(ITag parent, Type type, IMeta meta, FieldInfo field)
 		{
-			Type metaType = TagReflection.GetMetaType(type);
-			if (meta != null && metaType != null && !metaType.IsInstanceOfType(meta))
-			{
-				// Metadata of a derived tag class makes a tag of that class.
-				Type declared = meta.GetTagType();
-				if (declared != null && type.IsAssignableFrom(declared))
-					type = declared;
-				else
-					meta = null;
-			}
+			Type resolved = TagReflection.ResolveTagType(type, meta);
+			if (meta != null && !TagReflection.GetMetaType(resolved).IsInstanceOfType(meta))
+				meta = null;
+			type = resolved;
 			if (meta == null)
 				meta = TagReflection.CreateDefaultMeta(type);
-			if (type.IsAbstract || type.IsInterface)
-				type = meta.GetTagType();
 			BaseTag tag = (BaseTag)Activator.CreateInstance(type, true);
 			tag.m_Meta = meta;
 			tag.m_Field = field;
