@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
 
 namespace OBTEDEX.Tags
 {
@@ -14,6 +16,35 @@ namespace OBTEDEX.Tags
 		where TItemMeta : class, IMeta
 	{
 		private readonly List<TItem> m_Items = new List<TItem>();
+
+		/// <summary>Raised when an item is added or one of its values changes, with its index.</summary>
+		public event ItemChangedEventHandler ItemChanged;
+
+		/// <summary>Raised when items are removed, with their former indices (none when all were cleared).</summary>
+		public event EventHandler<ItemsRemovedEventsArg> ItemsRemoved;
+
+		private void OnItemChanged(int index)
+		{
+			ItemChangedEventHandler h = ItemChanged;
+			if (h == null || Silent || index < 0)
+				return;
+			// The event arguments of Windows Forms have no public constructor.
+			ItemChangedEventArgs args = (ItemChangedEventArgs)Activator.CreateInstance(typeof(ItemChangedEventArgs),
+				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { index }, null);
+			h(this, args);
+		}
+
+		private void OnItemsRemoved(List<int> indices)
+		{
+			EventHandler<ItemsRemovedEventsArg> h = ItemsRemoved;
+			if (h != null && !Silent)
+				h(this, new ItemsRemovedEventsArg(indices));
+		}
+
+		internal override void OnChildChanged(BaseTag child)
+		{
+			OnItemChanged(m_Items.IndexOf(child as TItem));
+		}
 
 		public Meta MetaInfo
 		{
@@ -32,11 +63,19 @@ namespace OBTEDEX.Tags
 			{
 				if (value == m_Items.Count)
 					return;
+				List<int> removed = new List<int>();
+				for (int i = value; i < m_Items.Count; i++)
+					removed.Add(i);
+				int first = m_Items.Count;
 				while (m_Items.Count < value)
 					m_Items.Add(NewItem());
-				if (m_Items.Count > value)
+				if (removed.Count > 0)
 					m_Items.RemoveRange(value, m_Items.Count - value);
 				OnChanged();
+				for (int i = first; i < value; i++)
+					OnItemChanged(i);
+				if (removed.Count > 0)
+					OnItemsRemoved(removed);
 			}
 		}
 
@@ -67,6 +106,7 @@ namespace OBTEDEX.Tags
 			TItem item = NewItem();
 			m_Items.Add(item);
 			OnChanged();
+			OnItemChanged(m_Items.Count - 1);
 			return item;
 		}
 
@@ -76,6 +116,7 @@ namespace OBTEDEX.Tags
 			TItem item = NewItem();
 			m_Items.Insert(index, item);
 			OnChanged();
+			OnItemChanged(index);
 			return item;
 		}
 
@@ -96,12 +137,31 @@ namespace OBTEDEX.Tags
 		{
 			m_Items.RemoveAt(index);
 			OnChanged();
+			OnItemsRemoved(new List<int> { index });
 		}
 
 		public void Remove(TItem item)
 		{
-			if (m_Items.Remove(item))
-				OnChanged();
+			Remove(new TItem[] { item });
+		}
+
+		/// <summary>Removes the items that the array holds.</summary>
+		public void Remove(IEnumerable<TItem> items)
+		{
+			List<int> indices = new List<int>();
+			foreach (TItem item in items)
+			{
+				int index = m_Items.IndexOf(item);
+				if (index >= 0 && !indices.Contains(index))
+					indices.Add(index);
+			}
+			if (indices.Count == 0)
+				return;
+			indices.Sort();
+			for (int i = indices.Count - 1; i >= 0; i--)
+				m_Items.RemoveAt(indices[i]);
+			OnChanged();
+			OnItemsRemoved(indices);
 		}
 
 		public void Clear()
@@ -110,6 +170,7 @@ namespace OBTEDEX.Tags
 				return;
 			m_Items.Clear();
 			OnChanged();
+			OnItemsRemoved(new List<int>());
 		}
 
 		public bool Contains(TItem item)
@@ -254,6 +315,18 @@ namespace OBTEDEX.Tags
 			{
 			}
 
+			/// <summary>Options of an array.</summary>
+			[System.Flags]
+			public enum Flags
+			{
+				None = 0
+			}
+
+			public Meta(TItemMeta ItemsMetaInfo, int MinCount, Flags flags)
+				: this(ItemsMetaInfo, MinCount, 0)
+			{
+			}
+
 			public Meta(TItemMeta ItemsMetaInfo, int MinCount, int MaxCount)
 			{
 				m_ItemsMetaInfo = ItemsMetaInfo;
@@ -323,5 +396,18 @@ namespace OBTEDEX.Tags
 			if (item != null)
 				Remove(item);
 		}
+	}
+
+	/// <summary>
+	/// The former indices of the items removed from an array; none when the array was cleared.
+	/// </summary>
+	public class ItemsRemovedEventsArg : EventArgs
+	{
+		public ItemsRemovedEventsArg(List<int> indices)
+		{
+			Indices = indices;
+		}
+
+		public List<int> Indices { get; private set; }
 	}
 }

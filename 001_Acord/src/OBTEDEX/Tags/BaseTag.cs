@@ -168,6 +168,12 @@ namespace OBTEDEX.Tags
 			get { return m_UpdateCount > 0; }
 		}
 
+		/// <summary>Raises Changed (and the tree change above) as a change of the value would.</summary>
+		public void InvokeChanged()
+		{
+			OnChanged();
+		}
+
 		protected void OnChanged()
 		{
 			if (Silent)
@@ -197,7 +203,15 @@ namespace OBTEDEX.Tags
 				h(this, EventArgs.Empty);
 			BaseTag parent = m_Parent as BaseTag;
 			if (parent != null)
+			{
+				parent.OnChildChanged(this);
 				parent.OnTreeChanged();
+			}
+		}
+
+		/// <summary>Called when a tag right below this one (or a tag below it) has changed.</summary>
+		internal virtual void OnChildChanged(BaseTag child)
+		{
 		}
 
 		/// <summary>Gives a new tag its initial state; called by the factory before InitializeTag.</summary>

@@ -45,10 +45,14 @@ namespace OBTEDEX.Tags
 				Meta meta = base.MetaInfo;
 				if (meta == null)
 					return "";
-				string key = meta.GetKey(Value);
-				if (key == "" && meta.GetValue(Value) != "")
-					key = Value;
-				return key;
+				string value = Value;
+				string key = meta.GetKey(value);
+				if (key != "")
+					return key;
+				// A value that is itself a key, or any value of a list not set yet, stands for its key.
+				if (meta.GetValue(value) != "" || meta.Items.Count == 0)
+					return value;
+				return "";
 			}
 			set
 			{

@@ -290,6 +290,11 @@ namespace OBTEDEX.Tags
 			return new Guid(text.Trim());
 		}
 
+		public static implicit operator Guid(GuidTag tag)
+		{
+			return tag.Value;
+		}
+
 		public new class Meta : BaseValueTag<GuidTag, Guid, GuidTag.Meta>.Meta
 		{
 		}

@@ -14,7 +14,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines
     {
         public class Meta : ComplexTag<Insured, Meta>.Meta
         {
-            public PersonTag.Meta Person = new PersonTag.Meta();
+            public Tags.PersonTag.Meta Person = new Tags.PersonTag.Meta();
             public EnumTag.Meta InsuredAddressLiveTime = new EnumTag.Meta();
             public BaseAddress.Meta PreviousAddress = new BaseAddress.Meta();
             public EnumTag.Meta PreviousAddressYears = new EnumTag.Meta();
@@ -40,7 +40,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines
             }
         }
 
-        public PersonTag Person;
+        public Tags.PersonTag Person;
         public EnumTag InsuredAddressLiveTime;
         public BaseAddress PreviousAddress;
         public EnumTag PreviousAddressYears;

@@ -34,7 +34,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines
       public InsuredInfo.Meta InsuredInfoItem = new InsuredInfo.Meta();
       public Information.Meta InformationItem = new Information.Meta();
       public PaymentPlan.Meta PaymentPlanItem = new PaymentPlan.Meta();
-      public PolicyCollection.Meta PolicyCollection = new PolicyCollection.Meta();
+      public Coverages.PolicyCollection.Meta PolicyCollection = new Coverages.PolicyCollection.Meta();
     }
 
     /// <summary>Insured Name / General Information</summary>
@@ -50,7 +50,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines
     /// <summary>Insured Payment Information</summary>
     public PaymentPlan PaymentPlanItem;
     /// <summary>Policy Types to Quote</summary>
-    public PolicyCollection PolicyCollection;
+    public Coverages.PolicyCollection PolicyCollection;
 
     /// <summary>Synchronizes the selected driver with driver 1 information.</summary>
     public void UpdateFirstDriverInfo()
