@@ -178,7 +178,7 @@ namespace Acord
       // and only when both fail is the exception below raised.
       try
       {
-        XMLSerialization.Load(this, (XmlElement)root);
+        OBTEDEX.Tags.XMLSerialization.Load(this, (XmlElement)root);
         return true;
       }
       catch { }
@@ -199,7 +199,7 @@ namespace Acord
       using (FileStream fs = new FileStream(XMLAppConfigFileName, FileMode.Create, FileAccess.Write,
                                             FileShare.None))
       {
-        XMLSerialization.SaveTag(this, "Configuration", fs, false);
+        OBTEDEX.Tags.XMLSerialization.SaveTag(this, "Configuration", fs, false);
       }
     }
 

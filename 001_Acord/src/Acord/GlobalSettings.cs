@@ -86,7 +86,7 @@ namespace Acord
       {
         using (FileStream fs = new FileStream(PDFTemplateModification.XMLPDFTemplateModification, FileMode.Open, FileAccess.Read, FileShare.Read))
         {
-          XMLSerialization.Load(PDFTemplateModification, fs);
+          OBTEDEX.Tags.XMLSerialization.Load(PDFTemplateModification, fs);
         }
         return true;
       }
@@ -105,7 +105,7 @@ namespace Acord
         // leave it incomplete.
         using (FileStream fs = new FileStream(PDFTemplateModification.XMLPDFTemplateModification, FileMode.Create, FileAccess.Write, FileShare.None))
         {
-          XMLSerialization.SaveTag(PDFTemplateModification, "PDFTemplateModification", fs, false);
+          OBTEDEX.Tags.XMLSerialization.SaveTag(PDFTemplateModification, "PDFTemplateModification", fs, false);
         }
         return true;
       }
@@ -134,7 +134,7 @@ namespace Acord
       {
         using (FileStream fs = new FileStream(ProposalNotes.XMLProposalNotes, FileMode.Open, FileAccess.Read, FileShare.Read))
         {
-          XMLSerialization.Load(ProposalNotes, fs);
+          OBTEDEX.Tags.XMLSerialization.Load(ProposalNotes, fs);
         }
         return true;
       }
@@ -151,7 +151,7 @@ namespace Acord
       {
         using (FileStream fs = new FileStream(ProposalNotes.XMLProposalNotes, FileMode.Create, FileAccess.Write, FileShare.None))
         {
-          XMLSerialization.SaveTag(ProposalNotes, "ProposalNotes", fs, false);
+          OBTEDEX.Tags.XMLSerialization.SaveTag(ProposalNotes, "ProposalNotes", fs, false);
         }
         return true;
       }

@@ -12,6 +12,7 @@ using USD.Common;
 using OBTEDEX.Tags;
 
 using Acord.Attributes;
+using static Acord.XMLSerialization.TagSerialization;
 
 namespace Acord.XMLSerialization
 {
@@ -69,7 +70,7 @@ namespace Acord.XMLSerialization
          if (app == null)
             return false;
 
-         TagSerialization.TagSerialization.LoadTag(Program.App, app, ObsoleteTagList);
+         TagSerialization.LoadTag(Program.App, app, ObsoleteTagList);
 
          // Order matters: moved objects are placed first, then per-class obsolete handlers run,
          // then obsolete tags. Every callback runs only after the whole tree is read, so target
@@ -147,7 +148,7 @@ namespace Acord.XMLSerialization
       // Read tag data
       private static object ReadTag(ITag tag, XmlElement element, List<ObsoleteTagStruct> ObsoleteTagList)
       {
-         TagSerialization.TagSerialization.LoadTag(tag, element, ObsoleteTagList);
+         TagSerialization.LoadTag(tag, element, ObsoleteTagList);
          return tag;
       }
 
@@ -424,7 +425,7 @@ namespace Acord.XMLSerialization
 
             // The obsolete data is loaded into a fresh tag of the old field's type before any
             // handler sees it.
-            TagSerialization.TagSerialization.LoadTag(newTag, struc.Node, ObsoleteTagList);
+            TagSerialization.LoadTag(newTag, struc.Node, ObsoleteTagList);
 
             while (stackTag.Count > 0 && !processed)
             {
@@ -438,7 +439,7 @@ namespace Acord.XMLSerialization
             {
                TagMovedToAttribute tagMovedTo = Attribute.GetCustomAttribute(field, typeof(TagMovedToAttribute)) as TagMovedToAttribute;
                if (tagMovedTo != null)
-                  TagSerialization.TagSerialization.LoadTag(struc.ParentTag.At(tagMovedTo.Path), struc.Node, ObsoleteTagList);
+                  TagSerialization.LoadTag(struc.ParentTag.At(tagMovedTo.Path), struc.Node, ObsoleteTagList);
             }
          }
       }
@@ -478,7 +479,7 @@ namespace Acord.XMLSerialization
          doc.AppendChild(baseElement);
 
          // Only the application tag tree is saved; Load reads back the same "App" root.
-         TagSerialization.TagSerialization.SaveTag(Program.App, "", baseElement, false);
+         TagSerialization.SaveTag(Program.App, "", baseElement, false);
 
          doc.Save(stream);
 
@@ -504,7 +505,7 @@ namespace Acord.XMLSerialization
 
          if (IsTag(baseObj.GetType()))
          {
-            TagSerialization.TagSerialization.SaveTag(baseObj as ITag, "", element, true);
+            TagSerialization.SaveTag(baseObj as ITag, "", element, true);
             return;
          }
 
@@ -577,7 +578,7 @@ namespace Acord.XMLSerialization
                   fieldsElement.AppendChild(fieldElement);
 
                   if (IsTag(finfo.FieldType))
-                     TagSerialization.TagSerialization.SaveTag(finfo.GetValue(baseObj) as ITag, "", fieldElement, true);
+                     TagSerialization.SaveTag(finfo.GetValue(baseObj) as ITag, "", fieldElement, true);
                   else
                   if (finfo.FieldType.IsArray)
                   {
@@ -666,7 +667,7 @@ namespace Acord.XMLSerialization
                if (IsTag(fi.FieldType))
                {
                   XmlElement childNode = element.OwnerDocument.CreateElement(fi.Name);
-                  TagSerialization.TagSerialization.SaveTag(fi.GetValue(baseObj) as ITag, "", childNode, false);
+                  TagSerialization.SaveTag(fi.GetValue(baseObj) as ITag, "", childNode, false);
                   element.AppendChild(childNode);
                }
                else

@@ -39,6 +39,12 @@ namespace OBTEDEX.Tags
 			}
 		}
 
+		/// <summary>The fields of this class that hold current tags.</summary>
+		public List<FieldInfo> GetTagFields()
+		{
+			return new List<FieldInfo>(TagReflection.GetTagFields(GetType()));
+		}
+
 		/// <summary>The tag in the field of that name, or null.</summary>
 		public ITag GetField(string name)
 		{

@@ -179,7 +179,7 @@ namespace OBTEDEX.Tags.Acord {
             }
             try {
                 // Try Load as ObsoleteFormat 
-                XMLSerialization.TagSerialization.LoadTag(this, XML, new List<XMLSerialization.TagSerialization.ObsoleteTagStruct>());
+                global::Acord.XMLSerialization.TagSerialization.LoadTag(this, XML, new List<global::Acord.XMLSerialization.TagSerialization.ObsoleteTagStruct>());
                 return true;
             }
             catch {

@@ -261,7 +261,7 @@ namespace OBTEDEX.Tags.Acord.Rolodex {
             }
             try {
                 // Try Load as ObsoleteFormat 
-                XMLSerialization.TagSerialization.LoadTag(this.Agencies, XML, new List<XMLSerialization.TagSerialization.ObsoleteTagStruct>());
+                global::Acord.XMLSerialization.TagSerialization.LoadTag(this.Agencies, XML, new List<global::Acord.XMLSerialization.TagSerialization.ObsoleteTagStruct>());
                 return true;
             } catch {
             }

@@ -1,6 +1,5 @@
 using System;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Collections;
 
 
 namespace OBTEDEX.Tags.Acord.Supplementals

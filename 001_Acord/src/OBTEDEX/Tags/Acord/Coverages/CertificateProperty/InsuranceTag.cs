@@ -177,7 +177,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
     }
     #endregion
     #region LocationTag
-    public class LocationTag : ComplexTag<LocationTag, LocationTag.Meta>,OBTEDEX.IIdentifiedTag<System.Int32>
+    public class LocationTag : ComplexTag<LocationTag, LocationTag.Meta>,IIdentifiedTag<System.Int32>
     {
         public IntegerTag Record_ID;
         public IntegerTag Item_ID;
@@ -662,7 +662,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CertificateProperty
             public ArrayTag<AdditionalInterestTag , AdditionalInterestTag.Meta>.Meta AIRecord = new ArrayTag<AdditionalInterestTag, AdditionalInterestTag.Meta>.Meta(new AdditionalInterestTag.Meta());
         }
 
-        public class AdditionalInterestTag : ComplexTag<AdditionalInterestTag, AdditionalInterestTag.Meta>,OBTEDEX.IIdentifiedTag<System.Int32>
+        public class AdditionalInterestTag : ComplexTag<AdditionalInterestTag, AdditionalInterestTag.Meta>,IIdentifiedTag<System.Int32>
         {
             public IntegerTag Record_ID;
             public OBTEDEX.Tags.Acord.BaseItems.BaseAddress Address;

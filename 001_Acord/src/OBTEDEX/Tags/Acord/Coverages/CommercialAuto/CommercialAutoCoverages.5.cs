@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Collections;
 
 using OBTEDEX.Common;
 using OBTEDEX.Tags.Acord.Types;

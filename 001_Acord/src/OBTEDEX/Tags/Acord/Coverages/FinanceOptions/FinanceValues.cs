@@ -49,7 +49,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
         public OBTEDEX.Tags.IntegerTag AgentAddOn;
         
         [OBTEDEX.Tags.DefaultSizeAttribute(3)]
-        public OBTEDEX.Collections.ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta> PolicyRecord;
+        public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta> PolicyRecord;
         
         public bool bAgentAddonRequiredChange;
 
@@ -95,7 +95,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
         
         [System.ObsoleteAttribute("Moved to PolicyRecord.", true)]
         [OBTEDEX.Tags.TagMovedToAttribute("PolicyRecord")]
-        public OBTEDEX.Collections.ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta> m_Policy;
+        public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta> m_Policy;
 
         /// <summary>
         /// Runs the base invalidation first, then corrects the company code, so the fix-up sees
@@ -187,7 +187,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
             public OBTEDEX.Tags.BooleanTag.Meta bDepositRequiredChange;
             
             [System.ObsoleteAttribute("", true)]
-            public OBTEDEX.Collections.ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta m_Policy;
+            public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta m_Policy;
 
             public OBTEDEX.Tags.IntegerTag.Meta iCompany = new OBTEDEX.Tags.IntegerTag.Meta();
             
@@ -215,7 +215,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
             /// The policy array meta is built with sizes 0 and 0, while the field carries a default
             /// size of 3 through its attribute.
             /// </summary>
-            public OBTEDEX.Collections.ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta PolicyRecord = new ArrayTag<FinanceOptions.FinanceValues.Policy, FinanceOptions.FinanceValues.Policy.Meta>.Meta(new OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta(), 0, 0);
+            public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta PolicyRecord = new ArrayTag<FinanceOptions.FinanceValues.Policy, FinanceOptions.FinanceValues.Policy.Meta>.Meta(new OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta(), 0, 0);
 
             public Meta() {
                 // Company 1 matches CETI, so a reset in InvalidateTag lands on an accepted code.

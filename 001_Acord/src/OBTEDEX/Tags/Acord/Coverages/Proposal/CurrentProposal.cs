@@ -8,7 +8,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Proposal
 {
     public static class CurrentProposal
     {
-        public static OBTEDEX.Tags.Acord.Proposals.Proposal Proposal = TagFactory<Proposals.Proposal>.Create(new Proposals.Proposal.Meta());
+        public static Proposals.Proposal Proposal = TagFactory<Proposals.Proposal>.Create(new Proposals.Proposal.Meta());
         public static int TagArrayIndex = -1;
 
         public static Dictionary<string, string> GetPCDeclinedCoverages()

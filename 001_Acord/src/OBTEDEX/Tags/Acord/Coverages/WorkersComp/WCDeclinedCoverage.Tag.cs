@@ -1,5 +1,4 @@
 using System;
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Common;
 

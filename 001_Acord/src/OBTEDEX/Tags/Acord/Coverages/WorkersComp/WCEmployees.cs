@@ -52,10 +52,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp {
         }
 
         [DefaultSize(0)]
-        public OBTEDEX.Tags.Acord.MapArrayTag<WCEmployeesRecord, WCEmployeesRecord.Meta, int> Record;
+        public MapArrayTag<WCEmployeesRecord, WCEmployeesRecord.Meta, int> Record;
 
         [Obsolete ("Moved to Record.", true)][TagMovedTo("Record")]
-        public OBTEDEX.Tags.Acord.MapArrayTag<WCEmployeesRecord, WCEmployeesRecord.Meta, int> m_Record;
+        public MapArrayTag<WCEmployeesRecord, WCEmployeesRecord.Meta, int> m_Record;
 
         private int GetNextRecordID() {
             int res = 0;

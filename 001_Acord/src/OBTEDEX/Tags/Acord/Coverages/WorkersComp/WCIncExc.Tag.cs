@@ -1,4 +1,3 @@
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Tags.Acord.BaseItems;
 using System.Windows.Forms;
 using OBTEDEX.Common;

@@ -1,6 +1,5 @@
 using System;
 using OBTEDEX.Tags.Acord.BaseItems;
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Common;

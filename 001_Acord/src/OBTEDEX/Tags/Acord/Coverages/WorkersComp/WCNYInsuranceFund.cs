@@ -1,5 +1,4 @@
 using System;
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp

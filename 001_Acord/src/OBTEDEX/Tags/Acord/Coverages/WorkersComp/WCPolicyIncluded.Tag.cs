@@ -1,4 +1,3 @@
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Common;
 
 namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp

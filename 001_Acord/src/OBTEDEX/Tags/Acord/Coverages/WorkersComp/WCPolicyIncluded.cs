@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using OBTEDEX.Tags.Collections;
 using OBTEDEX.Common;
 using Acord;
 

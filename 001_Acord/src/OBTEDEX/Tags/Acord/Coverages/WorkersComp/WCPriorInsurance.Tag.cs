@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OBTEDEX.Tags.Collections;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 

@@ -1,5 +1,4 @@
 using System;
-using OBTEDEX.Tags.Collections;
 using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
 using OBTEDEX.Common;
 

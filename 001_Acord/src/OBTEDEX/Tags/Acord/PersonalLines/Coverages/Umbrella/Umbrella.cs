@@ -204,60 +204,60 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
  
                 if (cov.IsAlive)
                 {
-                    if (cov.CovEnum == CoveragesEnum.UninsuredMotorist)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.UninsuredMotorist)
                     {
                         pdf.Add("Umbrella.Coverages-0.Limit", myF.DollarFieldLeave(cov["Limit1"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.UnderinsuredMotorist)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.UnderinsuredMotorist)
                     {
                         pdf.Add("Umbrella.Coverages-1.Limit", myF.DollarFieldLeave(cov["Limit1"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Other1)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Other1)
                     {
                         pdf.Add("Umbrella.Coverages-2.Limit", myF.DollarFieldLeave(cov["Limit1"]));
                         pdf.Add("Umbrella.Coverages-2.CoverageName", cov.CoverageName);
 
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Other2)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Other2)
                     {
                         pdf.Add("Umbrella.Coverages-3.Limit", myF.DollarFieldLeave(cov["Limit1"]));
                         pdf.Add("Umbrella.Coverages-3.CoverageName", cov.CoverageName);
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Basic)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Basic)
                     {
                         pdf.Add("Umbrella.Coverages-4.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Residences)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Residences)
                     {
                         pdf.Add("Umbrella.Coverages-5.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Automobiles)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Automobiles)
                     {
                         pdf.Add("Umbrella.Coverages-6.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.RecreationalVehicles)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.RecreationalVehicles)
                     {
                         pdf.Add("Umbrella.Coverages-7.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.UninsuredMotoristP)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.UninsuredMotoristP)
                     {
                         pdf.Add("Umbrella.Coverages-8.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.UnderinsuredMotoristP)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.UnderinsuredMotoristP)
                     {
                         pdf.Add("Umbrella.Coverages-9.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }
 
-                    if (cov.CovEnum == CoveragesEnum.Watercraft)
+                    if (cov.CovEnum == KnowledgeBase.CoveragesEnum.Watercraft)
                     {
                         pdf.Add("Umbrella.Coverages-10.Premium", myF.MoneyFieldLeave(cov["Premium"]));
                     }

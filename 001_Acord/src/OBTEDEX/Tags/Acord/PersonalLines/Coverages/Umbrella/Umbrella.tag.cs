@@ -19,7 +19,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
 				HOCoverages =  new OBTEDEX.Tags.ArrayTag<Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage, Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage.Meta> .Meta( new Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage.Meta(), 0,0);
 			}
 		}
-		public class HOCoverage : ComplexTag<Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage,Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage.Meta>, OBTEDEX.Paths.IIdentifiedTag<int>
+		public class HOCoverage : ComplexTag<Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage,Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage.Meta>, IIdentifiedTag<int>
 		{
 			public class Meta :  ComplexTag<Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage,Acord.PersonalLines.Coverages.Umbrella.Coverages.HOCoverage.Meta>.Meta
 			{
