@@ -52,11 +52,17 @@ namespace OBTEDEX.Tags
 				if (!accept)
 					return;
 			}
-			bool changed = Null || !EqualityComparer<TValue>.Default.Equals(m_Value, value);
+			bool changed = Null || !ValueEquals(m_Value, value);
 			m_Value = value;
 			SetNullSilently(false);
 			if (changed)
 				OnChanged();
+		}
+
+		/// <summary>Whether two values are the same (no change when one replaces the other).</summary>
+		protected virtual bool ValueEquals(TValue a, TValue b)
+		{
+			return EqualityComparer<TValue>.Default.Equals(a, b);
 		}
 
 		internal override void Build()
@@ -113,7 +119,7 @@ namespace OBTEDEX.Tags
 		public override void ResetToDefaults()
 		{
 			TValue def = DefaultTagValue;
-			bool changed = Null != m_NullByDefault || !EqualityComparer<TValue>.Default.Equals(m_Value, def);
+			bool changed = Null != m_NullByDefault || !ValueEquals(m_Value, def);
 			m_Value = def;
 			SetNullSilently(m_NullByDefault);
 			if (changed)
@@ -143,7 +149,7 @@ namespace OBTEDEX.Tags
 
 		protected virtual bool IsEmptyValue(TValue value)
 		{
-			return EqualityComparer<TValue>.Default.Equals(value, EmptyValue);
+			return ValueEquals(value, EmptyValue);
 		}
 
 		public override string ToString()
