@@ -145,6 +145,15 @@ namespace OBTEDEX.Tags
 			Remove(new TItem[] { item });
 		}
 
+		/// <summary>Removes the items at these indices.</summary>
+		public void Remove(int[] indices)
+		{
+			List<TItem> items = new List<TItem>();
+			foreach (int index in indices)
+				items.Add(m_Items[index]);
+			Remove(items);
+		}
+
 		/// <summary>Removes the items that the array holds.</summary>
 		public void Remove(IEnumerable<TItem> items)
 		{

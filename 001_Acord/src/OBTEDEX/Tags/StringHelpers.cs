@@ -22,6 +22,16 @@ namespace OBTEDEX.Tags
 			return result;
 		}
 
+		/// <summary>Pairs a first key and text followed by more alternating strings.</summary>
+		public static List<KeyValuePair<string, string>> MakePairs(string key, string value, params string[] keysAndValues)
+		{
+			string[] all = new string[keysAndValues.Length + 2];
+			all[0] = key;
+			all[1] = value;
+			keysAndValues.CopyTo(all, 2);
+			return MakePairs(all);
+		}
+
 		/// <summary>Joins the parts that are not empty with the separator.</summary>
 		public static string Join(string separator, params string[] parts)
 		{

@@ -6,7 +6,7 @@ namespace OBTEDEX.Tags
 	public static class TagUtils
 	{
 		/// <summary>Copies the values of the source into the tag (same-named fields of a complex tag).</summary>
-		public static void Assign<T>(T dest, ITag source) where T : ITag
+		public static void Assign<T>(ITag dest, T source) where T : ITag
 		{
 			dest.Assign(source);
 		}

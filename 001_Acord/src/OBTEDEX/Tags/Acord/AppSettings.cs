@@ -73,6 +73,26 @@ namespace OBTEDEX.Tags.Acord
 				return State.Value == "VA";
 			}
 
+			public bool IsAZ()
+			{
+				return State.Value == "AZ";
+			}
+
+			public bool IsGA()
+			{
+				return State.Value == "GA";
+			}
+
+			public bool IsNJ()
+			{
+				return State.Value == "NJ";
+			}
+
+			public bool IsNV()
+			{
+				return State.Value == "NV";
+			}
+
 			public new class Meta : ComplexTag<AppState, AppState.Meta>.Meta
 			{
 				public StringTag.Meta State = new StringTag.Meta();
