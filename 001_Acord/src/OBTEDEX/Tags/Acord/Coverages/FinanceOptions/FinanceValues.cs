@@ -53,6 +53,21 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
         
         public bool bAgentAddonRequiredChange;
 
+        /// <summary>The rows of PolicyRecord.</summary>
+        public enum Policys
+        {
+            Commercial = 0,
+            Personal = 1,
+            NonLiabilityPolicy = 2
+        }
+
+        /// <summary>Whom the draft of a general-agent policy is payable to (DraftPayableToGA; 0 for none chosen).</summary>
+        public enum GADraftPayable
+        {
+            Carrier = 1,
+            GeneralAgent = 2
+        }
+
         [OBTEDEX.Tags.TagRemovedPermanentlyAttribute()]
         [System.ObsoleteAttribute("Removed.", true)]
         public OBTEDEX.Tags.IntegerTag m_iMaxPolicies;
