@@ -289,7 +289,7 @@ namespace Acord
 		{
 			int fractional = (int)Math.Truncate(value);
 			double beforecoma = (value - fractional) * 100;
-			string result = myF.UpFirstSymbol(USD.Common.StringHelpers.IntToWords(fractional));
+			string result = myF.UpFirstSymbol(OBTEDEX.Tags.StringHelpers.IntToWords(fractional));
 			result = result + " and " + ((int)Math.Round(beforecoma)) + "/100";
 			return result;
 		}
@@ -298,7 +298,7 @@ namespace Acord
 		{
 			int fractional = (int)Math.Truncate(value);
 			decimal beforecoma = (value - ((decimal)fractional)) * 100;
-			string result = USD.Common.StringHelpers.IntToWords(fractional);
+			string result = OBTEDEX.Tags.StringHelpers.IntToWords(fractional);
 			result = myF.UpFirstSymbol(result);
 			result = result + " and " + ((int)Math.Round(beforecoma)) + "/100";
 			return result;

@@ -37,7 +37,7 @@ namespace Acord.ExtensionMethods
 		{
 			// decDigits is cast to uint, so a negative count becomes a very large repeat count.
 			// With 2 digits, 1234.5 gives "1,234.50".
-			return decDigits != 0 ? value.ToString("###,###,###,###,###,##0." + USD.Common.StringHelpers.Repeat("0", (uint)decDigits)) : value.ToString("###,###,###,###,###,##0");
+			return decDigits != 0 ? value.ToString("###,###,###,###,###,##0." + OBTEDEX.Tags.StringHelpers.Repeat("0", (uint)decDigits)) : value.ToString("###,###,###,###,###,##0");
 		}
 
 		public static string ToStringEx(this double value)

@@ -225,7 +225,7 @@ namespace Acord.GUI.Forms.CommercialAuto
                 Boolean isVehicle = commercialAuto.VehiclesList.IsVehicle(vehicleIndex + i - 1);
                 // A null record clears the slot. The header counts from 1 as vehicleIndex + i.
                 OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord vehicleData = isVehicle ? commercialAuto.VehiclesList.GetVehicle(vehicleIndex + i - 1) : null;
-                String vehicleHeader = String.Format("Add {0} Vehicle", USD.Common.StringHelpers.IntToCountable(vehicleIndex + i));
+                String vehicleHeader = String.Format("Add {0} Vehicle", OBTEDEX.Tags.StringHelpers.IntToCountable(vehicleIndex + i));
                 switch (i)
                 {
                     case 1:

@@ -29,7 +29,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
             // "0" is seeded so a territory whose code is also "0" is not listed twice; the set
             // keeps each code once even when several territories share it.
             usedAips = new USD.Collections.Set<string>{"0"};
-            string GaragingZip = USD.Common.StringHelpers.TrimZip5( myF.PrepareMaskEditZIP( GarageZIP.Text.Trim() ) );
+            string GaragingZip = OBTEDEX.Tags.StringHelpers.TrimZip5( myF.PrepareMaskEditZIP( GarageZIP.Text.Trim() ) );
             // When the postal code matches no territory, the list holds only "0".
             foreach ( USD.Resources.Data.NYAIPTerritory t in USD.Resources.Data.NYAIPTerritory.Enumerate( GaragingZip ) ) {
                 if ( !usedAips.Contains( t.AIP ) ) {

@@ -157,7 +157,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 				// the 1-based number. With watercraftIndex 3, the slots show positions 3, 4 and 5
 				// with headers for the 4th, 5th and 6th boat.
 				OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft.Watercraft.WatercraftRecord entry = policy.IsWatercraft(watercraftIndex + index - 1) ? policy.GetWatercraft(watercraftIndex + index - 1) : null;
-				string header = string.Format("Add {0} Watercraft", OBTEDEX.Common.StringHelpers.IntToCountable(watercraftIndex + index));
+				string header = string.Format("Add {0} Watercraft", OBTEDEX.Tags.StringHelpers.IntToCountable(watercraftIndex + index));
 
 				switch (index)
 				{
