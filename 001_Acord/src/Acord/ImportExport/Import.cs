@@ -72,7 +72,7 @@ namespace Acord.ImportExport
                 // it during the load.
                 using (System.IO.Stream stream = new FileStream(importFile, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
-                    XMLSerialization.Load(AcordApp, stream);
+                    OBTEDEX.Tags.XMLSerialization.Load(AcordApp, stream);
                 }
             }
 

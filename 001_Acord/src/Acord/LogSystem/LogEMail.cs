@@ -184,7 +184,7 @@ namespace Acord.LogSystem
 		public bool SaveLogEMail()
 		{
 			using (FileStream fs = new FileStream(GetLogEMailFullPath(), FileMode.Create, FileAccess.Write, FileShare.None))
-				XMLSerialization.SaveTag(EMailObject, "LogEMailObject", fs, false);
+				OBTEDEX.Tags.XMLSerialization.SaveTag(EMailObject, "LogEMailObject", fs, false);
 
 			return true;
 		}
