@@ -515,7 +515,7 @@ namespace Acord.PDF
             // registered twice here, so the first hit is the only hit. Adding a duplicate code
             // would leave the later entry unreachable. The order of the Add calls has no other
             // effect on lookups.
-            return Functional.Find(x => x.ShortName == acshort, AcordsStorage);
+            return OBTEDEX.Tags.Functional.Find(x => x.ShortName == acshort, AcordsStorage);
         }
     }
 }

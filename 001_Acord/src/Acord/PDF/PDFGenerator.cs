@@ -176,7 +176,7 @@ namespace Acord.PDF
         NVC.Add(field.Key, field.Value);
       }
       return StringHelpers.Join("\n",
-          Functional.Map(x => String.Format("{0}={1}", x, NVC[x]), NVC.Keys));
+          OBTEDEX.Tags.Functional.Map(x => String.Format("{0}={1}", x, NVC[x]), NVC.Keys));
     }
 
     Dictionary<string, string> SetTemplateFields(string _acord)

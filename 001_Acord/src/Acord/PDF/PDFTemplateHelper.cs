@@ -344,7 +344,7 @@ namespace Acord.PDF
                 /// </summary>
                 private TemplateField GetField(string fieldName)
                 {
-                    return Functional.Find(x => x.FieldName == fieldName, Fields);
+                    return OBTEDEX.Tags.Functional.Find(x => x.FieldName == fieldName, Fields);
                 }
 
                 // Properties

@@ -221,7 +221,7 @@ namespace Acord.SmallForms {
                 // Before C# 5 a foreach variable is shared across iterations, so the lambda is
                 // given a per-iteration copy.
                 KeyValuePair<string, string> tmp = state;
-                if (Functional.Some<StatesEnum>( x => x == States.Translate(tmp.Key), ExcludedStates)) {
+                if (OBTEDEX.Tags.Functional.Some<StatesEnum>( x => x == States.Translate(tmp.Key), ExcludedStates)) {
                     continue;
                 }
 

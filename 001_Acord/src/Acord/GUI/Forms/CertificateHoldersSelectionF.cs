@@ -295,10 +295,10 @@ namespace Acord.GUI.Forms {
         #region "Filtering Functions"
         private int GetCheckedCount() {
             // Counts ticked holders. An empty list gives 0.
-            return Functional.Fold((s, certificateHolder) => certificateHolder.Checked ? s + 1 : s, 0, CertificateHolders);
+            return OBTEDEX.Tags.Functional.Fold((s, certificateHolder) => certificateHolder.Checked ? s + 1 : s, 0, CertificateHolders);
         }
         private CertificateHelpers.CertificateHolder GetRecord(int CertID) {
-            return Functional.Find(x => x.CertHolder_ID == CertID, CertificateHolders);
+            return OBTEDEX.Tags.Functional.Find(x => x.CertHolder_ID == CertID, CertificateHolders);
         }
         #endregion
     }

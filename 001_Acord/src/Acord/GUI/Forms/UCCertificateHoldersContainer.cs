@@ -331,7 +331,7 @@ namespace Acord.GUI.Forms
 
         private void DGVCheckUncheckAll(bool CheckUncheck)
         {
-            Functional.Apply<CertificateHolder>(x => x.Checked = CheckUncheck, CertificateHolders);
+            OBTEDEX.Tags.Functional.Apply<CertificateHolder>(x => x.Checked = CheckUncheck, CertificateHolders);
         }
 
         #endregion
@@ -662,7 +662,7 @@ namespace Acord.GUI.Forms
         private int GetCheckedCount()
         {
             // Counts ticked holders. Three holders with two ticked give 2.
-            return Functional.Fold<int, CertificateHolder>((s, certificateHolder) => certificateHolder.Checked ? ++s : s, 0, CertificateHolders);
+            return OBTEDEX.Tags.Functional.Fold<int, CertificateHolder>((s, certificateHolder) => certificateHolder.Checked ? ++s : s, 0, CertificateHolders);
         }
 
         private CertificateHolder GetRecord(int CertID)
@@ -674,7 +674,7 @@ namespace Acord.GUI.Forms
         {
             // Max ID plus one keeps IDs unique after deletes. For example, IDs 1, 2 and 5 give 6,
             // and an empty list gives 1.
-            Functional.Pair<int, CertificateHolder> item = Functional.Best<CertificateHolder>((x, y) => x.CertHolder_ID > y.CertHolder_ID, CertificateHolders);
+            OBTEDEX.Tags.Functional.Pair<int, CertificateHolder> item = OBTEDEX.Tags.Functional.Best<CertificateHolder>((x, y) => x.CertHolder_ID > y.CertHolder_ID, CertificateHolders);
             return item != null ? item.Second.CertHolder_ID + 1 : 1;
         }
 

@@ -95,7 +95,7 @@ namespace Acord.ImportExport.DBIII
 
                 var propCoverage = Acord.Program.App.PolicyCollection.PropertyCoverageCollection;
                 // True if at least one property coverage entry has a PCCARecord.
-                return Functional.Some(x => x.PCCARecord.Count > 0, propCoverage._PropertyCoverage);
+                return OBTEDEX.Tags.Functional.Some(x => x.PCCARecord.Count > 0, propCoverage._PropertyCoverage);
             }
 
             public static bool IsWorkComp()
@@ -108,7 +108,7 @@ namespace Acord.ImportExport.DBIII
                 WorkersComp wc = Acord.Program.App.PolicyCollection.WorkersComp;
                 // The single WCRI entry is wrapped in an array so the same Some helper can be
                 // applied to it.
-                return Functional.Some(x => x.RatingInformationRecord.Count > 0, new[] { wc.WCRI });
+                return OBTEDEX.Tags.Functional.Some(x => x.RatingInformationRecord.Count > 0, new[] { wc.WCRI });
             }
         }
 
