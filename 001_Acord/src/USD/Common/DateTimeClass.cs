@@ -61,6 +61,11 @@ namespace USD.Common
 			get { return Value.Date; }
 		}
 
+		public long Ticks
+		{
+			get { return Value.Ticks; }
+		}
+
 		public DateTimeClass AddYears(int value)
 		{
 			return new DateTimeClass(Value.AddYears(value));
@@ -79,6 +84,11 @@ namespace USD.Common
 		public override string ToString()
 		{
 			return Value.ToString();
+		}
+
+		public string ToString(string format)
+		{
+			return Value.ToString(format);
 		}
 	}
 }
