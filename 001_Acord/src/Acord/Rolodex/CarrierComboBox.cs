@@ -10,7 +10,7 @@ using OBTEDEX.Tags;
 
 namespace Acord.Rolodex 
 {
-    public class CarrierComboBox : ACComboBox.ACComboBox
+    public class CarrierComboBox : USD.Controls.ACComboBox.ACComboBox
     {
         public delegate void CarrierChanged(Insurer Carrier);
         /// <summary>

@@ -11,6 +11,7 @@ using Acord.GUI;
 using Acord.GUI.Forms;
 using Acord.GUI.SmallForms;
 using Acord.ExtensionMethods;
+using USD.Controls;
 
 
 

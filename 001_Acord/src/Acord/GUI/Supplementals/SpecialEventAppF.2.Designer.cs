@@ -27,11 +27,11 @@ namespace Acord.GUI.Supplementals
             this.ucAddressEA = new Acord.GUI.SmallForms.UCAddress();
             this.ucAddress = new Acord.GUI.SmallForms.UCAddress();
             this.label7 = new System.Windows.Forms.Label();
-            this.dBRainDate = new OBTEDEX.Controls.DateBox();
-            this.dBCoverageToDate = new OBTEDEX.Controls.DateBox();
-            this.dBEventToDate = new OBTEDEX.Controls.DateBox();
-            this.dBCoverageFromDate = new OBTEDEX.Controls.DateBox();
-            this.dBEventFromDate = new OBTEDEX.Controls.DateBox();
+            this.dBRainDate = new USD.Controls.DateBox();
+            this.dBCoverageToDate = new USD.Controls.DateBox();
+            this.dBEventToDate = new USD.Controls.DateBox();
+            this.dBCoverageFromDate = new USD.Controls.DateBox();
+            this.dBEventFromDate = new USD.Controls.DateBox();
             this.btnHelpSchedule = new System.Windows.Forms.Button();
             this.DDL_MinutesEventTo = new System.Windows.Forms.ComboBox();
             this.DDL_MinutesEventFrom = new System.Windows.Forms.ComboBox();
@@ -117,7 +117,7 @@ namespace Acord.GUI.Supplementals
             this.panelHistory = new System.Windows.Forms.Panel();
             this.TB_LossesClaims = new System.Windows.Forms.TextBox();
             this.label127 = new System.Windows.Forms.Label();
-            this.CBHistoryPremium = new OBTEDEX.Controls.CurrencyBox();
+            this.CBHistoryPremium = new USD.Controls.CurrencyBox();
             this.label50 = new System.Windows.Forms.Label();
             this.TB_HistoryPolicyNumber = new System.Windows.Forms.TextBox();
             this.label49 = new System.Windows.Forms.Label();

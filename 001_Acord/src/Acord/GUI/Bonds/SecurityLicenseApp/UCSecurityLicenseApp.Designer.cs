@@ -34,7 +34,7 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 			this.RB_IsRefusedIssueBondNO = new System.Windows.Forms.RadioButton();
 			this.RB_IsRefusedIssueBondYES = new System.Windows.Forms.RadioButton();
 			this.label7 = new System.Windows.Forms.Label();
-			this.dBCurrentLicenseExpirationDate = new OBTEDEX.Controls.DateBox();
+			this.dBCurrentLicenseExpirationDate = new USD.Controls.DateBox();
 			this.label30 = new System.Windows.Forms.Label();
 			this.panelCurrentLicense = new System.Windows.Forms.Panel();
 			this.RB_IsCurrentLicenseNO = new System.Windows.Forms.RadioButton();
@@ -48,11 +48,11 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 			this.cbNatureBond2 = new System.Windows.Forms.CheckBox();
 			this.cbNatureBond1 = new System.Windows.Forms.CheckBox();
 			this.label2 = new System.Windows.Forms.Label();
-			this.CB_AmountBond = new OBTEDEX.Controls.CurrencyBox();
+			this.CB_AmountBond = new USD.Controls.CurrencyBox();
 			this.label1 = new System.Windows.Forms.Label();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.dBExpirationDate = new OBTEDEX.Controls.DateBox();
-			this.dBEffectiveDate = new OBTEDEX.Controls.DateBox();
+			this.dBExpirationDate = new USD.Controls.DateBox();
+			this.dBEffectiveDate = new USD.Controls.DateBox();
 			this.label4 = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
 			this.tlPanelBody.SuspendLayout();
@@ -512,11 +512,11 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 		private System.Windows.Forms.TableLayoutPanel tlPanelBody;
 		private System.Windows.Forms.Panel panelContractors;
 		private System.Windows.Forms.Panel panel1;
-		private OBTEDEX.Controls.DateBox dBExpirationDate;
-		private OBTEDEX.Controls.DateBox dBEffectiveDate;
+		private USD.Controls.DateBox dBExpirationDate;
+		private USD.Controls.DateBox dBEffectiveDate;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label label5;
-		private OBTEDEX.Controls.CurrencyBox CB_AmountBond;
+		private USD.Controls.CurrencyBox CB_AmountBond;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.CheckBox cbNatureBond3;
 		private System.Windows.Forms.CheckBox cbNatureBond2;
@@ -526,7 +526,7 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.TextBox fNatureBusiness;
 		private System.Windows.Forms.Label label6;
-		private OBTEDEX.Controls.DateBox dBCurrentLicenseExpirationDate;
+		private USD.Controls.DateBox dBCurrentLicenseExpirationDate;
 		private System.Windows.Forms.Label label30;
 		private System.Windows.Forms.Panel panelCurrentLicense;
 		private System.Windows.Forms.RadioButton RB_IsCurrentLicenseNO;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using OBTEDEX.Controls;
+using USD.Controls;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Bonds.SecurityLicenseApp;

@@ -10,6 +10,7 @@ using Acord.GUI.AdditionalInterest;
 using Acord.GUI.Forms.CertificateHelpers;
 using Acord.GUI.EMail;
 using USD.Collections;
+using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.Binder;
 using static OBTEDEX.Tags.Acord.Coverages.Binder.Binders;

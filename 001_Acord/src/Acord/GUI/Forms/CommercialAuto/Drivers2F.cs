@@ -10,7 +10,7 @@ using Acord.GUI.SmallForms;
 
 using OBTEDEX.Tags;
 using OBTEDEX.Common;
-using OBTEDEX.Controls;
+using USD.Controls;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Drivers;
 
 using Acord.CustomClass;

@@ -95,7 +95,7 @@ namespace Acord.GUI.Forms.CommercialAuto
         private Label label5;
         private ComboBox DDL_PIPNumberRelatives;
         private Panel panel38;
-        private OBTEDEX.Controls.CurrencyBox CB_OnHook;
+        private USD.Controls.CurrencyBox CB_OnHook;
         private Panel panel6;
         private Label label3;
 
@@ -558,7 +558,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             RBT3 = new CheckBox();
             RBT7 = new CheckBox();
             panel38 = new Panel();
-            CB_OnHook = new OBTEDEX.Controls.CurrencyBox();
+            CB_OnHook = new USD.Controls.CurrencyBox();
             panel6 = new Panel();
             label3 = new Label();
             panelCoverageSymbols.SuspendLayout();

@@ -132,7 +132,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.RBT3 = new System.Windows.Forms.CheckBox();
             this.RBT7 = new System.Windows.Forms.CheckBox();
             this.panel38 = new System.Windows.Forms.Panel();
-            this.CB_OnHook = new OBTEDEX.Controls.CurrencyBox();
+            this.CB_OnHook = new USD.Controls.CurrencyBox();
             this.panelCoverageSymbols.SuspendLayout();
             this.tlPanelCoverage.SuspendLayout();
             this.tlPanelCommAuto.SuspendLayout();
@@ -1719,6 +1719,6 @@ namespace Acord.GUI.Forms.CommercialAuto
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Panel panel38;
-        private OBTEDEX.Controls.CurrencyBox CB_OnHook;
+        private USD.Controls.CurrencyBox CB_OnHook;
     }
 }

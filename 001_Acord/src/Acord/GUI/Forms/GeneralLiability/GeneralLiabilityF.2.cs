@@ -7,7 +7,7 @@ using Acord.GUI.AdditionalInterest;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Collections;
 using OBTEDEX.Common;
-using OBTEDEX.Controls;
+using USD.Controls;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;

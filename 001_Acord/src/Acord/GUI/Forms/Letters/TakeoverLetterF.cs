@@ -20,7 +20,7 @@ namespace Acord.GUI.Forms.Letters
 		private Panel panelBody;
 		private TextBox TB_ProducerName;
 		private Label label3;
-		private OBTEDEX.Controls.DateBox dBEffectiveDate;
+		private USD.Controls.DateBox dBEffectiveDate;
 		private Acord.Rolodex.CarrierComboBox fCarrier;
 		private Label label2;
 		private Label label6;
@@ -35,7 +35,7 @@ namespace Acord.GUI.Forms.Letters
 		private TextBox TB_ProducerLicenseNumber;
 		private TextBox TB_PolicyNumber;
 		private Label label9;
-		private OBTEDEX.Controls.PhoneBox PB_ProducerOfficePhone;
+		private USD.Controls.PhoneBox PB_ProducerOfficePhone;
 		private Label label11;
 		private Label label10;
 		private TextBox TB_IRSSSN;
@@ -183,7 +183,7 @@ namespace Acord.GUI.Forms.Letters
 			this.panelBody = new Panel();
 				this.ucAddressP = new Acord.GUI.SmallForms.UCAddress();
 				this.ucAddressC = new Acord.GUI.SmallForms.UCAddress();
-				this.PB_ProducerOfficePhone = new OBTEDEX.Controls.PhoneBox();
+				this.PB_ProducerOfficePhone = new USD.Controls.PhoneBox();
 				this.label11 = new Label();
 				this.label10 = new Label();
 				this.TB_IRSSSN = new TextBox();
@@ -196,7 +196,7 @@ namespace Acord.GUI.Forms.Letters
 				this.label7 = new Label();
 				this.TB_ProducerName = new TextBox();
 				this.label3 = new Label();
-				this.dBEffectiveDate = new OBTEDEX.Controls.DateBox();
+				this.dBEffectiveDate = new USD.Controls.DateBox();
 				this.fCarrier = new Acord.Rolodex.CarrierComboBox();
 				this.label2 = new Label();
 				this.label6 = new Label();

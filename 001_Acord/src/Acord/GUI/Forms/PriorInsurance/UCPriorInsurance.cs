@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using OBTEDEX.Tags;
 using Acord.GUI.Forms.UmbrellaExcess;
 using Acord.Rolodex;
-using OBTEDEX.Controls;
+using USD.Controls;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 

@@ -83,22 +83,22 @@ namespace Acord.GUI.OtherForms.AntiArson
         private Acord.GUI.SmallForms.UCYESNOClear ucYNC1_6;
         private Acord.GUI.SmallForms.UCYESNOClear ucYNC1_9;
         private System.Windows.Forms.Label lblQA1_13;
-        private OBTEDEX.Controls.CurrencyBox CB_InsuranceAmount;
+        private USD.Controls.CurrencyBox CB_InsuranceAmount;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox TB_Occupancy;
         private System.Windows.Forms.Panel panel3;
-        private OBTEDEX.Controls.CurrencyBox CB_ValPurchaseImprovementsCost;
+        private USD.Controls.CurrencyBox CB_ValPurchaseImprovementsCost;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label11;
-        private OBTEDEX.Controls.CurrencyBox CB_ValReplacementCost;
-        private OBTEDEX.Controls.CurrencyBox CB_ValPrice;
-        private OBTEDEX.Controls.DateBox dBValPurchaseDate;
-        private OBTEDEX.Controls.CurrencyBox CB_ValAnnualRentalIncome;
+        private USD.Controls.CurrencyBox CB_ValReplacementCost;
+        private USD.Controls.CurrencyBox CB_ValPrice;
+        private USD.Controls.DateBox dBValPurchaseDate;
+        private USD.Controls.CurrencyBox CB_ValAnnualRentalIncome;
         private System.Windows.Forms.Label label14;
-        private OBTEDEX.Controls.CurrencyBox CB_ValFairMarketValue;
+        private USD.Controls.CurrencyBox CB_ValFairMarketValue;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.TextBox TB_ValValuationMethodOther;
@@ -127,13 +127,13 @@ namespace Acord.GUI.OtherForms.AntiArson
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.TextBox TB_MortMortgagee;
         private System.Windows.Forms.GroupBox GB_OWNOwners;
-        private OBTEDEX.Controls.CurrencyBox CB_MortAmountDue;
-        private OBTEDEX.Controls.DateBox dBMortDateDue;
+        private USD.Controls.CurrencyBox CB_MortAmountDue;
+        private USD.Controls.DateBox dBMortDateDue;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.GroupBox GB_Unpaid;
-        private OBTEDEX.Controls.CurrencyBox CB_UTLAmountDue;
-        private OBTEDEX.Controls.DateBox dBUTLDateDue;
+        private USD.Controls.CurrencyBox CB_UTLAmountDue;
+        private USD.Controls.DateBox dBUTLDateDue;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label26;
@@ -141,12 +141,12 @@ namespace Acord.GUI.OtherForms.AntiArson
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.TextBox TB_MortEncum;
         private System.Windows.Forms.GroupBox GB_Violations;
-        private OBTEDEX.Controls.DateBox dBViolDate;
+        private USD.Controls.DateBox dBViolDate;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.TextBox TB_ViolDescription;
         private System.Windows.Forms.GroupBox GB_Conviction;
-        private OBTEDEX.Controls.DateBox dBConvDate;
+        private USD.Controls.DateBox dBConvDate;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.TextBox TB_ConvDescription;
@@ -199,14 +199,14 @@ namespace Acord.GUI.OtherForms.AntiArson
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.TextBox TB_VACBuildingUnusedSeason;
         private System.Windows.Forms.Label label47;
-        private OBTEDEX.Controls.IntegerBox iB_VACApartmentBuildingUnoccupiedUnits;
-        private OBTEDEX.Controls.IntegerBox iB_VACApartmentBuildingTotalUnits;
+        private USD.Controls.IntegerBox iB_VACApartmentBuildingUnoccupiedUnits;
+        private USD.Controls.IntegerBox iB_VACApartmentBuildingTotalUnits;
         private System.Windows.Forms.TextBox TB_VACOtherBuildingVacancy;
         private System.Windows.Forms.Label label51;
-        private OBTEDEX.Controls.IntegerBox iB_VACOtherBuildingUnoccupancy;
+        private USD.Controls.IntegerBox iB_VACOtherBuildingUnoccupancy;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.Label label53;
-        private OBTEDEX.Controls.DateBox dBVACAllBuildingUnoccupancyDate;
+        private USD.Controls.DateBox dBVACAllBuildingUnoccupancyDate;
         private System.Windows.Forms.TextBox TB_VACAllBuildingReason;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label label55;
@@ -225,7 +225,7 @@ namespace Acord.GUI.OtherForms.AntiArson
         private System.Windows.Forms.RadioButton RB_VACIsDestroyBuildingNO;
         private System.Windows.Forms.RadioButton RB_VACIsDestroyBuildingYES;
         private System.Windows.Forms.Label label59;
-        private OBTEDEX.Controls.DateBox dBVACForSaleDate;
+        private USD.Controls.DateBox dBVACForSaleDate;
         private System.Windows.Forms.Label label62;
         private System.Windows.Forms.Panel panel16;
         private System.Windows.Forms.RadioButton RB_VACIsForSaleNO;
@@ -259,7 +259,7 @@ namespace Acord.GUI.OtherForms.AntiArson
         private System.Windows.Forms.DataGridViewTextBoxColumn REstateSellerName;
         private System.Windows.Forms.DataGridViewTextBoxColumn REstateMortgagee;
         private System.Windows.Forms.Panel panelPPE;
-        private OBTEDEX.Controls.BoxLayoutPanel boxLayoutPanel1;
+        private USD.Controls.BoxLayoutPanel boxLayoutPanel1;
         private System.Windows.Forms.Button btnClearQA;
         private System.Windows.Forms.Button btnALLNO;
 
@@ -664,7 +664,7 @@ namespace Acord.GUI.OtherForms.AntiArson
         {
             // The handler assumes it is attached only to IntegerBox controls. Any other sender
             // makes iB null.
-            OBTEDEX.Controls.IntegerBox iB = sender as OBTEDEX.Controls.IntegerBox;
+            USD.Controls.IntegerBox iB = sender as USD.Controls.IntegerBox;
             // Percent values outside 0 to 100 are reset to 0 rather than clamped. For example, 150
             // becomes 0, not 100.
             if (iB.Value < 0 || iB.Value > 100)
@@ -673,7 +673,7 @@ namespace Acord.GUI.OtherForms.AntiArson
 
         private void iB_LessThenZero_ValueAccepted(object sender, EventArgs e)
         {
-            OBTEDEX.Controls.IntegerBox iB = sender as OBTEDEX.Controls.IntegerBox;
+            USD.Controls.IntegerBox iB = sender as USD.Controls.IntegerBox;
             // Negative counts become 0, and there is no upper bound.
             if (iB.Value < 0)
                 iB.Value = 0;

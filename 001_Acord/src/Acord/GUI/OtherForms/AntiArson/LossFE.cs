@@ -24,8 +24,8 @@ namespace Acord.GUI.OtherForms.AntiArson
 		private TextBox TB_Description;
 		private Button btnCopyFromPrior;
 		private Label label5;
-		private OBTEDEX.Controls.CurrencyBox CB_Amount;
-		private OBTEDEX.Controls.DateBox dBLossDate;
+		private USD.Controls.CurrencyBox CB_Amount;
+		private USD.Controls.DateBox dBLossDate;
 		public bool Success
 		{
 			get;
@@ -183,8 +183,8 @@ namespace Acord.GUI.OtherForms.AntiArson
 			OBTEDEX.Common.DateTimeClass dateTimeClass1 = new OBTEDEX.Common.DateTimeClass();
 			this.tlPanelBody = new System.Windows.Forms.TableLayoutPanel();
 			this.panelAIAddress = new System.Windows.Forms.Panel();
-			this.CB_Amount = new OBTEDEX.Controls.CurrencyBox();
-			this.dBLossDate = new OBTEDEX.Controls.DateBox();
+			this.CB_Amount = new USD.Controls.CurrencyBox();
+			this.dBLossDate = new USD.Controls.DateBox();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();

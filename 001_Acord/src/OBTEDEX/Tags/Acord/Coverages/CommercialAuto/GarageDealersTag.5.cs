@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using OBTEDEX.Common;
-using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord.Insured;
 
 namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto

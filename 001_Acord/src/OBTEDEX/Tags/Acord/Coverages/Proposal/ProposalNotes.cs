@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
-using OBTEDEX.Controls;
 using OBTEDEX.Collections;
 using Acord;
 #endregion

@@ -1,7 +1,6 @@
 using System;
 using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Collections;
-using OBTEDEX.Controls;
 using OBTEDEX.Tags.Acord.Rolodex;
 using OBTEDEX.Common;
 

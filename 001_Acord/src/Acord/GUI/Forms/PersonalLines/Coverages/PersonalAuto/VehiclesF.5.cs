@@ -9,24 +9,24 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 		/// and any other column shows its AIP code. The row item is cast with "as", so an item that
 		/// is not an NYAIPTerritory leaves territory null.
 		/// </summary>
-		private static void aoi(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aoi(object sender, int ColumnIndex, USD.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((USD.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Same as aoi: column 0 gives Territory and any other column gives AIP for the item at
 		/// RowIndex.
 		/// </summary>
-		private static void aok(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aok(object sender, int ColumnIndex, USD.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((USD.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Same as aoi: column 0 gives Territory and any other column gives AIP for the item at
 		/// RowIndex.
 		/// </summary>
-		private static void aom(object sender, int ColumnIndex, OBTEDEX.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((OBTEDEX.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
+		private static void aom(object sender, int ColumnIndex, USD.Controls.DropDownBoxColumn column, int RowIndex, out string Data){OBTEDEX.Resources.Data.NYAIPTerritory territory = ((USD.Controls.DropDownBox)sender).Items[RowIndex] as OBTEDEX.Resources.Data.NYAIPTerritory; Data = (ColumnIndex == 0 ? territory.Territory : territory.AIP);}
 		/// <summary>
 		/// Groups the controls for one vehicle so the form can handle each vehicle's set as a unit.
 		/// </summary>
 		private struct VehicleControls
 		{
-			public CheckBox Vehicle; public OBTEDEX.Controls.DateBox PurchaseDate; public OBTEDEX.Controls.CurrencyBox CostNew; public CheckBox IsNew;
-			public OBTEDEX.Controls.IntegerBox Odometer;
+			public CheckBox Vehicle; public USD.Controls.DateBox PurchaseDate; public USD.Controls.CurrencyBox CostNew; public CheckBox IsNew;
+			public USD.Controls.IntegerBox Odometer;
 			public CheckBox Garaged;
 			public CheckBox GarageDifferent; public ComboBox LFType; public TextBox GarageAddress1; public TextBox GarageAddress2; public TextBox GarageCity; public ComboBox GarageState; public MaskedTextBox GarageZIP;
 			public ComboBox GarageAIP;
@@ -35,9 +35,9 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 			/// ZIP, territory picker and AIP text box that together show the vehicle's territory
 			/// and rating codes.
 			/// </summary>
-			public OBTEDEX.Controls.ZipBox NTZip; public OBTEDEX.Controls.DropDownBox NTTerritory; public TextBox NTAIP;
+			public USD.Controls.ZipBox NTZip; public USD.Controls.DropDownBox NTTerritory; public TextBox NTAIP;
 			public TextBox LFName; public TextBox LFAddress1; public TextBox LFAddress2; public TextBox LFCity; public ComboBox LFState; public MaskedTextBox LFZIP;
-			public ComboBox Usage; public ComboBox AnnualMiles; public OBTEDEX.Controls.IntegerBox MilesWork; public UCVehicleModel VehicleModel;
+			public ComboBox Usage; public ComboBox AnnualMiles; public USD.Controls.IntegerBox MilesWork; public UCVehicleModel VehicleModel;
 		}
 	}
 }

@@ -14,7 +14,7 @@ using Acord.SubForms;
 
 using OBTEDEX.Collections;
 using OBTEDEX.Data;
-using OBTEDEX.Controls;
+using USD.Controls;
 using OBTEDEX.Tags;
 
 using UmbrellaQA = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.Umbrella.UmbrellaQuestions.UmbrellaQA;

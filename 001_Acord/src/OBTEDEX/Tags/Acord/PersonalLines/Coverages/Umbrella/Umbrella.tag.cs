@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags;
-using OBTEDEX.Controls;
 using Acord.ExtensionMethods.Convert;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
