@@ -8,7 +8,7 @@ namespace USD.Controls
 	/// A text box that holds a decimal amount, shown with group separators and DecimalDigits
 	/// decimals ("1,500.00"), without a currency sign. An empty box holds 0.
 	/// </summary>
-	public class CurrencyBox : ValueTextBox
+	public class CurrencyBox : ValueTextBox, IEditor<decimal>
 	{
 		private uint decimalDigits = 2;
 

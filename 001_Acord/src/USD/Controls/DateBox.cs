@@ -17,7 +17,7 @@ namespace USD.Controls
 	/// ValueAccepted is raised whenever the accepted date changes, also when Value is set in code or
 	/// a date is picked in the calendar.
 	/// </summary>
-	public class DateBox : UserControl
+	public class DateBox : UserControl, IEditor<DateTimeClass>
 	{
 		private const string DisplayFormat = "MM/dd/yyyy";
 		private static readonly string[] InputFormats =

@@ -14,7 +14,7 @@ namespace USD.Controls
 	/// raised when the user picks an item, or leaves the box or presses Enter after typing in it,
 	/// and by InvokeValueAccepted; setting Value in code does not raise it.
 	/// </summary>
-	public class DropDownBase : ComboBox
+	public class DropDownBase : ComboBox, IEditor<string>
 	{
 		public delegate void GetColumnDataEventHandler(object sender, int ColumnIndex, DropDownBoxColumn Column, int RowIndex, out string Data);
 

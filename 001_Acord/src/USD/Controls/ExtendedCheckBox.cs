@@ -7,7 +7,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A check box whose Value is its Checked state.
 	/// </summary>
-	public class ExtendedCheckBox : CheckBox
+	public class ExtendedCheckBox : CheckBox, IEditor<bool>
 	{
 		[DefaultValue(false)]
 		public bool Value

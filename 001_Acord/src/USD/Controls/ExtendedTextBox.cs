@@ -5,7 +5,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A text box whose Value is its text, with the ValueAccepted event of the typed boxes.
 	/// </summary>
-	public class ExtendedTextBox : ValueTextBox
+	public class ExtendedTextBox : ValueTextBox, IEditor<string>
 	{
 		public ExtendedTextBox()
 			: base("")

@@ -6,7 +6,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A text box that holds a whole number. An empty box holds 0.
 	/// </summary>
-	public class IntegerBox : ValueTextBox
+	public class IntegerBox : ValueTextBox, IEditor<int>
 	{
 		public IntegerBox()
 			: base(0)

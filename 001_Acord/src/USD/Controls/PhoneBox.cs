@@ -10,7 +10,7 @@ namespace USD.Controls
 	/// extension: "(518) 555-0100 ext. 12". Typed text with another count of digits is not taken.
 	/// A value set in code that is not a phone number of that form is kept as it is.
 	/// </summary>
-	public class PhoneBox : ValueTextBox
+	public class PhoneBox : ValueTextBox, IEditor<string>
 	{
 		private const string ExtensionSeparator = " ext. ";
 

@@ -6,7 +6,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A caption and a CurrencyBox.
 	/// </summary>
-	public class TitledCurrencyBox : TitledBox
+	public class TitledCurrencyBox : TitledBox, IEditor<decimal>
 	{
 		private readonly CurrencyBox box;
 

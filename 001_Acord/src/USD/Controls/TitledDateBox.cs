@@ -7,7 +7,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A caption and a DateBox.
 	/// </summary>
-	public class TitledDateBox : TitledBox
+	public class TitledDateBox : TitledBox, IEditor<DateTimeClass>
 	{
 		private readonly DateBox box;
 

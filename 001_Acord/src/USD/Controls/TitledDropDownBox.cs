@@ -7,7 +7,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A caption and a DropDownBox.
 	/// </summary>
-	public class TitledDropDownBox : TitledBox
+	public class TitledDropDownBox : TitledBox, IEditor<string>
 	{
 		private readonly DropDownBox box;
 

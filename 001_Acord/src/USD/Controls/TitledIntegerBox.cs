@@ -6,7 +6,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A caption and an IntegerBox.
 	/// </summary>
-	public class TitledIntegerBox : TitledBox
+	public class TitledIntegerBox : TitledBox, IEditor<int>
 	{
 		private readonly IntegerBox box;
 

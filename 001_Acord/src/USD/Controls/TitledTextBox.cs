@@ -7,7 +7,7 @@ namespace USD.Controls
 	/// <summary>
 	/// A caption and an ExtendedTextBox.
 	/// </summary>
-	public class TitledTextBox : TitledBox
+	public class TitledTextBox : TitledBox, IEditor<string>
 	{
 		private readonly ExtendedTextBox box;
 

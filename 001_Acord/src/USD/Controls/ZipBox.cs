@@ -9,7 +9,7 @@ namespace USD.Controls
 	/// the text without the unfilled part. ValueAccepted is raised when the box is left or Enter is
 	/// pressed and the value changed, and when Value is set in code to another value.
 	/// </summary>
-	public class ZipBox : MaskedTextBox
+	public class ZipBox : MaskedTextBox, IEditor<string>
 	{
 		private const string ZipMask = "00000";
 		private const string ZipPlus4Mask = "00000-9999";

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Acord.Data.Models;
 using USD.Controls;
+using USD.Controls.Binders;
 using USD.Data;
 using OBTEDEX.Tags;
 

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using OBTEDEX.Tags;
+using USD.Controls.Binders;
 using System.ComponentModel;
 using System.Windows.Forms;
 using USD.Controls;

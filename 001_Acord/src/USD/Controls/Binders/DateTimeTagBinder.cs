@@ -1,0 +1,50 @@
+using System;
+using OBTEDEX.Tags;
+using USD.Common;
+
+namespace USD.Controls.Binders
+{
+	/// <summary>
+	/// Binds a date tag to a date box: an empty box is a null tag.
+	/// </summary>
+	public class DateTimeTagBinder : TagBinder
+	{
+		private readonly DateTimeTag tag;
+		private readonly DateBox box;
+
+		public DateTimeTagBinder(DateTimeTag tag, DateBox box)
+			: base(tag, box)
+		{
+			this.tag = tag;
+			this.box = box;
+			box.ValueAccepted += EditorAccepted;
+			ShowTag();
+		}
+
+		protected override void ShowTag()
+		{
+			box.Value = tag.Null || !tag.Value.HasValue ? null : (DateTimeClass)tag.Value.Value;
+		}
+
+		protected override void StoreValue()
+		{
+			if (box.IsDateBoxEmpty())
+			{
+				tag.Null = true;
+			}
+			else
+			{
+				tag.Value = box.Value.Value;
+			}
+		}
+
+		protected override bool TagHoldsValue()
+		{
+			if (box.IsDateBoxEmpty())
+			{
+				return tag.Null || !tag.Value.HasValue;
+			}
+			return !tag.Null && tag.Value.HasValue && tag.Value.Value == box.Value.Value;
+		}
+	}
+}
