@@ -11,15 +11,16 @@ namespace USD.Controls
 	/// columns: with Columns, each row is drawn as one cell per column, whose text the
 	/// GetColumnData handlers give. Value is the box's text; setting it selects the item of that
 	/// text (a DropDownList box with no such item is left without a selection). ValueAccepted is
-	/// raised when the user picks an item, or leaves the box or presses Enter after typing in it,
-	/// and by InvokeValueAccepted; setting Value in code does not raise it.
+	/// raised when the user picks an item, when the box is left or Enter is pressed with another
+	/// text than it had when it got the focus, and by InvokeValueAccepted; setting Value in code
+	/// does not raise it.
 	/// </summary>
 	public class DropDownBase : ComboBox, IEditor<string>
 	{
 		public delegate void GetColumnDataEventHandler(object sender, int ColumnIndex, DropDownBoxColumn Column, int RowIndex, out string Data);
 
 		private readonly DropDownBoxColumnCollection columns;
-		private bool typed;
+		private string acceptedText = "";
 		private string emptyText = "";
 
 		public DropDownBase()
@@ -84,13 +85,13 @@ namespace USD.Controls
 						Text = text;
 					}
 				}
-				typed = false;
+				acceptedText = Text;
 			}
 		}
 
 		public void InvokeValueAccepted()
 		{
-			typed = false;
+			acceptedText = Text;
 			OnValueAccepted(EventArgs.Empty);
 		}
 
@@ -113,10 +114,18 @@ namespace USD.Controls
 			}
 		}
 
-		protected override void OnTextUpdate(EventArgs e)
+		private void AcceptTyped()
 		{
-			typed = true;
-			base.OnTextUpdate(e);
+			if (Text != acceptedText)
+			{
+				InvokeValueAccepted();
+			}
+		}
+
+		protected override void OnEnter(EventArgs e)
+		{
+			acceptedText = Text;
+			base.OnEnter(e);
 		}
 
 		protected override void OnSelectionChangeCommitted(EventArgs e)
@@ -129,10 +138,7 @@ namespace USD.Controls
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				if (typed)
-				{
-					InvokeValueAccepted();
-				}
+				AcceptTyped();
 				if (UseReturnAsTab && Parent != null)
 				{
 					Parent.SelectNextControl(this, !e.Shift, true, true, true);
@@ -144,10 +150,7 @@ namespace USD.Controls
 
 		protected override void OnLeave(EventArgs e)
 		{
-			if (typed)
-			{
-				InvokeValueAccepted();
-			}
+			AcceptTyped();
 			base.OnLeave(e);
 		}
 
