@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Acord.CustomClass;
 using Acord.GUI;
+using IWshRuntimeLibrary;
 using USD.Common;
 using USD.Common.Helpers;
 using USD.Refresher;

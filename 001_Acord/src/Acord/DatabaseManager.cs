@@ -4,7 +4,6 @@ using System.IO;
 using System.ServiceProcess;
 using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
-using OBTEDEX.Data;
 
 namespace Acord
 {

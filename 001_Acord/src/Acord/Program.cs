@@ -21,7 +21,6 @@ using USD.Sys;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Forms.NYState;
 using OBTEDEX.Tags.Acord.PersonalLines;
 using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
 using OBTEDEX.Tags.Acord.Rolodex;
@@ -440,7 +439,7 @@ namespace Acord
         /// </summary>
         private static void AL_UpdateCommAutoCoverages()
         {
-            Coverages aa = App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage;
+            OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages aa = App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage;
             if (aa.NYState.NYCommAutoTag.PropertyDamage.Limit.Value.Contains("CSL"))
             {
                 aa.NYState.NYCommAutoTag.PropertyDamage.Limit.Value = "";

@@ -503,7 +503,7 @@ namespace Acord
 				comboBox.Items.Add(SelectString);
 			}
 
-			foreach (string strElement in USD.Common.Functional.Map(x => x.ToString(), Values))
+			foreach (string strElement in OBTEDEX.Tags.Functional.Map(x => x.ToString(), Values))
 				comboBox.Items.Add(strElement);
 
 
@@ -612,7 +612,7 @@ namespace Acord
 				if (exclude != null && exclude.Length > 0)
 				{
 					string copy = item;
-					if (USD.Common.Functional.Some((x) => (x == copy), exclude))
+					if (OBTEDEX.Tags.Functional.Some((x) => (x == copy), exclude))
 						continue;
 				}
 				cb.Items.Add(item);
@@ -2159,7 +2159,7 @@ namespace Acord
 
 			public static List<string> ArrayTag2List(ArrayTag<StringTag, StringTag.Meta> Array)
 			{
-				return new List<string>(USD.Common.Functional.Map((StringTag x) => { return x.Value; }, Array));
+				return new List<string>(OBTEDEX.Tags.Functional.Map((StringTag x) => { return x.Value; }, Array));
 			}
 
 			public static void ArrayTagAddRange(ArrayTag<StringTag, StringTag.Meta> Array, IEnumerable<string> List)
