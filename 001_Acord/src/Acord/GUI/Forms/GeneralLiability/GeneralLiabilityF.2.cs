@@ -460,20 +460,6 @@ namespace Acord.GUI.Forms.GeneralLiability
 
         #region Previous & Next
 
-        private enum enumProductOpsRecord
-        {
-            Add,
-            Edit,
-            Delete
-        }
-
-        private enum enumAIRecord
-        {
-            Add,
-            Edit,
-            Delete
-        }
-
         private void btnPrevious_Click(object sender, EventArgs e)
         {
             // The form is saved before switching tabs, so edits are kept whichever direction the

@@ -10,7 +10,7 @@ using OBTEDEX.Tags.Acord.Insured;
 
 namespace Acord.GUI.Forms.GeneralLiability
 {
-  public class UCGeneralLiability : BaseUC
+  public partial class UCGeneralLiability : BaseUC
   {
     #region Records enums
 

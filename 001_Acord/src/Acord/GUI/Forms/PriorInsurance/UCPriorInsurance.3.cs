@@ -11,7 +11,7 @@ using Acord.ExtensionMethods;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
-    public partial class UCPriorInsurance : USD.Controls.BaseUC
+    public partial class UCPriorInsurance : BaseUC
     {
         #region Other Liability Functions
 

@@ -10,17 +10,8 @@ using System.Collections.Generic;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
-    public partial class UCPriorInsurance : USD.Common.BaseUC
+    public partial class UCPriorInsurance : BaseUC
     {
-        #region Constructor
-        public UCPriorInsurance()
-        {
-            InitializeComponent();
-            // Tag is set after InitializeComponent and takes its value from _ucInfo.UCName.
-            Tag = _ucInfo.UCName;
-        }
-        #endregion
-
         #region Public Properties
         /// <summary>
         /// Returns the formatted Policy in XML

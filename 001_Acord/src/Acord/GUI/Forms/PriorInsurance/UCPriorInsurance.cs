@@ -13,7 +13,6 @@ namespace Acord.GUI.Forms.PriorInsurance
 {
     public partial class UCPriorInsurance : BaseUC
     {
-        private enum CarrierEnum { Zero, One, Two, Three, Four }
         private CarrierEnum iGenLiabCarrierEnum;
         private CarrierEnum iAutoLiabCarrierEnum;
         private CarrierEnum iPropertyLiabCarrierEnum;

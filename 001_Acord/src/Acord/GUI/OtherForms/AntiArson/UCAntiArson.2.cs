@@ -701,6 +701,19 @@ namespace Acord.GUI.OtherForms.AntiArson
                 }
             }
         }
+        /// <summary>
+        /// Reads the ID by the combo's index: iItems_ID holds the location IDs in the order of the
+        /// fLocations items.
+        /// </summary>
+        private void fLocations_Changed(object sender, EventArgs e)
+        {
+            iItem_ID = 0;
+            if (fLocations.Items.Count > 0)
+            {
+                iItem_ID = iItems_ID[fLocations.SelectedIndex];
+            }
+        }
+
         private List<String> GenerateAcordD()
         {
             List<string> returnValue = new List<string>();
@@ -722,19 +735,6 @@ namespace Acord.GUI.OtherForms.AntiArson
             string stringToAdd = PDFTK.Concat(fileNames);
             if (!String.IsNullOrEmpty(stringToAdd)) { returnValue.Add(stringToAdd); }
             return returnValue;
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
