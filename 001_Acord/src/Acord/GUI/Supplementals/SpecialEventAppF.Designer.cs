@@ -4,11 +4,6 @@ namespace Acord.GUI.Supplementals
 {
     partial class SpecialEventAppF
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         private void RB_IsAlcoholVendorRequiresLimits_CheckedChanged(object sender, EventArgs e)
         {
             EDAlcoholVendorRequiresLimits();
@@ -391,93 +386,5 @@ namespace Acord.GUI.Supplementals
             }
             base.Dispose(disposing);
         }
-        
-        #region Windows Form Designer generated code
-
-        private System.Windows.Forms.RadioButton RB_IsRainDateYES;
-        private System.Windows.Forms.TextBox TB_AlcoholVendorMinimumRequirement;
-        private System.Windows.Forms.RadioButton RB_IsAlcoholVendorRequiresLimitsYES;
-        private System.Windows.Forms.TextBox TB_AlcoholDispensed;
-        private System.Windows.Forms.RadioButton RB_IsAlcoholDispensedBartenderNO;
-        private System.Windows.Forms.TextBox TB_GrossAlcoholReceipts;
-        private System.Windows.Forms.RadioButton RB_IsAlcoholSoldYES;
-        private System.Windows.Forms.RadioButton RB_IsMechanicalRidesDevicesNO;
-        private System.Windows.Forms.RadioButton RB_IsMechanicalRidesDevicesYES;
-        private System.Windows.Forms.TextBox TB_ReboundingDevices;
-        private System.Windows.Forms.RadioButton RB_IsReboundingDevicesNO;
-        private System.Windows.Forms.RadioButton RB_IsReboundingDevicesYES;
-        private System.Windows.Forms.Panel panelIsReboundingDevicesCertificate;
-        private System.Windows.Forms.RadioButton RB_IsReboundingDevicesCertificateNO;
-        private System.Windows.Forms.RadioButton RB_IsReboundingDevicesCertificateYES;
-        private System.Windows.Forms.Panel panelIsAnimalRidesCertificate;
-        private System.Windows.Forms.RadioButton RB_IsAnimalRidesCertificateNO;
-        private System.Windows.Forms.RadioButton RB_IsAnimalRidesCertificateYES;
-        private System.Windows.Forms.RadioButton RB_IsAnimalRidesNO;
-        private System.Windows.Forms.RadioButton RB_IsAnimalRidesYES;
-        private System.Windows.Forms.RadioButton RB_IsFirearmsFireworksNO;
-        private System.Windows.Forms.RadioButton RB_IsFirearmsFireworksYES;
-        private System.Windows.Forms.RadioButton RB_IsOvernightCampingNO;
-        private System.Windows.Forms.RadioButton RB_IsOvernightCampingYES;
-        private System.Windows.Forms.RadioButton RB_IsDunkTanksNO;
-        private System.Windows.Forms.RadioButton RB_IsDunkTanksYES;
-        private System.Windows.Forms.TextBox TB_WaterHazards;
-        private System.Windows.Forms.RadioButton RB_IsWaterHazardsNO;
-        private System.Windows.Forms.RadioButton RB_IsWaterHazardsYES;
-        private System.Windows.Forms.TextBox TB_AttendeesPermittedSwim;
-        private System.Windows.Forms.Panel panelIsAttendeesPermittedSwim;
-        private System.Windows.Forms.RadioButton RB_IsAttendeesPermittedSwimNO;
-        private System.Windows.Forms.RadioButton RB_IsAttendeesPermittedSwimYES;
-        private System.Windows.Forms.TextBox TB_Contractors;
-        private System.Windows.Forms.RadioButton RB_IsContractorsNO;
-        private System.Windows.Forms.RadioButton RB_IsContractorsYES;
-        private System.Windows.Forms.TextBox TB_ContractorsRequiredLimit;
-        private System.Windows.Forms.TextBox TB_ContractorsOwnInsurance;
-        private System.Windows.Forms.TextBox TB_SecurityMeasures;
-        private System.Windows.Forms.ComboBox DDL_SecurityProvided;
-        private System.Windows.Forms.RadioButton RB_IsSecurityContractorsInsuranceNO;
-        private System.Windows.Forms.RadioButton RB_IsSecurityContractorsInsuranceYES;
-        private System.Windows.Forms.TextBox TB_ConcertPerformersNames;
-        private System.Windows.Forms.TextBox TB_ConcertMusicType;
-        private System.Windows.Forms.ComboBox DDL_ConcertPerformers;
-        private System.Windows.Forms.RadioButton RB_IsPyrotechnicsNO;
-        private System.Windows.Forms.RadioButton RB_IsPyrotechnicsYES;
-        private System.Windows.Forms.RadioButton RB_IsSpecialEffectsNO;
-        private System.Windows.Forms.RadioButton RB_IsSpecialEffectsYES;
-        private System.Windows.Forms.TextBox TB_SpecialEffects;
-        private System.Windows.Forms.TextBox TB_ParadeRoute;
-        private System.Windows.Forms.TextBox TB_ParadeRouteApproved;
-        private System.Windows.Forms.RadioButton RB_IsPermittedThrowNO;
-        private System.Windows.Forms.RadioButton RB_IsPermittedThrowYES;
-        private System.Windows.Forms.RadioButton RB_IsParadeRouteApprovedNO;
-        private System.Windows.Forms.RadioButton RB_IsParadeRouteApprovedYES;
-        private System.Windows.Forms.TextBox TB_AthleticEvent;
-        private System.Windows.Forms.RadioButton RB_IsCoverageDesiredNO;
-        private System.Windows.Forms.RadioButton RB_IsCoverageDesiredYES;
-        private System.Windows.Forms.ComboBox DDL_AthleticType;
-        private System.Windows.Forms.RadioButton RB_IsVenueDesignedNO;
-        private System.Windows.Forms.RadioButton RB_IsVenueDesignedYES;
-        private System.Windows.Forms.RadioButton RB_IsEnsureSpectatorSafetyNO;
-        private System.Windows.Forms.RadioButton RB_IsEnsureSpectatorSafetyYES;
-        private System.Windows.Forms.TextBox TB_EnsureSpectatorSafety;
-        private System.Windows.Forms.RadioButton RB_IsBarriersPermanentNO;
-        private System.Windows.Forms.RadioButton RB_IsBarriersPermanentYES;
-        private System.Windows.Forms.TextBox TB_BarriersHeight;
-        private System.Windows.Forms.TextBox TB_DistanceBarriersSpectators;
-        private System.Windows.Forms.RadioButton RB_IsVenueProvideCatchFenceNO;
-        private System.Windows.Forms.RadioButton RB_IsVenueProvideCatchFenceYES;
-        private System.Windows.Forms.RadioButton RB_IsSpectatorPermittedPitNO;
-        private System.Windows.Forms.RadioButton RB_IsSpectatorPermittedPitYES;
-        private System.Windows.Forms.RadioButton RB_IsAudienceParticipationNO;
-        private System.Windows.Forms.RadioButton RB_IsAudienceParticipationYES;
-        private System.Windows.Forms.RadioButton RB_IsRodeoTransferAreasNO;
-        private System.Windows.Forms.RadioButton RB_IsRodeoTransferAreasYES;
-        private System.Windows.Forms.RadioButton RB_IsMedicalHealthTreatmentNO;
-        private System.Windows.Forms.RadioButton RB_IsMedicalHealthTreatmentYES;
-        private System.Windows.Forms.RadioButton RB_IsStationaryEnginesOffNO;
-        private System.Windows.Forms.RadioButton RB_IsStationaryEnginesOffYES;
-        private System.Windows.Forms.RadioButton RB_IsBurnoutRacesFlameNO;
-        private System.Windows.Forms.RadioButton RB_IsBurnoutRacesFlameYES;
-        private USD.Controls.DateBox dBRainDate;
-        #endregion
     }
 }

@@ -95,6 +95,10 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
 
         private USD.Controls.DateBox dBAutoLiabExpDate;
 
+        /// <summary>
+        /// TabStop is false on every date box, so tabbing skips them; effective and expiration
+        /// dates each raise a separate ValueAccepted handler.
+        /// </summary>
         private USD.Controls.DateBox dBAutoLiabEffDate;
 
         /// <summary>
@@ -112,6 +116,10 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
 
         private Label label33;
 
+        /// <summary>
+        /// Bound items must expose Name and Index properties, which DisplayMember and ValueMember
+        /// read. Unlike the limit lists this is not DropDownList, so typed text is allowed.
+        /// </summary>
         private Acord.Rolodex.CarrierComboBox fAutoLiabPC;
 
         private Label label34;
@@ -127,6 +135,10 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
 
         private ComboBox DDL_AutoLiabLimPropertyDamage;
 
+        /// <summary>
+        /// DropDownList accepts only listed values; this method adds none, so the list stays empty
+        /// until items are supplied.
+        /// </summary>
         private ComboBox DDL_AutoLiabLimBIEAAccident;
 
         private ComboBox DDL_AutoLiabLimBIEAPerson;
@@ -269,6 +281,10 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
 
         private USD.Controls.CurrencyBox CB_EmployersLiabLimEachAccident;
 
+        /// <summary>
+        /// Set to two decimal digits, where limits and premiums use zero; a mod like 0.95 needs the
+        /// two places.
+        /// </summary>
         private USD.Controls.CurrencyBox fEmployersLiabRatingMod;
 
         private Label label74;
@@ -710,6 +726,10 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
 
         private Panel panel19;
 
+        /// <summary>
+        /// Each YES/NO pair sits in its own panel because radio buttons exclude each other per
+        /// container; sharing one panel would let answering one question clear another.
+        /// </summary>
         private RadioButton RB_IsAdvertisingAgencyNO;
 
         private RadioButton RB_IsAdvertisingAgencyYES;

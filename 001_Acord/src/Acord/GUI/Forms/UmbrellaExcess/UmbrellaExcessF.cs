@@ -17,10 +17,6 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 {
     public partial class UmbrellaExcessF : System.Windows.Forms.Form
     {
-        private MenuForm menuform;
-        private HeaderForm headerform;	
-        private ScrollableControlMessageFilter filter;
-        private UCPrintPreviewEmailSave ppe;		
 
         #region designer fields
         private System.ComponentModel.IContainer components;
@@ -528,75 +524,6 @@ namespace Acord.GUI.Forms.UmbrellaExcess
         private USD.Controls.TitledDropDownBox fGeneralAggregate;
         #endregion
 
-        /// <summary>
-        /// Constructor Required for Windows Form Designer support
-        /// </summary>
-        public UmbrellaExcessF()
-        {
-            // InitializeComponent must run first. UmbrellaExcessInitialize fills combo boxes,
-            // attaches key handlers and resizes TCPolicyInfo, and all of those controls are
-            // created here. If the two calls are swapped, every control is still null.
-            InitializeComponent();
-            // The combo lists and key handlers are wired before the menu and header forms are
-            // added, so none of that setup depends on them.
-            UmbrellaExcessInitialize();
-
-            // The print, preview, e-mail and save control is created in code and docked into its
-            // host panel. This has to run after InitializeComponent, because panelPPE does not
-            // exist before then. Fill docking lets it resize with the panel.
-            this.ppe = new UCPrintPreviewEmailSave();
-            this.panelPPE.Controls.Add(this.ppe);
-            this.ppe.Dock = DockStyle.Fill;
-
-            // The menu form is hosted in panelMenuForm and given a back-reference to this form.
-            // Its save item is wired further down, so the menu must exist before that step.
-            this.menuform = new MenuForm();
-            this.panelMenuForm.Controls.Add(this.menuform);
-            this.menuform.Dock = DockStyle.Fill;
-            // This hands the menu a reference to this form, so menu actions can reach this
-            // application form.
-            this.menuform.SetUmbExAppForm = this;
-
-            // The header form is hosted and docked the same way as the menu. Nothing else in this
-            // constructor touches it afterwards.
-            this.headerform = new HeaderForm();
-            this.panelHeaderForm.Controls.Add(this.headerform);
-            this.headerform.Dock = DockStyle.Fill;
-
-            // Two handlers are attached to the same Save menu item. Click handlers run in the
-            // order they were added, so the menu's own save handler always runs before IASaveData.
-            // Keep this order when adding or moving either subscription.
-            this.menuform.SaveUmbrellaExcessFormMenuItem.Click += this.menuform.SaveButtonToolStripButton_Click;
-
-            // IASaveData runs second on every Save click, after the menu's save handler has
-            // finished.
-            this.menuform.SaveUmbrellaExcessFormMenuItem.Click += IASaveData;
-        }
-
-
-        /// <summary>
-        /// Releases designer components, then the message filter, and calls the base Dispose last.
-        /// The base call runs on both the disposing and the finalizer path.
-        /// </summary>
-        protected override void Dispose( bool disposing )
-		{
-			// Managed resources are released only on an explicit Dispose, never from the
-			// finalizer.
-			if (disposing)
-			{
-				if (components != null)
-				{					
-					// Disposes every designer component registered in the container.
-					components.Dispose();
-				}
-
-                //free other stuff
-                if (filter != null) { ApplicationMessageFilter.RemoveFilter(filter); }
-			}
-			// The base class must still run when disposing is false, so this call stays outside
-			// the if block.
-			base.Dispose(disposing);
-        }
         
         #region methods
         /// <summary>

@@ -12,42 +12,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella
     public partial class UmbrellaF : System.Windows.Forms.Form
     {
 
-        private System.Windows.Forms.TextBox TB_PolicyNumber;
-        private Acord.Rolodex.CarrierComboBox fCarrier;
-        private USD.Controls.DateBox dBExpirationDate;
-        private USD.Controls.DateBox dBEffectiveDate;
-        private System.Windows.Forms.TextBox TB_GeneralRemarks;
-        private USD.Controls.DateBox dBAutoExpirationDate;
-        private USD.Controls.DateBox dBAutoEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fAutoCarrier;
-        private System.Windows.Forms.TextBox TB_AutoPolicyNumber;
-        private System.Windows.Forms.CheckBox cb_AutoPolicy;
-        private System.Windows.Forms.CheckBox cb_HomePolicy;
-        private USD.Controls.DateBox dBHomeExpirationDate;
-        private USD.Controls.DateBox dBHomeEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fHomeCarrier;
-        private System.Windows.Forms.TextBox TB_HomePolicyNumber;
-        private System.Windows.Forms.CheckBox cb_DwellingFire;
-        private USD.Controls.DateBox dBDwellingFireExpirationDate;
-        private USD.Controls.DateBox dBDwellingFireEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fDwellingFireCarrier;
-        private System.Windows.Forms.TextBox TB_DwellingFirePolicyNumber;
-        private System.Windows.Forms.CheckBox cb_Watercraft;
-        private USD.Controls.DateBox dBWatercraftExpirationDate;
-        private USD.Controls.DateBox dBWatercraftEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fWatercraftCarrier;
-        private System.Windows.Forms.TextBox TB_WatercraftPolicyNumber;
-        private System.Windows.Forms.CheckBox cb_RecreationalVehicles;
-        private USD.Controls.DateBox dBRVExpirationDate;
-        private USD.Controls.DateBox dBRVEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fRVCarrier;
-        private System.Windows.Forms.TextBox TB_RVPolicyNumber;
-        private System.Windows.Forms.CheckBox cb_EmployersLiability;
-        private USD.Controls.DateBox dBEmployersExpirationDate;
-        private USD.Controls.DateBox dBEmployersEffectiveDate;
-        private Acord.Rolodex.CarrierComboBox fEmployersCarrier;
-        private System.Windows.Forms.TextBox TB_EmployersPolicyNumber;
-
         /// <summary>
         /// Both umbrella dates are written here, whichever box was accepted, so the policy tag
         /// matches the screen after either date changes. Neither umbrella date is written in

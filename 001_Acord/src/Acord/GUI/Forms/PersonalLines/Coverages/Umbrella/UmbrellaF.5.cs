@@ -8,34 +8,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella {
 	using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella.KnowledgeBase;
 
 	public partial class UmbrellaF : Form {
-		IContainer components;
-
-		TabControl TC_Coverages;
-		CheckBox cb_C_UIML;
-		CheckBox cb_C_UML;
-		USD.Controls.CurrencyBox CB_C_UMLimit;
-		USD.Controls.CurrencyBox CB_C_UIMLimit;
-		USD.Controls.CurrencyBox CB_C_Other1Limit;
-		USD.Controls.CurrencyBox CB_C_Other2Limit;
-		TableLayoutPanel tlPanelPremiums;
-		CheckBox cb_C_BasicP;
-		CheckBox cb_C_ResidencesP;
-		USD.Controls.CurrencyBox CB_C_BasicPremium;
-		USD.Controls.CurrencyBox CB_C_ResidencesPremium;
-		USD.Controls.CurrencyBox CB_C_AutomobilesPremium;
-		USD.Controls.CurrencyBox CB_C_RecreationalVehiclesPremium;
-		USD.Controls.CurrencyBox CB_C_UMPremium;
-		USD.Controls.CurrencyBox CB_C_UIMPremium;
-		USD.Controls.CurrencyBox CB_C_WatercraftPremium;
-		CheckBox cb_C_AutomobilesP;
-		CheckBox cb_C_RecreationalVehiclesP;
-		CheckBox cb_C_UMP;
-		CheckBox cb_C_UIMP;
-		CheckBox cb_C_WatercraftP;
-		TextBox TB_C_Other1L;
-		TextBox TB_C_Other2L;
-		Label lblTotalPremium;
-
 		#region Coverages
 		/// <summary>
 		/// Each call looks up the scheme for one enum value and overwrites its alive flag and
