@@ -163,43 +163,43 @@ namespace Acord.GUI.Forms
 
         private void FillCombos()
         {
-            this.myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_CI_CL_Prefix);
-            this.myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_CI_CL_Suffix);
+            myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_CI_CL_Prefix);
+            myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_CI_CL_Suffix);
 
-            this.myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConI_Prefix);
-            this.myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConI_Suffix);
+            myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConI_Prefix);
+            myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConI_Suffix);
 
-            this.myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConA_Prefix);
-            this.myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConA_Suffix);
+            myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConA_Prefix);
+            myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConA_Suffix);
 
-            this.myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConC_Prefix);
-            this.myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConC_Suffix);
+            myF.FillCombobox(null, BasePersonName.GetPrefixList(), DDL_ConC_Prefix);
+            myF.FillCombobox(null, BasePersonName.GetSuffixList(), DDL_ConC_Suffix);
 
-            this.myF.FillCombobox(null, new Insured.Meta().ClientType_1.Values, DDL_CI_ClientType);
+            myF.FillCombobox(null, new Insured.Meta().ClientType_1.Values, DDL_CI_ClientType);
 
-            this.myF.FillCombobox(this.myF.SelectString, new GeneralPolicyInformation.Policy.Meta().Audit_1.Values, this.DDL_Audit);
+            myF.FillCombobox(myF.SelectString, new GeneralPolicyInformation.Policy.Meta().Audit_1.Values, this.DDL_Audit);
 
-            this.myF.FillCombobox(this.myF.SelectString, new Insured.Meta().YearsInBusiness.Values, this.DDL_YearsExperience);
+            myF.FillCombobox(myF.SelectString, new Insured.Meta().YearsInBusiness.Values, this.DDL_YearsExperience);
 
-            this.myF.FillCombobox(this.myF.SelectString, new GeneralPolicyInformation.Policy.Meta().BillingPlan.Values, this.DDL_BillingPlan, new[] { "None" });
+            myF.FillCombobox(myF.SelectString, new GeneralPolicyInformation.Policy.Meta().BillingPlan.Values, this.DDL_BillingPlan, new[] { "None" });
 
-            this.myF.FillCombobox(this.myF.SelectString, new GeneralPolicyInformation.Policy.Meta().PaymentPlanEnum.Values, this.DDL_PaymentPlan);
+            myF.FillCombobox(myF.SelectString, new GeneralPolicyInformation.Policy.Meta().PaymentPlanEnum.Values, this.DDL_PaymentPlan);
 
 
-            this.myF.FillCombobox(this.myF.SelectString, new Insured.Meta().BusinessEntity.Values, DDL_CI_TypeOfBusiness);
+            myF.FillCombobox(myF.SelectString, new Insured.Meta().BusinessEntity.Values, DDL_CI_TypeOfBusiness);
 
-            this.myF.FillCombobox(this.myF.SelectString, new AddressInfoRecord.Meta().ConstructionType.Values, this.DDL_CI_BuildingType);
-            this.myF.FillCombobox(this.myF.SelectString, new AddressInfoRecord.Meta().CityLimits_1.Values, this.DDL_CI_CityLimits);
-            this.myF.FillCombobox(this.myF.SelectString, new[] { "Yes", "No" }, this.DDL_CI_SoleOccupancy);
-            this.myF.FillCombobox(this.myF.SelectString, new AddressInfoRecord.Meta().BuildingInterest.Values, this.DDL_CI_BuildingInterest);
+            myF.FillCombobox(myF.SelectString, new AddressInfoRecord.Meta().ConstructionType.Values, this.DDL_CI_BuildingType);
+            myF.FillCombobox(myF.SelectString, new AddressInfoRecord.Meta().CityLimits_1.Values, this.DDL_CI_CityLimits);
+            myF.FillCombobox(myF.SelectString, new[] { "Yes", "No" }, this.DDL_CI_SoleOccupancy);
+            myF.FillCombobox(myF.SelectString, new AddressInfoRecord.Meta().BuildingInterest.Values, this.DDL_CI_BuildingInterest);
 
-            this.myF.FillCombobox(null, new[] { "AM", "PM" }, DDL_TransTimeSuffix);
+            myF.FillCombobox(null, new[] { "AM", "PM" }, DDL_TransTimeSuffix);
 
 
             // The employee and owner dropdowns list counts from 0 to 30.
-            this.myF.FillNumbersDropDown(this.DDL_CI_FTEmployees, 0, 30);
-            this.myF.FillNumbersDropDown(this.DDL_CI_PTEmployees, 0, 30);
-            this.myF.FillNumbersDropDown(this.DDL_CI_Owners, 0, 30);
+            myF.FillNumbersDropDown(this.DDL_CI_FTEmployees, 0, 30, 1, -1);
+            myF.FillNumbersDropDown(this.DDL_CI_PTEmployees, 0, 30, 1, -1);
+            myF.FillNumbersDropDown(this.DDL_CI_Owners, 0, 30, 1, -1);
 
         }
 
@@ -442,7 +442,7 @@ namespace Acord.GUI.Forms
 
         public void InitMultiStateData()
         {
-            this.DDL_CI_LawState.SelectedIndex = this.myF.FindValueDropDown(this.DDL_CI_LawState, "Name", "Value", Program.App.Insured.IncorporationState);
+            this.DDL_CI_LawState.SelectedIndex = myF.FindValueDropDown(this.DDL_CI_LawState, "Name", "Value", Program.App.Insured.IncorporationState);
         }
 
         private void FillLawState()
