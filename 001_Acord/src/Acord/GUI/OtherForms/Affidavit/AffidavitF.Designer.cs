@@ -1,4 +1,4 @@
-namespace Welrotix.GUI.OtherForms.Affidavit
+namespace Acord.GUI.OtherForms.Affidavit
 {
     partial class AffidavitF
     {

@@ -2,13 +2,16 @@
 
 using System;
 using System.Windows.Forms;
-using Welrotix.GUI.SmallForms;
+using Acord.CustomClass;
+using Acord.GUI.SmallForms;
+using Acord.GUI.SubForms;
+using Acord.OtherForms.Affidavit.States;
+using Acord.PDF;
 using USD.Common;
 using USD.Common.Helpers;
-using OBTEDEX.Tags.Welrotix.OtherForms.Affidavit;
 #endregion
 
-namespace Welrotix.GUI.OtherForms.Affidavit
+namespace Acord.GUI.OtherForms.Affidavit
 {
     public partial class AffidavitF : Form
     {
@@ -52,8 +55,8 @@ namespace Welrotix.GUI.OtherForms.Affidavit
         private void SetDefault()
         {
             // ToolBar Setup
-            Welrotix.SubForms.DymanicToolbar.Create<AffidavitF>(this);
-            Welrotix.SubForms.DymanicToolbar.OnSubmitRequired += DoSubmitRequired;
+            Acord.SubForms.DymanicToolbar.Create<AffidavitF>(this);
+            Acord.SubForms.DymanicToolbar.OnSubmitRequired += DoSubmitRequired;
 
             // Header Setup
             headerform = new HeaderForm();
@@ -85,7 +88,7 @@ namespace Welrotix.GUI.OtherForms.Affidavit
                 delegate { UpdateState(); };
 
             // Print Preview and Email Form
-            ppe = new UCPrintPreviewEmailSave(PDFClass.GetWelrotixMultistateName(label_header));
+            ppe = new UCPrintPreviewEmailSave(PDFClass.GetAcordMultistateName(label_header));
             ppe.Parent = panelPPE;
             ppe.Dock = DockStyle.Fill;
             ppe.OnSubmitRequired += SUBMIT;
@@ -364,7 +367,7 @@ namespace Welrotix.GUI.OtherForms.Affidavit
 
         private void UpdateState()
         {
-            bool IsStateSupported = OBTEDEX.Tags.Welrotix.OtherForms.Affidavit.Affidavit.IsStateSupported(Program.GetApplicationState());
+            bool IsStateSupported = OBTEDEX.Tags.Acord.OtherForms.Affidavit.Affidavit.IsStateSupported(Program.GetApplicationState());
             // An unsupported state falls back to the name from GetNYState, matching the New York
             // control SetData shows.
             lblAffidavit.Text = IsStateSupported ?
