@@ -219,7 +219,7 @@ namespace Acord.GUI.Forms.CertificateHolders
         /// </summary>
         private void SUBMIT()
         {
-            CertificateHolders certificateholders_ = Program.App.CertificateHolders;
+            OBTEDEX.Tags.Acord.Coverages.CertificateHolders.CertificateHolders certificateholders_ = Program.App.CertificateHolders;
 
             fCarrierA.GetCarrier(certificateholders_.InsurersList.InsurerA);
             fCarrierB.GetCarrier(certificateholders_.InsurersList.InsurerB);
@@ -297,7 +297,7 @@ namespace Acord.GUI.Forms.CertificateHolders
         {
             SetApplicationName();
 
-            CertificateHolders certificateholders_ = Program.App.CertificateHolders;
+            OBTEDEX.Tags.Acord.Coverages.CertificateHolders.CertificateHolders certificateholders_ = Program.App.CertificateHolders;
 
             fCarrierA.SetCarrier(certificateholders_.InsurersList.InsurerA);
             fCarrierB.SetCarrier(certificateholders_.InsurersList.InsurerB);
@@ -347,7 +347,7 @@ namespace Acord.GUI.Forms.CertificateHolders
 
         private void SetLiabData()
         {
-            CertificateHolders certificateholders_ = Program.App.CertificateHolders;
+            OBTEDEX.Tags.Acord.Coverages.CertificateHolders.CertificateHolders certificateholders_ = Program.App.CertificateHolders;
 
             cbLiabGeneral.Checked = certificateholders_.GeneralLiabityCoverage.IsSelected;
             TB_GenLiabPolNum.Text = certificateholders_.GeneralLiabityCoverage.PolicyNumber;
