@@ -554,6 +554,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// TPProperty
 			// 
+			this.TPProperty.AutoScroll = true;
 			this.TPProperty.Controls.Add(this.fIsProperty);
 			this.TPProperty.Controls.Add(this.fCPIInsurer);
 			this.TPProperty.Controls.Add(this.ucCPPolicyInfo);
@@ -691,6 +692,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// TPInlandMarine
 			// 
+			this.TPInlandMarine.AutoScroll = true;
 			this.TPInlandMarine.Controls.Add(this.fIsInlandMarine);
 			this.TPInlandMarine.Controls.Add(this.fIMIInsurer);
 			this.TPInlandMarine.Controls.Add(this.ucIMPolicyInfo);
@@ -781,6 +783,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// TPCrime
 			// 
+			this.TPCrime.AutoScroll = true;
 			this.TPCrime.Controls.Add(this.fIsCrime);
 			this.TPCrime.Controls.Add(this.fCrimeInsurer);
 			this.TPCrime.Controls.Add(this.ucCrimePolicyInfo);
@@ -845,6 +848,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// TPEB
 			// 
+			this.TPEB.AutoScroll = true;
 			this.TPEB.Controls.Add(this.fIsEB);
 			this.TPEB.Controls.Add(this.fEBInsurer);
 			this.TPEB.Controls.Add(this.ucEBPolicyInfo);
@@ -915,7 +919,6 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.btnPrevious.Name = "btnPrevious";
 			this.btnPrevious.Text = "< Previous";
 			this.btnPrevious.TabIndex = 78;
-			this.btnPrevious.Click += new System.EventHandler(this.btnPrevious_Click);
 			// 
 			// btnNext
 			// 
@@ -924,7 +927,6 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.btnNext.Name = "btnNext";
 			this.btnNext.Text = "Next >";
 			this.btnNext.TabIndex = 79;
-			this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
 			// 
 			// CertificatePropertyF
 			// 
@@ -938,9 +940,6 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.MinimumSize = new System.Drawing.Size(800, 550);
 			this.Name = "CertificatePropertyF";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Load += new System.EventHandler(this.Form_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CertificatePropertyF_FormClosing);
-			this.VisibleChanged += new System.EventHandler(this.CertificatePropertyF_VisibleChanged);
 			this.panelPrevNext.ResumeLayout(false);
 			this.panelPrevNext.PerformLayout();
 			this.TPEB.ResumeLayout(false);

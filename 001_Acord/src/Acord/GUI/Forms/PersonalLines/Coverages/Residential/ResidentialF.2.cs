@@ -116,7 +116,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             myF.FillYearDropDownWithoutSelectOne(DDL_HRENHeatingYear);
             myF.FillYearDropDownWithoutSelectOne(DDL_MHYear);
             myF.FillYearDropDownWithoutSelectOne(DDL_MHMonthsOccupied);
-            myF.FillNumbersDropDown(DDL_MHMonthsOccupied, 0, 12, 1);
+            myF.FillNumbersDropDown(DDL_MHMonthsOccupied, 0, 12, 1, -1);
 
             FillCombos();
 
