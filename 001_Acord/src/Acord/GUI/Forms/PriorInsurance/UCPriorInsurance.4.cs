@@ -21,7 +21,7 @@ namespace Acord.GUI.Forms.PriorInsurance
         /// </summary>
         private void CopyCarrierInfo(LiabilityEnum fromLiabilityEnum, LiabilityEnum toLiabilityEnum)
         {
-            if (fromLiabilityEnum == LiabilityEnum.GLLiab)
+            if (fromLiabilityEnum == LiabilityEnum.GeneralLiab)
             {
                 // Every branch runs the same steps in the same order. The SUBMIT call comes first,
                 // while the target's carrier index still points at the record on screen. After
@@ -95,7 +95,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             {
                 // When general liability is the target, no policy type is written, so the GL
                 // record keeps whatever policy type it already had in that slot.
-                if (toLiabilityEnum == LiabilityEnum.GLLiab)
+                if (toLiabilityEnum == LiabilityEnum.GeneralLiab)
                 {
                     // Save to GenLiability
                     this.SUBMITGenLiabCarrier();
@@ -145,7 +145,7 @@ namespace Acord.GUI.Forms.PriorInsurance
 
             if (fromLiabilityEnum == LiabilityEnum.PropertyLiab)
             {
-                if (toLiabilityEnum == LiabilityEnum.GLLiab)
+                if (toLiabilityEnum == LiabilityEnum.GeneralLiab)
                 {
                     // Save to GenLiability
                     this.SUBMITGenLiabCarrier();
@@ -193,7 +193,7 @@ namespace Acord.GUI.Forms.PriorInsurance
 
             if (fromLiabilityEnum == LiabilityEnum.OtherLiab)
             {
-                if (toLiabilityEnum == LiabilityEnum.GLLiab)
+                if (toLiabilityEnum == LiabilityEnum.GeneralLiab)
                 {
                     // Save to GenLiability
                     this.SUBMITGenLiabCarrier();

@@ -55,13 +55,13 @@ namespace Acord.GUI.Forms.PriorInsurance
             for (Int32 i = 0; i < 5; i++)
             {
                 // A carrier with an empty name has no data to copy, so it gets no menu entry.
-                if (liabilityItem == LiabilityEnum.GenLiab && PIRec.GetGeneralLiability(i).Carrier.Name.Value == "")
+                if (liabilityItem == LiabilityEnum.GeneralLiab && PIRec.GetGeneralLiability(i).Carrier.Name.Value == "")
                     continue;
                 if (liabilityItem == LiabilityEnum.AutoLiab && PIRec.GetAutoLiability(i).Carrier.Name.Value == "")
                     continue;
                 // The carrier now being edited is left out, since copying onto itself does
                 // nothing.
-                if (liabilityItem == LiabilityEnum.GenLiab && i == (int)iGenLiabCarrierEnum)
+                if (liabilityItem == LiabilityEnum.GeneralLiab && i == (int)iGenLiabCarrierEnum)
                     continue;
                 if (liabilityItem == LiabilityEnum.AutoLiab && i == (int)iAutoLiabCarrierEnum)
                     continue;
@@ -70,13 +70,13 @@ namespace Acord.GUI.Forms.PriorInsurance
                 // The tag holds the source record for the chosen line and null for the other, so
                 // the click handler knows which copy to run.
                 tsmi.Tag = new CopyLimitsStruct(liabilityItem,
-                    liabilityItem == LiabilityEnum.GenLiab ? PIRec.GetGeneralLiability(i) : null,
+                    liabilityItem == LiabilityEnum.GeneralLiab ? PIRec.GetGeneralLiability(i) : null,
                     liabilityItem == LiabilityEnum.AutoLiab ? PIRec.GetAutoLiability(i) : null);
                 tsmi.Click += (s, e) =>
                 {
                     ToolStripMenuItem clickMenuItem = s as ToolStripMenuItem;
                     CopyLimitsStruct instance = (CopyLimitsStruct)clickMenuItem.Tag;
-                    if (instance.LiabilityItem == LiabilityEnum.GenLiab)
+                    if (instance.LiabilityItem == LiabilityEnum.GeneralLiab)
                     {
                         CopyLimitsGenLiab(instance.GeneralLiab);
                     }

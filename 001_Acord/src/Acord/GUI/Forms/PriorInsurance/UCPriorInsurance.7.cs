@@ -3,18 +3,16 @@ using Acord.GUI.Forms.PriorInsurance;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using Policy=OBTEDEX.Tags.Acord.Core.Policy;
 
-using PriorPolicy = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.PriorPolicy;
-using PolicyUsed = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.PriorPolicy.PolicyUsed;
-using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability;
 using AutoLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.AutoLiability;
 using PropertyLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.PropertyLiability;
 using OtherLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.OtherLiability;
-using LossRecord = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.LossRecord;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
+    // Inside the namespace, so it is found before the namespace Acord.GUI.Forms.GeneralLiability.
+    using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability;
+
     public partial class UCPriorInsurance : BaseUC
     {
 

@@ -356,7 +356,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             btnGenLiabCopyUmbrella.Click += (sender, e) =>
             {
                 //Open the Umberlla form
-                CopyLiabilityF CopyLiabF = new CopyLiabilityF(CopyLiabilityF.LiabilityType.GL);
+                UmbrellaExcess.CopyLiabilityF CopyLiabF = new UmbrellaExcess.CopyLiabilityF(UmbrellaExcess.CopyLiabilityF.LiabilityType.GL);
                 CopyLiabF.ShowDialog();
 
                 if (CopyLiabF.Success)
@@ -370,7 +370,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             };
             btnAutoLiabCopyUmbrella.Click += (sender, e) =>
             {
-                CopyLiabilityF CopyLiabF = new CopyLiabilityF(CopyLiabilityF.LiabilityType.Auto);
+                UmbrellaExcess.CopyLiabilityF CopyLiabF = new UmbrellaExcess.CopyLiabilityF(UmbrellaExcess.CopyLiabilityF.LiabilityType.Auto);
                 CopyLiabF.ShowDialog();
 
                 if (CopyLiabF.Success)
@@ -381,7 +381,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             };
             btnOtherLiabCopyUmbrella.Click += (sender, e) =>
             {
-                CopyLiabilityF CopyLiabF = new CopyLiabilityF(CopyLiabilityF.LiabilityType.Other);
+                UmbrellaExcess.CopyLiabilityF CopyLiabF = new UmbrellaExcess.CopyLiabilityF(UmbrellaExcess.CopyLiabilityF.LiabilityType.Other);
                 CopyLiabF.ShowDialog();
 
                 if (CopyLiabF.Success)
