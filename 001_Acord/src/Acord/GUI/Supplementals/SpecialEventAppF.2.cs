@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
-using myF = Acord.GUI.Main.Share.fSUPP_Share;
 
 using USD;
 using USD.Refresher;
 
-using USDCOLLECTIONS = USDCollections;
 
 namespace Acord.GUI.Supplementals
 {

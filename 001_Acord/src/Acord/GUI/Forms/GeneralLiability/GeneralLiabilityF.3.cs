@@ -5,7 +5,6 @@ using USD.Controls;
 using USD.Data;
 using OBTEDEX.Tags;
 using USD.Common;
-using Acord.GUI.Forms.MessageBox;
 namespace Acord.GUI.Forms.GeneralLiability
 {
     #region IMPLEMENTATION

@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using USD.Controls;
-using ACT = USD.Insurance.ClassCode.UMBRELLAEXCESSCLASSCODES;
-using XTB = USD.Controls.ExtendedTextBox;
-using CMC = USD.Insurance.CommercialMultiPeril;
 namespace Acord.GUI.Forms.UmbrellaExcess
 {
     public partial class UCUmbrellaExcess : BaseUC

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using globUI = USD.ApplicationObjects.UI;
 using USD.Common;
 using Abs = USD.Controls;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
 using Acord.ExtensionMethods.Convert;
-using myF = Acord.FunctionsHelper;
 
 using OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess;
 

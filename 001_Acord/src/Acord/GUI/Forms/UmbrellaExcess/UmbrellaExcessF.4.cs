@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using USD.Common;
 using OBTEDEX.Tags;
 
-using myF = USD.Forms.Common.MyForms.Form;
 
-using USDFormLoader = USD.Forms.Common.MyForms.FormLoader;
 
 namespace Acord.GUI.Forms.UmbrellaExcess {
     public partial class UmbrellaExcessF : Form {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using USD.Collections.Helpers;
 using USD.Common;
 using USD.Common.Helpers;
 using USD.Controls;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using myF = Functions.F;
 
 using USD.Common;
 using OBTEDEX.Tags;

@@ -7,7 +7,6 @@ using USD.Services;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella
 {
-    using Defaults = Constants.Defaults;
 
     public partial class UmbrellaF : System.Windows.Forms.Form
     {

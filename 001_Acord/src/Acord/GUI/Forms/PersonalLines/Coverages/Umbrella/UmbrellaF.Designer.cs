@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Acord;
 using Acord.Rolodex;
-using USDAppSys = USD.ApplicationSystem.PolicyClass;
 using USD;
 using USD.Common;
 using USD.Controls;
