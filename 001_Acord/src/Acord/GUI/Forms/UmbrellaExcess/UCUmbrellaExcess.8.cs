@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using globUI = USD.ApplicationObjects.UI;
 using USD.Common;
 using Abs = USD.Controls;
 
@@ -13,146 +12,8 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 {
     public partial class UCUmbrellaExcess : BaseUC
     {
-
-        //AutoLiability
-        private System.Windows.Forms.ComboBox DDL_AutoLiabLimPropertyDamage;
-        /// <summary>
-        /// TabStop is false on every date box, so tabbing skips them; effective and expiration
-        /// dates each raise a separate ValueAccepted handler.
-        /// </summary>
-        private USD.Controls.DateBox dBAutoLiabEffDate;
-        /// <summary>
-        /// DropDownList accepts only listed values; this method adds none, so the list stays empty
-        /// until items are supplied.
-        /// </summary>
-        private System.Windows.Forms.ComboBox DDL_AutoLiabLimBIEAAccident;
-        /// <summary>
-        /// TabStop is false here and on the other copy buttons, so keyboard tabbing skips them.
-        /// </summary>
-        private System.Windows.Forms.Button btnAutoLiabCopyCarrier;
-       
-        private System.Windows.Forms.ComboBox DDL_AutoLiabLimBIEAPerson;
-        private System.Windows.Forms.TextBox TB_AutoLiabPolicyNumber;
-        private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.Label label36;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.Label label38;
-        /// <summary>
-        /// Bound items must expose Name and Index properties, which DisplayMember and ValueMember
-        /// read. Unlike the limit lists this is not DropDownList, so typed text is allowed.
-        /// </summary>
-        private System.Windows.Forms.ComboBox fAutoLiabPC;
-        private System.Windows.Forms.Label label34;
-        private System.Windows.Forms.TabPage TP_EmployersLiability;
-        private System.Windows.Forms.Panel panelPropertyLiabData;
-        private System.Windows.Forms.Button btnEmployersLiabCopyCarrier;
-
-
-        private Abs.CurrencyBox CB_EmployersLiabLimDiseaseEachPolicyLimit;
-        private Abs.CurrencyBox CB_EmployersLiabLimDiseaseEachEmployee;
-        private Abs.CurrencyBox CB_EmployersLiabLimEachAccident;
-        /// <summary>
-        /// Set to two decimal digits, where limits and premiums use zero; a mod like 0.95 needs the
-        /// two places.
-        /// </summary>
-        private Abs.CurrencyBox fEmployersLiabRatingMod;
-        private System.Windows.Forms.Label label74;
-        private System.Windows.Forms.Label label73;
-        private Abs.CurrencyBox CB_EmployersLiabPremium;
-        private System.Windows.Forms.Label label69;
-        private System.Windows.Forms.Label label70;
-        private System.Windows.Forms.Label label71;
-        private System.Windows.Forms.Label label72;
-        private USD.Controls.DateBox dBEmployersLiabExpDate;
-        private USD.Controls.DateBox dBEmployersLiabEffDate;
-        private System.Windows.Forms.TextBox TB_EmployersLiabPolicyType;
-        private System.Windows.Forms.TextBox TB_EmployersLiabPolicyNumber;
-        private System.Windows.Forms.Label label64;
-        private System.Windows.Forms.Label label65;
-        private System.Windows.Forms.Label label66;
-        private System.Windows.Forms.Label label67;
-        private System.Windows.Forms.ComboBox fEmployersLiabPC;
-        private System.Windows.Forms.Label label68;
-        private System.Windows.Forms.TabPage TP_OtherLiability;
-        private System.Windows.Forms.Panel panelOtherLiabData;
-
-
-
-        private Abs.CurrencyBox CB_OtherLiabLimit;
-        private Abs.CurrencyBox fOtherLiabRatingMod;
-        private System.Windows.Forms.Label label81;
-        private System.Windows.Forms.Label label82;
-        private Abs.CurrencyBox CB_OtherLiabPremium;
-        private System.Windows.Forms.Label label83;
-        private USD.Controls.DateBox dBOtherLiabExpDate;
-        private USD.Controls.DateBox dBOtherLiabEffDate;
-        private System.Windows.Forms.Button btnOtherLiabCopyCarrier;
-        private System.Windows.Forms.TextBox TB_OtherLiabPolicyType;
-        private System.Windows.Forms.TextBox TB_OtherLiabPolicyNumber;
-        private System.Windows.Forms.Label label76;
-        private System.Windows.Forms.Label label77;
-        private System.Windows.Forms.Label label78;
-        private System.Windows.Forms.Label label79;
-        private System.Windows.Forms.ComboBox fOtherLiabPC;
-        private System.Windows.Forms.Label label80;
-        /// <summary>
-        /// The order in which pages are added to Controls sets the order the tabs appear; their
-        /// TabIndex values do not.
-        /// </summary>
-        private System.Windows.Forms.TabControl TC_MoreLiability;
-        private System.Windows.Forms.TabPage TP_Exposures;
-        private System.Windows.Forms.TextBox TB_EPANumber;
-        private System.Windows.Forms.Label label160;
-        private System.Windows.Forms.TabPage TPAdvetisersLiability;
-        /// <summary>
-        /// Each YES/NO pair sits in its own panel because radio buttons exclude each other per
-        /// container; sharing one panel would let answering one question clear another.
-        /// </summary>
-        private System.Windows.Forms.RadioButton RB_IsAdvertisingAgencyNO;
-        private System.Windows.Forms.RadioButton RB_IsAdvertisingAgencyYES;
-        private System.Windows.Forms.RadioButton RB_IsCoverageNO;
-        private System.Windows.Forms.RadioButton RB_IsCoverageYES;
-        private System.Windows.Forms.Label label133;
-        private System.Windows.Forms.Label label136;
-        private System.Windows.Forms.TextBox TB_MediaType;
-        private System.Windows.Forms.Label label134;
-        private System.Windows.Forms.Label label135;
-        private Abs.CurrencyBox CB_MediaAnnualCost;
-        private System.Windows.Forms.TabPage TP_AircraftLiability;
-        private System.Windows.Forms.RadioButton RB_IsAircraftNO;
-        private System.Windows.Forms.RadioButton RB_IsAircraftYES;
-        private System.Windows.Forms.Label label138;
-        private System.Windows.Forms.TabPage TP_AutoLiability2;
-        private System.Windows.Forms.RadioButton RB_IsHiredNonOwnedCoveragesNO;
-        private System.Windows.Forms.RadioButton RB_IsHiredNonOwnedCoveragesYES;
-        private System.Windows.Forms.RadioButton RB_IsDangerousCargoNO;
-        private System.Windows.Forms.RadioButton RB_IsDangerousCargoYES;
-        private System.Windows.Forms.Label label144;
-        private System.Windows.Forms.Label label139;
-        private System.Windows.Forms.RadioButton RB_IsVehiclesLeasedRentedNO;
-        private System.Windows.Forms.RadioButton RB_IsVehiclesLeasedRentedYES;
-        private System.Windows.Forms.Label label141;
-        private System.Windows.Forms.Label label143;
-        private System.Windows.Forms.RadioButton RB_IsPassengersFeeNO;
-        private System.Windows.Forms.RadioButton RB_IsPassengersFeeYES;
-        private System.Windows.Forms.RadioButton RB_IsUnitsNotInsuredNO;
-        private System.Windows.Forms.RadioButton RB_IsUnitsNotInsuredYES;
-        private System.Windows.Forms.Label label142;
-        private System.Windows.Forms.TabPage TP_ContractorsLiability;
-        private System.Windows.Forms.RadioButton RB_IsCoveragesLessThanApplicantNO;
-        private System.Windows.Forms.RadioButton RB_IsCoveragesLessThanApplicantYES;
-        private System.Windows.Forms.Label label150;
-        private System.Windows.Forms.Label label146;
         private System.Windows.Forms.RadioButton RB_IsLatentInjuryEndorsementNO;
         private System.Windows.Forms.RadioButton RB_IsLatentInjuryEndorsementYES;
-        private System.Windows.Forms.Label label147;
-        private System.Windows.Forms.Label label149;
-        private System.Windows.Forms.TextBox TB_TypicalJobs;
-        private System.Windows.Forms.TextBox TB_Agreement;
-        private System.Windows.Forms.Label label148;
 
 
 

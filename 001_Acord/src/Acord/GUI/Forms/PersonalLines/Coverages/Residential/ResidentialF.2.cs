@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using USD.Collections.Helpers;
 using USD.Common;
 using USD.Common.Helpers;
 using USD.Controls;
@@ -116,7 +115,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             myF.FillYearDropDownWithoutSelectOne(DDL_HRENHeatingYear);
             myF.FillYearDropDownWithoutSelectOne(DDL_MHYear);
             myF.FillYearDropDownWithoutSelectOne(DDL_MHMonthsOccupied);
-            myF.FillNumbersDropDown(DDL_MHMonthsOccupied, 0, 12, 1);
+            myF.FillNumbersDropDown(DDL_MHMonthsOccupied, 0, 12, 1, -1);
 
             FillCombos();
 
