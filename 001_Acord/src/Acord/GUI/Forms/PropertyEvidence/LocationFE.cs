@@ -94,7 +94,7 @@ namespace Acord.GUI.Forms.PropertyEvidence {
             // afterwards in GetLocationRecordValues.
             m_LocationRecord = new List<LocationRecord>();
 
-            foreach(PropertyCoverage.PCCoverageAmountRecord rec in Program.App.PolicyCollection.PropertyCoverageCollection.GetPropertyCoverage(m_LocationID).PCCARecord) {
+            foreach(OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PropertyCoverage.PCCoverageAmountRecord rec in Program.App.PolicyCollection.PropertyCoverageCollection.GetPropertyCoverage(m_LocationID).PCCARecord) {
                 var name         = (string)rec.Name;
                 var text         = (string)rec.Text;
                 var amountinsurance     = (string)rec.CoverageAmount;
