@@ -481,8 +481,9 @@ namespace Acord.GUI.Forms.PropertyCoverage.Evidence
         #region PDF
         /// <summary>
         /// The evidence is copied into CurrentEvidence, then each location record in turn becomes
-        /// CurrentEvidence.PropertyTag and gets its own form 28. The files are merged into one; the
-        /// list is empty when there is no location record or the merge gives no file.
+        /// CurrentEvidence.PropertyTag and gets its own form 28. The attached forms (PEE45) follow
+        /// once, after all of them, as in AcordPDFService's Acord28. The files are merged into one;
+        /// the list is empty when there is no location record or the merge gives no file.
         /// </summary>
         private static List<string> GenerateAcord28()
         {
@@ -495,7 +496,12 @@ namespace Acord.GUI.Forms.PropertyCoverage.Evidence
             foreach (PropertyRecord rec in ev.PropertyInfo.Record)
             {
                 OBTEDEX.Tags.TagUtils.Assign(EV.CurrentEvidence.PropertyTag, rec);
-                files.AddRange(PDFClass.GenerateAcord("28"));
+                files.AddRange(PDFClass.GenerateAcord("28", false));
+            }
+            if (files.Count > 0)
+            {
+                foreach (string attached in Program.PDF.GetAttachedAcords("28"))
+                    files.AddRange(PDFClass.GenerateAcord(attached));
             }
 
             string output = PDFTK.Concat(files);
