@@ -243,6 +243,11 @@ namespace OBTEDEX.Tags
 			return m_Value.Value.ToString(meta != null ? meta.DisplayFormat : "MM/dd/yyyy", CultureInfo.InvariantCulture);
 		}
 
+		public static implicit operator DateTimeClass(DateTimeTag tag)
+		{
+			return tag.Value;
+		}
+
 		public new class Meta : BaseValueTag<DateTimeTag, DateTimeClass, DateTimeTag.Meta>.Meta
 		{
 			/// <summary>How a date of this metadata is shown.</summary>
