@@ -366,7 +366,7 @@ namespace Acord.GUI.Forms.FinanceOptions
             // number that cannot index PolicyRecord correctly.
             int nr = box.Name.Substring(box.Name.Length - 1, 1).ToIntEx();
             // Despite its name, isvalueTheSame is true only when the rounded stored value and the
-            // entered value differ. That is when bbc is told to recalculate.
+            // entered value differ. That is when OnCalculate is told to recalculate.
             bool isvalueTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[nr - 1].FinInfo.Taxes, box.Value.ToDoubleEx());
 
             // box.Value is rounded to cents before it is stored, so the stored tax always has at
@@ -391,11 +391,11 @@ namespace Acord.GUI.Forms.FinanceOptions
                 ShowDownPaymentValues();
             }
 
-            // bbc is optional. When it is null, the value is still stored but no recalculation is
+            // OnCalculate is optional. When it is null, the value is still stored but no recalculation is
             // requested.
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
 
@@ -455,9 +455,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             }
 
 
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
 
@@ -490,9 +490,9 @@ namespace Acord.GUI.Forms.FinanceOptions
                 ShowDownPaymentValues();
             }
 
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
 
@@ -547,9 +547,9 @@ namespace Acord.GUI.Forms.FinanceOptions
 
             FO.FinValues.PolicyRecord[nr - 1].FinInfo.Premium.Value = Math.Round(box.Text.ToDoubleEx(), 2);
 
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
 
@@ -564,9 +564,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             bool isvalueTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[nr - 1].FinInfo.InspectFee, box.Text.ToDoubleEx());
 
             FO.FinValues.PolicyRecord[nr - 1].FinInfo.InspectFee.Value = Math.Round(box.Text.ToDoubleEx(), 2);
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
 
@@ -581,9 +581,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             bool isvalueTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[nr - 1].FinInfo.LegalFee, box.Text.ToDoubleEx());
 
             FO.FinValues.PolicyRecord[nr - 1].FinInfo.LegalFee.Value = Math.Round(box.Text.ToDoubleEx(), 2);
-            if (isvalueTheSame && bbc != null)
+            if (isvalueTheSame && OnCalculate != null)
             {
-                bbc.Invoke(false);
+                OnCalculate.Invoke(false);
             }
         }
         #endregion

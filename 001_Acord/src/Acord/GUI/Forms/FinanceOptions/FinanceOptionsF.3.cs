@@ -28,12 +28,12 @@ namespace Acord.GUI.Forms.FinanceOptions
 			// lookup.
 			int i = edPolFee.Name.Substring(edPolFee.Name.Length - 1, 1).ToIntEx();
 			// The comparison runs before the assignment below, because the old value is gone once
-			// overwritten. bbc is raised only when the rounded amount really changes.
+			// overwritten. OnCalculate is raised only when the rounded amount really changes.
 			bool bRoundedValueNotTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.PolicyFee, edPolFee.Text.ToDoubleEx());
 			// Stored rounded to cents, e.g. 12.3456 is kept as 12.35.
 			FO.FinValues.PolicyRecord[i - 1].FinInfo.PolicyFee.Value = Math.Round(edPolFee.Text.ToDoubleEx(), 2);
-			if ((bRoundedValueNotTheSame) && (bbc != null))
-				bbc(false);
+			if ((bRoundedValueNotTheSame) && (OnCalculate != null))
+				OnCalculate(false);
 		}
 		private void edFireFee_ValueAccepted(object sender, EventArgs e)
 		{
@@ -41,8 +41,8 @@ namespace Acord.GUI.Forms.FinanceOptions
 			int i = edFireFee.Name.Substring(edFireFee.Name.Length - 1, 1).ToIntEx();
 			bool bRoundedValueNotTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.FireFee, edFireFee.Text.ToDoubleEx());
 			FO.FinValues.PolicyRecord[i - 1].FinInfo.FireFee.Value = Math.Round(edFireFee.Text.ToDoubleEx(), 2);
-			if ((bRoundedValueNotTheSame) && (bbc != null))
-				bbc(false);
+			if ((bRoundedValueNotTheSame) && (OnCalculate != null))
+				OnCalculate(false);
 		}
 		private void edFees_ValueAccepted(object sender, EventArgs e)
 		{
@@ -50,8 +50,8 @@ namespace Acord.GUI.Forms.FinanceOptions
 			int i = edFees.Name.Substring(edFees.Name.Length - 1, 1).ToIntEx();
 			bool bRoundedValueNotTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.OtherFees, edFees.Text.ToDoubleEx());
 			FO.FinValues.PolicyRecord[i - 1].FinInfo.OtherFees.Value = Math.Round(edFees.Text.ToDoubleEx(), 2);
-			if ((bRoundedValueNotTheSame) && (bbc != null))
-				bbc(false);
+			if ((bRoundedValueNotTheSame) && (OnCalculate != null))
+				OnCalculate(false);
 		}
 		private void edDeposit_ValueAccepted(object sender, EventArgs e)
 		{
@@ -59,9 +59,9 @@ namespace Acord.GUI.Forms.FinanceOptions
 			int i = edDeposit.Name.Substring(edDeposit.Name.Length - 1, 1).ToIntEx();
 			bool bRoundedValueNotTheSame = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.Deposit, edDeposit.Text.ToDoubleEx());
 			FO.FinValues.PolicyRecord[i - 1].FinInfo.Deposit.Value = Math.Round(edDeposit.Text.ToDoubleEx(), 2);
-			// Only the deposit handler passes true to bbc; every other handler here passes false.
-			if ((bRoundedValueNotTheSame) && (bbc != null))
-				bbc(true);
+			// Only the deposit handler passes true to OnCalculate; every other handler here passes false.
+			if ((bRoundedValueNotTheSame) && (OnCalculate != null))
+				OnCalculate(true);
 		}
 
 		private void cbAgentAddOn_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -74,8 +74,8 @@ namespace Acord.GUI.Forms.FinanceOptions
 			// The "%" is stripped before parsing, so "5%" compares and stores as 5.
 			bool bRoundedValueNotTheSame = !IsRoundedValueTheSame((double)(int)FO.FinValues.AgentAddOn, (double)cbAgentAddOn.Text.Replace("%", "").ToIntEx());
 			FO.FinValues.AgentAddOn.Value = cbAgentAddOn.Text.Replace("%", "").ToIntEx();
-			if ((bRoundedValueNotTheSame) && (bbc != null))
-				bbc(false);
+			if ((bRoundedValueNotTheSame) && (OnCalculate != null))
+				OnCalculate(false);
 		}
 		private void DDL_States_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -85,7 +85,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 			UpdateControlsStateChanged();
 			UpdateFinCalcControls();
 			UpdateBreakdownControls();
-			if (bbc != null) bbc(false);
+			if (OnCalculate != null) OnCalculate(false);
 		}
 		private void UpdateControlsStateChanged()
 		{
@@ -103,7 +103,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 			int iNumberOfPayments = ind > -1 ? temp.Substring(0, ind).ToIntEx() : 10;
 			bool bValueChanged = (int)FO.FinValues.NumberOfPayments != iNumberOfPayments;
 			FO.FinValues.NumberOfPayments.Value = iNumberOfPayments;
-			if (bValueChanged && bbc != null) bbc(false);
+			if (bValueChanged && OnCalculate != null) OnCalculate(false);
 		}
 		private void ddCovType_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -138,7 +138,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 				case 1: panelLegalFee2.Visible = bVisibleLegalFee; break;
 				case 2: panelLegalFee3.Visible = bVisibleLegalFee; break;
 			}
-			if (bbc != null) bbc(false);
+			if (OnCalculate != null) OnCalculate(false);
 		}
 		private void rbItemization_CheckedChanged(object sender, EventArgs e)
 		{
@@ -240,7 +240,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 			// requested and the add-on choices are redisplayed.
 			if (FO.FinValues.bAgentAddonRequiredChange)
 			{
-				if (bbc != null) bbc(false);
+				if (OnCalculate != null) OnCalculate(false);
 				ShowAgentAddonValues();
 			}
 			EDAgentAddonControls();
@@ -497,7 +497,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 		private void CBManualIRate_ValueAccepted(object sender, EventArgs e)
 		{
 			FO.AFIROverrided = CBManualIRate.Value.ToDoubleEx();
-			if (bbc != null) bbc(false);
+			if (OnCalculate != null) OnCalculate(false);
 		}
 
         private void cbCalculateOnline_CheckedChanged(object sender, EventArgs e)

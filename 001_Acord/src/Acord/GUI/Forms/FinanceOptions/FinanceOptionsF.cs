@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Acord.CustomClass;
+using Acord.ExtensionMethods;
 
 namespace Acord.GUI.Forms.FinanceOptions
 {

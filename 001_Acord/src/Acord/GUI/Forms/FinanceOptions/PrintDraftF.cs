@@ -9,7 +9,7 @@ using Acord.CustomClass;
 using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
 using Acord.PDF;
 
-using myF = Acord.CustomClass.Form;
+using myF = Acord.myF;
 using OBTEDEX.Tags;
 
 #endregion

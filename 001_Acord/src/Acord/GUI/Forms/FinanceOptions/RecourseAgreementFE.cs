@@ -6,7 +6,7 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.FinanceOptions;
 using Acord.PDF;
 
-using myF = Acord.CustomClass.Form;
+using myF = Acord.myF;
 using Acord.CustomClass;
 
 

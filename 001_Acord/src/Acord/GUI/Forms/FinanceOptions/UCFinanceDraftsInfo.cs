@@ -27,7 +27,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 
     #region Properties
 
-    public OBTEDEX.Tags.Acord.Coverages.FinanceOptions.Drafts FinDrafts { get; private set; }
+    public global::Acord.Coverages.FinanceOptions.Drafts FinDrafts { get; private set; }
 
     #endregion Properties
 

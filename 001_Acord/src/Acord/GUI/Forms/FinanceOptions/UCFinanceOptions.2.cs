@@ -29,7 +29,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 
                 // Handlers are detached while a value is set in code, so that loading a record is
                 // not read as a user edit. Otherwise the handler would write the value back and
-                // could call pz for a recalculation.
+                // could call OnCalculate for a recalculation.
                 edPremium1.ValueAccepted -= new System.EventHandler(this.edPremium_ValueAccepted);
                 edPremium2.ValueAccepted -= new System.EventHandler(this.edPremium_ValueAccepted);
                 edPremium3.ValueAccepted -= new System.EventHandler(this.edPremium_ValueAccepted);
@@ -341,7 +341,7 @@ namespace Acord.GUI.Forms.FinanceOptions
         #region Events
         /// <summary>
         /// Treats values as equal when they match to the cent, e.g. 10.004 and 10.00 both round to
-        /// 10.00. An edit that changes only digits past the cent does not call pz for a
+        /// 10.00. An edit that changes only digits past the cent does not call OnCalculate for a
         /// recalculation.
         /// </summary>
         private static bool IsRoundedValueTheSame(DoubleTag first, double second)
@@ -358,7 +358,7 @@ namespace Acord.GUI.Forms.FinanceOptions
         /// <summary>
         /// The policy number is the last character of the box name, so "edTaxes3" updates
         /// PolicyRecord[2]. The old value is compared before it is overwritten, because the
-        /// comparison decides whether pz runs.
+        /// comparison decides whether OnCalculate runs.
         /// </summary>
         private void edTaxes_ValueAccepted(object sender, EventArgs e)
         {
@@ -383,9 +383,9 @@ namespace Acord.GUI.Forms.FinanceOptions
                 ShowDownPaymentValues();
             }
 
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         /// <summary>
@@ -441,9 +441,9 @@ namespace Acord.GUI.Forms.FinanceOptions
                 ShowDownPaymentValues();
             }
 
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -485,18 +485,18 @@ namespace Acord.GUI.Forms.FinanceOptions
                 }
             }
 
-            // pz is called only when the user's pick differed from the stored value to the cent. A
+            // OnCalculate is called only when the user's pick differed from the stored value to the cent. A
             // reset to the minimum earned premium alone does not count as a change.
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
         #endregion Money Events
 
         /// <summary>
-        /// Premium and the fee boxes below store the box text rounded to two decimals. They call pz
+        /// Premium and the fee boxes below store the box text rounded to two decimals. They call OnCalculate
         /// only on a change of at least a cent. Unlike taxes, they do not rebuild the minimum
         /// earned premium or down payment lists.
         /// </summary>
@@ -507,9 +507,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             bool hasChanged = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[ipol - 1].FinInfo.Premium, textBox.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[ipol - 1].FinInfo.Premium.Value = Math.Round(textBox.Text.ToDoubleEx(), 2);
 
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         #region Money Events
@@ -519,9 +519,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             int ipol = textBox.Name.Substring(textBox.Name.Length - 1, 1).ToIntEx();
             bool hasChanged = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[ipol - 1].FinInfo.InspectFee, textBox.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[ipol - 1].FinInfo.InspectFee.Value = Math.Round(textBox.Text.ToDoubleEx(), 2);
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         private void edLegalFee_ValueAccepted(object sender, EventArgs e)
@@ -530,9 +530,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             int ipol = textBox.Name.Substring(textBox.Name.Length - 1, 1).ToIntEx();
             bool hasChanged = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[ipol - 1].FinInfo.LegalFee, textBox.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[ipol - 1].FinInfo.LegalFee.Value = Math.Round(textBox.Text.ToDoubleEx(), 2);
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         private void edPolFee_ValueAccepted(object sender, EventArgs e)
@@ -541,9 +541,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             int ipol = textBox.Name.Substring(textBox.Name.Length - 1, 1).ToIntEx();
             bool hasChanged = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[ipol - 1].FinInfo.PolicyFee, textBox.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[ipol - 1].FinInfo.PolicyFee.Value = Math.Round(textBox.Text.ToDoubleEx(), 2);
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         private void edFireFee_ValueAccepted(object sender, EventArgs e)
@@ -552,9 +552,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             int ipol = textBox.Name.Substring(textBox.Name.Length - 1, 1).ToIntEx();
             bool hasChanged = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[ipol - 1].FinInfo.FireFee, textBox.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[ipol - 1].FinInfo.FireFee.Value = Math.Round(textBox.Text.ToDoubleEx(), 2);
-            if (hasChanged && pz != null)
+            if (hasChanged && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
         #endregion Money Events

@@ -14,11 +14,9 @@ using Acord.GUI.EMail;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using Finance;
-using CompanyInfo = Acord.CustomClass.CompanyInfo;
 using BooleanTag = OBTEDEX.Tags.BooleanTag;
 using DoubleTag = OBTEDEX.Tags.DoubleTag;
 using FinanceOptions = OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceOptions;
-using FinanceOptionType = Acord.CustomClass.FinanceOptionType;
 using IntegerTag = OBTEDEX.Tags.IntegerTag;
 using MessageBoxC = Acord.CustomClass.MessageBoxC;
 using StringTag = OBTEDEX.Tags.StringTag;
@@ -42,9 +40,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             bool recalc = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.OtherFees, tb.Text.ToDoubleEx());
             // The value is stored rounded to cents, so "12.345" is stored as 12.35.
             FO.FinValues.PolicyRecord[i - 1].FinInfo.OtherFees.Value = Math.Round(tb.Text.ToDoubleEx(), 2);
-            if (recalc && pz != null)
+            if (recalc && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -56,9 +54,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             // Compare before overwriting, for the same reason as with fees.
             bool recalc = !IsRoundedValueTheSame(FO.FinValues.PolicyRecord[i - 1].FinInfo.Deposit, tb.Text.ToDoubleEx());
             FO.FinValues.PolicyRecord[i - 1].FinInfo.Deposit.Value = Math.Round(tb.Text.ToDoubleEx(), 2);
-            if (recalc && pz != null)
+            if (recalc && OnCalculate != null)
             {
-                pz(true);
+                OnCalculate(true);
             }
         }
 
@@ -71,9 +69,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             bool recalc = !IsRoundedValueTheSame((int)FO.FinValues.AgentAddOn, cbAgentAddOn.Text.Replace("%", "").ToIntEx());
             // The percent sign is stripped before converting, so "5%" is stored as 5.
             FO.FinValues.AgentAddOn.Value = cbAgentAddOn.Text.Replace("%", "").ToIntEx();
-            if (recalc && pz != null)
+            if (recalc && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -84,9 +82,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             UpdateControlsStateChanged();
             UpdateFinCalcControls();
             UpdateBreakdownControls();
-            if (pz != null)
+            if (OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -110,9 +108,9 @@ namespace Acord.GUI.Forms.FinanceOptions
             // Compare before the assignment, so an unchanged choice does not recalculate.
             bool recalc = ((int)FO.FinValues.NumberOfPayments != payments);
             FO.FinValues.NumberOfPayments.Value = payments;
-            if (recalc && pz != null)
+            if (recalc && OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -159,9 +157,9 @@ namespace Acord.GUI.Forms.FinanceOptions
                     panelLegalFee3.Visible = hasLegalFee;
                     break;
             }
-            if (pz != null)
+            if (OnCalculate != null)
             {
-                pz(false);
+                OnCalculate(false);
             }
         }
 
@@ -260,8 +258,8 @@ namespace Acord.GUI.Forms.FinanceOptions
             {
                 // If we have an Agent addon control changes, we need to recalculate
                 // This will happen if Amount finanaced is < 2000$ then controls will reset to 0%
-                if (pz != null)
-                    pz(false);
+                if (OnCalculate != null)
+                    OnCalculate(false);
                 ShowAgentAddonValues();
             }
             EDAgentAddonControls();

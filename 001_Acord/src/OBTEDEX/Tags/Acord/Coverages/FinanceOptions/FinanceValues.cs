@@ -230,7 +230,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
             /// The policy array meta is built with sizes 0 and 0, while the field carries a default
             /// size of 3 through its attribute.
             /// </summary>
-            public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta PolicyRecord = new ArrayTag<FinanceOptions.FinanceValues.Policy, FinanceOptions.FinanceValues.Policy.Meta>.Meta(new OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta(), 0, 0);
+            public ArrayTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta>.Meta PolicyRecord = new ArrayTag<FinanceValues.Policy, FinanceValues.Policy.Meta>.Meta(new OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.Policy.Meta(), 0, 0);
 
             public Meta() {
                 // Company 1 matches CETI, so a reset in InvalidateTag lands on an accepted code.
@@ -715,7 +715,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
             /// DownPayment.
             /// </summary>
             internal void UpdateDownPayment() {
-                this.DownPayment.Value = FinCompany.MinDownPayment(SetFinCalcFinanceInfo());
+                this.DownPayment.Value = FinanceOptions.FinCompany.MinDownPayment(SetFinCalcFinanceInfo());
             }
 
             /// <summary>
@@ -723,7 +723,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.FinanceOptions {
             /// MinEarnedPremium.
             /// </summary>
             internal void UpdateMinE() {
-                this.MinEarnedPremium.Value = FinCompany.MinMinE(SetFinCalcFinanceInfo());
+                this.MinEarnedPremium.Value = FinanceOptions.FinCompany.MinMinE(SetFinCalcFinanceInfo());
             }
 
             public class Meta : OBTEDEX.Tags.ComplexTag<OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.FinanceInfo, OBTEDEX.Tags.Acord.Coverages.FinanceOptions.FinanceValues.FinanceInfo.Meta>.Meta {
