@@ -883,7 +883,7 @@ namespace Acord
 		/// dropped. Otherwise the line breaks at the last space in the chunk. For example, "abc def
 		/// ghi" with a line length of 8 gives "abc def" first and leaves " ghi".
 		/// </summary>
-		public static List<string> DivideBySpace(string value, int linelength)
+		public static List<string> DivideBySpace(this string value, int linelength)
 		{
 			List<string> ParsedList = new List<string>();
 			string Buf = value;
@@ -942,7 +942,7 @@ namespace Acord
 		/// Wraps by character count, like the overload above. Once counter reaches linecount, all
 		/// the text that is left goes into one final line.
 		/// </summary>
-		public static List<string> DivideBySpace(string value, int linecount, int linebeforelength, int lineafterlength)
+		public static List<string> DivideBySpace(this string value, int linecount, int linebeforelength, int lineafterlength)
 		{
 			string Last;
 			string Buf = value;
