@@ -28,7 +28,7 @@ namespace Acord.Bonds
         {
             if (Program.App == null)
                 return "";
-            List<string> items = new List<string>() { Program.OBTEDEXName + " " + Program.Version
+            List<string> items = new List<string>() { Program.USDName + " " + Program.Version
                 , "Company: " + (string)Program.App.AppAgency.Company
                 , "Agent: " + Program.App.AppAgency.AppAgent.AgentName.GetPersonName()
                 , "Address: " + Program.App.AppAgency.Address.GetFullAddress()

@@ -577,7 +577,7 @@ namespace Acord.EMail
                 if ( item.ItemChecked )
                 {
                     string recpiant = item.EMailAddress;
-                    if ( recpiant=="" || !recpiant.Check_Email() )
+                    if ( recpiant=="" || !myF.Check_Email(recpiant) )
                         return false;
                 }
             }

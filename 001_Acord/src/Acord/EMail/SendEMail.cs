@@ -8,6 +8,7 @@ using OBTEDEX.Net;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.EMail;
 using Message = OBTEDEX.Net.Mail.Message;
+using MailAttachmentE = OBTEDEX.Net.Mail.Message.Attachment;
 
 namespace Acord.EMail
 {
@@ -303,7 +304,7 @@ namespace Acord.EMail
 							}
 						}
 						att.Data = rFile;
-						att.FileName = myPath.FileNameOnly(filename);
+						att.Name = myPath.FileNameOnly(filename);
 					}
 					catch
 					{ }
@@ -345,7 +346,7 @@ namespace Acord.EMail
 							MailAttachmentE[] att = GetAttachmentUSD(emItem);
 							foreach (MailAttachmentE x in att)
 							{
-								msg.Attachments.Add(new Message.Attachment(x.FileName, x.Data));
+								msg.Attachments.Add(new Message.Attachment(x.Name, x.Data));
 							}
 															
 							if (OnProgress != null) OnProgress("Sending...", emItem.ToAddress);

@@ -47,7 +47,7 @@ namespace Acord.ExtensionMethods
 			if (value == 0) return output;
 			try
 			{
-				output = Convert.ToString(value);
+				output = System.Convert.ToString(value);
 			}
 			catch
 			{

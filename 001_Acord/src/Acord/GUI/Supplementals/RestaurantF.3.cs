@@ -8,7 +8,7 @@ using OBTEDEX.Tags;
 using Acord.GUI.SmallForms;
 using Acord.ExtensionMethods;
 
-using myF = Acord.MyFunctions;
+using myF = Acord.myF;
 
 namespace Acord.GUI.Supplementals
 {

@@ -675,7 +675,7 @@ namespace OBTEDEX.Tags.Acord
 		{
 			var pdfValues = new Dictionary<string, string>()
 			{
-				{"ProjectNameVersion", Program.OBTEDEXName + " " + Program.Version},
+				{"ProjectNameVersion", Program.USDName + " " + Program.Version},
 				{"Producer.TodayDate", myF.CurrentDateS()},
 				{"Producer.TodayFullDateTime", DateTime.Now.ToString("dddd, MMMM d, yyyy   h:mm tt")}
 			};

@@ -3,7 +3,7 @@ using Acord.CustomClass;
 using Acord.GUI.AdditionalInterest;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
-using myF = Acord.CustomClass.MyFunctions;
+using myF = Acord.myF;
 using USD.Common;
 using USD.Common.Helpers;
 using USD.Controls;
