@@ -152,6 +152,7 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 				[NullByDefault]
 				public StringTag answertext;
 				public IntegerTag allYES;
+				public DateTimeTag actualdate;
 
 				public new class Meta : ComplexTag<GeneralAnswersRecord, GeneralAnswersRecord.Meta>.Meta
 				{
@@ -159,6 +160,7 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 					public IntegerTag.Meta grouptype_id = new IntegerTag.Meta();
 					public StringTag.Meta answertext = new StringTag.Meta();
 					public IntegerTag.Meta allYES = new IntegerTag.Meta();
+					public DateTimeTag.Meta actualdate = new DateTimeTag.Meta();
 				}
 			}
 
