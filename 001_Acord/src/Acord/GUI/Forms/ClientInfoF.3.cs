@@ -79,24 +79,8 @@ namespace Acord.GUI.Forms
 		private bool fIsChanging;
         private bool fManuallyRefreshingData;
 
-		private CarrierRow cDefaultCarrier;
-		private ClientInfoRow cDefaultClientInfo;
-		private ClientLawStateRow cDefaultClientLawState;
-		private ClientPPERow cDefaultPPE;
-        private LocationRow cMainLocation;
-		private PolicyGenRow cCurrentPolicyTerm;
-        private TransactionRow cCurrentTransaction;
-        private ClientInfoQADS dsClientInfoQA;
-        private ClientLawStateDS dsClientLawStates; // has sorting ability and is much quicker
-        private ClientLawStateRow[] cCurrentLawStates;
-		private LocationRow[] cCurrentLocations;
-        private TransactionDS dsTransactions; // for a large number of transactions
-
-		AgencyDB DB;
-
 		public UCYESNOClear[] ucYNCHholder;
 
-        private IDManager IDM;
         private Label label14;
         private ComboBox DDL_YearsExperience;
         private TextBox TB_CI_NYSUnemploymentID;

@@ -21,6 +21,21 @@ namespace Acord.GUI.Forms
 {
 	public partial class ClientInfoF : Form
 	{
+		private CarrierRow cDefaultCarrier;
+		private ClientInfoRow cDefaultClientInfo;
+		private ClientLawStateRow cDefaultClientLawState;
+		private ClientPPERow cDefaultPPE;
+        private LocationRow cMainLocation;
+		private PolicyGenRow cCurrentPolicyTerm;
+        private TransactionRow cCurrentTransaction;
+        private ClientInfoQADS dsClientInfoQA;
+        private ClientLawStateDS dsClientLawStates; // has sorting ability and is much quicker
+        private ClientLawStateRow[] cCurrentLawStates;
+		private LocationRow[] cCurrentLocations;
+        private TransactionDS dsTransactions; // for a large number of transactions
+		AgencyDB DB;
+        private IDManager IDM;
+
 	    public ClientInfoF( AgencyDB iDB ) 
 		{
 			DB = iDB;

@@ -163,12 +163,12 @@ namespace Acord.GUI.OtherForms
                 this.PB_PrimaryPhone.Value = REC.Phone;
                 // A record with no type resets the combo to index 0 rather than looking up a
                 // value.
-                this.DDL_PrimaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.Types.Empty ? myF.GetComboboxIndexbyValue(this.DDL_PrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
+                this.DDL_PrimaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None ? myF.GetComboboxIndexbyValue(this.DDL_PrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
             }
             if (Phone == ManagedPhone.SecondaryPhone)
             {
                 this.PB_SecondaryPhone.Value = REC.Phone;
-                this.DDL_SecondaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.Types.Empty ? myF.GetComboboxIndexbyValue(this.DDL_SecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
+                this.DDL_SecondaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None ? myF.GetComboboxIndexbyValue(this.DDL_SecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
             }
         }
         

@@ -206,7 +206,7 @@ namespace Acord.GUI.Rolodex
 
 		private void FillAPGAgency()
 		{
-			Agency agency = APG;
+			AppAgency agency = APG;
 
 			fAgencyName.Value = agency.Company;
 			ucAddress.SetAddress(agency.Address);

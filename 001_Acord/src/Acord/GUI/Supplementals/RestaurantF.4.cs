@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using static OBTEDEX.Tags.Acord.Supplementals.RestaurantQuestions;
 using static OBTEDEX.Tags.Acord.Supplementals.Restaurant;
-using OBTEDEX.Tags.Acord.BusinessDescription;
 
 namespace Acord.GUI.Supplementals
 {

@@ -196,7 +196,7 @@ namespace Acord.GUI.USDApplication
 
         private void btnHelp_Click(object sender, EventArgs e)
         {
-            Program.GlobalSettings.HelpAction.ShowTextHelp(HelpItems.SAVE_TO_DBII);
+            Program.GlobalSettings.HelpAction.ShowTextHelp(Help.SAVE_TO_DBII);
         }
 #endregion Controls Events
 

@@ -50,7 +50,7 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 																 // string rather than from the computed DateTime, so
 																 // the box shows exactly what was saved; an empty
 																 // string clears it to null.
-																 dBExpirationDate.Value = SLA.ExpirationDate.Value != "" ? SLA.ExpirationDate.ToOBTEDEXDateEx() : null;
+																 dBExpirationDate.Value = SLA.ExpirationDate.Value != "" ? SLA.ExpirationDate.ToUSDDateEx() : null;
 															 };
 			dBExpirationDate.ValueAccepted += (sender, e) => { SLA.ExpirationDate.Value = myF.IsDateBoxEmpty(dBExpirationDate) ? "" : dBExpirationDate.Value.Value.ToString("MM/dd/yyyy"); };
 			// Only the YES button is watched; in a two-button group its CheckedChanged also fires
@@ -83,8 +83,8 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 		{
 			OBTEDEX.Tags.Acord.Bonds.SecurityLicenseApp.SecurityLicenseApp SLA = Program.App.PolicyCollection.SecurityLicenseApp;
 
-			dBEffectiveDate.Value = SLA.EffectiveDate.Value != "" ? SLA.EffectiveDate.ToOBTEDEXDateEx() : null;
-			dBExpirationDate.Value = SLA.ExpirationDate.Value != "" ? SLA.ExpirationDate.ToOBTEDEXDateEx() : null;
+			dBEffectiveDate.Value = SLA.EffectiveDate.Value != "" ? SLA.EffectiveDate.ToUSDDateEx() : null;
+			dBExpirationDate.Value = SLA.ExpirationDate.Value != "" ? SLA.ExpirationDate.ToUSDDateEx() : null;
 			CB_AmountBond.Value = SLA.AmountBond.ToDecimalEx();
 			
 			// Checkbox state is recovered by the exact text stored in SetSLA, so renaming a label
@@ -99,7 +99,7 @@ namespace Acord.GUI.Bonds.SecurityLicenseApp
 			// Both radio buttons unchecked represents the third, unanswered state.
 			RB_IsCurrentLicenseYES.Checked = myF.Tags.IsTriBoolTrue(SLA.IsCurrentLicense);
 			RB_IsCurrentLicenseNO.Checked = myF.Tags.IsTriBoolFalse(SLA.IsCurrentLicense);
-			dBCurrentLicenseExpirationDate.Value = SLA.CurrentLicenseExpirationDate.Value != "" ? SLA.CurrentLicenseExpirationDate.ToOBTEDEXDateEx() : null;
+			dBCurrentLicenseExpirationDate.Value = SLA.CurrentLicenseExpirationDate.Value != "" ? SLA.CurrentLicenseExpirationDate.ToUSDDateEx() : null;
 			RB_IsRefusedIssueBondYES.Checked = myF.Tags.IsTriBoolTrue(SLA.IsRefusedIssueBond);
 			RB_IsRefusedIssueBondNO.Checked = myF.Tags.IsTriBoolFalse(SLA.IsRefusedIssueBond);
 			RB_IsCarryWeaponYES.Checked = myF.Tags.IsTriBoolTrue(SLA.IsCarryWeapon);

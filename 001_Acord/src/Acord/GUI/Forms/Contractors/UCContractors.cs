@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using OBTEDEX.Tags; 
-using OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA;
+using OBTEDEX.Tags.Acord.GeneralQuestions;
 using OBTEDEX.Tags.Acord.Coverages.Contractors;
 using USD.Controls;
 

@@ -476,7 +476,7 @@ namespace Acord.GUI.Forms.EquipmentFloater {
 				// The record is looked up by the ID from the selected row, or from the first row
 				// when none is selected.
 				EquipmentFloater.AdditionalInterests.AdditionalInterestRecord REC = Program.App.PolicyCollection.EquipmentFloater.AdditionalInterestsInfo.GetAIRecord(AIGetSelectedRowID());
-				SelectedAI retval = AIFE.Execute(REC.DocumentByTagType(), SelectedAI.ToSelectedAI(REC));
+				SelectedAI retval = AIFE.Execute(AdditionalInterestRecord.DocumentByTagType(REC), SelectedAI.ToSelectedAI(REC));
 				if (retval != null) {
 					retval.FromSelectedAI(REC);
 					FillDGVAI();

@@ -75,7 +75,7 @@ namespace Acord.GUI.Forms.PropertyCoverage
             {
                 Application.RemoveMessageFilter(filter);
             };
-            this.QAItem = new QA(OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.QuestionGroupType.GlassSignCoverage, this.tlPanelGeneralQA);
+            this.QAItem = new QA(OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.QuestionGroupType.GlassSignCoverage, this.tlPanelGeneralQA, null);
             this.QAItem.SetQAText();
 
             myF.SetDataGridViewStyle(this.DGVGS);

@@ -160,7 +160,7 @@ namespace Acord.GUI.Forms.PropertyCoverage
         {
             btnHelpDeductible.Click += (sender, e) =>
             {
-                Program.GlobalSettings.HelpAction.ShowTextHelp(TextHelpIdEnum.ThIdDeductible);
+                Program.GlobalSettings.HelpAction.ShowTextHelp(Help.ThIdDeductible);
             };
         }
         #endregion

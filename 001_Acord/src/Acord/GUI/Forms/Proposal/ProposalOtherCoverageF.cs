@@ -51,7 +51,7 @@ namespace Acord.GUI.Forms.Proposal
 
         private void SetDefault()
         {
-            GUI.myF.SetDataGridViewStyle(DGVCoverages);
+            myF.SetDataGridViewStyle(DGVCoverages);
         }
 
 

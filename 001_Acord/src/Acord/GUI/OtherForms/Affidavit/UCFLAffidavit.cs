@@ -4,7 +4,7 @@ using USD.Controls;
 using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
-using myF = Acord.GUI.EventHandlers.myF;
+using myF = Acord.myF;
 using OBTEDEX.Tags.Acord.OtherForms.Affidavit;
 
 namespace Acord.GUI.OtherForms.Affidavit

@@ -9,10 +9,8 @@ using Acord.GUI.SmallForms;
 using Acord.CustomClass;
 
 
-using Enums = Acord.Core.Data.Enums;
 
-using myF = Acord.Core.Tags.AcordForms.Functions;
-using myTagF = Acord.Core.Data.TagFunctions;
+using myF = Acord.myF;
 using Acord.ExtensionMethods;
 using Acord.PDF;
 

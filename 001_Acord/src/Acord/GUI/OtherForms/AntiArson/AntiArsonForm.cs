@@ -7,11 +7,7 @@ using AntiArsonRecord = OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson.AntiAr
 using AntiArsonTags = OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson;
 
 using OBTEDEX.Tags;
-using covRLib = OBTEDEX.Tags.Coverages.Coverages.GeneralLiabilityX.LocationGLResidentialLobRecord;
 using OBTEDEX.Tags.Acord.Coverages;
-using UPers = OBTEDEX.Tags.Acord.Person;
-using UQuotes = OBTEDEX.Tags.Acord.QuickQuote;
-using covRecord = OBTEDEX.Tags.Coverages.Coverages.CommercialGeneralLiabilityX.CoveragesNewInfo;
 using Acord.GUI.SmallForms;
 using Acord.CustomClass;
 

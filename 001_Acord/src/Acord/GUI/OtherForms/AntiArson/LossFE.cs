@@ -159,7 +159,7 @@ namespace Acord.GUI.OtherForms.AntiArson
 				{
 					// An empty prior date clears the date box instead of being parsed. The loop
 					// does not stop at a match, so with duplicate IDs the last one wins.
-					dBLossDate.Value   = p.LossDate == "" ? null : p.LossDate.ToOBTEDEXDateEx();
+					dBLossDate.Value   = p.LossDate == "" ? null : p.LossDate.ToUSDDateEx();
 					CB_Amount.Value     = p.Amount;
 					TB_Description.Text = p.Description;
 				}

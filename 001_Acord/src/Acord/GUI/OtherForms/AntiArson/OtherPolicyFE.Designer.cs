@@ -325,6 +325,6 @@ namespace Acord.GUI.OtherForms.AntiArson
 	private System.Windows.Forms.Label label6;
 	private System.Windows.Forms.TextBox TB_Policy_Number;
 	private System.Windows.Forms.Label label3;
-	private Rolodex.CarrierComboBox fCarrier;
+	private Acord.Rolodex.CarrierComboBox fCarrier;
   }
 }

@@ -247,7 +247,7 @@ namespace Acord.GUI.OtherForms.CancellationRequest
                 row["AIRecord_ID"] = rec.Record_ID.Value;
                 row["Name"] = (rec.Name.Value + " " + rec.Name2.Value).Trim();
                 row["Address"] = rec.Address.GetAddress();
-                row["Interest"] = USD.Collections.Helpers.Join(OBTEDEX.Tags.ArrayHelpers.ToEnumerable(rec.Interest), " , ");
+                row["Interest"] = OBTEDEX.Collections.Helpers.Join(OBTEDEX.Tags.ArrayHelpers.ToEnumerable(rec.Interest), " , ");
                 table.Rows.Add(row);
             }
 

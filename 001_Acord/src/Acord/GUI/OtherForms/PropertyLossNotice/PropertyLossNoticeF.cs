@@ -360,12 +360,12 @@ namespace Acord.GUI.OtherForms.PropertyLossNotice
                 PB_InsuredPrimaryPhone.Value =  REC.Phone;
                 // A phone with type None maps to the placeholder at index 0. Any other type is
                 // looked up by its text in the list.
-                DDL_InsuredPrimaryPhone.SelectedIndex = (REC.Type == InsuredPhonesF.PhoneTypeEnum.None) ? 0 : myF.GetComboboxIndexbyValue(DDL_InsuredPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
+                DDL_InsuredPrimaryPhone.SelectedIndex = (REC.Type == InsuredPhonesF.PhoneItem.PhoneType.None) ? 0 : myF.GetComboboxIndexbyValue(DDL_InsuredPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
             }
             if (Phone == ManagedPhone.InsuredSecondaryPhone)
             {
                 PB_InsuredSecondaryPhone.Value = REC.Phone;
-                DDL_InsuredSecondaryPhone.SelectedIndex = (REC.Type == InsuredPhonesF.PhoneTypeEnum.None) ? 0 : myF.GetComboboxIndexbyValue(DDL_InsuredSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
+                DDL_InsuredSecondaryPhone.SelectedIndex = (REC.Type == InsuredPhonesF.PhoneItem.PhoneType.None) ? 0 : myF.GetComboboxIndexbyValue(DDL_InsuredSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
             }
         }
 
@@ -661,10 +661,8 @@ namespace Acord.GUI.OtherForms.PropertyLossNotice
 
             LocationInfo L = Program.App.Insured.Location;
             LocationInfo.LocationInfoRecord R;
-            foreach (OBTEDEX.Tags.Acord.BaseItems.BaseLocation.BaseLocationRecord R2 in L.Record)
+            foreach (LocationInfo.LocationInfoRecord R2 in L.Record)
             {
-                // Every record is cast to LocationInfoRecord. Any other record type would throw
-                // InvalidCastException.
                 R = (LocationInfo.LocationInfoRecord)R2;
                 // Locations with no address records, or whose first address is empty, are left out
                 // of the list.

@@ -287,13 +287,13 @@ namespace Acord.GUI.OtherForms.PropertyLossNotice
         PB_InsuredPrimaryPhone.Value = REC.Phone;
         // An Unknown phone type has no entry in the combo, so it falls back to the placeholder at
         // index 0.
-        fPrimaryPhone.SelectedIndex = REC.Type == InsuredPhonesF.PhoneItem.EnumPhoneType.Unknown ? 0 : myF.GetComboboxIndexbyValue(fPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
+        fPrimaryPhone.SelectedIndex = REC.Type == InsuredPhonesF.PhoneItem.PhoneType.None ? 0 : myF.GetComboboxIndexbyValue(fPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
       }
 
       if (Phone == ManagedPhone.InsuredSecondaryPhone)
       {
         PB_InsuredSecondaryPhone.Value = REC.Phone;
-        fSecondaryPhone.SelectedIndex = REC.Type == InsuredPhonesF.PhoneItem.EnumPhoneType.Unknown ? 0 : myF.GetComboboxIndexbyValue(fSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
+        fSecondaryPhone.SelectedIndex = REC.Type == InsuredPhonesF.PhoneItem.PhoneType.None ? 0 : myF.GetComboboxIndexbyValue(fSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type));
       }
     }
 

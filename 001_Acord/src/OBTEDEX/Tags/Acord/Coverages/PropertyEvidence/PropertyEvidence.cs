@@ -228,7 +228,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyEvidence
                     new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
                     new System.Tuple<string, string>("Mortgagee", "AI_Mortgagee"),
                     new System.Tuple<string, string>("Additional Insured", "AI_AdditionalInsured"),
-                    new System.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
+                    new System.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable") }, myF.Tags.ArrayTag2List(rec.Interest), ind, 0);
                 inc++;
             }
 
@@ -285,7 +285,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyEvidence
                         new System.Tuple<string, string>("Loss Payee", "AI_LossPayee"),
                         new System.Tuple<string, string>("Lienholder", "AI_Lienholder"),
                         new System.Tuple<string, string>("Lenders Loss Payable", "AI_LendersLossPayable"),
-                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), ind);
+                        new System.Tuple<string, string>("Employee As Lessor", "AI_EmployeeAsLessor") }, myF.Tags.ArrayTag2List(rec.Interest), ind, 0);
 
                     i++;
                     n++;
