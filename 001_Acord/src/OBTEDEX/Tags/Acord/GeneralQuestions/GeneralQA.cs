@@ -29,7 +29,7 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 
 		private GeneralQuestions m_Questions;
 
-		/// <summary>The questions of every group, read from the GeneralQuestions.xml resource.</summary>
+		/// <summary>The questions of every group, read from the GenQuestions.xml resource (XMLDict).</summary>
 		public GeneralQuestions Questions
 		{
 			get
@@ -37,7 +37,7 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 				if (m_Questions == null)
 				{
 					m_Questions = TagFactory<GeneralQuestions>.Create(new GeneralQuestions.Meta());
-					ReadEmbeddedQuestions("GeneralQuestions.xml", m_Questions, "GeneralQuestions");
+					ReadEmbeddedQuestions("GenQuestions.xml", m_Questions, "GenQuestions");
 				}
 				return m_Questions;
 			}
