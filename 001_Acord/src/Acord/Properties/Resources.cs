@@ -1,18 +1,15 @@
-using System.Drawing;
-using System.IO;
-
 namespace Acord.Properties {
     
+    
     /// <summary>
-    /// The pictures the designers take from the project's resources, read from the assembly's
-    /// embedded images through Program.ResourcesContainer. A picture not embedded gives null.
+    /// The images that designer code reads as project resources. They are the program's embedded
+    /// files, handed out by Acord.Resources.
     /// </summary>
     internal class Resources {
         
-        internal static Bitmap usdlogo {
+        internal static global::System.Drawing.Image usdlogo {
             get {
-                Stream stream = Program.ResourcesContainer["usdlogo.jpg"];
-                return stream == null ? null : new Bitmap(stream);
+                return new global::Acord.Resources().GetUSDLogo();
             }
         }
     }
