@@ -11,6 +11,8 @@ using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
+  using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability;
+
   public partial class CopyLiabilityF : Form
   {
     //constructor
@@ -90,7 +92,7 @@ namespace Acord.GUI.Forms.PriorInsurance
     }
     private void SetDefault()
     {
-      GUI.myF.SetDataGridViewStyle(DGVLiab);
+      myF.SetDataGridViewStyle(DGVLiab);
       
       // The dictionaries must exist before FillDGVLiab, because PrepareDGVLiab iterates them.
       CreateALLRecords();

@@ -54,8 +54,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     // written as month/day/year, for example 03/07/2024; because the format string
                     // uses "/", a culture with a different date separator may write another
                     // character.
-                    rAutoLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rAutoLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     // The target line's controls are refreshed from the record just written, so
                     // the fields shown match what was copied.
                     this.SetAutoLiabData();
@@ -72,8 +72,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fGenLiabPC.GetCarrier(rPropertyLiability.Carrier);
                     rPropertyLiability.PolicyNumber.Value = this.TB_GenLiabPolicyNumber.Text.Trim();
                     rPropertyLiability.PolicyType.Value = (this.DDL_GenLiabPolicyType.SelectedIndex == 0 ? "" : this.DDL_GenLiabPolicyType.Text);
-                    rPropertyLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rPropertyLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetPropertyLiabData();
                     this.SetDDLInsurerValue(this.fPropertyLiabPC, this.iPropertyLiabCarrierEnum);
                 }
@@ -86,8 +86,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fGenLiabPC.GetCarrier(rOtherLiability.Carrier);
                     rOtherLiability.PolicyNumber.Value = this.TB_GenLiabPolicyNumber.Text.Trim();
                     rOtherLiability.PolicyType.Value = (this.DDL_GenLiabPolicyType.SelectedIndex == 0 ? "" : this.DDL_GenLiabPolicyType.Text);
-                    rOtherLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rOtherLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabEffDate) ? "" : this.dBGenLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBGenLiabExpDate) ? "" : this.dBGenLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetOtherLiabData();
                     this.SetDDLInsurerValue(this.fOtherLiabPC, this.iOtherLiabCarrierEnum);
                 }
@@ -105,8 +105,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     PriorInsuranceTag.GeneralLiability rGenLiability = Program.App.PriorInsurance.GetGeneralLiability((int)this.iGenLiabCarrierEnum);
                     this.fAutoLiabPC.GetCarrier(rGenLiability.Carrier);
                     rGenLiability.PolicyNumber.Value = this.TB_AutoLiabPolicyNumber.Text.Trim();
-                    rGenLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rGenLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetGenLiabData();
                     this.SetDDLInsurerValue(this.fGenLiabPC, this.iGenLiabCarrierEnum);
                 }
@@ -121,8 +121,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     // Auto, property and other liability keep their policy type in a text box, so
                     // the trimmed text is copied as entered, even when it is empty.
                     rPropertyLiability.PolicyType.Value = this.TB_AutoLiabPolicyType.Text.Trim();
-                    rPropertyLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rPropertyLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetPropertyLiabData();
                     this.SetDDLInsurerValue(this.fPropertyLiabPC, this.iPropertyLiabCarrierEnum);
                 }
@@ -135,8 +135,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fAutoLiabPC.GetCarrier(rOtherLiability.Carrier);
                     rOtherLiability.PolicyNumber.Value = this.TB_AutoLiabPolicyNumber.Text.Trim();
                     rOtherLiability.PolicyType.Value = this.TB_AutoLiabPolicyType.Text.Trim();
-                    rOtherLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rOtherLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabEffDate) ? "" : this.dBAutoLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBAutoLiabExpDate) ? "" : this.dBAutoLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetOtherLiabData();
                     this.SetDDLInsurerValue(this.fOtherLiabPC, this.iOtherLiabCarrierEnum);
                 }
@@ -152,8 +152,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     PriorInsuranceTag.GeneralLiability rGenLiability = Program.App.PriorInsurance.GetGeneralLiability((int)this.iGenLiabCarrierEnum);
                     this.fPropertyLiabPC.GetCarrier(rGenLiability.Carrier);
                     rGenLiability.PolicyNumber.Value = this.TB_PropertyLiabPolicyNumber.Text.Trim();
-                    rGenLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rGenLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetGenLiabData();
                     this.SetDDLInsurerValue(this.fGenLiabPC, this.iGenLiabCarrierEnum);
                 }
@@ -166,8 +166,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fPropertyLiabPC.GetCarrier(rAutoLiability.Carrier);
                     rAutoLiability.PolicyNumber.Value = this.TB_PropertyLiabPolicyNumber.Text.Trim();
                     rAutoLiability.PolicyType.Value = this.TB_PropertyLiabPolicyType.Text.Trim();
-                    rAutoLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rAutoLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetAutoLiabData();
                     this.SetDDLInsurerValue(this.fAutoLiabPC, this.iAutoLiabCarrierEnum);
                 }
@@ -180,8 +180,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fPropertyLiabPC.GetCarrier(rOtherLiability.Carrier);
                     rOtherLiability.PolicyNumber.Value = this.TB_PropertyLiabPolicyNumber.Text.Trim();
                     rOtherLiability.PolicyType.Value = this.TB_PropertyLiabPolicyType.Text.Trim();
-                    rOtherLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rOtherLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabEffDate) ? "" : this.dBPropertyLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rOtherLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBPropertyLiabExpDate) ? "" : this.dBPropertyLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetOtherLiabData();
                     this.SetDDLInsurerValue(this.fOtherLiabPC, this.iOtherLiabCarrierEnum);
                 }
@@ -197,8 +197,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     PriorInsuranceTag.GeneralLiability rGenLiability = Program.App.PriorInsurance.GetGeneralLiability((int)this.iGenLiabCarrierEnum);
                     this.fOtherLiabPC.GetCarrier(rGenLiability.Carrier);
                     rGenLiability.PolicyNumber.Value = this.TB_OtherLiabPolicyNumber.Text.Trim();
-                    rGenLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rGenLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rGenLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetGenLiabData();
                     this.SetDDLInsurerValue(this.fGenLiabPC, this.iGenLiabCarrierEnum);
                 }
@@ -211,8 +211,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fOtherLiabPC.GetCarrier(rAutoLiability.Carrier);
                     rAutoLiability.PolicyNumber.Value = this.TB_OtherLiabPolicyNumber.Text.Trim();
                     rAutoLiability.PolicyType.Value = this.TB_OtherLiabPolicyType.Text.Trim();
-                    rAutoLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rAutoLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rAutoLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetAutoLiabData();
                     this.SetDDLInsurerValue(this.fAutoLiabPC, this.iAutoLiabCarrierEnum);
                 }
@@ -225,8 +225,8 @@ namespace Acord.GUI.Forms.PriorInsurance
                     this.fOtherLiabPC.GetCarrier(rPropertyLiability.Carrier);
                     rPropertyLiability.PolicyNumber.Value = this.TB_OtherLiabPolicyNumber.Text.Trim();
                     rPropertyLiability.PolicyType.Value = this.TB_OtherLiabPolicyType.Text.Trim();
-                    rPropertyLiability.EffectiveDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
-                    rPropertyLiability.ExpirationDate.Value = (this.myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.EffectiveDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabEffDate) ? "" : this.dBOtherLiabEffDate.Value.Value.ToString("MM/dd/yyyy"));
+                    rPropertyLiability.ExpirationDate.Value = (myF.IsDateBoxEmpty(this.dBOtherLiabExpDate) ? "" : this.dBOtherLiabExpDate.Value.Value.ToString("MM/dd/yyyy"));
                     this.SetPropertyLiabData();
                     this.SetDDLInsurerValue(this.fPropertyLiabPC, this.iPropertyLiabCarrierEnum);
                 }
@@ -261,7 +261,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             // Opens a picker over the underlying general liability coverage recorded for the
             // umbrella policy. Nothing is written unless the dialog reports Success, so cancelling
             // leaves the general liability record unchanged.
-            CopyLiabilityF cfCopyLiabF = new CopyLiabilityF(CopyLiabilityF.LiabilityType.GL);
+            UmbrellaExcess.CopyLiabilityF cfCopyLiabF = new UmbrellaExcess.CopyLiabilityF(UmbrellaExcess.CopyLiabilityF.LiabilityType.GL);
             cfCopyLiabF.ShowDialog();
             if (cfCopyLiabF.Success)
             {

@@ -88,12 +88,12 @@ namespace Acord.GUI.Forms.PriorInsurance
             // shown are left out, so the menu can be empty.
             for (int id = 0; id < 5; id++)
             {
-                if (liabilityItem == LiabilityEnum.GenLiab && myPriorInsurance.GetGeneralLiability(id).Carrier.Name.Value == "")
+                if (liabilityItem == LiabilityEnum.GeneralLiab && myPriorInsurance.GetGeneralLiability(id).Carrier.Name.Value == "")
                     continue;
                 if (liabilityItem == LiabilityEnum.AutoLiab && myPriorInsurance.GetAutoLiability(id).Carrier.Name.Value == "")
                     continue;
 
-                if (liabilityItem == LiabilityEnum.GenLiab && id == iGenLiabCarrierEnum.GetHashCode())
+                if (liabilityItem == LiabilityEnum.GeneralLiab && id == iGenLiabCarrierEnum.GetHashCode())
                     continue;
                 if (liabilityItem == LiabilityEnum.AutoLiab && id == iAutoLiabCarrierEnum.GetHashCode())
                     continue;
@@ -105,7 +105,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 // null.
                 carrierItem.Tag =
                     (new CopyLimitsStruct(liabilityItem,
-                        liabilityItem == LiabilityEnum.GenLiab ? myPriorInsurance.GetGeneralLiability(id) : null,
+                        liabilityItem == LiabilityEnum.GeneralLiab ? myPriorInsurance.GetGeneralLiability(id) : null,
                         liabilityItem == LiabilityEnum.AutoLiab ? myPriorInsurance.GetAutoLiability(id) : null));
                 // The handler reads the record from the clicked item's Tag instead of the loop
                 // variable, so each entry copies its own carrier and not the last id of the loop.
@@ -113,7 +113,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 {
                     ToolStripMenuItem menu = sender as ToolStripMenuItem;
                     CopyLimitsStruct copyItem = (CopyLimitsStruct)menu.Tag;
-                    if (copyItem.LiabilityItem == LiabilityEnum.GenLiab)
+                    if (copyItem.LiabilityItem == LiabilityEnum.GeneralLiab)
                         CopyLimitsGenLiab(copyItem.GeneralLiab);
                     else if (copyItem.LiabilityItem == LiabilityEnum.AutoLiab)
                         CopyLimitsAutoLiab(copyItem.AutoLiab);

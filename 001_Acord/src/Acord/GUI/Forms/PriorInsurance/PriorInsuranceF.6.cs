@@ -8,11 +8,12 @@ using USD.Controls;
 using USD.Data;
 using OBTEDEX.Tags;
 using static OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
-using OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.Lookup;
 using USD.Services;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
+	using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability;
+
 	public partial class PriorInsuranceF : Form
 	{
 		/// <summary>

@@ -128,12 +128,12 @@ namespace Acord.GUI.Forms.PriorInsurance
         /// </summary>
         private static void DollarField_Focus(ComboBox cb)
         {
-            cb.Text = myF.NumericStringConverter(cb.Text.Trim());
+            cb.Text = Acord.myF.NumericStringConverter(cb.Text.Trim());
         }
 
         private static void DollarField_Leave(ComboBox cb)
         {
-            cb.Text = myF.DollarFieldLeave(cb.Text.Trim());
+            cb.Text = Acord.myF.DollarFieldLeave(cb.Text.Trim());
         }
 
         /// <summary>

@@ -11,6 +11,8 @@ using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
 
 namespace Acord.GUI.Forms.PriorInsurance
 {
+    using PriorInsurance = OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance;
+
     public partial class UCPriorInsurance : BaseUC
     {
         private CarrierEnum iGenLiabCarrierEnum;

@@ -176,7 +176,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
             /// <summary>
             /// Подготовка таблицы для строк DGVPL.
             /// </summary>
-            private static DataTable PrepareDGVPL()
+            internal static DataTable PrepareDGVPL()
             {
                 DataTable dt = new DataTable("ClassCode");
                 dt.Columns.Add(new DataColumn("PLRecord_ID", typeof(int)));
@@ -200,8 +200,8 @@ namespace Acord.GUI.Forms.UmbrellaExcess
                     dr["PLLocation"] = (LocAddress != null) ? LocAddress : "";
                     // Dollar values go through DollarFieldLeave, so the column keeps the formatted
                     // text. That is why these columns are typed as string and not as a number.
-                    dr["PLAnnualPayroll"] = myF.DollarFieldLeave(rec.AnnualPayroll);
-                    dr["PLAnnualGrossSales"] = myF.DollarFieldLeave(rec.AnnualGrossSales);
+                    dr["PLAnnualPayroll"] = Acord.myF.DollarFieldLeave(rec.AnnualPayroll);
+                    dr["PLAnnualGrossSales"] = Acord.myF.DollarFieldLeave(rec.AnnualGrossSales);
                     dt.Rows.Add(dr);
                 }
 
@@ -346,7 +346,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
             /// <summary>
             /// Подготовка таблицы для строк DGVWC.
             /// </summary>
-            private static DataTable PrepareDGVWC()
+            internal static DataTable PrepareDGVWC()
             {
                 DataTable dt = new DataTable("AIDT");
                 dt.Columns.Add(new DataColumn("WCRecord_ID", typeof(int)));
@@ -501,7 +501,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
             /// <summary>
             /// Подготовка таблицы для строк DGVAP.
             /// </summary>
-            private static DataTable PrepareDGVAP()
+            internal static DataTable PrepareDGVAP()
             {
                 DataTable dt = new DataTable("AIDT");
                 dt.Columns.Add(new DataColumn("APRecord_ID", typeof(int)));

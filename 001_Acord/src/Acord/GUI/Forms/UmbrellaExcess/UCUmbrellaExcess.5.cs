@@ -59,7 +59,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 		/// Each ConvertAI overload overwrites the single matching underlying-insurance item with
 		/// prior-policy details. Nothing is appended, so a second call replaces the first.
 		/// </summary>
-		private static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.AutoLiability PIREC)
+		internal static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.AutoLiability PIREC)
 		{
 			OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.AutoLiability ITMREC = Program.App.PolicyCollection.UmbrellaExcess.UnderlyingInsuranceItem.AutoLiabilityItem;
 			TagUtils.Assign<OBTEDEX.Tags.Acord.Rolodex.Insurer>(ITMREC.Carrier, PIREC.Carrier);
@@ -74,7 +74,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 			ITMREC.LimitsItem.PropertyDamage.Value = PIREC.ALL.PropertyDamage;
 		}
 
-		private static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability PIREC)
+		internal static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.GeneralLiability PIREC)
 		{
 			OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.GeneralLiability ITMREC = Program.App.PolicyCollection.UmbrellaExcess.UnderlyingInsuranceItem.GeneralLiabilityItem;
 			TagUtils.Assign<OBTEDEX.Tags.Acord.Rolodex.Insurer>(ITMREC.Carrier, PIREC.Carrier);
@@ -93,7 +93,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 			ITMREC.LimitsItem.ProductsOps.Value = PIREC.GLL.ProductsOps_1.Value;
 		}
 
-		private static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.OtherLiability PIREC)
+		internal static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.PriorInsurance.PriorInsurance.OtherLiability PIREC)
 		{
 			OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.OtherLiability ITMREC = Program.App.PolicyCollection.UmbrellaExcess.UnderlyingInsuranceItem.OtherLiabilityItem;
 			TagUtils.Assign<OBTEDEX.Tags.Acord.Rolodex.Insurer>(ITMREC.Carrier, PIREC.Carrier);
@@ -106,7 +106,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 			ITMREC.PremiumItem.TotalPremium_1.Value = PIREC.TotalPremium_1.Value;
 		}
 
-		private static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCPriorInsurance.WCPriorInsuranceRecord PIREC)
+		internal static void ConvertAI(OBTEDEX.Tags.Acord.Coverages.WorkersComp.WCPriorInsurance.WCPriorInsuranceRecord PIREC)
 		{
 			OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.EmployersLiability ITMREC = Program.App.PolicyCollection.UmbrellaExcess.UnderlyingInsuranceItem.EmployersLiabilityItem;
 			TagUtils.Assign<OBTEDEX.Tags.Acord.Rolodex.Insurer>(ITMREC.Carrier, PIREC.Carrier);

@@ -32,8 +32,8 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
         }
 
         private static void FillVehiclesRadiusOperation(ComboBox cb) {
-            myF.FillCombobox(
-                myF.SelectString,
+            Acord.myF.FillCombobox(
+                Acord.myF.SelectString,
                 OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.Vehicles.Record.GetRadiusOperationList(),
                 cb);
         }

@@ -10,7 +10,6 @@ using CareCustody = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.C
 using Information = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.Information;
 using AutoLiability = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.AutoLiability;
 using EmployersLiability = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.EmployersLiability;
-using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.GeneralLiability;
 using Limits = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.GeneralLiability.Limits;
 using OtherLiability = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.OtherLiability;
 using Record = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.Vehicles.Record;
@@ -19,6 +18,8 @@ using Record = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.Vehicl
 
 namespace Acord.GUI.Forms.UmbrellaExcess
 {
+    using GeneralLiability = OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess.UnderlyingInsurance.GeneralLiability;
+
     public partial class UmbrellaExcessF : Form
     {
         #region Section: Information

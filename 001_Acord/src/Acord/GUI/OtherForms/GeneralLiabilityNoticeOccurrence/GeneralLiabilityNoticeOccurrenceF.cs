@@ -387,13 +387,13 @@ namespace Acord.GUI.OtherForms.GeneralLiabilityNoticeOccurrence
                 PB_InsuredPrimaryPhone.Value = REC.Phone;
                 // PhoneType.None selects index 0, the placeholder, and any other type is looked up
                 // by its text.
-                DDL_InsuredPrimaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneType.None ? myF.GetComboboxIndexbyValue(DDL_InsuredPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0; 
+                DDL_InsuredPrimaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None ? myF.GetComboboxIndexbyValue(DDL_InsuredPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0; 
             }
 
             if (Phone == ManagedPhone.InsuredSecondaryPhone)
             {
                 PB_InsuredSecondaryPhone.Value = REC.Phone;
-                DDL_InsuredSecondaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneType.None ? myF.GetComboboxIndexbyValue(DDL_InsuredSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0; 
+                DDL_InsuredSecondaryPhone.SelectedIndex = REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None ? myF.GetComboboxIndexbyValue(DDL_InsuredSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0; 
             }
         }
 

@@ -516,14 +516,14 @@ namespace Acord.GUI.OtherForms.GeneralLiabilityNoticeOccurrence
             if (Phone == ManagedPhone.InsuredPrimaryPhone)
             {
                 PB_InsuredPrimaryPhone.Value = REC.Phone;
-                fPrimaryPhone.SelectedIndex = (REC.Type != InsuredPhonesF.PhoneItem.Types.Blank) ?
+                fPrimaryPhone.SelectedIndex = (REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None) ?
                     myF.GetComboboxIndexbyValue(fPrimaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
             }
 
             if (Phone == ManagedPhone.InsuredSecondaryPhone)
             {
                 PB_InsuredSecondaryPhone.Value = REC.Phone;
-                fSecondaryPhone.SelectedIndex = (REC.Type != InsuredPhonesF.PhoneItem.Types.Blank) ?
+                fSecondaryPhone.SelectedIndex = (REC.Type != InsuredPhonesF.PhoneItem.PhoneType.None) ?
                     myF.GetComboboxIndexbyValue(fSecondaryPhone, InsuredPhonesF.PhoneItem.GetTypebyEnum(REC.Type)) : 0;
             }
         }
