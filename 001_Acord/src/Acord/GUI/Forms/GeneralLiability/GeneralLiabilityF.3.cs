@@ -125,7 +125,7 @@ namespace Acord.CustomClass
             int i = (int) file + 1;
             string fileName = HelpInformation.FileCollection[i].FileName.Value;
             if (!myPath.IsFileExists(fileName)) throw new Exception("The help file was not found.");
-            RichTextBoxHelpMessageF.Execute("Help", fileName);
+            GUI.Forms.GeneralLiability.RichTextBoxHelpMessageF.Execute("Help", fileName);
             return true;
         }
 

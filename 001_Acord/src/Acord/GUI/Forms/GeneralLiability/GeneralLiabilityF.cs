@@ -575,9 +575,9 @@ namespace Acord.GUI.Forms.GeneralLiability
             // An unselected billing plan is stored as "None", while an unselected payment plan or
             // audit is stored as an empty string; GeneralLiabilityGetFields reads back using the
             // same two markers, so they must change together.
-            GL.BillingPlan.Value = fBillingPlan.Text == Acord.CustomClass.myF.SelectString ? "None" : fBillingPlan.Text;
-            GL.PaymentPlan.Value = fPaymentPlan.Text == Acord.CustomClass.myF.SelectString ? "" : fPaymentPlan.Text;
-            GL.Audit.Value = fAudit.Text == Acord.CustomClass.myF.SelectString ? "" : fAudit.Text;
+            GL.BillingPlan.Value = fBillingPlan.Text == myF.SelectString ? "None" : fBillingPlan.Text;
+            GL.PaymentPlan.Value = fPaymentPlan.Text == myF.SelectString ? "" : fPaymentPlan.Text;
+            GL.Audit.Value = fAudit.Text == myF.SelectString ? "" : fAudit.Text;
         }
 
         private void GeneralLiabilityGetFields()

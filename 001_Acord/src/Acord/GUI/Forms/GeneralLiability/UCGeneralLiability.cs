@@ -20,6 +20,11 @@ namespace Acord.GUI.Forms.GeneralLiability
     const string PerGL1 = "Per Claim";
     const string PerGL2 = "Per Occurrence";
 
+    /// <summary>
+    /// Raised after a panel is shown or hidden, so the host scrolls again.
+    /// </summary>
+    public event USD.Common.Helpers.Callback OnAutoScrollRequired;
+
     public UCGeneralLiability() 
     {
       InitializeComponent();

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using myA = Acord;
-using myException = Acord.CustomClass.ExceptionC;
-using myF = Acord.CommonFunction;
 using ToIntEx = Acord.ExtensionMethods.ToIntExt;
 using myX = Acord.CustomClass.MessageBoxC;
 using ACORD = OBTEDEX.Tags.Acord;

@@ -22,8 +22,8 @@ namespace Acord.GUI.Forms.WorkersComp
     {
         private WCGeneralQuestionsNY NYF;
         private WCGeneralQuestionsFL FLF;
-        private Acord.GUI.Forms.CoveragesPackage.WCRatingStateNY NYRIF;
-        private Acord.GUI.Forms.CoveragesPackage.WCRatingStateFL FLRIF;
+        private WCRatingStateNY NYRIF;
+        private WCRatingStateFL FLRIF;
         private SmallForms.UCPrintPreviewEmailSave ppe;
 
         private System.ComponentModel.IContainer components;
@@ -445,7 +445,7 @@ namespace Acord.GUI.Forms.WorkersComp
             switch (state)
             {
                 case "FL":
-                    FLRIF = new Acord.GUI.Forms.CoveragesPackage.WCRatingStateFL(
+                    FLRIF = new WCRatingStateFL(
                         Program.App.PolicyCollection.WorkersComp.WCRIState.FLState);
 
                     FLRIF.Parent = tlPanelRIState;
@@ -453,7 +453,7 @@ namespace Acord.GUI.Forms.WorkersComp
                     FLRIF.Show();
                     break;
                 default:
-                    NYRIF = new Acord.GUI.Forms.CoveragesPackage.WCRatingStateNY(
+                    NYRIF = new WCRatingStateNY(
                         Program.App.PolicyCollection.WorkersComp.WCRIState.NYState
                         );
                     NYRIF.Parent = tlPanelRIState;

@@ -4,7 +4,7 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
-using FLQuestions = OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp.FLQuestions;
+using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
 using WCQuestions = OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp.WCQuestions;
 using Button = System.Windows.Forms.Button;
 using Control = System.Windows.Forms.Control;

@@ -5,7 +5,6 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 using USD.Common.Helpers;
-using myF = Acord.Tools;
 using Acord.CustomClass;
 using Acord.GUI.SubForms;
 using OBTEDEX.Tags.Acord.Coverages.WorkersComp;
@@ -95,7 +94,7 @@ namespace Acord.GUI.Forms.WorkersComp
             };
             FillExcludedOfficersDDL();
             fCarrier.Fill();
-            fCarrier.OnCarrierChanged += new Rolodex.CarrierComboBox.CarrierChanged(UpdateCarrierAddress);
+            fCarrier.OnCarrierChanged += new Acord.Rolodex.CarrierComboBox.CarrierChanged(UpdateCarrierAddress);
             myF.SetDateBoxStyle(dBCorporalResolutionDate);
             // Default indexes are applied before ShowValues, which then overwrites them with
             // stored values.

@@ -5,15 +5,9 @@ using System.Windows.Forms;
 
 using USD.Controls;
 
-using myB = Acord.BaseForms;
-using myC = Acord.Calls;
-using myD = Acord.DataDictionary;
 using myE = System.IO;
-using myF = Acord.FunctionLibrary;
 using myG = System.Resources;
-using myO = Acord.Options;
 using myP = System.Security.Principal;
-using myR = Acord.FormsResources;
 using myS = USD.Services;
 using myT = System.Threading;
 using myV = Acord.GUI;

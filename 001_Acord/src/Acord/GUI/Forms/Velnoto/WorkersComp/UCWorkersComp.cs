@@ -7,12 +7,13 @@ using Acord.ExtensionMethods.Convert;
 using USD.Common;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp;
-using Convert = USD.Common.Convert;
 
 
 
 namespace Acord.GUI.Forms.Velnoto.WorkersComp
 {
+  using WorkersComp = OBTEDEX.Tags.Acord.Coverages.Velnoto.WorkersComp.WorkersComp;
+
   public partial class UCWorkersComp : BaseUC
   {
     public UCWorkersComp()
