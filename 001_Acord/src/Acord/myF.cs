@@ -995,6 +995,7 @@ namespace Acord
 		#endregion
 
 		public static string SelectString = "Select One";
+		public static int CRUDNone = 0;
 		public static int CRUDInsert = 1;
 		public static int CRUDUpdate = 2;
 		public static string URLLogmein = "www.logmein123.com";
