@@ -138,7 +138,7 @@ namespace Acord.GUI.Forms.GeneralLiability
                 case GLLimits2.LimitType.EachOccurrence: return "Each Occurrence";
                 case GLLimits2.LimitType.PersonalInjury: return "Personal & Adv Injury";
                 case GLLimits2.LimitType.RentedPremises: return "Damage to Rented Premises";
-                case GLLimits2.LimitType.MedicalExpense: return "Medical Expense (Any one person)";
+                case GLLimits2.LimitType.MedicalExpense: return "Medical Expense";
                 case GLLimits2.LimitType.EmployeeBenefits: return "Employee Benefits";
                 case GLLimits2.LimitType.ProductsOps: return "Products - Comp/Op Aggregate";
                 case GLLimits2.LimitType.LiquorLiability: return "Liquor Liability";
