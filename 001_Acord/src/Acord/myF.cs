@@ -649,7 +649,7 @@ namespace Acord
 		/// An empty value maps to "Select One". A value that is not in the list is added as a new
 		/// item, so this call can grow the list.
 		/// </summary>
-		public static int GetComboboxIndexbyValue(ComboBox dd, string valuestring)
+		public static int GetComboboxIndexbyValue(this ComboBox dd, string valuestring)
 		{
 			//An empty value maps to the "Select One" item
 			if ((valuestring.Trim() == "") && (dd.Items.Count > 0) && (dd.Items[0] as string == SelectString)) return 0;
@@ -1489,7 +1489,7 @@ namespace Acord
 		}
 
 
-		public static void SetDoubleBuffered(Control obj)
+		public static void SetDoubleBuffered(this Control obj)
 		{
 			foreach (Control cnt in obj.Controls)
 			{
