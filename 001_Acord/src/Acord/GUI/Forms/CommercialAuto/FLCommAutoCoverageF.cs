@@ -9,7 +9,6 @@ using Acord.ExtensionMethods.Convert;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {
-    using myF = Acord.Core.Base.GlobalFunctionsGUI;
     using FLState = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages.FL;
 using OBTEDEX.Tags.Acord.Rolodex;
 

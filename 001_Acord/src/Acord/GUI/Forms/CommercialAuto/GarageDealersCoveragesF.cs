@@ -6,7 +6,6 @@ using Acord.GUI.SmallForms;
 using Acord.PDF;
 using Acord.SubForms;
 
-using myF=Acord.Functions;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

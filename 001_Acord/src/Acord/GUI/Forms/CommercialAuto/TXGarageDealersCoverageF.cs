@@ -13,18 +13,6 @@ using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.GarageDealers.Coverages;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Other;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Other.InformationTag.Information;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.BodilyInjuryTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.BodilyInjuryTag.BodilyInjury;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.BodilyInjuryTag.BILimitedTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.BodilyInjuryTag.BILimitedTag.BILimited;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PersonalInjuryTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PersonalInjuryTag.PersonalInjury;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag.PropertyDamage;
-using OBTEDEX.Tags.Acord.Coverages.CommercialAuto.GarageDealersTag.TXGarageDealersTag.Liability.PropertyDamageTag.PropertyDamage.PropertyDamageLimitTag;
 
 namespace Acord.GUI.Forms.CommercialAuto
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using USD.Common;
 using USD.Services;
 using Acord.GUI.Forms.PersonalLines;
-using Tools = Acord.GUI.Tools;
 using T = OBTEDEX.Tags;
 using Acord.GUI.SmallForms;
 

@@ -184,7 +184,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
             // The answer list is cleared and rebuilt on every save, one record per question from
             // GetQuestions(). Saving twice therefore never duplicates answers.
             UQA.AnswersItem.Record.ResetToDefaults();
-            foreach (OBTEDEX.Tags.Acord.PersonalLines.PersonalLines.Information.GeneralInformationQuestions.Questions.QuestionsRecord QQRec in OBTEDEX.Tags.Acord.PersonalLines.PersonalLines.Information.GeneralInformation.GIQuestions.GetQuestions())
+            foreach (OBTEDEX.Tags.Acord.PersonalLines.PersonalLines.Information.GeneralInformation.GeneralInformationQuestions.Questions.QuestionsRecord QQRec in OBTEDEX.Tags.Acord.PersonalLines.PersonalLines.Information.GeneralInformation.GIQuestions.GetQuestions())
             {
                 OBTEDEX.Tags.Acord.PersonalLines.PersonalLines.Information.GeneralInformation.GeneralInformationQA.Answers.AnswersRecord
                     AQARec = UQA.AnswersItem.AddRecord();

@@ -19,6 +19,12 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
 {
   public partial class InsuredInfoF : Form
   {
+    // Actions the grids of locations, prior insurance, losses and additional interests apply to a record.
+    private enum enumLocRecord { Add, Edit, Delete }
+    private enum enumPriorRecord { Add, Edit, Delete }
+    private enum enumLossRecord { Add, Edit, Delete }
+    private enum enumAIRecord { Add, Edit, Delete }
+
     #region Handling
 
     private void UpdateSecondDriverInfo()
@@ -74,7 +80,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
 
         // The lookup uses only the five-digit part of the ZIP, for example "12345-6789" becomes
         // "12345".
-        string zipUpd = firstVehicle.NYAIPTerritory.Zip.Value.TrimZip5();
+        string zipUpd = StringHelpers.TrimZip5(firstVehicle.NYAIPTerritory.Zip.Value);
 
         // Territories with the same AIP value are counted once, so several rows sharing one AIP
         // still give a single match.

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
 using static OBTEDEX.Tags.Acord.PersonalLines.Tags.LocationTag;
 using static OBTEDEX.Tags.Acord.PersonalLines.Tags.PriorInsuranceTag;
-using static Acord.Blackbox;
-using static Acord.CustomClass.AppActions;
 using static Acord.myF;
 using System.Drawing.Printing;
 

@@ -6,6 +6,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
 
     using USD.Controls;
     using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase;
+    using Helpers = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.KnowledgeBase.Helpers;
     using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential;
 
     using Acord.ExtensionMethods;

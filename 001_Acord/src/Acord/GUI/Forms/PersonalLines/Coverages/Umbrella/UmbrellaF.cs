@@ -13,7 +13,6 @@ using Acord.Rolodex;
 using Acord.SubForms;
 
 using OBTEDEX.Collections;
-using OBTEDEX.Data;
 using USD.Controls;
 using OBTEDEX.Tags;
 

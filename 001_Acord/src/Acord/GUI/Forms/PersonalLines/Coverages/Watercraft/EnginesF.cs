@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Acord.ExtensionMethods;
 using OBTEDEX.Tags;
-using static OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft.Watercraft.WatercraftRecord.WatercraftTag.Engine;
+using Engine = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft.Watercraft.WatercraftRecord.WatercraftTag.Engine;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 {

@@ -14,7 +14,7 @@ using Acord;
 using Acord.ExtensionMethods;
 using Acord.ExtensionMethods.Convert;
 
-using AppSettings = Acord.Program.AppSettings;
+using AppSettings = OBTEDEX.Tags.Acord.AppSettings;
 
 namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 {
