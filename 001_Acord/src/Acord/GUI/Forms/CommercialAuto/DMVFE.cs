@@ -42,12 +42,12 @@ namespace Acord.GUI.Forms.CommercialAuto
 
         private void SetDefault()
         {
-            this.myF.SetDateBoxStyle(this.dBTransactionDate);
+            myF.SetDateBoxStyle(this.dBTransactionDate);
 
             this.TC_DMV.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
             // DrawItem is raised only in an owner-draw mode, so DrawMode must be set for the
             // handler to paint the tabs.
-            this.TC_DMV.DrawItem += this.myF.TabControl_OnTabDrawItem;
+            this.TC_DMV.DrawItem += myF.TabControl_OnTabDrawItem;
         }
 
         private void Form_Load(object sender, EventArgs e)

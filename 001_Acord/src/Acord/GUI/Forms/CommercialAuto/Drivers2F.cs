@@ -509,8 +509,8 @@ namespace Acord.GUI.Forms.CommercialAuto
             OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAuto ca = Program.App.PolicyCollection.CommercialAuto;
 
             // An empty stored string leaves the date box empty.
-            dBEffectiveDate.Value = (ca.EffectiveDate.Value != "" ? ca.EffectiveDate.ToOBTEDEXDateEx() : null);
-            this.dBExpirationDate.Value = (ca.ExpirationDate.Value != "" ? ca.ExpirationDate.ToOBTEDEXDateEx() : null);
+            dBEffectiveDate.Value = (ca.EffectiveDate.Value != "" ? ca.EffectiveDate.ToUSDDateEx() : null);
+            this.dBExpirationDate.Value = (ca.ExpirationDate.Value != "" ? ca.ExpirationDate.ToUSDDateEx() : null);
         }
 
         private void SetEffExpDates()

@@ -90,7 +90,7 @@ namespace Acord.GUI.Forms.CommercialAuto
         {
             if (CheckConditionsAI(enumAIRecord.Add))
             {
-                GUI.AdditionalInterest.SelectedAI selectedAI = GUI.AdditionalInterest.AIFE.Execute(OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.AdditionalInterests.AdditionalInterestRecord.Document.Truckers, null);
+                GUI.AdditionalInterest.SelectedAI selectedAI = GUI.AdditionalInterest.AIFE.Execute(AdditionalInterestRecord.Document.Truckers, null);
                 if (selectedAI != null)
                 {
                     OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.AdditionalInterests.AdditionalInterestRecord myRow = Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.AddRecord();
@@ -105,7 +105,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             if (CheckConditionsAI(enumAIRecord.Edit))
             {
                 OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.AdditionalInterests.AdditionalInterestRecord myRow = Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.GetAIRecord(AIGetSelectedRowID());
-                GUI.AdditionalInterest.SelectedAI selectedAI = GUI.AdditionalInterest.AIFE.Execute(OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Truckers.AdditionalInterests.AdditionalInterestRecord.DocumentByTagType(myRow), GUI.AdditionalInterest.SelectedAI.ToSelectedAI(myRow));
+                GUI.AdditionalInterest.SelectedAI selectedAI = GUI.AdditionalInterest.AIFE.Execute(AdditionalInterestRecord.DocumentByTagType(myRow), GUI.AdditionalInterest.SelectedAI.ToSelectedAI(myRow));
                 if (selectedAI != null)
                 {
                     selectedAI.FromSelectedAI(myRow);

@@ -417,11 +417,11 @@ namespace Acord.GUI.Forms.CommercialAuto
             // back to a date.
             dBEffectiveDate.Value = CA.EffectiveDate.Value == ""
                                             ? (USD.Common.DateTimeClass)null
-                                            : CA.EffectiveDate.ToOBTEDEXDateEx();
+                                            : CA.EffectiveDate.ToUSDDateEx();
 
             dBExpirationDate.Value = CA.ExpirationDate.Value == ""
                                              ? (USD.Common.DateTimeClass)null
-                                             : CA.ExpirationDate.ToOBTEDEXDateEx();
+                                             : CA.ExpirationDate.ToUSDDateEx();
         }
 
         private void SetEffExpDates()

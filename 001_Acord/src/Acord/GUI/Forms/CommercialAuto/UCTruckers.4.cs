@@ -123,7 +123,7 @@ namespace Acord.GUI.Forms.CommercialAuto
                 {
                     // The record is created only after the dialog returns a value, so a cancel
                     // leaves no empty record behind.
-                    AdditionalInterestRecord ai = Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.AddRecord();
+                    AdditionalInterests.AdditionalInterestRecord ai = Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.AddRecord();
                     selectedAI.FromSelectedAI(ai);
                     FillDGVAI();
                 }
@@ -166,7 +166,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             data.Columns.Add(new System.Data.DataColumn("AIName", typeof(string)));
             data.Columns.Add(new System.Data.DataColumn("AIAddress", typeof(string)));
             data.Columns.Add(new System.Data.DataColumn("AIInterest", typeof(string)));
-            foreach (AdditionalInterestRecord aiRecord in Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.AIRecord)
+            foreach (AdditionalInterests.AdditionalInterestRecord aiRecord in Program.App.PolicyCollection.CommercialAuto.TruckersItem.AdditionalInterestsItem.AIRecord)
             {
                 System.Data.DataRow dr = data.NewRow();
                 dr["AIRecord_ID"] = aiRecord.Record_ID.Value;

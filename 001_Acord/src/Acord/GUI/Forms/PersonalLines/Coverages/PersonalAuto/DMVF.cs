@@ -241,7 +241,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
                 TagUtils.Assign<VehicleRecord>(MV82.Tag.MainVehicle, personalAuto.VehiclesItem.GetVehicle(vehIndex));
             else
                 MV82.Tag.MainVehicle = null;
-            TagUtils.Assign<Insured>(MV82.Tag.Insured, Program.App.PersonalLines.FirstInsured);
+            TagUtils.Assign<OBTEDEX.Tags.Acord.PersonalLines.Insured>(MV82.Tag.Insured, Program.App.PersonalLines.FirstInsured);
             // Driver 0 becomes the main driver for every vehicle.
             if (personalAuto.DriversItem.IsDriver(0))
                 TagUtils.Assign<DriverRecord>(MV82.Tag.MainDriver, personalAuto.DriversItem.GetDriver(0));

@@ -446,7 +446,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
         {
             // The license number and company are blanked rather than taken from the insured, and
             // company mode is switched off.
-            Insured ins = Program.App.PersonalLines.FirstInsured;
+            OBTEDEX.Tags.Acord.PersonalLines.Insured ins = Program.App.PersonalLines.FirstInsured;
 
             DDL_MVPrefix.SelectedIndex = (ins.Person.Name.Prefix == "") ? 0 : myF.GetComboboxIndexbyValue(DDL_MVPrefix, ins.Person.Name.Prefix);
             TB_MVFirstName.Text = ins.Person.Name.FName;

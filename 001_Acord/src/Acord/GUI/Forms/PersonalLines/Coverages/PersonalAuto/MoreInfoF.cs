@@ -395,7 +395,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
         {
             if (CheckConditionsAI(enumAIRecord.Add))
             {
-                SelectedAI sel = AIFE.Execute(ARTAG.Document.PLPersonalAuto, null);
+                SelectedAI sel = AIFE.Execute(AdditionalInterestRecord.Document.PLPersonalAuto, null);
 
                 if (sel != null)
                 {
@@ -413,7 +413,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             if (CheckConditionsAI(enumAIRecord.Edit))
             {
                 ARTAG rec = Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.AdditionalInterestsItem.GetAIRecord(AIGetSelectedRowID());
-                SelectedAI sel = AIFE.Execute(ARTAG.DocumentByTagType(rec), SelectedAI.ToSelectedAI(rec));
+                SelectedAI sel = AIFE.Execute(AdditionalInterestRecord.DocumentByTagType(rec), SelectedAI.ToSelectedAI(rec));
                 if (sel != null)
                 {
                     // The existing record is updated in place, and only when the dialog was not

@@ -9,6 +9,7 @@ using System.Drawing;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {
+    using Coverages = OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.Coverages;
     public partial class PersonalAutoCoveragesF : Form
     {
         private const string label_header = "Personal Auto Coverages";

@@ -110,7 +110,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             {
                 // Only active questions get their label text. Inactive ones keep the designer's
                 // placeholder text.
-                if (item.IsActive.Value)
+                if (item.IsActive)
                 {
                     C = myF.FindControl(this.tlPanelQA, "lblQA" + item.QuestionGroup_ID + "_" + item.Question_ID);
                     if ((C != null) && (C is Label))
@@ -129,7 +129,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             foreach (OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.GeneralQuestions.Questions.QuestionsRecord item in OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto.PersonalAuto.VAQuestions.QuestionsItem.Record)
             {
                 // Only active questions are blanked here.
-                if (item.IsActive.Value)
+                if (item.IsActive)
                 {
                     Control[] controls = tlPanelQA.Controls.Find(string.Format("ucYNC{0}_{1}", item.QuestionGroup_ID, item.Question_ID), true);
                     if (controls.Length == 0)

@@ -10,6 +10,7 @@ using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto;
 using OBTEDEX.Tags.Acord.Rolodex;
 using USD.Common;
+using USD.Resources.Data;
 
 namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 {
@@ -346,14 +347,15 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 				// supplies the AIP value shown next to it.
 				this.fNTAIP1.Text = ((NYAIPTerritory)fNTTerritory1.SelectedItem).AIP;
 			};
-			fNTTerritory1.GetColumnData += delegate(object o, USD.Controls.DropDownBase.GetColumnDataEventArgs eArg)
+			fNTTerritory1.GetColumnData += delegate(object o, int ColumnIndex, USD.Controls.DropDownBoxColumn Column, int RowIndex, out string Data)
 			{
 				// Only column 0 is given text, the territory name; other columns keep whatever the
 				// control shows by default.
-				if (eArg.ColumnIndex == 0)
+				Data = "";
+				if (ColumnIndex == 0)
 				{
-					NYAIPTerritory territory = (NYAIPTerritory)eArg.Item;
-					eArg.Text = territory.Territory;
+					NYAIPTerritory territory = (NYAIPTerritory)((USD.Controls.DropDownBox)o).Items[RowIndex];
+					Data = territory.Territory;
 				}
 			};
 			fNTTerritory2.ValueAccepted += (sender, e) =>
@@ -362,12 +364,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 				if (fNTTerritory2.SelectedItem == null) return;
 				this.fNTAIP2.Text = ((NYAIPTerritory)fNTTerritory2.SelectedItem).AIP;
 			};
-			fNTTerritory2.GetColumnData += delegate(object o, USD.Controls.DropDownBase.GetColumnDataEventArgs eArg)
+			fNTTerritory2.GetColumnData += delegate(object o, int ColumnIndex, USD.Controls.DropDownBoxColumn Column, int RowIndex, out string Data)
 			{
-				if (eArg.ColumnIndex == 0)
+				Data = "";
+				if (ColumnIndex == 0)
 				{
-					NYAIPTerritory territory = (NYAIPTerritory)eArg.Item;
-					eArg.Text = territory.Territory;
+					NYAIPTerritory territory = (NYAIPTerritory)((USD.Controls.DropDownBox)o).Items[RowIndex];
+					Data = territory.Territory;
 				}
 			};
 			fNTTerritory3.ValueAccepted += (sender, e) =>
@@ -376,12 +379,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 				if (fNTTerritory3.SelectedItem == null) return;
 				this.fNTAIP3.Text = ((NYAIPTerritory)fNTTerritory3.SelectedItem).AIP;
 			};
-			fNTTerritory3.GetColumnData += delegate(object o, USD.Controls.DropDownBase.GetColumnDataEventArgs eArg)
+			fNTTerritory3.GetColumnData += delegate(object o, int ColumnIndex, USD.Controls.DropDownBoxColumn Column, int RowIndex, out string Data)
 			{
-				if (eArg.ColumnIndex == 0)
+				Data = "";
+				if (ColumnIndex == 0)
 				{
-					NYAIPTerritory territory = (NYAIPTerritory)eArg.Item;
-					eArg.Text = territory.Territory;
+					NYAIPTerritory territory = (NYAIPTerritory)((USD.Controls.DropDownBox)o).Items[RowIndex];
+					Data = territory.Territory;
 				}
 			};
 

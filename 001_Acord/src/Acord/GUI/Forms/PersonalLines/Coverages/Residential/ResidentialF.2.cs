@@ -490,5 +490,40 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // siding value.
             SHIYearEIFSInstalled();
         }
+
+        #region USD.Acord Forms
+        private List<string> GenerateAcord89()
+        {
+            return GenerateResidentialAcord("89");
+        }
+
+        private List<string> GenerateAcord80()
+        {
+            return GenerateResidentialAcord("80");
+        }
+
+        /// <summary>
+        /// Copies the residential collection into the static CurrentResidence, which PDF generation
+        /// reads, with TagIndex on the residence shown. With no residential records, no form is
+        /// produced and an empty list is returned.
+        /// </summary>
+        private List<string> GenerateResidentialAcord(string acordShortName)
+        {
+            var RI = Program.App.PersonalLines.PolicyCollection.ResidentialItem;
+            if (RI.Record.Count == 0)
+                return new List<string>();
+
+            OBTEDEX.Tags.TagUtils.Assign(OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.ArrayTag, RI);
+            OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.PolicyNumber = RI.PolicyNumber.Value;
+            OBTEDEX.Tags.TagUtils.Assign(OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.Carrier, RI.Carrier);
+            OBTEDEX.Tags.TagUtils.Assign(OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.EffectiveDate, RI.EffectiveDate);
+            OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.EffectiveDate.Null = RI.EffectiveDate.Null;
+            OBTEDEX.Tags.TagUtils.Assign(OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.ExpirationDate, RI.ExpirationDate);
+            OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.ExpirationDate.Null = RI.ExpirationDate.Null;
+            var shown = RI.GetRecord(iItem_ID);
+            OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential.Residential.CurrentResidence.TagIndex = shown != null ? RI.Record.IndexOf(shown) : 0;
+            return Acord.PDF.PDFClass.GenerateAcord(acordShortName);
+        }
+        #endregion
     }
 }
