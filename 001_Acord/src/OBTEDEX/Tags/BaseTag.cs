@@ -34,6 +34,29 @@ namespace OBTEDEX.Tags
 			BaseTag t = tag as BaseTag;
 			return t == null || t.IsEmptyCore();
 		}
+
+		/// <summary>
+		/// A required tag that is empty is wrong; the tags below a complex or array tag are checked
+		/// by their own metadata. Each wrong tag adds an error; the result (and valid) is true when
+		/// none was found.
+		/// </summary>
+		public virtual bool Validate(ITag tag, List<TagError> errors, out bool valid)
+		{
+			valid = true;
+			if (Required && IsEmpty(tag))
+			{
+				errors.Add(new TagError(tag, (Description.Length > 0 ? Description : "A value") + " is required."));
+				valid = false;
+			}
+			foreach (TagSnapshotEntry child in TagUtils.GetSnapshot(tag, false))
+			{
+				bool childValid;
+				if (child.Instance != null && child.Instance.MetaInfo != null
+					&& !child.Instance.MetaInfo.Validate(child.Instance, errors, out childValid))
+					valid = false;
+			}
+			return valid;
+		}
 	}
 
 	/// <summary>

@@ -17,6 +17,8 @@ namespace OBTEDEX.Tags
 		Type GetTagType();
 		string Description { get; set; }
 		bool IsEmpty(ITag tag);
+		bool Required { get; }
+		bool Validate(ITag tag, List<TagError> errors, out bool valid);
 	}
 
 	/// <summary>
