@@ -364,6 +364,26 @@ namespace OBTEDEX.Tags
 			return Functional.Filter(x => !x.IsEmpty(), this);
 		}
 
+		/// <summary>
+		/// The driver's points as of the date: one for each entry that names a violation and whose
+		/// date (the conviction date when it has none) falls in the three years up to the date.
+		/// Nothing in the program gives a scale by category, so each entry counts one.
+		/// </summary>
+		public int Points(DateTime date)
+		{
+			int points = 0;
+			foreach (AutoViolationTag v in GetPackedItems())
+			{
+				DateTimeTag when = !v.Date.Null ? v.Date : v.ConvictionDate;
+				if (when.Null)
+					continue;
+				DateTime d = when.Value;
+				if (d <= date && OBTEDEX.Common.DateTimeUtils.YearsSpan(date, d) < 3)
+					points++;
+			}
+			return points;
+		}
+
 		public new class Meta : ArrayTag<AutoViolationTag, AutoViolationTag.Meta>.Meta
 		{
 			public Meta()
