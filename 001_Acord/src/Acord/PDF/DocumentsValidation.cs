@@ -107,7 +107,7 @@ namespace Acord.PDF
 			public static ValidationResult ValidateAcord126(App application)
 			{
 				// Prompts only when at least one location record has an empty classification item.
-				if(!OBTEDEX.Tags.Functional.Some<Insured.LocationInfo.LocationInfoRecord>(x => x.ClassificationInfoItem.IsEmpty(), application.Insured.Location.Record))
+				if(!OBTEDEX.Tags.Functional.Some<OBTEDEX.Tags.Acord.Insured.LocationInfo.LocationInfoRecord>(x => x.ClassificationInfoItem.IsEmpty(), application.Insured.Location.Record))
 				{
 					return ValidationResult.CreateEmptyResult();
 				}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using Acord.GUI.Forms;
+using CertificateHelpers = Acord.GUI.Forms.CertificateHelpers;
 using Acord.CustomClass;
 using Pdf;
 using USD.Collections;

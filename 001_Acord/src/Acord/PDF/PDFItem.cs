@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Acord.GUI.Forms;
+using CertificateHelpers = Acord.GUI.Forms.CertificateHelpers;
 using USD.Collections;
 using OBTEDEX.Tags.Acord.GeneralQuestions;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage;

@@ -258,7 +258,7 @@ namespace Acord.PDF
 
 		public static PDFRules Rules8045()
 		{
-			PersonalLines pl = Program.App.PersonalLines;
+			OBTEDEX.Tags.Acord.PersonalLines.PersonalLines pl = Program.App.PersonalLines;
 			int apc = 0;
 
 			// The form code passed here chooses which personal-lines form the check applies to,
@@ -274,7 +274,7 @@ namespace Acord.PDF
 
 		public static PDFRules Rules8845()
 		{
-			PersonalLines pl = Program.App.PersonalLines;
+			OBTEDEX.Tags.Acord.PersonalLines.PersonalLines pl = Program.App.PersonalLines;
 			int apc = 0;
 
 			if (pl.IsAcord45("88"))

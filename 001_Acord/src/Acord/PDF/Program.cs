@@ -228,7 +228,7 @@ namespace Acord.PDF
 		/// </summary>
 		PDFItem FindPDF(string acshort)
 		{
-			var t = USD.Common.Functional.Find(x => (x.ShortName == acshort), PDFS);
+			var t = OBTEDEX.Tags.Functional.Find(x => (x.ShortName == acshort), PDFS);
 			
 			if (t != null) return t;
 
@@ -283,7 +283,7 @@ namespace Acord.PDF
 				retVal.Add(file);
 
 				foreach (var attached in Program.PDF.GetAttachedAcords(acord) )
-					retVal.AddRange(USD.Common.Functional.Filter(x => (!string.IsNullOrEmpty(x)), GenerateAcord(attached )) );
+					retVal.AddRange(OBTEDEX.Tags.Functional.Filter(x => (!string.IsNullOrEmpty(x)), GenerateAcord(attached )) );
 			}
 			else
 			{

@@ -47,6 +47,12 @@ namespace OBTEDEX.Tags
 			return sb.ToString();
 		}
 
+		/// <summary>Joins the parts that are not empty with the separator.</summary>
+		public static string Join(string separator, IEnumerable<string> parts)
+		{
+			return Join(separator, new List<string>(parts).ToArray());
+		}
+
 		/// <summary>The text repeated count times.</summary>
 		public static string Repeat(string text, uint count)
 		{
