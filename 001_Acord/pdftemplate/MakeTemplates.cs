@@ -634,6 +634,14 @@ class Extractor
                 // lines past a numbered field's last number, and the overflow lines, go to the additional-lines page
                 var helper = helperOf.TryGetValue(form, out var h) ? h : new();
                 k = k.Where(x => !x.StartsWith("AdditionalLine_") && !helper.Any(t => Overflows(x, t.Key, t.Last))).ToList();
+                // and the lines up to the last number stay on the form
+                foreach (var (key, last) in helper)
+                {
+                    int at = k.FindLastIndex(x => x.StartsWith(key) && x.Length > key.Length && x.Substring(key.Length).All(char.IsDigit));
+                    if (at < 0) continue;
+                    foreach (var n in Enumerable.Range(0, last + 1).Select(i => key + i).Where(x => !k.Contains(x)).Reverse())
+                        k.Insert(at + 1, n);
+                }
             }
             var name = BaseName(form);
             if (name == null) { Console.Error.WriteLine("no template name: " + form); continue; }
