@@ -65,6 +65,13 @@ namespace OBTEDEX.Tags
 	}
 
 	/// <summary>
+	/// A tag that holds a tree of tags of one kind (see TreeTag).
+	/// </summary>
+	public interface ITreeTag : ITag
+	{
+	}
+
+	/// <summary>
 	/// A tag that holds a list of tags of one kind.
 	/// </summary>
 	public interface IArrayTag : ITag, ITagCollection
