@@ -126,11 +126,11 @@ namespace Acord.GUI
                 m_AttachmentList.Add(path);
         }
 
-        private void SetSendEMailParams(EMail.SendEMail SendEMail)
+        private void SetSendEMailParams(Acord.EMail.SendEMail SendEMail)
         {
             // Clearing first keeps exactly one mail item, even when Send is repeated.
             SendEMail.EMailParams.Clear();
-            EMail.SendEMail.EMailItem item = SendEMail.EMailParams.AddEMailItem();
+            Acord.EMail.SendEMail.EMailItem item = SendEMail.EMailParams.AddEMailItem();
             item.FromAddress.Value = m_FromAddress;
             item.FromName.Value = m_FromName;
             item.ToAddress.Value = m_ToAddress;
@@ -150,10 +150,10 @@ namespace Acord.GUI
             // BugLetter must be set before SaveEMailParams runs, because that method reads its
             // LetterMessage as the mail body.
             BugLetter = TechnicalSupport.AddBugReport(Exception, TB_UserDescription.Text.Trim());
-            EMail.SendEMail SendEMail;
+            Acord.EMail.SendEMail SendEMail;
             try
             {
-                SendEMail = EMail.SendEMail.Create();
+                SendEMail = Acord.EMail.SendEMail.Create();
             }
             catch
             {
@@ -165,7 +165,7 @@ namespace Acord.GUI
             // attachment list without the support package.
             SaveEMailParams();
             SetSendEMailParams(SendEMail);
-            SendEMail.SendMethodType = EMail.SendEMail.SendMethod.FILES;
+            SendEMail.SendMethodType = Acord.EMail.SendEMail.SendMethod.FILES;
             string ret = (string) USD.Controls.Progress.Execute(this, "",
                                                                 delegate(USD.Controls.IProgressWindow progress)
                                                                 {

@@ -18,7 +18,7 @@ using Acord.ExtensionMethods;
 using Acord.PDF;
 using Acord.Rolodex;
 
-using myF = Acord.GlobalFunctions;
+using myF = Acord.myF;
 
 #endregion
 

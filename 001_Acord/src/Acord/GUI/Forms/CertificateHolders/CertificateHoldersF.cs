@@ -405,7 +405,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             cb.Items.Clear();
             // The Select placeholder is added first, so it sits at index 0 ahead of the waiver
             // choices.
-            cb.Items.Add(Acord.CustomClass.myF.SelectString);
+            cb.Items.Add(Acord.myF.SelectString);
             foreach (string item in Program.App.CertificateHolders.GeneralLiabityCoverage.WaiverSubrogation.Items)
             {
                 cb.Items.Add(item);
@@ -417,7 +417,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             fExcessLiabPolicyType.Items.Clear();
             // The Select placeholder is added first, so it sits at index 0 ahead of the policy
             // types.
-            fExcessLiabPolicyType.Items.Add(Acord.CustomClass.myF.SelectString);
+            fExcessLiabPolicyType.Items.Add(Acord.myF.SelectString);
             foreach (string item in Program.App.CertificateHolders.ExcessUmbrellaLiabityCoverage.PolicyType.Items)
             {
                 fExcessLiabPolicyType.Items.Add(item);

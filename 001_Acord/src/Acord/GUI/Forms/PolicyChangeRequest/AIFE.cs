@@ -13,6 +13,7 @@ using static OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeReques
 
 namespace Acord.GUI.Forms.PolicyChangeRequest
 {
+    using AdditionalInterest = OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.AISnapshot.AdditionalInterest;
     public partial class AIFE : Form
     {
         public int CRUDValue = 0;

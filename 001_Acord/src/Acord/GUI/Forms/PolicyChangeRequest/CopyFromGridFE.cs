@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Acord.ExtensionMethods;
 
 using OBTEDEX.Tags;
+using static OBTEDEX.Tags.Functional;
 using OBTEDEX.Tags.Acord.Coverages;
 using OBTEDEX.Tags.Acord.Coverages.CommercialAuto;
 using OBTEDEX.Tags.Acord.Insured;
