@@ -152,6 +152,8 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 				[NullByDefault]
 				public StringTag answertext;
 				public IntegerTag allYES;
+				/// <summary>When the answer was given.</summary>
+				public DateTimeTag actualdate;
 
 				public new class Meta : ComplexTag<GeneralAnswersRecord, GeneralAnswersRecord.Meta>.Meta
 				{
@@ -159,6 +161,7 @@ namespace OBTEDEX.Tags.Acord.GeneralQuestions
 					public IntegerTag.Meta grouptype_id = new IntegerTag.Meta();
 					public StringTag.Meta answertext = new StringTag.Meta();
 					public IntegerTag.Meta allYES = new IntegerTag.Meta();
+					public DateTimeTag.Meta actualdate = new DateTimeTag.Meta(DateTimeTag.Meta.Formats.DateTime);
 				}
 			}
 
