@@ -9,7 +9,8 @@ using OBTEDEX.Tags.Acord.BaseItems;
 using OBTEDEX.Tags.Acord.Coverages.Contractors;
 using OBTEDEX.Tags.Acord.Coverages.GeneralLiability;
 using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
-using OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.GeneralAnswers;
+using static OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.GeneralAnswers;
+using OBTEDEX.Tags.RTQ;
 using OBTEDEX.Tags.Acord.Insured;
 
 namespace Acord.ImportExport.RTQ
@@ -122,11 +123,11 @@ namespace Acord.ImportExport.RTQ
             #region dates
             if (!RTQApp.AppData.EffectiveDate.IsEmpty())
             {
-                tPpd.PolicyInfo.EffectiveDate.Value = RTQApp.AppData.EffectiveDate.Value;
+                tPpd.PolicyInfo.EffectiveDate_1.Value = RTQApp.AppData.EffectiveDate.Value;
                 // The expiration date is always one year after the effective date. For example,
                 // 2/29/2024 becomes 2/28/2025 through AddYears. UpdatePolicyDates runs after both
                 // values are set so it sees the pair together.
-                tPpd.PolicyInfo.ExpirationDate.Value = RTQApp.AppData.EffectiveDate.Value.Value.AddYears(1);
+                tPpd.PolicyInfo.ExpirationDate_1.Value = RTQApp.AppData.EffectiveDate.Value.Value.AddYears(1);
                 tPpd.UpdatePolicyDates();
             }
             #endregion
@@ -138,7 +139,7 @@ namespace Acord.ImportExport.RTQ
                 else tAc.Company.Value = tRtq.Company.Value;
                 // The client type follows the same Person.Null test as the name branch above, so
                 // name and type stay consistent.
-                tAc.ClientType.EnumKey = tRtq.Person.Null ? "Company" : "Personal";
+                tAc.ClientType_1.EnumKey = tRtq.Person.Null ? "Company" : "Personal";
                 #endregion
                 #region Insured Contacts
                 Insured.ContactInfo.Inspection tIc = tAc.InsuredContactInfo.InspectionContact;
@@ -222,9 +223,9 @@ namespace Acord.ImportExport.RTQ
                 RatingInfoTag t = tRTQc.RatingInfo;
                 // Zero or negative counts leave the existing owner and employee values in place
                 // instead of overwriting them with zero.
-                if (t.NumberOwners.Value > 0) tBa.Owners.Value = t.NumberOwners.Value;
-                if (t.NumberFTEmployees.Value > 0) tBa.FTEmpl.Value = t.NumberFTEmployees.Value;
-                if (t.NumberPTEmployees.Value > 0) tBa.PTEmpl.Value = t.NumberPTEmployees.Value;
+                if (t.NumberOwners.Value > 0) tBa.Owners_1.Value = t.NumberOwners.Value;
+                if (t.NumberFTEmployees.Value > 0) tBa.FTEmpl_1.Value = t.NumberFTEmployees.Value;
+                if (t.NumberPTEmployees.Value > 0) tBa.PTEmpl_1.Value = t.NumberPTEmployees.Value;
 
                 tBa.AddressInfoItem.GetMainLocationRecord().BuildingInterest.EnumKey = t.Building.BuildingInterest.EnumKey;
                 #endregion
@@ -280,7 +281,7 @@ namespace Acord.ImportExport.RTQ
                     // The row name is the question text looked up by the classification's question
                     // ID, not a name stored in the record.
                     tcir.Name.Value = tRTQc.Trades.Classifications.GetQuestionText(tCl.Question_ID.Value);
-                    tcir.GrPayroll.Value = tCl.GrossPayroll.Value;
+                    tcir.GrPayroll_1.Value = tCl.GrossPayroll.Value;
                 }
 
                 #endregion
@@ -288,8 +289,8 @@ namespace Acord.ImportExport.RTQ
                 OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental tCons = AcordApp.Contractors.Supplemental;
                 SupplementalTag tRtqc = tRTQc.Supplemental;
 
-                tCons.FinancialItem.GrossSales.Value = tRTQc.RatingInfo.GrossSales.Value;
-                tCons.FinancialItem.CostSubContractors.Value = tRTQc.RatingInfo.SubContractorCost.Value;
+                tCons.FinancialItem.GrossSales_1.Value = tRTQc.RatingInfo.GrossSales.Value;
+                tCons.FinancialItem.CostSubContractors_1.Value = tRTQc.RatingInfo.SubContractorCost.Value;
                 tCons.FinancialItem.NumberOwners.Value = tRTQc.RatingInfo.NumberOwners.Value;
                 // Employee count is full-time plus part-time. For example, 4 full-time and 3
                 // part-time give 7.
@@ -306,7 +307,7 @@ namespace Acord.ImportExport.RTQ
                 foreach (SupplementalTag.InformationTag.LastProjectsTag.LastProjectTag tLastProject in tRtqc.Information.LastInsuredProjects.Record)
                 {
                     OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Information.LastProject.LastProjectRecord tlpr = tCons.InfoItem.LastInsuredProjects.AddRecord();
-                    tlpr.CostJob.Value = tLastProject.CostJob.Value;
+                    tlpr.CostJob_1.Value = tLastProject.CostJob.Value;
                     tlpr.DescriptionItem.Value = tLastProject.DescriptionItem.Value;
                     tlpr.Location.Value = tLastProject.Location.Value;
                     if (!tLastProject.StartDate.IsEmpty())
@@ -331,7 +332,7 @@ namespace Acord.ImportExport.RTQ
                 tCons.ConstructionWorkItem.SectionBItem.Resedential.Value = tRtqc.ConstructionWork.SectionB.Residential.Value;
                 tCons.ConstructionWorkItem.SectionCItem.InsideBuilding.Value = tRtqc.ConstructionWork.SectionC.InsideBuilding.Value;
                 tCons.ConstructionWorkItem.SectionCItem.OutsideBuilding.Value = tRtqc.ConstructionWork.SectionC.OutsideBuilding.Value;
-                tCons.SubContractorsItem.SubContractors.EnumKey = tRtqc.SubContractors.SubContractors.EnumKey;
+                tCons.SubContractorsItem.SubContractors_1.EnumKey = tRtqc.SubContractors.SubContractors.EnumKey;
                 tCons.SubContractorsItem.CertificatesInsurance.EnumKey = tRtqc.SubContractors.CertificatesInsurance.EnumKey;
                 tCons.SubContractorsItem.ContractInsuredSubContractors.EnumKey = tRtqc.SubContractors.ContractInsuredSubContractors.EnumKey;
                 tCons.SubContractorsItem.ContractProtectInsured.EnumKey = tRtqc.SubContractors.ContractProtectInsured.EnumKey;
@@ -351,16 +352,16 @@ namespace Acord.ImportExport.RTQ
                     tgar.allYES.Value = 0;
                     AcordApp.GeneralQA.Answers.SetAnswers(tgar, OBTEDEX.Tags.Acord.GeneralQuestions.GeneralQA.QuestionGroupType.Contractors);
                 }
-                tCons.EquipmentItem.ScaffoldingItem.Scaffolding.EnumKey = tRtqc.Scaffolding.Scaffolding.EnumKey;
-                tCons.EquipmentItem.ScaffoldingItem.ScaffoldingType.EnumKey = tRtqc.Scaffolding.ScaffoldingType.EnumKey;
-                tCons.EquipmentItem.ScaffoldingItem.ScaffoldingJobSite.EnumKey = tRtqc.Scaffolding.ScaffoldingJobSite.EnumKey;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.MaxHeightWorked.Value = tRtqc.Scaffolding.UsedEquipment.MaxHeightWorked.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.IsAerialLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsAerialLifts.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.IsArticulatingBoomLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsArticulatingBoomLifts.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.IsCherryPickers.Value = tRtqc.Scaffolding.UsedEquipment.IsCherryPickers.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.IsCranes.Value = tRtqc.Scaffolding.UsedEquipment.IsCranes.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.IsScissorLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsScissorLifts.Value;
-                tCons.EquipmentItem.ScaffoldingItem.UsedEquipment.MaxHeightWorked.Value = tRtqc.Scaffolding.UsedEquipment.MaxHeightWorked.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.Scaffolding.EnumKey = tRtqc.Scaffolding.Scaffolding.EnumKey;
+                tCons.EquipmentItem.ScaffoldingItem_1.ScaffoldingType.EnumKey = tRtqc.Scaffolding.ScaffoldingType.EnumKey;
+                tCons.EquipmentItem.ScaffoldingItem_1.ScaffoldingJobSite.EnumKey = tRtqc.Scaffolding.ScaffoldingJobSite.EnumKey;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.MaxHeightWorked.Value = tRtqc.Scaffolding.UsedEquipment.MaxHeightWorked.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.IsAerialLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsAerialLifts.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.IsArticulatingBoomLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsArticulatingBoomLifts.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.IsCherryPickers.Value = tRtqc.Scaffolding.UsedEquipment.IsCherryPickers.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.IsCranes.Value = tRtqc.Scaffolding.UsedEquipment.IsCranes.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.IsScissorLifts.Value = tRtqc.Scaffolding.UsedEquipment.IsScissorLifts.Value;
+                tCons.EquipmentItem.ScaffoldingItem_1.UsedEquipment.MaxHeightWorked.Value = tRtqc.Scaffolding.UsedEquipment.MaxHeightWorked.Value;
                 // Each general question below produces an answer only when the source is not
                 // empty. "Yes" maps to "1" and any other key maps to "0". The group type ID and
                 // the QuestionGroupType passed to SetAnswers go together: 1 with ClientInformation
