@@ -207,6 +207,11 @@ namespace OBTEDEX.Tags
 			set { SetValue(Copy(value)); }
 		}
 
+		public static implicit operator DateTimeClass(DateTimeTag tag)
+		{
+			return tag == null ? null : tag.Value;
+		}
+
 		protected override DateTimeClass DefaultTagValue
 		{
 			get { return Copy(base.DefaultTagValue); }
