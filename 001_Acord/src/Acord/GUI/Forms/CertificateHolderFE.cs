@@ -145,8 +145,8 @@ namespace Acord.GUI.Forms {
 
 		#region COPY FROM METHODS ---------------------------------
 		private void CopyFrom() {
-			// Cincinnati certificates copy from their own additional-interest document type.
-			AdditionalInterestRecord.Document AddInterestDocType = (CertificateType == CertificateTypeEnum.Cincinnati) ? AdditionalInterestRecord.Document.CINC_ADD_INTEREST : AdditionalInterestRecord.Document.CERTIFICATE_ADD_INTEREST;
+			// The list leaves out the holders' own document; Cincinnati certificates have none here.
+			AdditionalInterestRecord.Document AddInterestDocType = (CertificateType == CertificateTypeEnum.Cincinnati) ? AdditionalInterestRecord.Document.None : AdditionalInterestRecord.Document.CertificateHolders;
 			CopyAdditionalInterestF f = new CopyAdditionalInterestF(AddInterestDocType);
 			f.ShowDialog();
 			if (f.Success && f.SelectedRecord != null) this.UpdateFromAdditionalInterest(f.SelectedRecord);

@@ -23,6 +23,7 @@ using OBTEDEX.Tags.Acord.PersonalLines;
 using OBTEDEX.Tags.Acord.PersonalLines.Tags;
 using OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.Evidence;
 using static OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PCAdditionalInterests;
+using LocationTag = OBTEDEX.Tags.Acord.Coverages.CertificateProperty.LocationTag;
 
 namespace Acord.GUI.Forms
 {
@@ -205,7 +206,7 @@ namespace Acord.GUI.Forms
         /// </summary>
         private void CreatePropertyCoverageRecords()
         {
-            foreach (PropertyCoverage item in Program.App.PolicyCollection.PropertyCoverageCollection._PropertyCoverage)
+            foreach (OBTEDEX.Tags.Acord.Coverages.PropertyCoverage.PropertyCoverage item in Program.App.PolicyCollection.PropertyCoverageCollection._PropertyCoverage)
             {
                 int _ID = item.Item_ID.Value;
 

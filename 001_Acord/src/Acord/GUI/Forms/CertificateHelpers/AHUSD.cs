@@ -5,11 +5,11 @@ using Acord.ExtensionMethods.Convert;
 using CertHolders = OBTEDEX.Tags.Acord.Coverages.CertificateHolders.CertHolders;
 using CertHoldersRecord = OBTEDEX.Tags.Acord.Coverages.CertificateHolders.CertHolders.CertHoldersRecord;
 using AdditionalInterests = OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder.AdditionalInterests;
-using AdditionalInterestRecord = OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder.AdditionalInterests.AdditionalInterestRecord;
 
 
 namespace Acord.GUI.Forms.CertificateHelpers
 {
+    using AdditionalInterestRecord = OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder.AdditionalInterests.AdditionalInterestRecord;
     /// <summary>
     /// Form-neutral holder used by the editing screens and converted to and from the three stored
     /// record types below. IssueDate set to DateTime.MinValue means the holder has no issue date.

@@ -62,8 +62,8 @@ namespace Acord.GUI.Forms.CertificateHelpers
                 Dictionary<string, string> certPdfValues = CertificateHolderID == -1 ?
                     OBTEDEX.Tags.Acord.Coverages.Binder.CurrentBinder.Binder.GetPDFValues() : OBTEDEX.Tags.Acord.Coverages.Binder.CurrentBinder.Binder.GetTotalPDFValues(CertificateHolderID);
 
-                if (Acord.Rolodex.ProducerSign.IsProducerSignAllowed() &&
-                    Rolodex.ProducerSign.IsProducerSignInDocument(Helpers.GetACShort(CertificateType)))
+                if (ProducerSign.IsProducerSignAllowed() &&
+                    ProducerSign.IsProducerSignInDocument(Helpers.GetACShort(CertificateType)))
                 {
                     foreach (var producerSignPdf in Program.App.AppAgency.GetProducerSignPDFValues())
                     {

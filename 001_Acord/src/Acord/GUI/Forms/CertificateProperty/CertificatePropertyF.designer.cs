@@ -47,7 +47,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			carriersDict.Add("D", fCarrierD);
 			carriersDict.Add("E", fCarrierE);
 			carriersDict.Add("F", fCarrierF);
-			var filledCarriers = USD.Common.Functional.Filter<System.Collections.Generic.KeyValuePair<string, CarrierComboBox>>(x => x.Value.Text != "", carriersDict);
+			var filledCarriers = OBTEDEX.Tags.Functional.Filter<System.Collections.Generic.KeyValuePair<string, CarrierComboBox>>(x => x.Value.Text != "", carriersDict);
 			foreach (System.Collections.Generic.KeyValuePair<string, CarrierComboBox> insurerKvp in filledCarriers)
 			{
 				dict.Add(insurerKvp.Key, insurerKvp.Value.Text);

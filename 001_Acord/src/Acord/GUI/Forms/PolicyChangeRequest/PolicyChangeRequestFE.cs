@@ -13,11 +13,11 @@ using Acord.PDF;
 using Acord.GUI.SmallForms;
 using Acord.Rolodex;
 
-using Coverages = OBTEDEX.Tags.Acord.Coverages;
 using PolicyInfo = OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests;
 
 namespace Acord.GUI.Forms.PolicyChangeRequest
 {
+    using Coverages = OBTEDEX.Tags.Acord.Coverages;
     public partial class PolicyChangeRequestFE : System.Windows.Forms.Form
     {
         public OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request RequestResult { get; private set; }
