@@ -60,6 +60,16 @@ namespace Acord.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8787/USPS/ZipLookup.asmx")]
+        public string USD_Services_USPS_Old {
+            get {
+                return ((string)(this["USD_Services_USPS_Old"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8786/programs/desktopacordsetup.exe")]
         public string UpdateURL {
             get {
