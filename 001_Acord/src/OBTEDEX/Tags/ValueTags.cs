@@ -207,6 +207,11 @@ namespace OBTEDEX.Tags
 			set { SetValue(Copy(value)); }
 		}
 
+		public static implicit operator DateTimeClass(DateTimeTag tag)
+		{
+			return tag == null ? null : tag.Value;
+		}
+
 		protected override DateTimeClass DefaultTagValue
 		{
 			get { return Copy(base.DefaultTagValue); }
@@ -241,11 +246,6 @@ namespace OBTEDEX.Tags
 				return "";
 			Meta meta = MetaInfo;
 			return m_Value.Value.ToString(meta != null ? meta.DisplayFormat : "MM/dd/yyyy", CultureInfo.InvariantCulture);
-		}
-
-		public static implicit operator DateTimeClass(DateTimeTag tag)
-		{
-			return tag.Value;
 		}
 
 		public new class Meta : BaseValueTag<DateTimeTag, DateTimeClass, DateTimeTag.Meta>.Meta
