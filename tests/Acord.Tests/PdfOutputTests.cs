@@ -18,6 +18,7 @@ namespace Acord.Tests
             // and the fonts are beside the tests.
             typeof(Program).GetField("_applicationDirectory", BindingFlags.Static | BindingFlags.NonPublic)
                 .SetValue(null, AppDomain.CurrentDomain.BaseDirectory);
+            Program.ResourcesContainer = new Resources();
             Program.AppConfig = TagFactory<AppConfig>.Create(new AppConfig.Meta());
             Program.PDF = new PDFClass();
             Program.GlobalSettings = new GlobalSettings();

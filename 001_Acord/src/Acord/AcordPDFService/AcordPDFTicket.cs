@@ -768,7 +768,7 @@ namespace Acord.AcordPDFService
             // The name is normalized again here, so callers may pass either raw or multistate
             // names. Keys in the collection must be in normalized form.
             acshort = Acord.PDF.PDFClass.GetAcordMultistateName(acshort);
-            var res = USD.Common.Functional.Find(x => x.Key == acshort, PDFServiceAcordDocCollection());
+            var res = OBTEDEX.Tags.Functional.Find(x => x.Key == acshort, PDFServiceAcordDocCollection());
 
             // An unsupported name is reported to the user but still returned. Callers must check
             // for None.
@@ -779,7 +779,7 @@ namespace Acord.AcordPDFService
 
         static string PDFServiceConvertAcordDoc(AcordDoc acorddoc)
         {
-            var res = USD.Common.Functional.Find(x => x.Value == acorddoc, PDFServiceAcordDocCollection());
+            var res = OBTEDEX.Tags.Functional.Find(x => x.Value == acorddoc, PDFServiceAcordDocCollection());
 
             // Reverse lookup for names of output items. An empty key means the service returned a
             // document with no entry in the collection.

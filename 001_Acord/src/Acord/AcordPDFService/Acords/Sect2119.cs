@@ -13,7 +13,7 @@ namespace Acord.AcordPDFService.Acords
             List<GenerateData> genList = new List<GenerateData>();
 
 	        //retrieve the collection tag from the application model
-	        OBTEDEX.Tags.Acord.Letters.Sect2119 s2119Tag = Program.App.Letters.Sect2119Item;
+	        OBTEDEX.Tags.Acord.Letters.Letters.Sect2119 s2119Tag = Program.App.Letters.Sect2119Item;
 
             //use concatentation helper
             var calValues =
