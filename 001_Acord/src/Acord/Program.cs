@@ -141,7 +141,8 @@ namespace Acord
 
             ResourcesContainer = new Resources();
 
-            typeof(Form).GetField("defaultIcon", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, ResourcesContainer.GetApplicationIcon(16));
+            // Mono names the field default_icon.
+            (typeof(Form).GetField("defaultIcon", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic) ?? typeof(Form).GetField("default_icon", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)).SetValue(null, ResourcesContainer.GetApplicationIcon(16));
 
             var isCytenix = CytenixGroup.IsCytenixRater(args);
             var isTORLANOR       = TORLANOR.IsTORLANORAllinone(args);
