@@ -91,6 +91,8 @@ namespace Acord.GUI.Forms
             DDL_CI_SICCodeCategory.SelectedIndexChanged -= DDL_CI_SICCodeCategory_SelectedIndexChanged;
             myF.FillSICCodeCategoryDropDown(DDL_CI_SICCodeCategory);
             DDL_CI_SICCodeCategory.SelectedIndexChanged += DDL_CI_SICCodeCategory_SelectedIndexChanged;
+            // The code list gets its placeholder row for the selected category, as the handler fills it.
+            DDL_CI_SICCodeCategory_SelectedIndexChanged(DDL_CI_SICCodeCategory, EventArgs.Empty);
 
             QAItem = new QA(GeneralQA.QuestionGroupType.ClientInformation, tlPanelGeneralQA, TBQAALLYES);
             QAItem.SetQAText();
