@@ -85,6 +85,9 @@ namespace Acord.GUI.Forms
 
             fCarrier.Fill();
             FillCombos();
+            // FillCombos leaves out the location's year built and stories lists, which ShowValues selects in.
+            myF.FillYearDropDown(DDL_CI_YearBuilt);
+            myF.FillNumberOfStoriesDropDown(DDL_CI_NumberOfStories);
             FillLawState();
             // The category list is bound with its handler detached: while the data source is
             // replaced the list has no selected value to fill the code list from.
