@@ -239,7 +239,7 @@ namespace Acord.GUI.Forms
             // Order matters here. The category must be selected before the code list is filled for
             // it. The code can only be selected after the fill, otherwise its value isn't in the
             // list yet.
-            DDL_CI_SICCodeCategory.SelectedValue = ins.SICCodeCategory_ID;
+            DDL_CI_SICCodeCategory.SelectedValue = ins.SICCodeCategory_ID.Value;
             // The third argument enables the fill only when a real category, not "0", is selected.
             myF.FillSICCodeDropDown(DDL_CI_SICCode, DDL_CI_SICCodeCategory.SelectedValue.ToString().ToIntEx(), DDL_CI_SICCodeCategory.SelectedValue.ToString() != "0");
             DDL_CI_SICCode.SelectedValue = ins.SICCode_ID.Value;
