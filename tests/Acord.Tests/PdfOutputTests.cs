@@ -12,7 +12,7 @@ namespace Acord.Tests
     // pdftemplate.pk, written by Pdf.Generator.
     public class PdfOutputTests
     {
-        /// <summary>What Program.Main sets up for the PDF output, in its order (the tests' folder is the program's: TestHostFolders).</summary>
+        /// <summary>What Program.Main sets up for the PDF output, in its order (the tests' folder is the program's: TestHost).</summary>
         static void Start()
         {
             Program.ResourcesContainer = new Resources();

@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
+using Xunit;
+
+// The tests that set up the program's objects or run Program.Main share the program's statics: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace System.Runtime.CompilerServices
 {
@@ -13,7 +17,7 @@ namespace System.Runtime.CompilerServices
 
 namespace Acord.Tests
 {
-    static class TestHostFolders
+    static class TestHost
     {
         /// <summary>
         /// The program's folders for the tests, set before any test runs (myPath keeps the paths it makes from
