@@ -85,12 +85,17 @@ namespace Acord.GUI.Forms
 
             fCarrier.Fill();
             FillCombos();
+            // FillCombos leaves out the location's year built and stories lists, which ShowValues selects in.
+            myF.FillYearDropDown(DDL_CI_YearBuilt);
+            myF.FillNumberOfStoriesDropDown(DDL_CI_NumberOfStories);
             FillLawState();
             // The category list is bound with its handler detached: while the data source is
             // replaced the list has no selected value to fill the code list from.
             DDL_CI_SICCodeCategory.SelectedIndexChanged -= DDL_CI_SICCodeCategory_SelectedIndexChanged;
             myF.FillSICCodeCategoryDropDown(DDL_CI_SICCodeCategory);
             DDL_CI_SICCodeCategory.SelectedIndexChanged += DDL_CI_SICCodeCategory_SelectedIndexChanged;
+            // The code list gets its placeholder row for the selected category, as the handler fills it.
+            DDL_CI_SICCodeCategory_SelectedIndexChanged(DDL_CI_SICCodeCategory, EventArgs.Empty);
 
             QAItem = new QA(GeneralQA.QuestionGroupType.ClientInformation, tlPanelGeneralQA, TBQAALLYES);
             QAItem.SetQAText();
