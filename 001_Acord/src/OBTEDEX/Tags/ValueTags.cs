@@ -204,7 +204,7 @@ namespace OBTEDEX.Tags
 		public override DateTimeClass Value
 		{
 			get { return m_Value; }
-			set { SetValue(Copy(value)); }
+			set { SetValue(Copy(value) ?? EmptyValue); }
 		}
 
 		public static implicit operator DateTimeClass(DateTimeTag tag)
@@ -212,9 +212,18 @@ namespace OBTEDEX.Tags
 			return tag == null ? null : tag.Value;
 		}
 
+		/// <summary>
+		/// No date is a holder of DateTime.MinValue (as an empty date box holds), so that code that
+		/// changes the date in place (Value.Value = ...) always finds one.
+		/// </summary>
+		protected override DateTimeClass EmptyValue
+		{
+			get { return new DateTimeClass(DateTime.MinValue); }
+		}
+
 		protected override DateTimeClass DefaultTagValue
 		{
-			get { return Copy(base.DefaultTagValue); }
+			get { return Copy(base.DefaultTagValue) ?? EmptyValue; }
 		}
 
 		protected override bool ValueEquals(DateTimeClass a, DateTimeClass b)
@@ -226,13 +235,13 @@ namespace OBTEDEX.Tags
 
 		protected override string FormatValue(DateTimeClass value)
 		{
-			return value == null ? "" : value.Value.ToString(FileFormat, CultureInfo.InvariantCulture);
+			return value == null || value.Value == DateTime.MinValue ? "" : value.Value.ToString(FileFormat, CultureInfo.InvariantCulture);
 		}
 
 		protected override DateTimeClass ParseValue(string text)
 		{
 			if (text == null || text.Trim() == "")
-				return null;
+				return EmptyValue;
 			DateTime d;
 			if (!DateTime.TryParseExact(text.Trim(), FileFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
 				d = DateTime.Parse(text.Trim(), CultureInfo.InvariantCulture);
@@ -242,7 +251,7 @@ namespace OBTEDEX.Tags
 		/// <summary>The date as the user sees it, in the format of the metadata; empty when there is none.</summary>
 		public override string ToString()
 		{
-			if (Null || m_Value == null)
+			if (Null || IsEmptyValue(m_Value))
 				return "";
 			Meta meta = MetaInfo;
 			return m_Value.Value.ToString(meta != null ? meta.DisplayFormat : "MM/dd/yyyy", CultureInfo.InvariantCulture);
