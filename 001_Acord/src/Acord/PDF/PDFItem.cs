@@ -597,8 +597,8 @@ namespace Acord.PDF {
             return result;
         }
         /// <summary>
-        /// Finds the longest all-digit tail of the key by parsing ever longer suffixes of the
-        /// reversed text. It returns the part before that tail together with the parsed number, or
+        /// Finds the longest all-digit tail of the key by parsing ever longer tails of it (their
+        /// length counted on the reversed text). It returns the part before that tail together with the parsed number, or
         /// ("", -1) when there is no numeric tail.
         /// </summary>
         private static System.Tuple<string, int> SplitPDFFieldKey(string key) {
@@ -609,7 +609,7 @@ namespace Acord.PDF {
 
             int line_number = -1;
             for (int i = 1; i <= rkey.Length; i++) {
-                string splitstring = rkey.Substring(0, i);
+                string splitstring = key.Substring(key.Length - i);
                 int number;
                 if (!int.TryParse(splitstring, out number)) {
                     if (line_number != -1) {
