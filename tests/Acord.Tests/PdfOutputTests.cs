@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using Acord.PDF;
 using OBTEDEX.Tags;
+using OBTEDEX.Tags.Acord.Rolodex;
 using Xunit;
 
 namespace Acord.Tests
@@ -11,17 +12,21 @@ namespace Acord.Tests
     // pdftemplate.pk, written by Pdf.Generator.
     public class PdfOutputTests
     {
-        /// <summary>What Program.Main sets up for the PDF output, with the tests' folder as the program's.</summary>
+        /// <summary>What Program.Main sets up for the PDF output, in its order (the tests' folder is the program's: TestHostFolders).</summary>
         static void Start()
         {
-            // Under the test host Application.ExecutablePath is the host's; pdftemplate.pk, pdftk.exe
-            // and the fonts are beside the tests.
-            typeof(Program).GetField("_applicationDirectory", BindingFlags.Static | BindingFlags.NonPublic)
-                .SetValue(null, AppDomain.CurrentDomain.BaseDirectory);
             Program.ResourcesContainer = new Resources();
+            // The launchers first, as Main makes them, here of the regular mode (no host's arguments).
+            var args = new string[0];
+            typeof(Program).GetProperty("TORLANOR").SetValue(null, new TORLANOR(false, TORLANOR.IsTORLANORNoReg(args), TORLANOR.GetAccountInfo(args)));
+            typeof(Program).GetProperty("Cytenix").SetValue(null, new CytenixGroup(false, CytenixGroup.GetAccountInfo(args)));
+            typeof(Program).GetProperty("Quarevan").SetValue(null, new Quarevan(false));
             Program.AppConfig = TagFactory<AppConfig>.Create(new AppConfig.Meta());
+            Program.SaveLoadAppHelper = new AppSaveLoad();
             Program.PDF = new PDFClass();
             Program.GlobalSettings = new GlobalSettings();
+            Program.LogSystem = new LogSystem.LogSystem();
+            typeof(Program).GetProperty("AgencyCollection").SetValue(null, TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
             Program.NewBlankApplication();
             myPath.CreatePDFOUTDirectory();
         }
