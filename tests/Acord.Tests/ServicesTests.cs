@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
-using Acord.AcordPDFService;
+using Acord.GUI.EMail;
 using Newtonsoft.Json.Linq;
 using OBTEDEX.Net;
 using Xunit;
@@ -11,97 +15,128 @@ using Xunit;
 namespace Acord.Tests
 {
     /// <summary>
-    /// Each call the program makes to an outside server, through its proxy at the address its
-    /// settings give, to the server's stand-in in stubs/, and the answer read back.
+    /// Each call the program makes to an outside server, made by the program's own caller at the
+    /// address its settings give, to the server's stand-in in stubs/, and the answer read back.
     /// </summary>
     public class ServicesTests : IDisposable
     {
         static readonly XNamespace Ns = "http://jalrimex.com/";
         readonly string data = PdfText.TempDir();
-        StandIns.HttpStandIn standIn;
+        readonly List<StandIns.HttpStandIn> standIns = new List<StandIns.HttpStandIn>();
+
+        public ServicesTests()
+        {
+            ProgramSetup.Start();
+        }
 
         T Start<T>(T server) where T : StandIns.HttpStandIn
         {
-            standIn = server;
+            standIns.Add(server);
             server.Start();
             return server;
         }
 
         public void Dispose()
         {
-            if (standIn != null) standIn.Dispose();
+            foreach (var standIn in standIns) standIn.Dispose();
         }
 
-        [Fact]
-        public void AddEMailLog5_StoresTheEntryOfTheSentEMail()
+        /// <summary>
+        /// The user's side of the windows the program opens while run runs: each form shown is
+        /// handed once to answer; a message box is noted in Messages and closed with its first
+        /// button (OK, Yes).
+        /// </summary>
+        class User
         {
-            var service = new EMailLogService.Service();
-            var server = Start(new StandIns.EMailLogService(service.Url, data));
+            public readonly List<string> Messages = new List<string>();
 
-            EMailLogService.DataObject r = service.AddEMailLog5("acord", "Smith Agency", "Jane Agent", "Acme Roofing",
-                "insured@acme.test", "John Acme", new[] { "125", "126" }, "3.0.1", "Acme Inc", "u42", "", false, true);
-
-            Assert.False(r.IsErrors);
-            var entry = Assert.Single(XDocument.Load(server.Log.File).Root.Elements());
-            Assert.Equal(Ns + "AddEMailLog5", entry.Name);
-            Assert.Equal("Smith Agency", (string)entry.Element(Ns + "AgencyName"));
-            Assert.Equal("insured@acme.test", (string)entry.Element(Ns + "ToAddress"));
-            Assert.Equal(new[] { "125", "126" }, entry.Element(Ns + "Acords").Elements().Select(e => e.Value));
-            Assert.Equal("true", (string)entry.Element(Ns + "IsInstaSend"));
-        }
-
-        [Fact]
-        public void AddToLogWithAccNum_StoresTheLaunch()
-        {
-            var service = new LaunchLogService.Service();
-            var server = Start(new StandIns.LaunchLogService(service.Url, data));
-
-            LaunchLogService.DataObject r = service.AddToLogWithAccNum("c1", "a1", "ACC-7", "v1", 29);
-
-            Assert.False(r.IsErrors);
-            var entry = Assert.Single(XDocument.Load(server.Log.File).Root.Elements());
-            Assert.Equal("ACC-7", (string)entry.Element(Ns + "AccNumber"));
-            Assert.Equal("29", (string)entry.Element(Ns + "Executable"));
-        }
-
-        static PDFPairCollection Pairs(params string[] keyValues)
-        {
-            var pairs = new PDFPair[keyValues.Length / 2];
-            for (int i = 0; i < pairs.Length; i++)
-                pairs[i] = new PDFPair { Key = keyValues[2 * i], Value = keyValues[2 * i + 1] };
-            return new PDFPairCollection { PDFPairs = pairs };
-        }
-
-        [Fact]
-        public void GeneratePDF_ReturnsAPdfOfTheTicketsValues()
-        {
-            var service = new WSDocuments();
-            Start(new StandIns.AcordPDFService(service.Url, data));
-            // The ticket as AcordPDFService.Generator builds it: a form with its pairs and a form
-            // attached to it.
-            var item = new PDFInItem
+            public void Run(Action run, Action<Form> answer)
             {
-                AcordDocument = AcordDoc.A125,
-                MainData = new PDFMainBlock { Options = new PDFBlockOptions(), PairsCollection = Pairs("InsuredName", "Acme Roofing", "AgencyName", "Smith Agency") },
-                AttachedData = new PDFAttachedCollection
+                var seen = new HashSet<Form>();
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
-                    AcordDoc = AcordDoc.A125,
-                    Attached = new[] { new PDFAttachedBlock { AcordDoc = AcordDoc.A125, AttachedAcordDoc = AcordDocSupport.A823, PairsCollection = Pairs("Location_1", "12 Main St") } },
-                },
-            };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (!form.Visible || !seen.Add(form)) continue;
+                            var box = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            if (box != null)
+                            {
+                                Messages.Add(form.Text + ": " + box.GetValue(form));
+                                form.BeginInvoke((Action)(() => Buttons(form).First().PerformClick()));
+                            }
+                            else
+                                form.BeginInvoke((Action)(() => answer(form)));
+                        }
+                    };
+                    timer.Start();
+                    run();
+                }
+            }
+        }
 
-            PDFOut answer = service.GeneratePDF(new PDFIn { Concatenate = false, PDFItems = new[] { item } });
+        static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T) yield return (T)c;
+                foreach (var inner in All<T>(c)) yield return inner;
+            }
+        }
 
-            var pdf = Assert.Single(answer.PDFData);
-            Assert.Equal(AcordDoc.A125, pdf.AcordDocument);
-            string file = Path.Combine(data, "out.pdf");
-            File.WriteAllBytes(file, pdf.File);
-            Assert.Equal(2, PDFDoc.PDFDoc.GetPageCount(file));
-            string text = PdfText.Of(file);
-            Assert.Contains("(Acme Roofing)", text);
-            Assert.Contains("(Smith Agency)", text);
-            Assert.Contains("(12 Main St)", text);
-            Assert.Contains("(ACORD A823 attached to A125)", text);
+        static IEnumerable<Button> Buttons(Control parent)
+        {
+            return All<Button>(parent).OrderBy(b => b.TabIndex);
+        }
+
+        static void Click(Control parent, string text)
+        {
+            All<Button>(parent).First(b => b.Text == text).PerformClick();
+        }
+
+        /// <summary>Waits for what another thread writes (the launch log is sent in the background).</summary>
+        static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++) Thread.Sleep(50);
+        }
+
+        [Fact]
+        public void InstaQuote_SendsTheFormsAndLogsTheEMail()
+        {
+            var mailer = Start(new StandIns.Mailer(StandIns.Mailer.DefaultUrl, data));
+            var log = Start(new StandIns.EMailLogService(StandIns.EMailLogService.DefaultUrl, data));
+            Program.App.Insured.Company.Value = "Acme Roofing";
+            string pdf = Path.Combine(data, "Acme 125.pdf");
+            File.WriteAllText(pdf, "%PDF-1.4 body");
+
+            var user = new User();
+            user.Run(() => InstaQuoteF.Execute("Please quote.", new List<string> { pdf }, new List<string> { "125" }),
+                form =>
+                {
+                    if (!(form is InstaQuoteF)) return;
+                    // Only the first agency of the list.
+                    All<CheckBox>(form).Skip(1).ToList().ForEach(c => c.Checked = false);
+                    Click(form, "Send");
+                    Click(form, "Close");
+                });
+
+            Assert.Equal(new[] { "Desktop Acord Information: E-Mail was sent successfully." }, user.Messages);
+            var kept = JObject.Parse(File.ReadAllText(Assert.Single(mailer.Kept())));
+            Assert.Equal("Insta Quote: Smith Agency - Acme Roofing", (string)kept["Subject"]);
+            Assert.Equal(new[] { "getquote@quarevan.example" }, kept["To"].Select(t => (string)t));
+            Assert.Equal("Acme 125.pdf", (string)kept["Attachments"][0]["Name"]);
+            // One entry per project the address and the program's mode make: the quoting agency's
+            // and, in the regular mode, DB II's.
+            var entries = XDocument.Load(log.Log.File).Root.Elements().ToList();
+            Assert.Equal(new[] { "quarevan", "db2" }, entries.Select(e => (string)e.Element(Ns + "ProjectValue")));
+            var entry = entries[0];
+            Assert.Equal(Ns + "AddEMailLog5", entry.Name);
+            Assert.Equal(ProgramSetup.AgencyName, (string)entry.Element(Ns + "AgencyName"));
+            Assert.Equal("Jane Agent", (string)entry.Element(Ns + "EmployeeName"));
+            Assert.Equal("Acme Roofing", (string)entry.Element(Ns + "ClientName"));
+            Assert.Equal("getquote@quarevan.example", (string)entry.Element(Ns + "ToAddress"));
+            Assert.Equal(new[] { "125" }, entry.Element(Ns + "Acords").Elements().Select(e => e.Value));
         }
 
         static Mail.Options MailerOptions()
@@ -113,24 +148,6 @@ namespace Acord.Tests
                 UserName = "Jane Agent",
                 ProgramVersion = "3.0.1",
             };
-        }
-
-        [Fact]
-        public void SendThroughOBTEDEXMail_KeepsTheMessageOnTheMailer()
-        {
-            var server = Start(new StandIns.Mailer(StandIns.Mailer.DefaultUrl, data));
-            var message = new Mail.Message("Quote for Acme", "See attached.", "agent@agency.test", "insured@acme.test, other@acme.test");
-            message.Attachments.Add(new Mail.Message.Attachment("Acme 125.pdf", Encoding.ASCII.GetBytes("%PDF-1.4 body")));
-
-            Mail.Send(message, MailerOptions());
-
-            var kept = JObject.Parse(File.ReadAllText(Assert.Single(server.Kept())));
-            Assert.Equal("Quote for Acme", (string)kept["Subject"]);
-            Assert.Equal(new[] { "insured@acme.test", "other@acme.test" }, kept["To"].Select(t => (string)t));
-            Assert.Equal("Acme 125.pdf", (string)kept["Attachments"][0]["Name"]);
-            Assert.Equal("%PDF-1.4 body", Encoding.ASCII.GetString(Convert.FromBase64String((string)kept["Attachments"][0]["Data"])));
-            Assert.Equal("Smith Agency", (string)kept["producer_name"]);
-            Assert.Equal("3.0.1", (string)kept["application_version"]);
         }
 
         [Fact]
