@@ -95,6 +95,14 @@ namespace Acord.Tests
             All<Button>(parent).First(b => b.Text == text).PerformClick();
         }
 
+        /// <summary>The box beside a caption of a form's layout (the dialogs written in code).</summary>
+        static Control Field(Control parent, string caption)
+        {
+            var label = All<Label>(parent).First(l => l.Text == caption);
+            var table = (TableLayoutPanel)label.Parent;
+            return table.GetControlFromPosition(1, table.GetRow(label));
+        }
+
         /// <summary>Waits for what another thread writes (the launch log is sent in the background).</summary>
         static void WaitFor(Func<bool> done)
         {
@@ -137,6 +145,39 @@ namespace Acord.Tests
             Assert.Equal("Acme Roofing", (string)entry.Element(Ns + "ClientName"));
             Assert.Equal("getquote@quarevan.example", (string)entry.Element(Ns + "ToAddress"));
             Assert.Equal(new[] { "125" }, entry.Element(Ns + "Acords").Elements().Select(e => e.Value));
+        }
+
+        [Fact]
+        public void EMailForms_SendsTheFormsTheACORDPDFServiceMade()
+        {
+            Start(new StandIns.AcordPDFService(StandIns.AcordPDFService.DefaultUrl, data));
+            var mailer = Start(new StandIns.Mailer(StandIns.Mailer.DefaultUrl, data));
+            Program.App.Insured.Company.Value = "Acme Roofing";
+
+            var user = new User();
+            user.Run(() => new EMailFormsF().ShowDialog(),
+                form =>
+                {
+                    if (!(form is EMailFormsF)) return;
+                    var forms = All<CheckedListBox>(form).First();
+                    forms.SetItemChecked(forms.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("Acord 125 ")), true);
+                    All<CheckBox>(form).First(c => c.Text == "Generate through the ACORD PDF service").Checked = true;
+                    Field(form, "Other address:").Text = "insured@acme.test";
+                    Click(form, "Send");
+                    Click(form, "Close");
+                });
+
+            Assert.Equal(new[] { "Desktop Acord Information: E-Mail sent successfully." }, user.Messages);
+            var kept = JObject.Parse(File.ReadAllText(Assert.Single(mailer.Kept())));
+            Assert.Equal("Acme Roofing", (string)kept["Subject"]);
+            var attachment = Assert.Single(kept["Attachments"]);
+            Assert.StartsWith("AcordPDF_A125", (string)attachment["Name"]);
+            string pdf = Path.Combine(data, "sent.pdf");
+            File.WriteAllBytes(pdf, Convert.FromBase64String((string)attachment["Data"]));
+            string text = PdfText.Of(pdf);
+            Assert.Contains("(ACORD A125)", text);
+            Assert.Contains("(Acme Roofing)", text);
+            Assert.Contains("(" + ProgramSetup.AgencyName + ")", text);
         }
 
         static Mail.Options MailerOptions()
