@@ -180,6 +180,23 @@ namespace Acord.Tests
             Assert.Contains("(" + ProgramSetup.AgencyName + ")", text);
         }
 
+        [Fact]
+        public void Start_ReportsTheLaunchToTheLaunchLog()
+        {
+            var server = Start(new StandIns.LaunchLogService(StandIns.LaunchLogService.DefaultUrl, data));
+
+            // Main's last step before the main window (without --noupload); it reports in the background.
+            typeof(Program).GetMethod("UploadUserInfo", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+
+            WaitFor(() => File.Exists(server.Log.File));
+            var entry = Assert.Single(XDocument.Load(server.Log.File).Root.Elements());
+            Assert.Equal(Ns + "AddToLogWithAccNum", entry.Name);
+            // The regular mode's executable number, with no host's account.
+            Assert.Equal("29", (string)entry.Element(Ns + "Executable"));
+            Assert.Equal("", (string)entry.Element(Ns + "AccNumber"));
+            Assert.NotEqual("", (string)entry.Element(Ns + "Company"));
+        }
+
         static Mail.Options MailerOptions()
         {
             return new Mail.Options
