@@ -44,8 +44,9 @@ namespace USD.Refresher
 			if (info == null || string.IsNullOrEmpty(info.URL) || string.IsNullOrEmpty(info.FileName))
 				return false;
 
-			// Where '\\' is no separator (Mono on Linux), the backslashes of the given path become separators.
-			string file = Path.DirectorySeparatorChar == '\\' ? info.FileName : info.FileName.Replace('\\', Path.DirectorySeparatorChar);
+			// Where '\\' is no separator (Mono on Linux), the backslashes of the given path become separators;
+			// a drive-rooted path is then relative, made full for RunAtExit's start of the installer.
+			string file = Path.DirectorySeparatorChar == '\\' ? info.FileName : Path.GetFullPath(info.FileName.Replace('\\', Path.DirectorySeparatorChar));
 			Exception error = null;
 			bool newer = false;
 			using (Form window = CreateWindow(info, icon))
