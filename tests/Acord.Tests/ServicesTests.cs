@@ -197,6 +197,48 @@ namespace Acord.Tests
             Assert.NotEqual("", (string)entry.Element(Ns + "Company"));
         }
 
+        /// <summary>
+        /// An installer of a version above the running one, as the download server keeps it: when
+        /// run it notes its arguments in ran.txt beside itself.
+        /// </summary>
+        static void WriteInstaller(string file)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            var options = new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = file };
+            var result = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options,
+                "[assembly: System.Reflection.AssemblyFileVersion(\"99.0.0.0\")]" +
+                "static class Setup { static void Main(string[] args) { System.IO.File.WriteAllText(" +
+                "System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, \"ran.txt\"), string.Join(\" \", args)); } }");
+            Assert.Empty(result.Errors);
+        }
+
+        [Fact]
+        public void CheckForUpdates_FetchesTheNewerInstallerAndRunsItAtExit()
+        {
+            // Where the program keeps the installer: under Mono a path below the current folder.
+            string installed = Path.GetFullPath(Program.UpdateInfo.FileName.Replace('\\', Path.DirectorySeparatorChar));
+            if (Directory.Exists(Path.GetDirectoryName(installed))) Directory.Delete(Path.GetDirectoryName(installed), true);
+            Start(new StandIns.UpdateDownloads(Program.UpdateInfo.URL, data));
+            WriteInstaller(Path.Combine(data, "updates", "desktopacordsetup.exe"));
+
+            bool update = false;
+            var user = new User();
+            user.Run(() => update = myF.CheckForUpdates(),
+                form =>
+                {
+                    if (form.Text == "Desktop Acord Update")
+                        All<Button>(form).First(b => b.Text.StartsWith("I want to close Desktop Acord")).PerformClick();
+                });
+            Assert.True(update);
+            // What Main does when the program ends.
+            user.Run(() => USD.Refresher.Refresher.RunAtExit(new string[0]), form => { });
+
+            Assert.Empty(user.Messages);
+            string ran = Path.Combine(Path.GetDirectoryName(installed), "ran.txt");
+            WaitFor(() => File.Exists(ran));
+            Assert.True(File.Exists(ran));
+        }
+
         static Mail.Options MailerOptions()
         {
             return new Mail.Options
