@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -44,7 +43,7 @@ namespace Acord.Tests
         /// <summary>
         /// The user's side of the windows the program opens while run runs: each form shown is
         /// handed once to answer; a message box is noted in Messages and closed with its first
-        /// button (OK, Yes).
+        /// button (OK, Yes). A failed answer, or a minute gone, is noted and closes the windows.
         /// </summary>
         class User
         {
@@ -53,12 +52,19 @@ namespace Acord.Tests
             public void Run(Action run, Action<Form> answer)
             {
                 var seen = new HashSet<Form>();
+                var clock = System.Diagnostics.Stopwatch.StartNew();
                 using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
                     timer.Tick += delegate
                     {
                         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                         {
+                            if (clock.Elapsed > TimeSpan.FromMinutes(1))
+                            {
+                                Messages.Add("Timed out: " + form.Text);
+                                form.Close();
+                                continue;
+                            }
                             if (!form.Visible || !seen.Add(form)) continue;
                             var box = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                             if (box != null)
@@ -67,7 +73,11 @@ namespace Acord.Tests
                                 form.BeginInvoke((Action)(() => Buttons(form).First().PerformClick()));
                             }
                             else
-                                form.BeginInvoke((Action)(() => answer(form)));
+                                form.BeginInvoke((Action)(() =>
+                                {
+                                    try { answer(form); }
+                                    catch (Exception x) { Messages.Add(form.Text + ": " + x); form.Close(); }
+                                }));
                         }
                     };
                     timer.Start();
