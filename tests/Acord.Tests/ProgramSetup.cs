@@ -1,21 +1,23 @@
 using System;
-using System.IO;
 using System.Reflection;
 using System.Threading;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Rolodex;
+using USD.Refresher;
 using Xunit;
 
 namespace Acord.Tests
 {
     /// <summary>
-    /// Sets up the statics of Acord.Program in the order Program.Main does (a regular Desktop Acord
-    /// start, no launcher arguments), once for the test run. The tests that use them run one at a
-    /// time in the "Program" collection.
+    /// Sets up the statics of Acord.Program in the order Program.Main does before the main window opens
+    /// (a regular Desktop Acord start, no host's arguments, from the tests' folder: TestHost), once for
+    /// the test run. The tests that use them run one at a time.
     /// </summary>
     internal static class ProgramSetup
     {
+        public const string AgencyName = "Smith Agency";
+
         private static readonly object Gate = new object();
         private static bool started;
 
@@ -27,11 +29,17 @@ namespace Acord.Tests
                 if (started) return;
                 // A fault in a window's handler fails the test instead of waiting on Mono's error dialog.
                 System.Windows.Forms.Application.SetUnhandledExceptionMode(System.Windows.Forms.UnhandledExceptionMode.ThrowException);
-                // Program.ApplicationDirectory is Acord.exe's folder (the tests' own copy of it).
-                typeof(Program).GetField("_applicationDirectory", BindingFlags.Static | BindingFlags.NonPublic)
-                    .SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
                 var args = new string[0];
+                Program.Version = typeof(Program).Assembly.GetName().Version.ToString();
                 Program.ResourcesContainer = new Resources();
+
+                Program.UpdateInfo = new Refresher.Info();
+                Program.UpdateInfo.ProductName = "Desktop Acord";
+                Program.UpdateInfo.ProductID = "all_in_one";
+                Program.UpdateInfo.CurrentVersion = Program.Version;
+                Program.UpdateInfo.URL = Properties.Settings.Default.UpdateURL;
+                Program.UpdateInfo.FileName = @"C:\jdtemp\Desktop Acord\desktopacordsetup.exe";
+
                 Set("TORLANOR", new TORLANOR(TORLANOR.IsTORLANORAllinone(args), TORLANOR.IsTORLANORNoReg(args), TORLANOR.GetAccountInfo(args)));
                 Set("Cytenix", new CytenixGroup(CytenixGroup.IsCytenixRater(args), CytenixGroup.GetAccountInfo(args)));
                 Set("Quarevan", new Quarevan(Quarevan.IsQuarevanParam(args)));
@@ -42,11 +50,28 @@ namespace Acord.Tests
                 Program.LogSystem = new LogSystem.LogSystem();
                 Set("AgencyCollection", TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
                 Program.App = TagFactory<App>.Create(new App.Meta());
+                Set("NoUpload", false);
                 var database = DatabaseManager.Create("Acord.gdb");
                 database.Open();
                 Set("DatabaseManager", database);
-                // Left out: ApplicationStartMethods, the first agency and the start of the pages (the user's
-                // folders, dialogs and windows); the pages under test are opened by the tests.
+                Call("ApplicationStartMethods");
+
+                // SetupFirstAgency: with no agency yet, the one the user enters in the dialog it opens.
+                if (Program.AgencyCollection.Agencies.Count == 0)
+                {
+                    var agency = TagFactory<Agency>.Create(new Agency.Meta());
+                    agency.Company.Value = AgencyName;
+                    agency.Email.Value = "office@smith-agency.test";
+                    agency.IsDefault.Value = true;
+                    var agent = TagFactory<Agent>.Create(new Agent.Meta());
+                    agent.AgentName.FName.Value = "Jane";
+                    agent.AgentName.LName.Value = "Agent";
+                    agency.SetAgentDefaultbyID(agency.AddAgent(agent));
+                    Program.AgencyCollection.AddAgency(agency);
+                    Program.AgencyCollection.SaveAgency();
+                }
+                Call("ApplyAppAgency");
+                // The pages under test are opened by the tests, through the program's context.
                 Program.ApplicationContext = new AppContext();
                 started = true;
             }
@@ -56,6 +81,11 @@ namespace Acord.Tests
         {
             typeof(Program).GetProperty(property, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                 .SetValue(null, value);
+        }
+
+        private static void Call(string method)
+        {
+            typeof(Program).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
         }
     }
 
