@@ -122,8 +122,15 @@ namespace OBTEDEX.Tags
 		/// </summary>
 		public class Meta : BaseMeta
 		{
+			/// <summary>
+			/// The tag class this metadata class is nested in (a class derived from TSelf with its own
+			/// Meta, e.g. GeneralLiability of BasePriorInsuranceCoverage), else TSelf.
+			/// </summary>
 			public override Type GetTagType()
 			{
+				Type declaring = GetType().DeclaringType;
+				if (declaring != null && !declaring.ContainsGenericParameters && typeof(TSelf).IsAssignableFrom(declaring))
+					return declaring;
 				return typeof(TSelf);
 			}
 		}
