@@ -38,7 +38,7 @@ namespace OBTEDEX.Tags
 			if (tagType == typeof(BooleanTag)) return Xs("boolean");
 			if (tagType == typeof(CurrencyTag)) return Xs("decimal");
 			if (tagType == typeof(DoubleTag)) return Xs("double");
-			if (tagType == typeof(DateTimeTag)) return Xs("dateTime");
+			if (tagType == typeof(DateTimeTag)) return DateTimeOrEmpty(schema, names);
 			if (tagType == typeof(GuidTag)) return Xs("string");
 			string name;
 			if (!names.TryGetValue(tagType, out name))
@@ -46,6 +46,32 @@ namespace OBTEDEX.Tags
 				name = TypeName(tagType);
 				names[tagType] = name;
 				AddType(schema, names, tagType, meta);
+			}
+			return new XmlQualifiedName(name);
+		}
+
+		/// <summary>A date tag that holds no date (and is not null) is written as an empty element.</summary>
+		private static XmlQualifiedName DateTimeOrEmpty(XmlSchema schema, Dictionary<Type, string> names)
+		{
+			string name;
+			if (!names.TryGetValue(typeof(DateTimeTag), out name))
+			{
+				name = "dateTimeOrEmpty";
+				names[typeof(DateTimeTag)] = name;
+				XmlSchemaSimpleTypeRestriction empty = new XmlSchemaSimpleTypeRestriction();
+				empty.BaseTypeName = Xs("string");
+				XmlSchemaLengthFacet length = new XmlSchemaLengthFacet();
+				length.Value = "0";
+				empty.Facets.Add(length);
+				XmlSchemaSimpleType emptyType = new XmlSchemaSimpleType();
+				emptyType.Content = empty;
+				XmlSchemaSimpleTypeUnion union = new XmlSchemaSimpleTypeUnion();
+				union.MemberTypes = new XmlQualifiedName[] { Xs("dateTime") };
+				union.BaseTypes.Add(emptyType);
+				XmlSchemaSimpleType type = new XmlSchemaSimpleType();
+				type.Name = name;
+				type.Content = union;
+				schema.Items.Add(type);
 			}
 			return new XmlQualifiedName(name);
 		}
