@@ -783,11 +783,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     public override void InvalidateTag()
                     {
                         base.InvalidateTag();
-                        InitializeBasicRecords();
+                        // After a load the records read from the file are kept; only a list read empty gets them.
+                        if (Count == 0)
+                            InitializeBasicRecords();
                     }
 
                     /// <summary>
-                    /// The collection is cleared and rebuilt on initialize, reset and invalidate.
+                    /// The collection is cleared and rebuilt on initialize and reset (and invalidate, when empty).
                     /// It therefore always holds exactly these four year records, which
                     /// SetPDFValues looks up by these strings.
                     /// </summary>
@@ -845,7 +847,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     public override void InvalidateTag()
                     {
                         base.InvalidateTag();
-                        InitializeBasicRecords();
+                        // After a load the records read from the file are kept; only a list read empty gets them.
+                        if (Count == 0)
+                            InitializeBasicRecords();
                     }
 
                     /// <summary>
@@ -1129,7 +1133,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
             public override void InvalidateTag()
             {
                 base.InvalidateTag();
-                InitializeBasicRecords();
+                // After a load the records read from the file are kept; only a list read empty gets them.
+                if (Count == 0)
+                    InitializeBasicRecords();
             }
 
             /// <summary>
