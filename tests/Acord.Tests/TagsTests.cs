@@ -1,95 +1,137 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 using OBTEDEX.Tags;
-using OBTEDEX.Tags.Acord.Coverages.WorkersComp;
-using OBTEDEX.Tags.Acord.Insured;
+using OBTEDEX.Tags.Acord;
+using OBTEDEX.Tags.Acord.Coverages.PriorInsurance;
+using USD.Common;
 using Xunit;
 using Equipment = OBTEDEX.Tags.Acord.Coverages.Contractors.Supplemental.Equipment;
 
 namespace Acord.Tests
 {
-    // App, AppConfig and GlobalSettings reach Acord.Program, myF and the GUI, which do not compile
-    // yet; these tests go through the largest first-commit tag classes that do.
+    // The application's tag tree (App) as the program makes, saves and loads it.
+    [Collection("Program")]
     public class TagsTests
     {
+        public TagsTests()
+        {
+            ProgramSetup.Start();
+        }
+
+        static string TempFile(string name)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "Acord.Tests");
+            Directory.CreateDirectory(folder);
+            return Path.Combine(folder, name);
+        }
+
         [Fact]
         public void Create_GivesTheDefaultsTheMetaDeclares()
         {
-            var limits = TagFactory<WCLimits>.Create(new WCLimits.Meta());
-            Assert.Equal("Statutory Limits", limits.Limits.Value);
-            Assert.Equal("", limits.LimitsOther.Value);
+            var app = TagFactory<App>.Create(new App.Meta());
 
-            var equipment = TagFactory<Equipment>.Create(new Equipment.Meta());
-            Assert.Equal(new List<string> { "Yes", "No" }, equipment.WorkOver2Stories.Items);
-            Assert.True(equipment.WorkOver2StoriesDescription.Null);     // [NullByDefault]
-            Assert.False(equipment.HeavyEquipmentUsed.Null);
-            Assert.Same(equipment, equipment.TractHousingItem.Parent);
-            Assert.Same(equipment, equipment.ScaffoldingItem_1.UsedEquipment.Root);
-
-            var location = TagFactory<InsuredLocation>.Create(new InsuredLocation.Meta());
-            Assert.Equal(0, location._Location.Count);                  // [DefaultSize(0)]
-            Assert.Equal(-1, location._Location.Add().Location_ID.Value);
+            Assert.True(app.InsuranceLines);
+            Assert.Equal("None", app.GeneralPolicyInformation.PolicyInfo.BillingPlan.Value);
+            Assert.Equal(PriorInsurance.LiabilityMAX, app.PriorInsurance.GeneralLiabilityItem.Count);   // [DefaultSize]
+            Assert.IsType<PriorInsurance.GeneralLiability>(app.PriorInsurance.GeneralLiabilityItem[0]);
+            var equipment = app.PolicyCollection.CommercialAuto.TruckersItem.EquipmentCollectionItem;
+            Assert.Equal(9, equipment.Count);
+            Assert.Equal("Trucks", equipment[0].VehicleType.Value);
+            var vehicle = app.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem.VehiclesList[0];
+            var coverage = vehicle.VehicleTag.PDOCoverage;
+            Assert.Equal("250", coverage.Comprehensive.Deductible.Value);   // the coverage table's default
+            Assert.Equal("Yes", coverage.Towing.Limit.Value);
+            Assert.True(coverage.Comprehensive.Premium.Null);               // [NullByDefault]
+            Assert.Same(app, coverage.Total.Root);
         }
 
         [Fact]
         public void ChangedHandler_OfInitializeTag_RunsOnSet_AndOnlyAtEndUpdate()
         {
-            var equipment = TagFactory<Equipment>.Create(new Equipment.Meta());
+            Program.NewBlankApplication();
+            var coverage = Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem.AddVehicle().VehicleTag.PDOCoverage;
 
-            equipment.WorkOver2Stories.EnumKey = "Yes";
-            Assert.False(equipment.WorkOver2StoriesDescription.Null);
-            equipment.WorkOver2Stories.EnumKey = "No";
-            Assert.True(equipment.WorkOver2StoriesDescription.Null);
+            coverage.Comprehensive.Premium.Value = 120m;
+            Assert.Equal(120m, coverage.Total.Value);
 
-            equipment.WorkOver2Stories.BeginUpdate();
-            equipment.WorkOver2Stories.EnumKey = "Yes";
-            Assert.True(equipment.WorkOver2StoriesDescription.Null);
-            equipment.WorkOver2Stories.EndUpdate();
-            Assert.False(equipment.WorkOver2StoriesDescription.Null);
+            coverage.Collision.Premium.BeginUpdate();
+            coverage.Collision.Premium.Value = 310.40m;
+            Assert.Equal(120m, coverage.Total.Value);
+            coverage.Collision.Premium.EndUpdate();
+            Assert.Equal(430.40m, coverage.Total.Value);
         }
 
-        private static byte[] Save(ITag tag, string root)
+        /// <summary>A sample of App's branches: commercial and personal lines, records, dates, currencies, enums.</summary>
+        static void Fill(App app)
         {
-            using (var stream = new MemoryStream())
-            {
-                OBTEDEX.Tags.XMLSerialization.SaveTag(tag, root, stream, false);
-                return stream.ToArray();
-            }
+            app.Insured.Company.Value = "Acme Roofing & Sons <LLC>";
+            app.Insured.BusinessEntity.EnumKey = "partnership";
+            app.Insured.DateBusinessStarted.Value = new DateTimeClass(new DateTime(1998, 4, 15));
+            var location = app.Insured.Location.AddRecord();
+            location.AddressInfoItem.AddRecord().Address.City.Value = "Albany";
+            location.TypeOfBusiness.Value = "Warehouse";
+            app.RTCommLinesSyncLocation();
+            app.PriorInsurance.GeneralLiabilityItem[0].Carrier.Name.Value = "First Carrier";
+            app.PriorInsurance.GeneralLiabilityItem[1].TotalPremium_1.Value = 12500.75m;
+            var truckers = app.PolicyCollection.CommercialAuto.TruckersItem;
+            truckers.EquipmentCollectionItem["Tractors"].NumberCompanyOwned.Value = 3;
+            truckers.InformationItem.RegulationItem.ReceiptCollectionItem["Past Year"].GrossReceipts.Value = 250000.50m;
+            app.GeneralPolicyInformation.PolicyInfo.BillingPlan.EnumKey = "AgencyBill";
+            app.GeneralPolicyInformation.PolicyInfo.EffectiveDate_1.Value = new DateTimeClass(new DateTime(2024, 7, 1));
+            var person = app.PersonalLines.FirstInsured.Person;
+            person.Name.FName.Value = "Mary";
+            person.Name.LName.Value = "O'Brien";
+            person.Gender.EnumKey = "f";
+            var vehicles = app.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem;
+            vehicles.AddVehicle().VehicleTag.PDOCoverage.Comprehensive.Premium.Value = 120m;
+            vehicles.AddVehicle().VehicleTag.PDOCoverage.Collision.Premium.Value = 310.40m;
         }
 
         [Fact]
         public void SaveAndLoad_GivesTheSameValues()
         {
-            var equipment = TagFactory<Equipment>.Create(new Equipment.Meta());
-            equipment.RentLeaseEquipment.EnumKey = "Yes";
-            equipment.RentLeaseEquipmentDescription.Value = "Crane & lift <rented>";
-            equipment.TractHousingItem.ReceiptsDerivedPercentage.Value = 35;
-            equipment.ScaffoldingItem_1.UsedEquipment.IsCranes.Value = true;
+            string saved = TempFile("saved.daf"), again = TempFile("again.daf"), third = TempFile("third.daf");
+            Program.NewBlankApplication();
+            Fill(Program.App);
+            Assert.True(Program.SaveApplication(saved));
 
-            var location = TagFactory<InsuredLocation>.Create(new InsuredLocation.Meta());
-            location._Location.Add().Location_ID.Value = 4;
-            location._Location.Add().TypeOfBusiness.Value = "Bakery";
+            Program.NewBlankApplication();
+            Assert.True(Program.LoadApplication(saved));
 
-            var loadedEquipment = TagFactory<Equipment>.Create(new Equipment.Meta());
-            using (var stream = new MemoryStream(Save(equipment, "Equipment")))
-                XMLSerialization_2.Load(loadedEquipment, stream);
-            var loadedLocation = TagFactory<InsuredLocation>.Create(new InsuredLocation.Meta());
-            using (var stream = new MemoryStream(Save(location, "InsuredLocation")))
-                XMLSerialization_2.Load(loadedLocation, stream);
+            var app = Program.App;
+            Assert.Equal("Acme Roofing & Sons <LLC>", app.Insured.Company.Value);
+            Assert.Equal("partnership", app.Insured.BusinessEntity.EnumKey);
+            Assert.Equal(new DateTime(1998, 4, 15), app.Insured.DateBusinessStarted.Value.Value);
+            Assert.Equal(2, app.Insured.Location.Record.Count);
+            Assert.Equal("Albany", app.Insured.Location.GetRecordByID(2).AddressInfoItem.Record.GetByIndex(0).Address.City.Value);
+            Assert.Equal("First Carrier", app.PriorInsurance.GeneralLiabilityItem[0].Carrier.Name.Value);
+            Assert.Equal(12500.75m, app.PriorInsurance.GeneralLiabilityItem[1].TotalPremium_1.Value);
+            var truckers = app.PolicyCollection.CommercialAuto.TruckersItem;
+            Assert.Equal(9, truckers.EquipmentCollectionItem.Count);
+            Assert.Equal(3, truckers.EquipmentCollectionItem["Tractors"].NumberCompanyOwned.Value);
+            Assert.Equal(250000.50m, truckers.InformationItem.RegulationItem.ReceiptCollectionItem["Past Year"].GrossReceipts.Value);
+            Assert.Equal("Agency Bill", app.GeneralPolicyInformation.PolicyInfo.BillingPlan.Value);
+            Assert.Equal(new DateTime(2024, 7, 1), app.GeneralPolicyInformation.PolicyInfo.EffectiveDate_1.Value.Value);
+            Assert.Equal("O'Brien", app.PersonalLines.FirstInsured.Person.Name.LName.Value);
+            Assert.Equal("f", app.PersonalLines.FirstInsured.Person.Gender.EnumKey);
+            var vehicles = app.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem.VehiclesList;
+            Assert.Equal(3, vehicles.Count);
+            Assert.Equal(120m, vehicles[1].VehicleTag.PDOCoverage.Total.Value);
+            Assert.Equal(310.40m, vehicles[2].VehicleTag.PDOCoverage.Collision.Premium.Value);
+            Assert.True(vehicles[2].VehicleTag.PDOCoverage.Comprehensive.Premium.Null);
 
-            Assert.Equal("Yes", loadedEquipment.RentLeaseEquipment.EnumKey);
-            Assert.Equal("Crane & lift <rented>", loadedEquipment.RentLeaseEquipmentDescription.Value);
-            Assert.False(loadedEquipment.RentLeaseEquipmentDescription.Null);
-            Assert.True(loadedEquipment.WorkOver2StoriesDescription.Null);
-            Assert.Equal(35, loadedEquipment.TractHousingItem.ReceiptsDerivedPercentage.Value);
-            Assert.True(loadedEquipment.ScaffoldingItem_1.UsedEquipment.IsCranes.Value);
-            Assert.Equal(2, loadedLocation._Location.Count);
-            Assert.Equal(4, loadedLocation._Location[0].Location_ID.Value);
-            Assert.Equal(-1, loadedLocation._Location[1].Location_ID.Value);
-            Assert.Equal("Bakery", loadedLocation._Location[1].TypeOfBusiness.Value);
+            // Loading brings the tree into shape (answers to every question, the first driver is
+            // the insured...); from then on every field of App comes back as it was saved.
+            Assert.True(Program.SaveApplication(again));
+            Program.NewBlankApplication();
+            Assert.True(Program.LoadApplication(again));
+            Assert.True(Program.SaveApplication(third));
+            Assert.Equal(File.ReadAllText(again), File.ReadAllText(third));
         }
 
         [Fact]
@@ -110,30 +152,31 @@ namespace Acord.Tests
         }
 
         [Fact]
-        public void XmlSchemeCreator_WritesASchemaThatASavedFileMeets()
+        public void MakeSchema_WritesTheAppSchema_ThatASavedFileMeets()
         {
-            XmlSchema schema = XmlSchemeCreator_2.Create(new Equipment.Meta());
-            var root = new XmlSchemaElement { Name = "Equipment", SchemaTypeName = new XmlQualifiedName("Equipment") };
-            schema.Items.Add(root);
-            var written = new StringWriter();
-            schema.Write(written);
-            Assert.Contains("name=\"Equipment\"", written.ToString());
+            string schemaFile = TempFile("App.xsd"), saved = TempFile("schema.daf");
+            // What `Acord.exe --make-schema <file>` runs.
+            typeof(Program).GetMethod("GenerateXmlSchema", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { schemaFile });
+            Program.NewBlankApplication();
+            Fill(Program.App);
+            Assert.True(Program.SaveApplication(saved));
 
-            var equipment = TagFactory<Equipment>.Create(new Equipment.Meta());
-            equipment.WorkOver2Stories.EnumKey = "Yes";
-            equipment.TractHousingItem.ReceiptsDerivedPercentage.Value = 35;
-
-            var set = new XmlSchemaSet();
-            set.Add(schema);
+            var schemas = new XmlSchemaSet();
+            using (var reader = XmlReader.Create(schemaFile))
+                schemas.Add(XmlSchema.Read(reader, null));
+            schemas.Compile();
+            Assert.True(schemas.GlobalElements.Contains(new XmlQualifiedName("App")));
             var errors = new List<string>();
-            var settings = new XmlReaderSettings { ValidationType = ValidationType.Schema, Schemas = set };
+            var settings = new XmlReaderSettings { ValidationType = ValidationType.Schema, Schemas = schemas };
+            settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
             settings.ValidationEventHandler += (s, e) => errors.Add(e.Message);
-            using (var reader = XmlReader.Create(new MemoryStream(Save(equipment, "Equipment")), settings))
+            using (var reader = XmlReader.Create(saved, settings))
                 while (reader.Read()) { }
             Assert.Empty(errors);
 
             // A value of the wrong type is reported.
-            string bad = Encoding.UTF8.GetString(Save(equipment, "Equipment")).Replace(">35<", ">many<");
+            string bad = File.ReadAllText(saved).Replace("<TotalPremium_1>12500.75<", "<TotalPremium_1>much<");
             using (var reader = XmlReader.Create(new StringReader(bad), settings))
                 while (reader.Read()) { }
             Assert.NotEmpty(errors);
