@@ -726,8 +726,8 @@ namespace OBTEDEX.Tags.Acord
 				// A single empty location with ID 1 is dropped before the old locations are
 				// merged, so the merged list does not start with an empty location. Only the first
 				// address of that location is checked.
-				if (Insured.Location.Record.Count == 1 && Insured.Location.Record[0].Location_ID.Value == 1 &&
-					Insured.Location.Record[0].AddressInfoItem.Record[0].Address.IsEmpty())
+				if (Insured.Location.Record.Count == 1 && Insured.Location.Record.GetByIndex(0).Location_ID.Value == 1 &&
+					Insured.Location.Record.GetByIndex(0).AddressInfoItem.Record.GetByIndex(0).Address.IsEmpty())
 					Insured.Location.Record.Remove(0);
 				foreach (var location in i._Location)
 				{
