@@ -152,6 +152,25 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void Load_OfAFileWithTheOldInsuredLocation_MergesItIntoTheInsuredsLocations()
+        {
+            string file = TempFile("old.daf");
+            File.WriteAllText(file, "<App><AppSettings><AppVersion>2.0.0.0</AppVersion></AppSettings>" +
+                                    "<InsuredLocation><_Location>" +
+                                    "<Item><Location_ID>1</Location_ID><TypeOfBusiness>Bakery</TypeOfBusiness><FTEmpl>5</FTEmpl></Item>" +
+                                    "<Item><Location_ID>3</Location_ID><TypeOfBusiness>Shop</TypeOfBusiness></Item>" +
+                                    "</_Location></InsuredLocation></App>");
+            Program.NewBlankApplication();
+            Assert.True(Program.LoadApplication(file));
+
+            // App.LoadObsoleteField takes the old locations; loading then numbers them 1, 2.
+            var locations = Program.App.Insured.Location;
+            Assert.Equal("Bakery", locations.GetRecordByID(1).TypeOfBusiness.Value);
+            Assert.Equal(5, locations.GetRecordByID(1).FTEmpl_1.Value);
+            Assert.Equal("Shop", locations.GetRecordByID(2).TypeOfBusiness.Value);
+        }
+
+        [Fact]
         public void MakeSchema_WritesTheAppSchema_ThatASavedFileMeets()
         {
             string schemaFile = TempFile("App.xsd"), saved = TempFile("schema.daf");
