@@ -43,15 +43,15 @@ namespace Acord.Tests
 
                 Program.Version = typeof(Program).Assembly.GetName().Version.ToString();
                 Program.ResourcesContainer = new Resources();
-                Set("<TORLANOR>k__BackingField", new TORLANOR(false, false, null));
-                Set("<Cytenix>k__BackingField", new CytenixGroup(false, null));
-                Set("<Quarevan>k__BackingField", new Quarevan(false));
+                SetProperty("TORLANOR", new TORLANOR(false, false, null));
+                SetProperty("Cytenix", new CytenixGroup(false, null));
+                SetProperty("Quarevan", new Quarevan(false));
                 Program.AppConfig = TagFactory<AppConfig>.Create(new AppConfig.Meta());
                 Program.SaveLoadAppHelper = new AppSaveLoad();
                 Program.PDF = new PDF.PDFClass();
                 Program.GlobalSettings = new GlobalSettings();
                 Program.LogSystem = new LogSystem.LogSystem();
-                Set("<AgencyCollection>k__BackingField", TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
+                SetProperty("AgencyCollection", TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
                 Program.App = TagFactory<App>.Create(new App.Meta());
             }
         }
@@ -59,6 +59,12 @@ namespace Acord.Tests
         static void Set(string field, object value)
         {
             typeof(Program).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, value);
+        }
+
+        /// <summary>A property of Program whose setter is private.</summary>
+        static void SetProperty(string property, object value)
+        {
+            typeof(Program).GetProperty(property).SetValue(null, value);
         }
     }
 }
