@@ -899,6 +899,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.ucCertificateHoldersContainer.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ucCertificateHoldersContainer.Margin = new System.Windows.Forms.Padding(0);
 			this.ucCertificateHoldersContainer.Size = new System.Drawing.Size(740, 484);
+			this.ucCertificateHoldersContainer.CertificateType = Acord.GUI.Forms.CertificateHelpers.CertificateTypeEnum.Property;
 			this.ucCertificateHoldersContainer.Name = "ucCertificateHoldersContainer";
 			this.ucCertificateHoldersContainer.TabIndex = 76;
 			// 
@@ -919,6 +920,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.btnPrevious.Name = "btnPrevious";
 			this.btnPrevious.Text = "< Previous";
 			this.btnPrevious.TabIndex = 78;
+			this.btnPrevious.Click += new System.EventHandler(this.btnPrevious_Click);
 			// 
 			// btnNext
 			// 
@@ -927,6 +929,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.btnNext.Name = "btnNext";
 			this.btnNext.Text = "Next >";
 			this.btnNext.TabIndex = 79;
+			this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
 			// 
 			// CertificatePropertyF
 			// 
@@ -940,6 +943,9 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.MinimumSize = new System.Drawing.Size(800, 550);
 			this.Name = "CertificatePropertyF";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Load += new System.EventHandler(this.Form_Load);
+			this.VisibleChanged += new System.EventHandler(this.CertificatePropertyF_VisibleChanged);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CertificatePropertyF_FormClosing);
 			this.panelPrevNext.ResumeLayout(false);
 			this.panelPrevNext.PerformLayout();
 			this.TPEB.ResumeLayout(false);
