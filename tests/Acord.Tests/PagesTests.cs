@@ -1,0 +1,304 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Acord.GUI.Bonds.MotorVehicleDealerBond;
+using Acord.GUI.Bonds.StreetObstructionBond;
+using Acord.GUI.Forms.PropertyCoverage;
+using Acord.GUI.Forms.PropertyCoverage.Evidence;
+using Acord.GUI.Forms.PropertyEvidence;
+using Acord.GUI.OtherForms.CancellationRequest;
+using Acord.GUI.SmallForms;
+using Acord.GUI.SubForms;
+using Acord.PDF;
+using USD.Common;
+using USD.Controls;
+using USD.Sys;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Acord.Tests
+{
+    // The six pages AppContext opens from the menu: each shows its tags' values, writes back what is
+    // typed when Next is pressed, and its print strip makes its form.
+    [Collection("Program")]
+    public class PagesTests
+    {
+        /// <summary>A new application with the client page up, as after the start.</summary>
+        static void Begin()
+        {
+            ProgramSetup.Start();
+            // Main registers the program's instance first; AppContext publishes each page's window on it.
+            if (Program.AppInstance == null)
+            {
+                Program.AppClass = new ApplicationClass("Desktop Acord");
+                Program.AppInstance = Program.AppClass.CreateInstance();
+            }
+            myPath.CreatePDFOUTDirectory();
+            Program.NewBlankApplication();
+            if (Program.ApplicationContext.GetActiveForm() == null)
+                Program.ApplicationContext.Start(Program.App.InsuranceLines);
+        }
+
+        /// <summary>Clicks the item on the menu of the page on screen and gives the page it shows.</summary>
+        static T Open<T>(params string[] path) where T : Form
+        {
+            var menu = Field<MenuForm>(Program.ApplicationContext.GetActiveForm(), "menuform");
+            ToolStripMenuItem item = null;
+            foreach (string text in path)
+                item = (item == null ? Field<MenuStrip>(menu, "menuStrip").Items : item.DropDownItems).OfType<ToolStripMenuItem>().Single(i => i.Text == text);
+            item.PerformClick();
+            Application.DoEvents();
+            return Assert.IsType<T>(Program.ApplicationContext.GetActiveForm());
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>Types the text into the box and leaves it (a DateBox through its inner text box).</summary>
+        static void Type(Control box, string text)
+        {
+            box.Text = text;
+            var leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (Control c in box.Controls.Cast<Control>().Concat(new[] { box }))
+                leave.Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        static void Choose(ComboBox box, string item)
+        {
+            box.SelectedIndex = box.FindStringExact(item);
+            Assert.NotEqual(-1, box.SelectedIndex);
+        }
+
+        /// <summary>Runs the action; the dialog of type T it opens is answered as the user would.</summary>
+        static void Answer<T>(Action<T> answer, Action open) where T : Form
+        {
+            bool answered = false;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null || answered) return;
+                    answered = true;
+                    answer(dialog);
+                };
+                timer.Start();
+                open();
+            }
+            Assert.True(answered);
+        }
+
+        static void Next(Form page)
+        {
+            Field<Button>(page, "btnNext").PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(page, Program.ApplicationContext.GetActiveForm());
+        }
+
+        /// <summary>What the page's strip generates (its own generator or its form's), as one PDF's text.</summary>
+        static string StripPdf(Form page, string form)
+        {
+            var ppe = Field<UCPrintPreviewEmailSave>(page, "ppe");
+            Assert.Equal(form, ppe.AcordShortName);
+            Assert.True(Program.PDF.IsPDF(form));
+            var files = ppe.PDFDelegate != null ? ppe.PDFDelegate() : PDFClass.GenerateAcord(ppe.AcordShortName);
+            return PdfText.Of(files.First());
+        }
+
+        [Fact]
+        public void PropertyCoverage_ShowsThePolicyAndTheLocation_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var pcc = Program.App.PolicyCollection.PropertyCoverageCollection;
+            pcc.PolicyNumber.Value = "PC-100";
+            pcc.EffectiveDate.Value = "03/01/2024";
+            pcc.Audit.Value = "Yes";
+            var pc = pcc._PropertyCoverage[0];
+            pc.PCGI.FireDistrict.Value = "District 9";
+            pc.PCGI.DistanceHydrant_1.Value = 300;
+
+            var page = Open<PropertyCoverageF>("Property Coverage", "Property Coverage");
+            Assert.Equal("PC-100", Field<TextBox>(page, "TB_PolicyNumber").Text);
+            Assert.Equal("03/01/2024", Field<DateBox>(page, "dBEffectiveDate").Text);
+            Assert.Equal("Yes", Field<ComboBox>(page, "DDL_Audit").Text);
+            Assert.Equal("District 9", Field<TextBox>(page, "TB_FireDistrict").Text);
+            Assert.Equal("300", Field<CurrencyBox>(page, "CB_DistanceHydrant").Text);
+
+            Type(Field<TextBox>(page, "TB_PolicyNumber"), "PC-200");
+            Type(Field<DateBox>(page, "dBEffectiveDate"), "4/15/2024");
+            Choose(Field<ComboBox>(page, "DDL_Audit"), "No");
+            Type(Field<TextBox>(page, "TB_FireDistrict"), "District 12");
+            Type(Field<CurrencyBox>(page, "CB_DistanceHydrant"), "450");
+            Next(page);
+
+            Assert.Equal("PC-200", pcc.PolicyNumber.Value);
+            Assert.Equal("04/15/2024", pcc.EffectiveDate.Value);
+            Assert.Equal("No", pcc.Audit.Value);
+            Assert.Equal("District 12", pc.PCGI.FireDistrict.Value);
+            Assert.Equal(450, pc.PCGI.DistanceHydrant_1.Value);
+            Assert.Contains("(04/15/2024)", StripPdf(page, "140"));
+        }
+
+        [Fact]
+        public void CancellationRequest_ShowsTheRequest_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var cr = Program.App.OtherForms.CancellationRequest;
+            cr.PolicyInfo.PolicyNumber.Value = "CR-100";
+            cr.PolicyInfo.CancellationDate.Value = (DateTimeClass)new DateTime(2024, 5, 1);
+            cr.CancellationReasonInfo.Reason.Value = "Rewritten";
+            cr.CancellationMethodInfo.ReturnPremium.Value = 1250.5m;
+
+            var page = Open<CancellationRequestF>("Other", "Cancellation Request");
+            Assert.Equal("CR-100", Field<TextBox>(page, "TB_PolicyNumber").Text);
+            Assert.Equal("05/01/2024", Field<DateBox>(page, "dBCancellationDate").Text);
+            Assert.Equal("Rewritten", Field<ComboBox>(page, "DDL_Reason").Text);
+            Assert.Equal("1,250.50", Field<CurrencyBox>(page, "CB_ReturnPremium").Text);
+
+            Type(Field<TextBox>(page, "TB_PolicyNumber"), "CR-200");
+            Type(Field<DateBox>(page, "dBCancellationDate"), "6/30/2024");
+            Choose(Field<ComboBox>(page, "DDL_Reason"), "Not Taken");
+            Type(Field<CurrencyBox>(page, "CB_ReturnPremium"), "980");
+            // The last page: Next is off, Previous saves the same way.
+            Assert.False(Field<Button>(page, "btnNext").Enabled);
+            Field<Button>(page, "btnPrevious").PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(page, Program.ApplicationContext.GetActiveForm());
+
+            Assert.Equal("CR-200", cr.PolicyInfo.PolicyNumber.Value);
+            Assert.Equal(new DateTime(2024, 6, 30), cr.PolicyInfo.CancellationDate.Value.Value);
+            Assert.False(cr.PolicyInfo.CancellationDate.Null);
+            Assert.Equal("Not Taken", cr.CancellationReasonInfo.Reason.Value);
+            Assert.Equal(980m, cr.CancellationMethodInfo.ReturnPremium.Value);
+            Assert.Contains("(CR-200)", StripPdf(page, "35"));
+        }
+
+        [Fact]
+        public void PropertyEvidence_ShowsThePolicyAndItsLocationLines_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var pe = Program.App.PolicyCollection.PropertyEvidence;
+            pe.PolicyNumber.Value = "PE-100";
+            pe.ExpirationDate.Value = "12/31/2024";
+            pe.Cancellation.Value = 10;
+            var line = pe.PropertyInformationItem.AddRecord();
+            line.Item_ID.Value = Program.App.Insured.Location.Record.GetByIndex(0).Location_ID;
+            line.Description.Value = "Two-story warehouse";
+
+            var page = Open<PropertyEvidenceF>("Certificate Holders", "Property Evidence");
+            Assert.Equal("PE-100", Field<TextBox>(page, "TB_PolicyNumber").Text);
+            Assert.Equal("12/31/2024", Field<DateBox>(page, "dBExpirationDate").Text);
+            Assert.Equal("10", Field<CurrencyBox>(page, "CB_Cancellation").Text);
+            Assert.Equal("Two-story warehouse", Field<DataGridView>(page, "DGVProperty").Rows[0].Cells["Description"].Value);
+
+            Type(Field<TextBox>(page, "TB_PolicyNumber"), "PE-200");
+            Type(Field<DateBox>(page, "dBExpirationDate"), "1/31/2025");
+            Type(Field<CurrencyBox>(page, "CB_Cancellation"), "45");
+            // The line's description is edited in the location dialog.
+            Answer<LocationFE>(dialog =>
+            {
+                Field<TextBox>(dialog, "TB_LocationDescription").Text = "Warehouse and yard";
+                Field<Button>(dialog, "btnOK").PerformClick();
+            }, Field<Button>(page, "btnPropertyEdit").PerformClick);
+            Next(page);
+
+            Assert.Equal("PE-200", pe.PolicyNumber.Value);
+            Assert.Equal("01/31/2025", pe.ExpirationDate.Value);
+            Assert.Equal(45, pe.Cancellation.Value);
+            Assert.Equal("Warehouse and yard", Assert.Single(pe.PropertyInformationItem.Record).Description.Value);
+            Assert.Contains("(PE-200)", StripPdf(page, "27"));
+        }
+
+        [Fact]
+        public void PropertyCoverageEvidence_ShowsThePolicyAndTheLocationsCoverages_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var ev = Program.App.PolicyCollection.PropertyCoverageEvidence;
+            ev.PolicyNumber.Value = "EV-100";
+            ev.EffectiveDate.Value = (DateTimeClass)new DateTime(2024, 2, 1);
+            var rec = ev.PropertyInfo.Record[0];
+            rec.PropertyType.Value = "Building";
+            rec.CoverageInfo.PropertyCoverageAmount.Value = 500000m;
+            rec.CoverageInfo.Flood.CoverageActive.Value = "Yes";
+
+            var page = Open<EvidenceF>("Certificate Holders", "Property Coverage Evidence");
+            Assert.Equal("EV-100", Field<TextBox>(page, "TB_PolicyNumber").Text);
+            Assert.Equal("02/01/2024", Field<DateBox>(page, "dBEffectiveDate").Text);
+            Assert.Equal("Building", Field<ComboBox>(page, "DDL_PropertyType").Text);
+            Assert.Equal("500,000.00", Field<CurrencyBox>(page, "CB_Amount").Text);
+
+            Type(Field<TextBox>(page, "TB_PolicyNumber"), "EV-200");
+            Type(Field<DateBox>(page, "dBEffectiveDate"), "3/15/2024");
+            Choose(Field<ComboBox>(page, "DDL_PropertyType"), "Business Personal Property");
+            Type(Field<CurrencyBox>(page, "CB_Amount"), "750000");
+            Next(page);
+
+            Assert.Equal("EV-200", ev.PolicyNumber.Value);
+            Assert.Equal(new DateTime(2024, 3, 15), ev.EffectiveDate.Value.Value);
+            Assert.Equal("Business Personal Property", rec.PropertyType.Value);
+            Assert.Equal(750000m, rec.CoverageInfo.PropertyCoverageAmount.Value);
+            Assert.Equal("Yes", rec.CoverageInfo.Flood.CoverageActive.Value);
+            Assert.Contains("(EV-200)", StripPdf(page, "28"));
+        }
+
+        [Fact]
+        public void StreetObstructionBond_ShowsTheBond_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var sob = Program.App.PolicyCollection.StreetObstructionBond;
+            sob.CompanyInfoItem.Company.Value = "Acme Paving";
+            sob.CompanyInfoItem.YearsInBusiness.Value = 12;
+            sob.BondInfoItem.Amount_1.Value = "25,000";
+            sob.BondInfoItem.EffectiveDate.Value = "07/01/2024";
+
+            var page = Open<StreetObstructionBondF>("Other", "Bonds", "Street Obstruction Bond");
+            var uc = Field<UCStreetObstructionBond>(page, "ucStreetObstructionBond");
+            Assert.Equal("Acme Paving", Field<TextBox>(uc, "fCompanyName").Text);
+            Assert.Equal("12", Field<CurrencyBox>(uc, "CB_YearsInBusiness").Text);
+            Assert.Equal("25,000", Field<ComboBox>(uc, "fBondTypeRequested").Text);
+            Assert.Equal("07/01/2024", Field<DateBox>(uc, "dBBondEffectiveDate").Text);
+
+            Type(Field<TextBox>(uc, "fCompanyName"), "Acme Paving & Curbs");
+            Type(Field<CurrencyBox>(uc, "CB_YearsInBusiness"), "13");
+            Choose(Field<ComboBox>(uc, "fBondTypeRequested"), "50,000");
+            Type(Field<DateBox>(uc, "dBBondEffectiveDate"), "8/1/2024");
+            Next(page);
+
+            Assert.Equal("Acme Paving & Curbs", sob.CompanyInfoItem.Company.Value);
+            Assert.Equal(13, sob.CompanyInfoItem.YearsInBusiness.Value);
+            Assert.Equal("50,000", sob.BondInfoItem.Amount_1.Value);
+            Assert.Equal("08/01/2024", sob.BondInfoItem.EffectiveDate.Value);
+            Assert.Contains("(Acme Paving & Curbs)", StripPdf(page, "StreetObstructionBond"));
+        }
+
+        [Fact]
+        public void MotorVehicleDealerBond_ShowsTheBond_AndSavesWhatIsTyped()
+        {
+            Begin();
+            var mvdb = Program.App.PolicyCollection.MotorVehicleDealerBond;
+            mvdb.CompanyInfoItem.Company.Value = "Best Motors";
+            mvdb.BondInfoItem.LicenseNumber.Value = "DL-100";
+            mvdb.BondInfoItem.BondAmount.Value = 25000m;
+            mvdb.BondInfoItem.EffectiveDate.Value = "09/01/2024";
+
+            var page = Open<MotorVehicleDealerBondF>("Other", "Bonds", "Motor Vehicle Dealer Bond");
+            Assert.Equal("Best Motors", Field<TextBox>(page, "fCompanyName").Text);
+            Assert.Equal("DL-100", Field<TextBox>(page, "fLicenseNumber").Text);
+            Assert.Equal("25,000", Field<ComboBox>(page, "DDL_BondAmount").Text);
+            Assert.Equal("09/01/2024", Field<DateBox>(page, "dBEffectiveDate").Text);
+
+            Type(Field<TextBox>(page, "fLicenseNumber"), "DL-200");
+            Choose(Field<ComboBox>(page, "DDL_BondAmount"), "100,000");
+            Type(Field<DateBox>(page, "dBEffectiveDate"), "10/1/2024");
+            Next(page);
+
+            Assert.Equal("DL-200", mvdb.BondInfoItem.LicenseNumber.Value);
+            Assert.Equal(100000m, mvdb.BondInfoItem.BondAmount.Value);
+            Assert.Equal("10/01/2024", mvdb.BondInfoItem.EffectiveDate.Value);
+            Assert.Contains("(DL-200)", StripPdf(page, "MotorVehicleDealerBond"));
+        }
+    }
+}
