@@ -53,6 +53,15 @@ namespace USD.Common
 				}
 				return;
 			}
+			if (action == ShellExecuteActions.Open && IsUnix)
+			{
+				// Mono's shell execute opens no document (it fails with "Access denied"): the document
+				// goes to xdg-open, its path written with the system's separator.
+				ProcessStartInfo open = new ProcessStartInfo("xdg-open", JoinArguments(new[] { filename.Replace('\\', '/') }));
+				open.UseShellExecute = false;
+				using (Process.Start(open)) { }
+				return;
+			}
 
 			ProcessStartInfo info = new ProcessStartInfo(filename);
 			info.UseShellExecute = true;
