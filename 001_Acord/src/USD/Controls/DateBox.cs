@@ -14,8 +14,8 @@ namespace USD.Controls
 	/// MinDate and MaxDate is replaced by the last accepted date. Value is never null: an empty box
 	/// holds DateTime.MinValue (so the designer keeps an empty box as a MinValue DateTimeClass, and
 	/// myF.IsDateBoxEmpty tests for both). Setting Value to null or MinValue empties the box.
-	/// ValueAccepted is raised whenever the accepted date changes, also when Value is set in code or
-	/// a date is picked in the calendar.
+	/// ValueAccepted is raised when typed text or a date picked in the calendar changes the accepted
+	/// date; setting Value in code does not raise it.
 	/// </summary>
 	public class DateBox : UserControl, IEditor<DateTimeClass>
 	{
@@ -85,7 +85,7 @@ namespace USD.Controls
 			{
 				DateTime date = value == null ? DateTime.MinValue : value.Value;
 				textBox.Text = Format(date);
-				Accept(date);
+				accepted = date;
 			}
 		}
 
@@ -278,7 +278,8 @@ namespace USD.Controls
 		private void CalendarDateSelected(object sender, DateRangeEventArgs e)
 		{
 			dropDown.Close();
-			Value = e.Start.Date;
+			textBox.Text = Format(e.Start.Date);
+			Accept(e.Start.Date);
 			textBox.Focus();
 		}
 

@@ -9,8 +9,9 @@ namespace USD.Controls
 	/// is accepted when the box is left or Enter is pressed: text that the box's type takes becomes
 	/// the value and is shown formatted, text it does not take is replaced by the last accepted
 	/// value. An empty box holds the type's empty value and stays empty. ValueAccepted is raised
-	/// whenever the accepted value changes, also when Value is set in code (the forms detach their
-	/// handlers while they load values for that reason). Before the text is accepted, Value reads
+	/// when the text accepted changes the value, and by InvokeValueAccepted; setting Value in code
+	/// does not raise it (the pages fill their boxes with their handlers attached, and the callers
+	/// that want the handler call InvokeValueAccepted). Before the text is accepted, Value reads
 	/// what the text holds if the type takes it, so a form that saves while the box still has the
 	/// focus gets what is typed.
 	/// </summary>
@@ -72,7 +73,7 @@ namespace USD.Controls
 		protected void SetCurrentValue(object value)
 		{
 			ShowText(Format(value));
-			Accept(value);
+			accepted = value;
 		}
 
 		/// <summary>
