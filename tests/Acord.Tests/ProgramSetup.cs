@@ -32,6 +32,9 @@ namespace Acord.Tests
                     .SetValue(null, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
                 var args = new string[0];
                 Program.ResourcesContainer = new Resources();
+                // The running instance Main registers; AppContext publishes each page's window on it.
+                Program.AppClass = new USD.Sys.ApplicationClass("Desktop Acord");
+                Program.AppInstance = Program.AppClass.CreateInstance();
                 Set("TORLANOR", new TORLANOR(TORLANOR.IsTORLANORAllinone(args), TORLANOR.IsTORLANORNoReg(args), TORLANOR.GetAccountInfo(args)));
                 Set("Cytenix", new CytenixGroup(CytenixGroup.IsCytenixRater(args), CytenixGroup.GetAccountInfo(args)));
                 Set("Quarevan", new Quarevan(Quarevan.IsQuarevanParam(args)));
