@@ -75,7 +75,7 @@ namespace Acord.Tests
         /// Runs the action, answering each message box it opens (in turn, with the given answers, then
         /// Cancel) as the user would; gives the boxes' texts.
         /// </summary>
-        internal static List<string> Answering(Action action, params DialogResult[] answers)
+        private static List<string> Answering(Action action, params DialogResult[] answers)
         {
             var texts = new List<string>();
             FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
@@ -228,6 +228,20 @@ namespace Acord.Tests
 
             Field<Button>(context.GetActiveForm(), "btnPrevious").PerformClick();
             Assert.Same(page, context.GetActiveForm());
+        }
+
+        [Fact]
+        public void Next_FromWorkersComp_SkipsItsCertificatePagesToTheVehicles_AndPreviousComesBack()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            MenuItem(client, "Workers Comp", "Workers Comp").PerformClick();
+            Form workersComp = context.GetActiveForm();
+
+            Assert.Empty(Answering(Field<Button>(workersComp, "btnNext").PerformClick));
+            Assert.IsType<Acord.GUI.Forms.CommercialAuto.Vehicles2F>(context.GetActiveForm());
+
+            Assert.Empty(Answering(Field<Button>(context.GetActiveForm(), "btnPrevious").PerformClick));
+            Assert.Same(workersComp, context.GetActiveForm());
         }
     }
 }
