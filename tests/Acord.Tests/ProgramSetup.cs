@@ -40,6 +40,9 @@ namespace Acord.Tests
                 Program.UpdateInfo.URL = Properties.Settings.Default.UpdateURL;
                 Program.UpdateInfo.FileName = @"C:\jdtemp\Desktop Acord\desktopacordsetup.exe";
 
+                // The running instance Main registers; AppContext publishes each page's window on it.
+                Program.AppClass = new USD.Sys.ApplicationClass("Desktop Acord");
+                Program.AppInstance = Program.AppClass.CreateInstance();
                 Set("TORLANOR", new TORLANOR(TORLANOR.IsTORLANORAllinone(args), TORLANOR.IsTORLANORNoReg(args), TORLANOR.GetAccountInfo(args)));
                 Set("Cytenix", new CytenixGroup(CytenixGroup.IsCytenixRater(args), CytenixGroup.GetAccountInfo(args)));
                 Set("Quarevan", new Quarevan(Quarevan.IsQuarevanParam(args)));
