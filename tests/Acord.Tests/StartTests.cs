@@ -25,9 +25,14 @@ namespace Acord.Tests
             Directory.CreateDirectory(appData);
             Directory.CreateDirectory(Path.Combine(root, "tmp"));
             File.Copy(Path.Combine(Program.ApplicationDirectory, "FirstAgency", "AgencyCollection.xml"), Path.Combine(appData, "AgencyCollection.xml"));
+            // The program from a folder of its own, as installed: the tests' set-up (ProgramSetup) holds the tests'
+            // Acord.gdb open, and the embedded engine leaves a database file to the one process that opens it.
+            string folder = Path.Combine(root, "program");
+            using (var copy = Process.Start(new ProcessStartInfo("cp", "-r \"" + Program.ApplicationDirectory.TrimEnd('/') + "\" \"" + folder + "\"") { UseShellExecute = false }))
+                copy.WaitForExit();
             var start = new ProcessStartInfo("mono", "Acord.exe Quarevan" + myF.CurrentDateS().Replace("/", "") + " --noupload")
             {
-                WorkingDirectory = Program.ApplicationDirectory,
+                WorkingDirectory = folder,
                 UseShellExecute = false
             };
             start.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
@@ -54,6 +59,8 @@ namespace Acord.Tests
                 {
                     if (!program.HasExited)
                         program.Kill();
+                    program.WaitForExit();
+                    Directory.Delete(folder, true);
                 }
             }
         }

@@ -35,14 +35,15 @@ namespace USD.Common
 		{
 			if (action == ShellExecuteActions.Print && IsUnix)
 			{
-				// There is no print verb on Unix: the document goes to the CUPS spooler.
+				// There is no print verb on Unix: the document goes to the CUPS spooler, its path written
+				// with the system's separator.
 				List<string> lpArgs = new List<string>();
 				if (args != null && args.Length > 0 && !string.IsNullOrEmpty(args[0]))
 				{
 					lpArgs.Add("-d");
 					lpArgs.Add(args[0]);
 				}
-				lpArgs.Add(filename);
+				lpArgs.Add(filename.Replace('\\', '/'));
 				ProcessStartInfo lp = new ProcessStartInfo("lp", JoinArguments(lpArgs.ToArray()));
 				lp.UseShellExecute = false;
 				using (Process p = Process.Start(lp))

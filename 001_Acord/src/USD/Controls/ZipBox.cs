@@ -7,7 +7,8 @@ namespace USD.Controls
 	/// <summary>
 	/// A masked box for a ZIP code: five digits, or ZIP+4 ("12345-6789") with HasExtension. Value is
 	/// the text without the unfilled part. ValueAccepted is raised when the box is left or Enter is
-	/// pressed and the value changed, and when Value is set in code to another value.
+	/// pressed and the value changed; a Value set in code becomes the accepted value without raising it
+	/// (its callers call InvokeValueAccepted after setting it), as the other editors do.
 	/// </summary>
 	public class ZipBox : MaskedTextBox, IEditor<string>
 	{
@@ -42,7 +43,7 @@ namespace USD.Controls
 			set
 			{
 				Text = value ?? "";
-				Accept();
+				accepted = Value;
 			}
 		}
 

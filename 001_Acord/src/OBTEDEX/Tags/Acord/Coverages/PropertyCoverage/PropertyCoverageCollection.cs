@@ -292,7 +292,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.PropertyCoverage
                     // if coverage 1 has 3 interests and coverage 2 has 2, the rows are INDEX-A45-0
                     // and -1 for location 1 and INDEX-A45-2 for location 2.
                     string Mort_iString = "[INDEX-A45-" + Mort_index + "]";
-                    var aicov = covitem.PCAIS.AIRecord[i];
+                    var aicov = covitem.PCAIS.AIRecord.GetByIndex(i);
 
                     // The Location that this additional interest appears on
                     vals.Add("AdditionalInterests_n" + Mort_iString + ".AI_Location", Location_Index.ToString());
