@@ -12,21 +12,10 @@ namespace Acord.Tests
     // pdftemplate.pk, written by Pdf.Generator.
     public class PdfOutputTests
     {
-        /// <summary>What Program.Main sets up for the PDF output, in its order (the tests' folder is the program's: TestHost).</summary>
+        /// <summary>A new blank application over what Program.Main sets up (ProgramSetup), and the output folder.</summary>
         static void Start()
         {
-            Program.ResourcesContainer = new Resources();
-            // The launchers first, as Main makes them, here of the regular mode (no host's arguments).
-            var args = new string[0];
-            typeof(Program).GetProperty("TORLANOR").SetValue(null, new TORLANOR(false, TORLANOR.IsTORLANORNoReg(args), TORLANOR.GetAccountInfo(args)));
-            typeof(Program).GetProperty("Cytenix").SetValue(null, new CytenixGroup(false, CytenixGroup.GetAccountInfo(args)));
-            typeof(Program).GetProperty("Quarevan").SetValue(null, new Quarevan(false));
-            Program.AppConfig = TagFactory<AppConfig>.Create(new AppConfig.Meta());
-            Program.SaveLoadAppHelper = new AppSaveLoad();
-            Program.PDF = new PDFClass();
-            Program.GlobalSettings = new GlobalSettings();
-            Program.LogSystem = new LogSystem.LogSystem();
-            typeof(Program).GetProperty("AgencyCollection").SetValue(null, TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
+            ProgramSetup.Start();
             Program.NewBlankApplication();
             myPath.CreatePDFOUTDirectory();
         }

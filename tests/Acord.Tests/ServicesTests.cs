@@ -26,6 +26,9 @@ namespace Acord.Tests
         public ServicesTests()
         {
             ProgramSetup.Start();
+            // A new application with the default agency, as the start makes it (another test may leave its own).
+            Program.NewBlankApplication();
+            typeof(Program).GetMethod("ApplyAppAgency", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
         }
 
         T Start<T>(T server) where T : StandIns.HttpStandIn
