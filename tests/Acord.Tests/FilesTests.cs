@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Acord.GUI.Forms;
+using Acord.GUI.SubForms;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The client's files as the program joins them: the pages' toolbar (DymanicToolbar) and the Actions
+    // menu through MenuManager and AppSaveLoad, the import of a .daf on start, autosave and its recovery.
+    [Collection("Program")]
+    public class FilesTests : IDisposable
+    {
+        private AppContext context;
+
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return MenuTests.Field<T>(owner, name);
+        }
+
+        /// <summary>The page's toolbar button (New, Open, Save, Save As).</summary>
+        private static ToolStripItem Toolbar(Form page, string caption)
+        {
+            return page.Controls.OfType<MenuStrip>().SelectMany(m => m.Items.Cast<ToolStripItem>()).Single(i => i.Text == caption);
+        }
+
+        private static ToolStripMenuItem MenuItem(Form page, params string[] path)
+        {
+            ToolStripItemCollection items = Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string caption in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// Runs the action, answering each dialog it opens in turn as the user would: a DialogResult for a
+        /// message box, a path for a file dialog (typed into its name box, then Open / Save), then Cancel.
+        /// Gives the message boxes' texts, a file dialog as "[its title]".
+        /// </summary>
+        private static List<string> Answering(Action action, params object[] answers)
+        {
+            var texts = new List<string>();
+            FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo owner = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)
+                .GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        texts.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
+                        object answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Cancel;
+                        if (answer is string && owner.DeclaringType.IsInstanceOfType(box))
+                        {
+                            var dialog = (FileDialog)owner.GetValue(box);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = (string)answer;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                        }
+                        else
+                            box.DialogResult = answer is DialogResult ? (DialogResult)answer : DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void ToolbarNew_BuildsTheClientFromTheDefaultTemplate()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            // The agency's default template: a policy number it keeps, a client and a date it does not.
+            Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value = "TPL-100";
+            Program.App.Insured.Company.Value = "Template Client";
+            Program.App.AppSettings.AppDate.Value = (USD.Common.DateTimeClass)new DateTime(2020, 1, 2);
+            Assert.True(Program.SaveDefaultTemplate());
+            try
+            {
+                Assert.Empty(Answering(Toolbar(client, "New").PerformClick));
+
+                Assert.Equal("TPL-100", Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value);
+                Assert.Equal("", Program.App.Insured.Company.Value);
+                Assert.Equal(DateTime.Today, (DateTime)Program.App.AppSettings.AppDate.Value);
+                Assert.Equal("TPL-100", Field<TextBox>(context.GetActiveForm(), "TB_PolicyNumber").Text);
+            }
+            finally
+            {
+                File.Delete(DefaultTemplateFile);
+            }
+        }
+
+        [Fact]
+        public void ActionsSaveAppAsDefaultTemplate_WritesTheTemplateTheNextNewAppStartsFrom()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Field<TextBox>(client, "TB_PolicyNumber").Text = "TPL-200";
+            try
+            {
+                List<string> asked = Answering(MenuItem(client, "Actions", "Save App As Default Template").PerformClick, DialogResult.OK);
+
+                Assert.Equal(new[] { "Application saved as default template." }, asked);
+                Assert.Contains("TPL-200", File.ReadAllText(DefaultTemplateFile));
+            }
+            finally
+            {
+                File.Delete(DefaultTemplateFile);
+            }
+        }
+
+        [Fact]
+        public void ToolbarOpenList_LoadsARecentFile_AndClearEmptiesTheList()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+            ClientInfoF client = StartOnTheClientPage();
+            Program.AppConfig.RecentApplicationList.Clear();
+            Program.AppConfig.RecentApplicationList.AddRecord(file, "Harbor Marine");
+            var open = (ToolStripSplitButton)Toolbar(client, "Open");
+
+            open.ShowDropDown();
+            Assert.Empty(Answering(open.DropDownItems[0].PerformClick));
+            open.HideDropDown();
+
+            Assert.Equal("CP-2041", Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value);
+            Assert.Equal("CP-2041", Field<TextBox>(context.GetActiveForm(), "TB_PolicyNumber").Text);
+
+            open = (ToolStripSplitButton)Toolbar(context.GetActiveForm(), "Open");
+            open.ShowDropDown();
+            Assert.Equal(new[] { "1. Harbor Marine", "", "Clear Recent Applications List" }, open.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            open.DropDownItems[2].PerformClick();
+            open.HideDropDown();
+            Assert.Empty(Program.AppConfig.RecentApplicationList.RecentApplicationsCollection);
+        }
+
+        [Fact]
+        public void ToolbarSave_OverwriteDeclined_SavesAsANewFileAndLeavesTheOldOne()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+            ClientInfoF client = StartOnTheClientPage();
+            Program.LoadApplication(file);
+            Program.App.AppSettings.AppFullFileName.Value = file;
+            client.UpdateFormGUI();
+            Field<TextBox>(client, "TB_PolicyNumber").Text = "CP-3000";
+            string copy = Path.Combine(Path.GetDirectoryName(file), "Harbor Marine 2.daf");
+
+            List<string> asked = Answering(Toolbar(client, "Save").PerformClick, DialogResult.No, copy, DialogResult.OK);
+
+            Assert.Equal(new[] { "Overwrite existing application ?", "[Desktop Acord. Save Application]", "Application saved successfully." }, asked);
+            Assert.Contains("CP-3000", File.ReadAllText(copy));
+            Assert.DoesNotContain("CP-3000", File.ReadAllText(file));
+            Assert.Equal(copy, Program.App.AppSettings.AppFullFileName.Value);
+            Assert.Equal(new[] { file, copy }.OrderBy(f => f), Directory.GetFiles(Path.GetDirectoryName(file)).OrderBy(f => f));
+        }
+
+        [Fact]
+        public void ToolbarSaveAs_WritesTheFileUnderANewGuid()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+            ClientInfoF client = StartOnTheClientPage();
+            Program.LoadApplication(file);
+            client.UpdateFormGUI();
+            Guid loaded = Program.App.AppSettings.AppGuid.Value;
+            string copy = Path.Combine(Path.GetDirectoryName(file), "Harbor Marine copy.daf");
+
+            List<string> asked = Answering(Toolbar(client, "Save As").PerformClick, copy, DialogResult.OK);
+
+            Assert.Equal(new[] { "[Desktop Acord. Save Application]", "Application saved successfully." }, asked);
+            Guid saved = Program.App.AppSettings.AppGuid.Value;
+            Assert.NotEqual(loaded, saved);
+            Assert.Contains(saved.ToString(), File.ReadAllText(copy), StringComparison.OrdinalIgnoreCase);
+            Assert.Contains("CP-2041", File.ReadAllText(copy));
+        }
+
+        [Fact]
+        public void ActionsExportToXml_WritesTheApplicationsXml()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Field<TextBox>(client, "TB_PolicyNumber").Text = "CP-2041";
+            string file = Path.Combine(PdfText.TempDir(), "Harbor Marine.xml");
+
+            List<string> asked = Answering(MenuItem(client, "Actions", "Export To XML").PerformClick, file, DialogResult.OK);
+
+            Assert.Equal(new[] { "[Desktop Acord. Export to XML]", "Application exported successfully." }, asked);
+            var xml = new System.Xml.XmlDocument();
+            xml.Load(file);
+            Assert.Contains("CP-2041", xml.DocumentElement.InnerText);
+        }
+
+        [Fact]
+        public void ToolbarOpen_LoadsTheChosenFileIntoTheClientPage()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+            ClientInfoF client = StartOnTheClientPage();
+
+            List<string> asked = Answering(Toolbar(client, "Open").PerformClick, file, DialogResult.OK);
+
+            Assert.Equal(new[] { "[Desktop Acord. Load Application]", "Application loaded successfully." }, asked);
+            Assert.Equal("CP-2041", Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value);
+            Assert.Equal(file, Program.App.AppSettings.AppFullFileName.Value);
+            Assert.Equal("Harbor Marine", Field<TextBox>(context.GetActiveForm(), "TB_CI_CompanyName").Text);
+            Assert.Contains(Program.AppConfig.RecentApplicationList.RecentApplicationsCollection, r => r.FileName.Value == file);
+        }
+
+        /// <summary>A client's file, saved by the program, holding the company and policy number.</summary>
+        private static string SavedClient(string company, string policyNumber)
+        {
+            ProgramSetup.Start();
+            string file = Path.Combine(PdfText.TempDir(), company + ".daf");
+            var current = Program.App;
+            Program.NewBlankApplication();
+            Program.App.Insured.Company.Value = company;
+            Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value = policyNumber;
+            Assert.True(Program.SaveApplication(file));
+            Program.App = current;
+            return file;
+        }
+
+        private static string DefaultTemplateFile
+        {
+            get { return Path.Combine(Program.AppDataDirectory, Program.DefaultTemplate); }
+        }
+    }
+}
