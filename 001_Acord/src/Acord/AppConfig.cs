@@ -584,6 +584,8 @@ namespace Acord
 
         private EventHandler intervalHandler;
 
+        private int lastInterval;
+
         public event IntervalChanged OnIntervalChanged
         {
           // The add and remove accessors swap the delegate with compare-and-exchange, retrying
@@ -616,6 +618,7 @@ namespace Acord
         {
           base.InitializeTag();
           intervalHandler = delegate { AutoSaveTimerIntervalChanged(); };
+          lastInterval = AutoSaveTimerInterval.Value;
           AutoSaveTimerInterval.Changed += intervalHandler;
         }
 
@@ -627,14 +630,13 @@ namespace Acord
 
         /// <summary>
         /// An interval not in GetTimerIntervals is reset to the default of 2. Subscribers are told
-        /// only when that reset changes the value, so a valid new value does not raise
-        /// OnIntervalChanged here.
+        /// when the resulting interval differs from the last one.
         /// </summary>
         private void AutoSaveTimerIntervalChanged()
         {
           AutoSaveTimerInterval.Changed -= intervalHandler;
 
-          var OldValue = AutoSaveTimerInterval.Value;
+          var OldValue = lastInterval;
 
           if (!IsAvailableTimerValue(AutoSaveTimerInterval.Value))
           {
@@ -647,6 +649,7 @@ namespace Acord
           {
             att(AutoSaveTimerInterval.Value);
           }
+          lastInterval = AutoSaveTimerInterval.Value;
 
           AutoSaveTimerInterval.Changed += intervalHandler;
         }
