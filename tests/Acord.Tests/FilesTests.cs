@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -231,6 +232,144 @@ namespace Acord.Tests
             Assert.Equal(file, Program.App.AppSettings.AppFullFileName.Value);
             Assert.Equal("Harbor Marine", Field<TextBox>(context.GetActiveForm(), "TB_CI_CompanyName").Text);
             Assert.Contains(Program.AppConfig.RecentApplicationList.RecentApplicationsCollection, r => r.FileName.Value == file);
+        }
+
+        [Fact]
+        public void StartWithAcordFile_ShowsTheImportedClient()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+
+            Assert.Equal(new string[0], RunTheProgram("-acordfile \"" + file + "\"", null));
+        }
+
+        [Fact]
+        public void StartAfterACrash_AnsweredYes_LoadsTheAutosave()
+        {
+            string autosave = SavedClient("Harbor Marine", "CP-2041");
+
+            List<string> asked = RunTheProgram("", appData =>
+            {
+                File.WriteAllText(Path.Combine(appData, "NoCrash.file"), "");
+                Directory.CreateDirectory(Path.Combine(appData, "AutoSave"));
+                File.Copy(autosave, Path.Combine(appData, "AutoSave", "Autosave " + Environment.MachineName + " " + Environment.UserName + ".daf"));
+            });
+
+            Assert.Equal(new[] { "Question", "Information" }, asked);
+        }
+
+        [Fact]
+        public void AutosaveInterval_SetInThePreferences_StartsTheTimerThatWritesTheAutosave()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            Program.App.Insured.Company.Value = "Harbor Marine";
+            AppConfig.PreferencesConfig.AutoSave preferences = Program.AppConfig.Preferences.AutoSaveItem;
+            preferences.AutoSaveTimerInterval.Value = 0;
+            string file = Path.Combine(Program.AppDataDirectory, "AutoSave", "Autosave " + Environment.MachineName + " " + Environment.UserName + ".daf");
+            File.Delete(file);
+            // The timer as Main starts it, told of the interval the preferences set (0: no autosave).
+            Type autoSave = typeof(Program).GetNestedType("AutoSave", BindingFlags.NonPublic);
+            var told = (AppConfig.PreferencesConfig.AutoSave.IntervalChanged)Delegate.CreateDelegate(typeof(AppConfig.PreferencesConfig.AutoSave.IntervalChanged),
+                typeof(Program).GetMethod("AutoSaveItem_OnIntervalChanged", BindingFlags.Static | BindingFlags.NonPublic));
+            autoSave.GetMethod("Initialize").Invoke(null, null);
+            preferences.OnIntervalChanged += told;
+            autoSave.GetMethod("StartTimer").Invoke(null, null);
+            try
+            {
+                preferences.AutoSaveTimerInterval.Value = 1;
+
+                for (var until = DateTime.Now.AddSeconds(10); !File.Exists(file) && DateTime.Now < until; Thread.Sleep(100)) { }
+                Thread.Sleep(500);
+                Assert.Contains("Harbor Marine", File.ReadAllText(file));
+            }
+            finally
+            {
+                preferences.OnIntervalChanged -= told;
+                autoSave.GetMethod("StopTimer").Invoke(null, null);
+                preferences.AutoSaveTimerInterval.ResetToDefaults();
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// Starts Acord.exe as its host starts it (Quarevan, as StartTests do: from a copy of its folder, with
+        /// application data of its own, which <paramref name="prepare"/> may fill), with the extra arguments; answers
+        /// its warnings with OK and its questions and messages with their first button until the client page shows
+        /// the client "Harbor Marine" in its caption. Gives the kinds of the boxes answered (e.g. "Question").
+        /// </summary>
+        private static List<string> RunTheProgram(string arguments, Action<string> prepare)
+        {
+            var answered = new List<string>();
+            string root = PdfText.TempDir();
+            string appData = Path.Combine(root, "config", "USD", "Desktop Acord");
+            Directory.CreateDirectory(appData);
+            Directory.CreateDirectory(Path.Combine(root, "tmp"));
+            File.Copy(Path.Combine(Program.ApplicationDirectory, "FirstAgency", "AgencyCollection.xml"), Path.Combine(appData, "AgencyCollection.xml"));
+            if (prepare != null)
+                prepare(appData);
+            string folder = Path.Combine(root, "program");
+            using (var copy = Process.Start(new ProcessStartInfo("cp", "-r \"" + Program.ApplicationDirectory.TrimEnd('/') + "\" \"" + folder + "\"") { UseShellExecute = false }))
+                copy.WaitForExit();
+            var start = new ProcessStartInfo("mono", "Acord.exe Quarevan" + myF.CurrentDateS().Replace("/", "") + " --noupload " + arguments)
+            {
+                WorkingDirectory = folder,
+                UseShellExecute = false
+            };
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(root, "config");
+            start.EnvironmentVariables["HOME"] = Path.Combine(root, "home");
+            start.EnvironmentVariables["TMPDIR"] = Path.Combine(root, "tmp");
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var program = Process.Start(start))
+            {
+                try
+                {
+                    string page = null;
+                    for (var until = DateTime.Now.AddMinutes(2); page == null && !program.HasExited && DateTime.Now < until; Thread.Sleep(250))
+                    {
+                        foreach (string box in Windows("^Desktop Acord (Warning|Question|Information|Error)$"))
+                        {
+                            string title = Xdotool("getwindowname", box).Trim();
+                            if (!title.EndsWith("Warning"))
+                                answered.Add(title.Substring(title.LastIndexOf(' ') + 1));
+                            Xdotool("key", "--window", box, "Return");
+                            Thread.Sleep(500);
+                        }
+                        Assert.False(Windows("Bug Report").Any(), "The start failed: the bug report form opened.");
+                        page = Windows("Commercial Lines \\[Harbor Marine\\]$").FirstOrDefault();
+                    }
+                    Assert.NotNull(page);
+                }
+                finally
+                {
+                    if (!program.HasExited)
+                        program.Kill();
+                    program.WaitForExit();
+                    Directory.Delete(folder, true);
+                }
+            }
+            return answered;
+        }
+
+        private static string[] Windows(string title)
+        {
+            return Xdotool("search", "--onlyvisible", "--name", title).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        private static string Xdotool(params string[] args)
+        {
+            var start = new ProcessStartInfo("xdotool", string.Join(" ", args.Select(a => "\"" + a + "\"")))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            using (var xdotool = Process.Start(start))
+            {
+                string output = xdotool.StandardOutput.ReadToEnd();
+                xdotool.StandardError.ReadToEnd();
+                xdotool.WaitForExit();
+                return output;
+            }
         }
 
         /// <summary>A client's file, saved by the program, holding the company and policy number.</summary>
