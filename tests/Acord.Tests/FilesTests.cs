@@ -291,6 +291,50 @@ namespace Acord.Tests
             }
         }
 
+        [Fact]
+        public void OpenList_AMissingFileOrOneOfANewerVersion_IsNotLoaded()
+        {
+            string newer = SavedClient("Harbor Marine", "CP-2041");
+            File.WriteAllText(newer, File.ReadAllText(newer).Replace("<AppVersion>" + Program.Version + "</AppVersion>", "<AppVersion>99.0.0.0</AppVersion>"));
+            string missing = Path.Combine(PdfText.TempDir(), "Gone.daf");
+            ClientInfoF client = StartOnTheClientPage();
+            Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value = "OPEN-1";
+            client.UpdateFormGUI();
+            Program.AppConfig.RecentApplicationList.Clear();
+            Program.AppConfig.RecentApplicationList.AddRecord(newer, "Harbor Marine");
+            Program.AppConfig.RecentApplicationList.AddRecord(missing, "Gone Inc");
+            var open = (ToolStripSplitButton)Toolbar(client, "Open");
+            open.ShowDropDown();
+            ToolStripItem[] items = open.DropDownItems.Cast<ToolStripItem>().ToArray();
+            open.HideDropDown();
+
+            Assert.Equal(new[] { "Saved file has version greater than your Desktop Acord.\r\nPlease update program to the latest version." }, Answering(items[0].PerformClick, DialogResult.OK));
+            Assert.Equal(new[] { "File not found: " + missing }, Answering(items[1].PerformClick, DialogResult.OK));
+
+            Assert.Equal("OPEN-1", Program.App.GeneralPolicyInformation.PolicyInfo.CarrierInfo.PolicyNumber.Value);
+            Assert.Same(client, context.GetActiveForm());
+        }
+
+        [Fact]
+        public void AcordFileArgument_TakesOnlyAnExistingFileEndingInLowerCaseDaf()
+        {
+            string file = SavedClient("Harbor Marine", "CP-2041");
+            string upper = Path.ChangeExtension(file, ".DAF");
+            File.Copy(file, upper);
+            const string refused = "Transfer is not available. Desktop Acord file does not exist or it's mode is unsupported.";
+            bool taken = true;
+
+            Assert.Equal(new[] { refused }, Answering(() => taken = ImportExport.Import.CheckParams(new[] { "-acordfile", upper }), DialogResult.OK));
+            Assert.False(taken);
+            Assert.Equal(new[] { refused }, Answering(() => taken = ImportExport.Import.CheckParams(new[] { "-acordfile", Path.ChangeExtension(file, ".missing.daf") }), DialogResult.OK));
+            Assert.False(taken);
+            Assert.Empty(Answering(() => taken = ImportExport.Import.CheckParams(new[] { "Quarevan01012026", "-acordfile" })));
+            Assert.False(taken);
+            // A refused file is passed over for the next one.
+            Assert.Equal(new[] { refused }, Answering(() => taken = ImportExport.Import.CheckParams(new[] { "-acordfile", upper, "-acordfile", file }), DialogResult.OK));
+            Assert.True(taken);
+        }
+
         /// <summary>
         /// Starts Acord.exe as its host starts it (Quarevan, as StartTests do: from a copy of its folder, with
         /// application data of its own, which <paramref name="prepare"/> may fill), with the extra arguments; answers
