@@ -18,6 +18,8 @@ namespace Acord.Tests
     public class FilesTests : IDisposable
     {
         private AppContext context;
+        // The application the test found, given back to the tests after it (ServicesTests reads its agency).
+        private readonly OBTEDEX.Tags.Acord.App found = Program.App;
 
         private ClientInfoF StartOnTheClientPage()
         {
@@ -38,6 +40,8 @@ namespace Acord.Tests
                 page.Dispose();
             }
             Program.ApplicationContext = new AppContext();
+            if (found != null)
+                Program.App = found;
         }
 
         private static T Field<T>(object owner, string name)
