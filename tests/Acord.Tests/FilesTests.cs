@@ -128,7 +128,7 @@ namespace Acord.Tests
         }
 
         [Fact]
-        public void ActionsSaveAppAsDefaultTemplate_WritesTheTemplateTheNextNewAppStartsFrom()
+        public void ActionsSaveAppAsDefaultTemplate_WritesTheTemplateFile()
         {
             ClientInfoF client = StartOnTheClientPage();
             Field<TextBox>(client, "TB_PolicyNumber").Text = "TPL-200";
