@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Acord.GUI.EMail;
+using Acord.GUI.Forms;
+using Acord.GUI.Notes;
+using Acord.GUI.SubForms;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The agent's notes on the application: Actions > Notes on a page's menu opens NotesF on App.NotesCollection.
+    [Collection("Program")]
+    public class NotesTests : IDisposable
+    {
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            var context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            Program.App.Insured.Company.Value = "Harbor Marine LLC";
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                var ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return MenuTests.Field<T>(owner, name);
+        }
+
+        private static ToolStripMenuItem MenuItem(Form page, params string[] path)
+        {
+            ToolStripItemCollection items = Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string caption in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+            return item;
+        }
+
+        private static void Click(Form form, string button)
+        {
+            Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens is handed once to the answer for its type
+        /// (then closed if still open); a window with no answer is noted by its title and closed.
+        /// </summary>
+        private static List<string> Answering(Action action, Dictionary<Type, Action<Form>> answers)
+        {
+            var others = new List<string>();
+            var seen = new HashSet<Form>();
+            EventHandler idle = delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (!seen.Add(dialog))
+                        continue;
+                    Action<Form> answer;
+                    if (answers.TryGetValue(dialog.GetType(), out answer))
+                        answer(dialog);
+                    else
+                        others.Add(dialog.Text);
+                    if (!dialog.IsDisposed && dialog.Visible)
+                        dialog.Close();
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return others;
+        }
+
+        private static void OpenNotes(ClientInfoF client, Action<Form> inNotes, Dictionary<Type, Action<Form>> more = null)
+        {
+            var answers = more ?? new Dictionary<Type, Action<Form>>();
+            answers[typeof(NotesF)] = inNotes;
+            List<string> others = Answering(MenuItem(client, "Actions", "Notes").PerformClick, answers);
+            Assert.Empty(others);
+        }
+
+        private static void AddNote(Form notes, string text)
+        {
+            Click(notes, "btnAdd");
+            Field<TextBox>(notes, "TB_AddNote").AppendText(" " + text);
+            Click(notes, "btnOK");
+        }
+
+        [Fact]
+        public void ActionsNotes_AddsTheNoteUnderTheAgentsName_AndTheDafKeepsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string shown = null;
+
+            OpenNotes(client, notes =>
+            {
+                AddNote(notes, "Called the insured about the roof.");
+                shown = Field<Label>(notes, "lblNotes").Text;
+            });
+
+            Assert.Equal("Note 1 of 1", shown);
+            var note = Program.App.NotesCollection.Notes.GetByIndex(0);
+            Assert.EndsWith(" - Jane Agent\r\n Called the insured about the roof.", note.NoteText.Value);
+            Assert.Equal("Jane Agent", note.UserStamp.Value);
+            string file = Path.Combine(PdfText.TempDir(), "Harbor Marine.daf");
+            Assert.True(Program.SaveApplication(file));
+            Assert.Contains("Called the insured about the roof.", File.ReadAllText(file));
+        }
+    }
+}
