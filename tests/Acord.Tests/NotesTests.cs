@@ -21,8 +21,9 @@ namespace Acord.Tests
             Program.NewBlankApplication();
             var context = Program.ApplicationContext = new AppContext();
             context.Start(Program.App.InsuranceLines);
-            Program.App.Insured.Company.Value = "Harbor Marine LLC";
-            return (ClientInfoF)context.GetActiveForm();
+            var client = (ClientInfoF)context.GetActiveForm();
+            Field<TextBox>(client, "TB_CI_CompanyName").Text = "Harbor Marine LLC";
+            return client;
         }
 
         public void Dispose()
@@ -77,7 +78,10 @@ namespace Acord.Tests
                     if (answers.TryGetValue(dialog.GetType(), out answer))
                         answer(dialog);
                     else
-                        others.Add(dialog.Text);
+                    {
+                        var text = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        others.Add(text != null ? dialog.Text + ": " + text.GetValue(dialog) : dialog.Text);
+                    }
                     if (!dialog.IsDisposed && dialog.Visible)
                         dialog.Close();
                 }
@@ -128,6 +132,53 @@ namespace Acord.Tests
             string file = Path.Combine(PdfText.TempDir(), "Harbor Marine.daf");
             Assert.True(Program.SaveApplication(file));
             Assert.Contains("Called the insured about the roof.", File.ReadAllText(file));
+        }
+            /// <summary>Two notes on the application, added through the notes window.</summary>
+        private static ClientInfoF WithTwoNotes(NotesTests test)
+        {
+            ClientInfoF client = test.StartOnTheClientPage();
+            OpenNotes(client, notes =>
+            {
+                AddNote(notes, "First call: wants a quote.");
+                AddNote(notes, "Second call: sent the application.");
+            });
+            return client;
+        }
+
+        [Fact]
+        public void EMailCurrentNote_OpensTheSendFormWithTheInsuredAndThatNoteOnly()
+        {
+            ClientInfoF client = WithTwoNotes(this);
+            SendEMailF mail = null;
+            string subject = null, body = null;
+
+            OpenNotes(client, notes =>
+            {
+                Click(notes, "btnPrev");
+                Field<ToolStripMenuItem>(notes, "tsmiSendEMailCurrentNote").PerformClick();
+            }, new Dictionary<Type, Action<Form>> { { typeof(SendEMailF), f => { mail = (SendEMailF)f; subject = mail.Subject; body = mail.BodyText; } } });
+
+            Assert.NotNull(mail);
+            Assert.Equal("Harbor Marine LLC - Application Notes", subject);
+            Assert.StartsWith("Name\t\t\tHarbor Marine LLC\r\n", body);
+            Assert.Contains("Insurance Company\t\t" + ProgramSetup.AgencyName + "\r\n\r\nNOTES:\r\n", body);
+            Assert.Contains("First call: wants a quote.", body);
+            Assert.DoesNotContain("Second call", body);
+        }
+
+        [Fact]
+        public void ViewAllNotes_ShowsEachNoteNumbered()
+        {
+            ClientInfoF client = WithTwoNotes(this);
+            string view = null;
+
+            OpenNotes(client, notes => Click(notes, "btnViewAllNotes"),
+                new Dictionary<Type, Action<Form>> { { typeof(ViewNotesF), f => view = Field<RichTextBox>(f, "RTBPrintView").Text } });
+
+            Assert.Contains("Note 1 of 2", view);
+            Assert.Contains("First call: wants a quote.", view);
+            Assert.Contains("Note 2 of 2", view);
+            Assert.Contains("Second call: sent the application.", view);
         }
     }
 }
