@@ -55,11 +55,13 @@ namespace Acord.GUI.EMail
                                           item.ToAddress.Value, item.Subject.Value, item.AttachmentList.Count);
                 dgvLog.Rows[row].Tag = record;
             }
+            ShowDetails();
         }
 
         private void ShowDetails()
         {
-            if (dgvLog.SelectedRows.Count == 0)
+            // Adding the first row selects it before its record is set as its Tag.
+            if (dgvLog.SelectedRows.Count == 0 || dgvLog.SelectedRows[0].Tag == null)
             {
                 tbDetails.Text = "";
                 return;
