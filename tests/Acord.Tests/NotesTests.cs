@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Acord.GUI.EMail;
 using Acord.GUI.Forms;
@@ -11,7 +15,8 @@ using Xunit;
 
 namespace Acord.Tests
 {
-    // The agent's notes on the application: Actions > Notes on a page's menu opens NotesF on App.NotesCollection.
+    // Section I of the jobs: e-mail from the client page, the sent e-mails' log, the e-mail options, and the
+    // agent's notes on the application (Actions > Notes on a page's menu opens NotesF on App.NotesCollection).
     [Collection("Program")]
     public class NotesTests : IDisposable
     {
@@ -111,6 +116,108 @@ namespace Acord.Tests
             Click(notes, "btnAdd");
             Field<TextBox>(notes, "TB_AddNote").AppendText(" " + text);
             Click(notes, "btnOK");
+        }
+
+        /// <summary>The client page's "E-Mail Client" button, after the insured's address is typed.</summary>
+        private static List<string> EMailClient(ClientInfoF client, Action<SendEMailF> inSendForm, Dictionary<Type, Action<Form>> more = null)
+        {
+            Field<TextBox>(client, "TB_CI_EmailAddress").Text = "owner@harbormarine.test";
+            var answers = more ?? new Dictionary<Type, Action<Form>>();
+            answers[typeof(SendEMailF)] = f => inSendForm((SendEMailF)f);
+            return Answering(Field<Button>(client, "btnEMailClient").PerformClick, answers);
+        }
+
+        [Fact]
+        public void EMailClient_OpensTheSendFormToTheInsuredsAddress_WithNoAttachments()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string to = null, from = null;
+            int attached = -1;
+
+            Assert.Empty(EMailClient(client, mail => { to = mail.ToAddress; from = mail.FromName; attached = mail.Attachment.Count; }));
+
+            Assert.Equal("owner@harbormarine.test", to);
+            Assert.Equal("Jane Agent", from);
+            Assert.Equal(0, attached);
+        }
+
+        /// <summary>Takes one message over SMTP on 127.0.0.1 and returns its DATA.</summary>
+        private static async Task<string> ReceiveOne(TcpListener listener)
+        {
+            using (var client = await listener.AcceptTcpClientAsync())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, Encoding.ASCII);
+                var writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                writer.WriteLine("220 localhost");
+                var data = new StringBuilder();
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string cmd = line.ToUpperInvariant();
+                    if (cmd.StartsWith("DATA"))
+                    {
+                        writer.WriteLine("354 go on");
+                        while ((line = reader.ReadLine()) != ".") data.AppendLine(line);
+                        writer.WriteLine("250 kept");
+                    }
+                    else if (cmd.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                    else writer.WriteLine("250 ok");
+                }
+                return data.ToString();
+            }
+        }
+
+        [Fact]
+        public void SentEMail_IsLoggedForTheApplication_AndLogFilesListsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var options = Program.GlobalSettings.EMailOptionsItem;
+            string serverType = options.ServerType.Value, host = options.SMTPServer.Host.Value;
+            int port = options.SMTPServer.Port.Value;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task<string> received = Task.Run(() => ReceiveOne(listener));
+            options.ServerType.Value = "SMTPServer";
+            options.SMTPServer.Host.Value = "127.0.0.1";
+            options.SMTPServer.Port.Value = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var rows = new List<string>();
+            string details = null;
+            try
+            {
+                List<string> boxes = EMailClient(client, mail =>
+                {
+                    mail.FromAddress = "office@smith-agency.test";
+                    mail.Subject = "Your marine quote";
+                    mail.BodyText = "Please call us.";
+                    Field<Button>(mail, "btnSend").PerformClick();
+                });
+                Assert.Equal(new[] { "Desktop Acord Information: E-Mail sent successfully." }, boxes);
+            }
+            finally
+            {
+                options.ServerType.Value = serverType;
+                options.SMTPServer.Host.Value = host;
+                options.SMTPServer.Port.Value = port;
+                listener.Stop();
+            }
+            Assert.True(received.Wait(10000));
+            Assert.Contains("Subject: Your marine quote", received.Result);
+
+            // Log Files > Log E Mail (the toolbar's Sent Emails): the application's log, kept in its own file.
+            Assert.Empty(Answering(MenuItem(client, "Log Files", "Log E Mail").PerformClick, new Dictionary<Type, Action<Form>>
+            {
+                { typeof(LogEMailF), f =>
+                    {
+                        rows.AddRange(Field<DataGridView>(f, "dgvLog").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value + " | " + r.Cells[3].Value));
+                        details = Field<TextBox>(f, "tbDetails").Text;
+                    } }
+            }));
+            Assert.Equal(new[] { "owner@harbormarine.test | Your marine quote" }, rows);
+            Assert.Contains("Please call us.", details);
+            string log = Path.Combine(Program.LogSystem.LogEMail.LogFileFolder.Replace('\\', Path.DirectorySeparatorChar),
+                "LogEMail_" + Program.App.AppSettings.AppGuid.Value + ".log");
+            Assert.Contains("Your marine quote", File.ReadAllText(log));
         }
 
         [Fact]
