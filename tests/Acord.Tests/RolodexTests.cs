@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Acord.GUI.Forms;
+using Acord.GUI.Rolodex;
+using Acord.GUI.SmallForms;
+using Acord.GUI.SubForms;
+using OBTEDEX.Tags.Acord.Rolodex;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // Section H of the jobs: the agencies (Setup Options > Agency opens InsuranceInfoF on Program.AgencyCollection).
+    [Collection("Program")]
+    public class RolodexTests : IDisposable
+    {
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            var context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                var ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return MenuTests.Field<T>(owner, name);
+        }
+
+        private static ToolStripMenuItem MenuItem(Form page, params string[] path)
+        {
+            ToolStripItemCollection items = Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string caption in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens is handed once to the answer for its type (then
+        /// closed if still open); any other window is noted by its title (a message box with its text) and closed.
+        /// </summary>
+        private static List<string> Answering(Action action, Dictionary<Type, Action<Form>> answers)
+        {
+            var others = new List<string>();
+            var seen = new HashSet<Form>();
+            EventHandler idle = delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (!seen.Add(dialog))
+                        continue;
+                    Action<Form> answer;
+                    if (answers.TryGetValue(dialog.GetType(), out answer))
+                        answer(dialog);
+                    else
+                    {
+                        var text = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        others.Add(text != null ? dialog.Text + ": " + text.GetValue(dialog) : dialog.Text);
+                    }
+                    if (!dialog.IsDisposed && dialog.Visible)
+                        dialog.Close();
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return others;
+        }
+
+        [Fact]
+        public void SetupAgency_Add_SavesTheNewAgencyWithItsEmployee()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            int before = Program.AgencyCollection.Agencies.Count;
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(InsuranceInfoF), f => Field<Button>(f, "btnAdd").PerformClick() },
+                { typeof(AgencyFE), f =>
+                    {
+                        Field<TextBox>(f, "TB_Company").Text = "Harbor Insurance Group";
+                        Field<TextBox>(Field<UCAddress>(f, "ucAddress"), "tbAddress1").Text = "12 Pier Road";
+                        Field<Button>(f, "btnAdd").PerformClick();
+                        Field<Button>(f, "btnOK").PerformClick();
+                    } },
+                { typeof(AgentFE), f =>
+                    {
+                        Field<TextBox>(Field<UCPerson>(f, "ucName"), "tbFName").Text = "Mary";
+                        Field<TextBox>(Field<UCPerson>(f, "ucName"), "tbLName").Text = "Broker";
+                        ((Button)f.AcceptButton).PerformClick();
+                    } },
+            };
+            Agency added = null;
+            try
+            {
+                Assert.Empty(Answering(MenuItem(client, "Setup Options", "Agency").PerformClick, answers));
+
+                Assert.Equal(before + 1, Program.AgencyCollection.Agencies.Count);
+                added = Program.AgencyCollection.Agencies.Cast<Agency>().Single(a => a.Company.Value == "Harbor Insurance Group");
+                Assert.Equal(Program.AgencyCollection.Agencies.Cast<Agency>().Max(a => a.Agency_ID.Value), added.Agency_ID.Value);
+                Assert.NotEqual(0, added.Agency_ID.Value);
+                Assert.Equal("12 Pier Road", added.Address.Address1.Value);
+                Assert.Equal("Mary Broker", added.DefaultAgent.AgentName.GetPersonName());
+                Assert.Equal(ProgramSetup.AgencyName, Program.AgencyCollection.DefaultAgency.Company.Value);
+                string saved = File.ReadAllText(Path.Combine(Program.AppDataDirectory.Replace('\\', Path.DirectorySeparatorChar), "AgencyCollection.xml"));
+                Assert.Contains("Harbor Insurance Group", saved);
+                Assert.Contains("12 Pier Road", saved);
+            }
+            finally
+            {
+                if (added != null)
+                {
+                    Program.AgencyCollection.DeleteAgency(added.Agency_ID.Value);
+                    Program.AgencyCollection.SaveAgency();
+                }
+            }
+        }
+    }
+}
