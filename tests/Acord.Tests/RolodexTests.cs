@@ -129,6 +129,11 @@ namespace Acord.Tests
                 string saved = File.ReadAllText(Path.Combine(Program.AppDataDirectory.Replace('\\', Path.DirectorySeparatorChar), "AgencyCollection.xml"));
                 Assert.Contains("Harbor Insurance Group", saved);
                 Assert.Contains("12 Pier Road", saved);
+                // The saved list reads back under the same IDs (what a restart or Copy Agencies loads).
+                var reloaded = OBTEDEX.Tags.TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta());
+                Assert.True(reloaded.LoadAgency());
+                Assert.Equal("Harbor Insurance Group", reloaded.Agencies[added.Agency_ID.Value].Company.Value);
+                Assert.Equal("Mary Broker", reloaded.Agencies[added.Agency_ID.Value].DefaultAgent.AgentName.GetPersonName());
             }
             finally
             {
