@@ -144,5 +144,43 @@ namespace Acord.Tests
                 }
             }
         }
+            [Fact]
+        public void ActionsAgencyInfo_ChosenAgencyAndEmployee_BecomeTheApplicationsAgency()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var other = OBTEDEX.Tags.TagFactory<Agency>.Create(new Agency.Meta());
+            other.Company.Value = "Harbor Insurance Group";
+            other.Address.Address1.Value = "12 Pier Road";
+            var agent = OBTEDEX.Tags.TagFactory<Agent>.Create(new Agent.Meta());
+            agent.AgentName.FName.Value = "Mary";
+            agent.AgentName.LName.Value = "Broker";
+            other.SetAgentDefaultbyID(other.AddAgent(agent));
+            int id = Program.AgencyCollection.AddAgency(other);
+            try
+            {
+                Assert.Equal(ProgramSetup.AgencyName, Program.App.AppAgency.Company.Value);
+                var answers = new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(AppAgencyF), f =>
+                        {
+                            var agencies = Field<USD.Controls.TitledDropDownBox>(f, "fAgencies");
+                            agencies.SelectedIndex = agencies.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Harbor Insurance Group");
+                            Field<USD.Controls.TitledDropDownBox>(f, "fAgents").SelectedIndex = 1;
+                            Field<Button>(f, "btnOK").PerformClick();
+                        } },
+                };
+
+                Assert.Empty(Answering(MenuItem(client, "Actions", "Agency Info").PerformClick, answers));
+
+                Assert.Equal("Harbor Insurance Group", Program.App.AppAgency.Company.Value);
+                Assert.Equal(id, Program.App.AppAgency.Agency_ID.Value);
+                Assert.Equal("12 Pier Road", Program.App.AppAgency.Address.Address1.Value);
+                Assert.Equal("Mary Broker", Program.App.AppAgency.AppAgent.AgentName.GetPersonName());
+            }
+            finally
+            {
+                Program.AgencyCollection.DeleteAgency(id);
+            }
+        }
     }
 }
