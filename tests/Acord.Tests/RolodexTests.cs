@@ -182,5 +182,64 @@ namespace Acord.Tests
                 Program.AgencyCollection.DeleteAgency(id);
             }
         }
+            /// <summary>The "..." button beside Transaction Status: the dialog's row with the status is selected and OK pressed.</summary>
+        private static List<string> ChooseStatus(ClientInfoF client, string status, Action<Form> before = null)
+        {
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(Acord.GUI.StatusTransactionF), f =>
+                    {
+                        if (before != null)
+                            before(f);
+                        var grid = Field<DataGridView>(f, "DGVStatus");
+                        var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["STStatusTransaction"].Value == status);
+                        grid.CurrentCell = row.Cells["STStatusTransaction"];
+                        row.Selected = true;
+                        Field<Button>(f, "btnOK").PerformClick();
+                    } },
+                { typeof(TextBoxF), f =>
+                    {
+                        Field<TextBox>(f, "fTextBox").Text = status;
+                        Field<Button>(f, "btnOK").PerformClick();
+                    } },
+            };
+            return Answering(Field<Button>(client, "btnStatusTransaction").PerformClick, answers);
+        }
+
+        [Fact]
+        public void TransactionStatus_AddedStatus_IsChosenForThePolicy()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var statuses = Program.GlobalSettings.StatusTransactionItem;
+            try
+            {
+                Assert.Empty(ChooseStatus(client, "Awaiting documents", f => Field<Button>(f, "btnAdd").PerformClick()));
+
+                var record = Program.App.GeneralPolicyInformation.PolicyTransaction.TransactionStatusRecord;
+                Assert.Equal("Awaiting documents", record.StatusTransaction.Value);
+                Assert.Equal("Awaiting documents", statuses.GetRecordByID(record.Record_ID.Value).StatusTransaction.Value);
+                var shown = Field<ComboBox>(client, "DDL_TransactionStatus");
+                Assert.Equal(record.Record_ID.Value, shown.SelectedValue);
+                Assert.Equal("Awaiting documents", shown.Text);
+            }
+            finally
+            {
+                foreach (var added in statuses.StatusTransactionRecord.Cast<OBTEDEX.Tags.Acord.StatusTransaction.STStatusTransactionRecord>().Where(r => r.StatusTransaction.Value == "Awaiting documents").ToList())
+                    statuses.DeleteRecord(added.Record_ID.Value);
+            }
+        }
+
+        [Fact]
+        public void TransactionStatus_OnlyBound_EnablesTheTransactionDate()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var transaction = Field<GroupBox>(client, "GBTransaction");
+
+            Assert.Empty(ChooseStatus(client, "Bound"));
+            Assert.True(transaction.Enabled);
+
+            Assert.Empty(ChooseStatus(client, "Quote"));
+            Assert.False(transaction.Enabled);
+        }
     }
 }
