@@ -220,6 +220,57 @@ namespace Acord.Tests
             Assert.Contains("Your marine quote", File.ReadAllText(log));
         }
 
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in AllControls(child))
+                    yield return inner;
+            }
+        }
+
+        [Fact]
+        public void EMailOptions_FromTheSendForm_KeepsTheSMTPServerOnlyWhenComplete()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var options = Program.GlobalSettings.EMailOptionsItem;
+            var before = OBTEDEX.Tags.TagFactory<OBTEDEX.Tags.Acord.EMail.EMailOptionsTag>.Create(new OBTEDEX.Tags.Acord.EMail.EMailOptionsTag.Meta());
+            OBTEDEX.Tags.TagUtils.Assign(before, options);
+            bool stayedOpen = false;
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(EMailOptionsF), f =>
+                    {
+                        Field<TextBox>(f, "TB_EMailAddress").Text = "office@smith-agency.test";
+                        Field<RadioButton>(f, "rbSMTPServer").Checked = true;
+                        Field<TextBox>(f, "TB_SMTPHost").Text = "";
+                        Field<Button>(f, "btnOK").PerformClick();
+                        stayedOpen = f.Visible;
+                        Field<TextBox>(f, "TB_SMTPHost").Text = "mail.smith-agency.test";
+                        Field<TextBox>(f, "TB_SMTPPort").Text = "2525";
+                        Field<Button>(f, "btnOK").PerformClick();
+                    } },
+            };
+            try
+            {
+                List<string> boxes = EMailClient(client, mail => AllControls(mail).OfType<Button>().Single(b => b.Text == "Options...").PerformClick(), answers);
+
+                Assert.Equal(new[] { "Desktop Acord Error: SMTP server Cannot be empty." }, boxes);
+                Assert.True(stayedOpen);
+                Assert.True(options.IsSMTP());
+                Assert.Equal("mail.smith-agency.test", options.SMTPServer.Host.Value);
+                Assert.Equal(2525, options.SMTPServer.Port.Value);
+                string saved = File.ReadAllText(Path.Combine(Program.AppDataDirectory.Replace('\\', Path.DirectorySeparatorChar), "EMailOptions.xml"));
+                Assert.Contains("mail.smith-agency.test", saved);
+            }
+            finally
+            {
+                OBTEDEX.Tags.TagUtils.Assign(options, before);
+                options.Save();
+            }
+        }
+
         [Fact]
         public void ActionsNotes_AddsTheNoteUnderTheAgentsName_AndTheDafKeepsIt()
         {
