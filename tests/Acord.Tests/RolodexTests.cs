@@ -241,5 +241,33 @@ namespace Acord.Tests
             Assert.Empty(ChooseStatus(client, "Quote"));
             Assert.False(transaction.Enabled);
         }
+            [Fact]
+        public void ReferenceCode_AddedCode_IsOfferedOnTheClientPage()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var codes = Program.GlobalSettings.ReferenceCodeItem;
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(ReferenceCodeF), f => f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Add").PerformClick() },
+                { typeof(TextBoxF), f =>
+                    {
+                        Field<TextBox>(f, "fTextBox").Text = "HM-2041";
+                        Field<Button>(f, "btnOK").PerformClick();
+                    } },
+            };
+            try
+            {
+                Assert.Empty(Answering(Field<Button>(client, "btnReferenceCode").PerformClick, answers));
+
+                Assert.Contains(codes.ReferenceCodeRecord.Cast<OBTEDEX.Tags.Acord.ReferenceCode.RCReferenceCodeRecord>(), r => r.ReferenceCode.Value == "HM-2041");
+                var offered = Field<ComboBox>(client, "DDL_CI_ReferenceCode");
+                Assert.Contains("HM-2041", offered.Items.Cast<object>().Select(offered.GetItemText));
+            }
+            finally
+            {
+                foreach (var added in codes.ReferenceCodeRecord.Cast<OBTEDEX.Tags.Acord.ReferenceCode.RCReferenceCodeRecord>().Where(r => r.ReferenceCode.Value == "HM-2041").ToList())
+                    codes.DeleteRecord(added.Record_ID.Value);
+            }
+        }
     }
 }
