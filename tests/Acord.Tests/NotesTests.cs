@@ -272,6 +272,38 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void EMailList_AnOldTableStyleFile_IsReadAndOfferedAsRecipients()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var wrapper = Program.GlobalSettings.EMailListWrapper;
+            string file = Program.AppConfig.SharedFiles.EMailListFullPath().Replace('\\', Path.DirectorySeparatorChar);
+            string kept = File.Exists(file) ? File.ReadAllText(file) : null;
+            var offered = new List<string>();
+            try
+            {
+                File.WriteAllText(file, "<NewDataSet><EMail><EMailList_ID>7</EMailList_ID><Checked>false</Checked>"
+                    + "<CompanyName> Harbor Underwriters </CompanyName><EmployeeName>Tom Reed</EmployeeName><EMailAddress>tom@harbor-uw.test</EMailAddress>"
+                    + "</EMail></NewDataSet>");
+                Assert.True(wrapper.Load());
+
+                // Actions > E Mail Forms: the address book's recipients to check.
+                Assert.Empty(Answering(MenuItem(client, "Actions", "E Mail Forms").PerformClick, new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(EMailFormsF), f => offered.AddRange(AllControls(AllControls(f).OfType<UCSendEMailList>().Single()).OfType<CheckedListBox>().Single().Items.Cast<object>().Select(i => i.ToString())) }
+                }));
+                Assert.Equal(new[] { "Harbor Underwriters - Tom Reed <tom@harbor-uw.test>" }, offered);
+            }
+            finally
+            {
+                if (kept != null)
+                    File.WriteAllText(file, kept);
+                else
+                    File.Delete(file);
+                wrapper.Load();
+            }
+        }
+
+        [Fact]
         public void ActionsNotes_AddsTheNoteUnderTheAgentsName_AndTheDafKeepsIt()
         {
             ClientInfoF client = StartOnTheClientPage();
