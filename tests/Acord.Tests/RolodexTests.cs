@@ -269,5 +269,24 @@ namespace Acord.Tests
                     codes.DeleteRecord(added.Record_ID.Value);
             }
         }
+            [Fact]
+        public void CarrierPickList_TheApplicationsNewCarrier_JoinsTheRolodexAndEveryCarrierList()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Program.App.PolicyCollection.WorkersComp.Carrier.Name.Value = "Pier Seven Mutual";
+            var rolodex = Program.GlobalSettings.RolodexFile.InsCarrsDT;
+            int before = rolodex.Rows.Count;
+
+            MenuItem(client, "Workers Comp", "Workers Comp").PerformClick();
+            var carrier = Field<Acord.Rolodex.CarrierComboBox>(Program.ApplicationContext.GetActiveForm(), "fCarrier");
+
+            Assert.Equal("Pier Seven Mutual", carrier.Text);
+            Assert.Equal(before + 1, rolodex.Rows.Count);
+            var another = new Acord.Rolodex.CarrierComboBox();
+            another.Fill();
+            Assert.Contains("Pier Seven Mutual", ((System.Data.DataView)another.DataSource).Cast<System.Data.DataRowView>().Select(r => (string)r["Name"]));
+            another.Dispose();
+            rolodex.Rows.Remove(rolodex.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Name"] == "Pier Seven Mutual"));
+        }
     }
 }
