@@ -88,6 +88,14 @@ namespace USD.Common
 		{
 			public static void Open(string url)
 			{
+				if (IsUnix)
+				{
+					// Mono's shell execute opens no address ("Cannot find the specified file"): it goes to xdg-open.
+					ProcessStartInfo open = new ProcessStartInfo("xdg-open", JoinArguments(new[] { url }));
+					open.UseShellExecute = false;
+					using (Process.Start(open)) { }
+					return;
+				}
 				ProcessStartInfo info = new ProcessStartInfo(url);
 				info.UseShellExecute = true;
 				using (Process.Start(info)) { }
