@@ -14,7 +14,8 @@ namespace Acord
     {
       try
       {
-        return Path.GetFileName(path);
+        // The program writes its paths with '\', which Mono's Path does not split at.
+        return Path.GetFileName(path.Replace('\\', Path.DirectorySeparatorChar));
       }
       catch
       {
