@@ -23,7 +23,7 @@ namespace Acord.CustomClass
         {
             // Default staging folder under the user temp path; it is created on first use if
             // missing.
-            TempZipFolderName = Path.GetTempPath() + @"DATemp\ZIPAction";
+            TempZipFolderName = Path.GetTempPath() + @"DATemp\ZipAction";
         }
         public ZIPAction(string TempFolder)
         {
