@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Acord.GUI;
+using Acord.GUI.EMail;
+using Acord.GUI.Forms;
+using Acord.GUI.SmallForms;
+using Acord.GUI.SubForms;
+using OBTEDEX.Tags;
+using OBTEDEX.Tags.Acord.BaseItems;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The Help menu, the pages' "?" buttons and the web look-ups, as far as the program's own code
+    // goes: the document or address it hands to the system's opener (a stand-in xdg-open on PATH).
+    [Collection("Program")]
+    public class HelpTests : IDisposable
+    {
+        private AppContext context;
+        private readonly string opened;
+        private readonly string path;
+
+        public HelpTests()
+        {
+            string bin = PdfText.TempDir();
+            opened = Path.Combine(bin, "opened.txt");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
+            path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        private static ToolStripMenuItem MenuItem(Form page, params string[] captions)
+        {
+            ToolStripItemCollection items = MenuTests.Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string caption in captions)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+            return item;
+        }
+
+        /// <summary>What the stand-in opener was given (waits for it a while).</summary>
+        private string Opened()
+        {
+            for (var until = DateTime.Now.AddSeconds(10); !File.Exists(opened) && DateTime.Now < until; Thread.Sleep(100)) { }
+            Thread.Sleep(200);
+            return File.Exists(opened) ? File.ReadAllText(opened).Trim() : null;
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens is handed to the reader (its title, or a
+        /// message box's text, is noted) and then closed with the answer the reader gives.
+        /// </summary>
+        private static List<string> Answering(Action action, Func<Form, DialogResult> reader)
+        {
+            var texts = new List<string>();
+            FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            var seen = new HashSet<Form>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(box);
+                        texts.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
+                        box.DialogResult = reader(box);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void HelpFileItem_OpensTheHowToDocumentOfTheDocFolder()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string doc = Path.Combine(Program.ApplicationDirectory, "DOC");
+            Directory.CreateDirectory(doc);
+            File.WriteAllText(Path.Combine(doc, "HowToSetup.pdf"), "%PDF-1.4");
+
+            Assert.Empty(Answering(MenuItem(client, "Help", "Help Setup Program").PerformClick, f => DialogResult.Cancel));
+
+            Assert.Equal(Path.Combine(doc, "HowToSetup.pdf"), Opened());
+        }
+
+        [Fact]
+        public void HelpButton_ShowsTheTextOfItsMessage()
+        {
+            StartOnTheClientPage();
+            context.SetActiveForm(AppContext.ApplicationForms.FinanceOptions);
+            Form page = context.GetActiveForm();
+
+            List<string> shown = Answering(MenuTests.Field<Button>(page, "btnHelpAgentAddon").PerformClick, f => DialogResult.OK);
+
+            Assert.Equal(new[] { "The agent's add-on is added to the amount financed." }, shown);
+        }
+
+        [Fact]
+        public void AboutDialog_OpensTheAboutBox_WhoseWebSiteLinkOpensTheSite()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            AboutF about = null;
+
+            List<string> shown = Answering(MenuItem(client, "Help", "About Dialog").PerformClick, f =>
+            {
+                about = f as AboutF;
+                if (about != null)
+                    typeof(AboutF).GetMethod("VisitLink", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(about, null);
+                return DialogResult.Cancel;
+            });
+
+            Assert.Equal(new[] { "[" + Program.Name + " [About]]" }, shown);
+            Assert.Equal("www.deskforms.example", Opened());
+        }
+
+        [Fact]
+        public void TechSupport_OpensTheSendFormToSupportWithTheZipOfTheClientsFiles()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            MenuTests.Field<TextBox>(client, "TB_CI_CompanyName").Text = "Harbor Marine LLC";
+            SendEMailF sent = null;
+            List<string> zipped = null;
+
+            List<string> shown = Answering(MenuItem(client, "Help", "Tech Support").PerformClick, f =>
+            {
+                sent = f as SendEMailF;
+                if (sent != null)
+                    using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(sent.Attachment.Single()))
+                        zipped = zip.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => Path.GetFileName(e.Name)).ToList();
+                return DialogResult.Cancel;
+            });
+
+            Assert.Single(shown);
+            Assert.Equal(TechnicalSupport.EMAIL, sent.ToAddress);
+            Assert.EndsWith("Technical Support - Harbor Marine LLC.zip", sent.Attachment.Single());
+            Assert.Contains("AgencyCollection.xml", zipped);
+            Assert.Contains(zipped, n => n.StartsWith("Harbor Marine LLC") && n.EndsWith(".daf"));
+        }
+
+        [Fact]
+        public void MVR_NotInstalled_AnsweredYes_OpensTheDownload()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+
+            List<string> asked = Answering(MenuItem(client, "Actions", "MVR").PerformClick, f => DialogResult.Yes);
+
+            Assert.Single(asked);
+            Assert.StartsWith("The program is not found.", asked[0]);
+            Assert.Equal("http://downloads.example/programs/mvrsetup.exe", Opened());
+        }
+
+        [Fact]
+        public void RealEstateButtons_SearchTheMailingAddress_OrOpenTheSiteWithoutOne()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            MenuTests.Field<Button>(client, "btnTrulia").PerformClick();
+            Assert.Equal("http://www.trulia.com/", Opened());
+            File.Delete(opened);
+
+            var address = TagFactory<BaseAddress>.Create(new BaseAddress.Meta());
+            address.Address1.Value = "12 Main St";
+            address.City.Value = "Dallas";
+            address.State.Value = "TX";
+            address.ZIP.Value = "75201";
+            MenuTests.Field<UCAddress>(client, "ucAddressML").SetAddress(address);
+            MenuTests.Field<Button>(client, "btnZillow").PerformClick();
+
+            Assert.Equal("www.zillow.com/search/RealEstateSearch.htm?citystatezip=" + address.ToString().Replace(' ', '+'), Opened());
+        }
+    }
+}
