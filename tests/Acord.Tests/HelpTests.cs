@@ -12,6 +12,7 @@ using Acord.GUI.Forms;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
 using OBTEDEX.Tags;
+using USD.Sys;
 using OBTEDEX.Tags.Acord.BaseItems;
 using Xunit;
 
@@ -201,6 +202,34 @@ namespace Acord.Tests
             MenuTests.Field<Button>(client, "btnZillow").PerformClick();
 
             Assert.Equal("www.zillow.com/search/RealEstateSearch.htm?citystatezip=" + address.ToString().Replace(' ', '+'), Opened());
+        }
+
+        [Fact]
+        public void TerminateRequestOfALaunchHost_ClosesThePage()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            // Program.Main listens to the running instance's messages.
+            ApplicationMessageHandler listener = (ApplicationMessageHandler)Delegate.CreateDelegate(typeof(ApplicationMessageHandler),
+                typeof(Program).GetMethod("AppInstance_OnMessage", BindingFlags.Static | BindingFlags.NonPublic));
+            Program.AppInstance.OnMessage += listener;
+            try
+            {
+                // The host opens the program's instance and asks it to end.
+                Program.AppClass.GetInstances().Single(i => i.MainWindowHandle == client.Handle).SendMessage("Terminate", null);
+
+                List<string> asked = Answering(() =>
+                {
+                    for (var until = DateTime.Now.AddSeconds(10); !client.IsDisposed && DateTime.Now < until; Thread.Sleep(50))
+                        Application.DoEvents();
+                }, f => DialogResult.No);
+
+                Assert.Equal(new[] { "Would you like to save application ?" }, asked);
+                Assert.True(client.IsDisposed);
+            }
+            finally
+            {
+                Program.AppInstance.OnMessage -= listener;
+            }
         }
     }
 }
