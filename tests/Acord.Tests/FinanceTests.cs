@@ -167,5 +167,47 @@ namespace Acord.Tests
                 page.Close();
             }
         }
+
+        [Fact]
+        public void FinanceOptionsPage_EMailNow_OpensTheSendFormWithTheFinanceAgreement()
+        {
+            var page = OpenPage();
+            Program.App.Insured.Company.Value = "Harbor Marine LLC";
+            Program.App.FinanceOptions.FinValues.PolicyRecord[0].Carrier.FullName.Value = "Atlantic Mutual";
+            Acord.GUI.EMail.SendEMailF sent = null;
+            string agreement = null;
+            try
+            {
+                page.Show();
+                var type = Field<ComboBox>(page, "ddCovType1");
+                type.SelectedIndex = 1;
+                var others = new List<string>();
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                        {
+                            sent = dialog as Acord.GUI.EMail.SendEMailF;
+                            if (sent != null)
+                                agreement = PdfText.Of(sent.Attachment.Single());
+                            else
+                                others.Add(dialog.Text);
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                    Field<Button>(page, "btnSendNow").PerformClick();
+                }
+                Assert.Empty(others);
+            }
+            finally
+            {
+                page.Close();
+            }
+            Assert.Equal("Harbor Marine LLC Finance Agreement", sent.Subject);
+            Assert.Contains("7,875.00", agreement);
+            Assert.Contains("Atlantic Mutual", agreement);
+        }
     }
 }
