@@ -231,5 +231,77 @@ namespace Acord.Tests
                 Program.AppInstance.OnMessage -= listener;
             }
         }
+
+        /// <summary>Takes one message over SMTP on the listener and gives its DATA.</summary>
+        private static string ReceiveOne(System.Net.Sockets.TcpListener listener)
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, System.Text.Encoding.ASCII);
+                var writer = new StreamWriter(stream, System.Text.Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                writer.WriteLine("220 localhost");
+                var data = new System.Text.StringBuilder();
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string cmd = line.ToUpperInvariant();
+                    if (cmd.StartsWith("EHLO") || cmd.StartsWith("HELO")) writer.WriteLine("250 localhost");
+                    else if (cmd.StartsWith("DATA"))
+                    {
+                        writer.WriteLine("354 go on");
+                        while ((line = reader.ReadLine()) != ".") data.AppendLine(line);
+                        writer.WriteLine("250 kept");
+                    }
+                    else if (cmd.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                    else writer.WriteLine("250 ok");
+                }
+                return data.ToString();
+            }
+        }
+
+        [Fact]
+        public void BugReportSend_LogsTheReportAndMailsItWithTheSupportZip()
+        {
+            StartOnTheClientPage();
+            OBTEDEX.Tags.Acord.EMail.EMailOptionsTag options = Program.GlobalSettings.EMailOptionsItem;
+            string type = options.ServerType.Value, host = options.SMTPServer.Host.Value;
+            int port = options.SMTPServer.Port.Value;
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var received = System.Threading.Tasks.Task.Run(() => ReceiveOne(listener));
+            options.ServerType.Value = OBTEDEX.Tags.Acord.EMail.EMailOptionsTag.SMTPServerType;
+            options.SMTPServer.Host.Value = "127.0.0.1";
+            options.SMTPServer.Port.Value = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            string log = Path.Combine(Program.AppDataDirectory, "ErrorLog.log");
+            try
+            {
+                using (var report = new BugReportF(new InvalidOperationException("The rating table is locked.")))
+                {
+                    report.Show();
+                    MenuTests.Field<TextBox>(report, "fFromAddress").Text = "office@smith-agency.test";
+                    MenuTests.Field<TextBox>(report, "TB_UserDescription").Text = "Crashed while printing the binder.";
+
+                    List<string> shown = Answering(MenuTests.Field<Button>(report, "btnSend").PerformClick, f => DialogResult.OK);
+
+                    Assert.Equal(new[] { "E-Mail was sent successfully." }, shown);
+                }
+                Assert.True(received.Wait(10000));
+                string data = received.Result;
+                Assert.Contains("Subject: Desktop Acord Bug Report", data);
+                Assert.Contains("techsupport@northwindlabs.example", data);
+                Assert.Contains("Technical Support - .zip", data);
+                string logged = File.ReadAllText(log);
+                Assert.Contains("The rating table is locked.", logged);
+                Assert.Contains("Crashed while printing the binder.", logged);
+            }
+            finally
+            {
+                listener.Stop();
+                options.ServerType.Value = type;
+                options.SMTPServer.Host.Value = host;
+                options.SMTPServer.Port.Value = port;
+            }
+        }
     }
 }
