@@ -303,5 +303,25 @@ namespace Acord.Tests
                 options.SMTPServer.Port.Value = port;
             }
         }
+
+        [Fact]
+        public void VPikeAndPropertySharkButtons_OpenTheMapOfTheMailingAddress_AndTheSiteWithTheAddressAtHand()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var address = TagFactory<BaseAddress>.Create(new BaseAddress.Meta());
+            address.Address1.Value = "12 Main St & Elm";
+            address.City.Value = "Dallas";
+            address.State.Value = "TX";
+            MenuTests.Field<UCAddress>(client, "ucAddressML").SetAddress(address);
+
+            MenuTests.Field<Button>(client, "btnVPike").PerformClick();
+            Assert.Equal("http://www.vpike.com/?place=" + System.Net.WebUtility.UrlEncode(address.ToString()) + "&submit=Go", Opened(), ignoreCase: true);
+            File.Delete(opened);
+
+            List<string> shown = Answering(MenuTests.Field<Button>(client, "btnPropertyShark").PerformClick, f => DialogResult.Cancel);
+
+            Assert.Equal(new[] { "[" + Program.Name + " [Address]]" }, shown);
+            Assert.Equal("www.propertyshark.com", Opened());
+        }
     }
 }
