@@ -113,10 +113,16 @@ namespace Acord.Tests
             string doc = Path.Combine(Program.ApplicationDirectory, "DOC");
             Directory.CreateDirectory(doc);
             File.WriteAllText(Path.Combine(doc, "HowToSetup.pdf"), "%PDF-1.4");
+            try
+            {
+                Assert.Empty(Answering(MenuItem(client, "Help", "Help Setup Program").PerformClick, f => DialogResult.Cancel));
 
-            Assert.Empty(Answering(MenuItem(client, "Help", "Help Setup Program").PerformClick, f => DialogResult.Cancel));
-
-            Assert.Equal(Path.Combine(doc, "HowToSetup.pdf"), Opened());
+                Assert.Equal(Path.Combine(doc, "HowToSetup.pdf"), Opened());
+            }
+            finally
+            {
+                Directory.Delete(doc, true);
+            }
         }
 
         [Fact]
