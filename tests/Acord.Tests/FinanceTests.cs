@@ -167,5 +167,78 @@ namespace Acord.Tests
                 page.Close();
             }
         }
+
+        [Fact]
+        public void FinanceOptionsPage_EMailNow_OpensTheSendFormWithTheFinanceAgreement()
+        {
+            var page = OpenPage();
+            Program.App.Insured.Company.Value = "Harbor Marine LLC";
+            Program.App.FinanceOptions.FinValues.PolicyRecord[0].Carrier.FullName.Value = "Atlantic Mutual";
+            Acord.GUI.EMail.SendEMailF sent = null;
+            string agreement = null;
+            try
+            {
+                page.Show();
+                var type = Field<ComboBox>(page, "ddCovType1");
+                type.SelectedIndex = 1;
+                var others = new List<string>();
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                        {
+                            sent = dialog as Acord.GUI.EMail.SendEMailF;
+                            if (sent != null)
+                                agreement = PdfText.Of(sent.Attachment.Single());
+                            else
+                                others.Add(dialog.Text);
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                    Field<Button>(page, "btnSendNow").PerformClick();
+                }
+                Assert.Empty(others);
+            }
+            finally
+            {
+                page.Close();
+            }
+            Assert.Equal("Harbor Marine LLC Finance Agreement", sent.Subject);
+            Assert.Contains("7,875.00", agreement);
+            Assert.Contains("Atlantic Mutual", agreement);
+        }
+
+        [Fact]
+        public void DraftsTab_PreviewDrafts_HandsTheCarriersDraftForPremiumFeesAndTaxesToTheViewer()
+        {
+            // The viewer the program opens documents with (xdg-open): a stand-in that notes what it is given.
+            string bin = PdfText.TempDir();
+            string opened = System.IO.Path.Combine(bin, "opened.txt");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + System.IO.Path.Combine(bin, "xdg-open") + "'").WaitForExit();
+            string path = System.Environment.GetEnvironmentVariable("PATH");
+            System.Environment.SetEnvironmentVariable("PATH", bin + System.IO.Path.PathSeparator + path);
+            var page = OpenPage();
+            Program.App.FinanceOptions.FinValues.PolicyRecord[0].Carrier.FullName.Value = "Atlantic Mutual";
+            try
+            {
+                page.Show();
+                Field<TabControl>(page, "TC_Finance").SelectedTab = Field<TabPage>(page, "TP_Drafts");
+                var drafts = (UCFinanceDraftsInfo)Field<TableLayoutPanel>(page, "tlPanelDrafts").Controls[0];
+                Assert.Empty(WarningsWhile(Field<Button>(drafts, "btnPreviewDrafts").PerformClick));
+
+                for (var until = DateTime.Now.AddSeconds(10); !System.IO.File.Exists(opened) && DateTime.Now < until; System.Threading.Thread.Sleep(100)) { }
+                string draft = System.IO.File.ReadAllLines(opened).Single();
+                // 10,000 premium + 150 policy fee + 350 taxes.
+                Assert.Contains("10,500.00", PdfText.Of(draft));
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("PATH", path);
+                page.Close();
+            }
+        }
     }
 }
