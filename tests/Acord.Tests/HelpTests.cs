@@ -110,19 +110,11 @@ namespace Acord.Tests
         public void HelpFileItem_OpensTheHowToDocumentOfTheDocFolder()
         {
             ClientInfoF client = StartOnTheClientPage();
-            string doc = Path.Combine(Program.ApplicationDirectory, "DOC");
-            Directory.CreateDirectory(doc);
-            File.WriteAllText(Path.Combine(doc, "HowToSetup.pdf"), "%PDF-1.4");
-            try
-            {
-                Assert.Empty(Answering(MenuItem(client, "Help", "Help Setup Program").PerformClick, f => DialogResult.Cancel));
 
-                Assert.Equal(Path.Combine(doc, "HowToSetup.pdf"), Opened());
-            }
-            finally
-            {
-                Directory.Delete(doc, true);
-            }
+            Assert.Empty(Answering(MenuItem(client, "Help", "Help Setup Program").PerformClick, f => DialogResult.Cancel));
+
+            // The build puts the help documents (blank placeholders) in DOC beside the program.
+            Assert.Equal(Path.Combine(Program.ApplicationDirectory, "DOC", "HowToSetup.pdf"), Opened());
         }
 
         [Fact]
