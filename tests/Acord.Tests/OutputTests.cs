@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Acord.GUI;
+using Acord.GUI.Forms;
+using Acord.GUI.OtherForms.TotalCost;
+using Acord.GUI.SmallForms;
+using Acord.GUI.SubForms;
+using USD.Controls;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The forms' output as the user asks for it: the page strip's Print, the menu's batch Print Forms
+    // and E-Mail Forms, the blank supplemental PDFs, the producer's signature.
+    [Collection("Program")]
+    public class OutputTests : IDisposable
+    {
+        private AppContext context;
+
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            myPath.CreatePDFOUTDirectory();
+            Program.NewBlankApplication();
+            context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return MenuTests.Field<T>(owner, name);
+        }
+
+        private static ToolStripMenuItem MenuItem(Form page, params string[] path)
+        {
+            ToolStripItemCollection items = Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string caption in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// Runs the action; the first modal dialog of type T it opens is handed to use (then closed), any
+        /// other modal window (a message box) is noted by its text and answered OK. Gives the noted texts.
+        /// </summary>
+        private static List<string> WithDialog<T>(Action open, Action<T> use) where T : Form
+        {
+            var others = new List<string>();
+            bool used = false;
+            FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        if (box is T && !used)
+                        {
+                            used = true;
+                            timer.Stop();
+                            try { use((T)box); }
+                            finally { box.Close(); timer.Start(); }
+                        }
+                        else if (!(box is T))
+                        {
+                            others.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
+                            box.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                open();
+            }
+            Assert.True(used, "no " + typeof(T).Name + " opened; seen: " + string.Join(" | ", others));
+            return others;
+        }
+
+        /// <summary>
+        /// A stand-in lp (the CUPS spooler the program prints through) on PATH during the action: it notes
+        /// its arguments, one call a line. Gives the lines.
+        /// </summary>
+        internal static List<string[]> Printing(Action action)
+        {
+            string bin = PdfText.TempDir();
+            string noted = Path.Combine(bin, "lp.txt");
+            File.WriteAllText(Path.Combine(bin, "lp"), "#!/bin/sh\nfor a in \"$@\"; do printf '%s\\t' \"$a\" >> '" + noted + "'; done\necho >> '" + noted + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "lp") + "'").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            return File.Exists(noted)
+                ? File.ReadAllLines(noted).Select(l => l.TrimEnd('\t').Split('\t')).ToList()
+                : new List<string[]>();
+        }
+
+        [Fact]
+        public void StripPrint_HandsThePagesPdfToTheSpooler()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Program.App.OtherForms.TotalCostForm.TotalCost[0].Insurer.Name.Value = "Atlantic Mutual";
+            MenuItem(client, "Other", "Total Cost Form").PerformClick();
+            var page = (TotalCostF)context.GetActiveForm();
+            ControlsTests.Type(Field<TitledCurrencyBox>(page, "fPolicyPremium"), "2,400");
+            Button print = Field<UCPrintPreviewEmailSave>(page, "ppe").Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Print");
+
+            List<string[]> calls = Printing(print.PerformClick);
+
+            string[] call = Assert.Single(calls);
+            Assert.EndsWith(".pdf", call.Last());
+            Assert.Contains("2,400.00", PdfText.Of(call.Last()));
+        }
+
+        [Fact]
+        public void PrintForms_PrintsTheTickedForms()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Field<TextBox>(client, "TB_CI_CompanyName").Text = "Acme Roofing";
+            List<string[]> calls = null;
+
+            WithDialog<PrintFormsF>(MenuItem(client, "Actions", "Print Forms").PerformClick, dialog =>
+            {
+                var forms = Field<Acord.GUI.PDF.InnerPDFGeneratorF>(dialog, "pdfForm");
+                var comm = Field<CheckedListBox>(forms, "clbComm");
+                comm.SetItemChecked(comm.FindString("Acord 125 "), true);
+                Button print = dialog.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Print");
+                calls = Printing(print.PerformClick);
+            });
+
+            string[] call = Assert.Single(calls);
+            Assert.Contains("(Acme Roofing)", PdfText.Of(call.Last()));
+        }
+    }
+}
