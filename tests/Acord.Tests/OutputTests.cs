@@ -3,9 +3,14 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI;
+using Acord.GUI.EMail;
 using Acord.GUI.Forms;
 using Acord.GUI.OtherForms.TotalCost;
 using Acord.GUI.SmallForms;
@@ -79,10 +84,14 @@ namespace Acord.Tests
                     {
                         if (box is T && !used)
                         {
+                            // Used after the tick (Mono fires no tick of a timer while its handler runs,
+                            // and the dialog's use may open message boxes).
                             used = true;
-                            timer.Stop();
-                            try { use((T)box); }
-                            finally { box.Close(); timer.Start(); }
+                            box.BeginInvoke((Action)delegate
+                            {
+                                try { use((T)box); }
+                                finally { box.Close(); }
+                            });
                         }
                         else if (!(box is T))
                         {
@@ -158,6 +167,83 @@ namespace Acord.Tests
 
             string[] call = Assert.Single(calls);
             Assert.Contains("(Acme Roofing)", PdfText.Of(call.Last()));
+        }
+    
+        /// <summary>Takes one message over SMTP on the listener and gives its DATA.</summary>
+        private static string ReceiveOne(TcpListener listener)
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, Encoding.ASCII);
+                var writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                writer.WriteLine("220 localhost");
+                var data = new StringBuilder();
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string cmd = line.ToUpperInvariant();
+                    if (cmd.StartsWith("EHLO") || cmd.StartsWith("HELO")) writer.WriteLine("250 localhost");
+                    else if (cmd.StartsWith("DATA"))
+                    {
+                        writer.WriteLine("354 go on");
+                        while ((line = reader.ReadLine()) != ".") data.AppendLine(line);
+                        writer.WriteLine("250 kept");
+                    }
+                    else if (cmd.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                    else writer.WriteLine("250 ok");
+                }
+                return data.ToString();
+            }
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c))
+                    yield return inner;
+            }
+        }
+
+        [Fact]
+        public void EMailForms_SendsTheTickedFormsThroughTheMailSystem()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Field<TextBox>(client, "TB_CI_CompanyName").Text = "Acme Roofing";
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task<string> received = Task.Run(() => ReceiveOne(listener));
+            var options = Program.GlobalSettings.EMailOptionsItem;
+            string system = options.ServerType.Value;
+            options.ServerType.Value = OBTEDEX.Tags.Acord.EMail.EMailOptionsTag.SMTPServerType;
+            options.SMTPServer.Host.Value = "127.0.0.1";
+            options.SMTPServer.Port.Value = ((IPEndPoint)listener.LocalEndpoint).Port;
+            List<string> said;
+            try
+            {
+                said = WithDialog<EMailFormsF>(MenuItem(client, "Actions", "E Mail Forms").PerformClick, dialog =>
+                {
+                    var comm = Field<CheckedListBox>(All(dialog).OfType<Acord.GUI.PDF.InnerPDFGeneratorF>().Single(), "clbComm");
+                    comm.SetItemChecked(comm.FindString("Acord 125 "), true);
+                    var list = All(dialog).OfType<UCSendEMailList>().Single();
+                    Field<TextBox>(list, "tbOtherAddress").Text = "underwriter@carrier.test";
+                    All(list).OfType<Button>().Single(b => b.Text == "Send").PerformClick();
+                });
+                Assert.True(received.Wait(10000));
+            }
+            finally
+            {
+                options.ServerType.Value = system;
+                listener.Stop();
+            }
+
+            Assert.Equal(new[] { "E-Mail sent successfully." }, said);
+            string data = received.Result;
+            Assert.Contains("To: underwriter@carrier.test", data);
+            Assert.Contains("Subject: Acme Roofing", data);
+            Assert.Matches("filename=\"Acme Roofing 125( \\(\\d+\\))?\\.pdf\"", data);
         }
     }
 }
