@@ -245,5 +245,45 @@ namespace Acord.Tests
             Assert.Contains("Subject: Acme Roofing", data);
             Assert.Matches("filename=\"Acme Roofing 125( \\(\\d+\\))?\\.pdf\"", data);
         }
+    
+        [Fact]
+        public void ProducerSignature_IsDrawnOnlyWhenThePreferenceTheAgencyAndTheFormsSwitchAllowIt()
+        {
+            ProgramSetup.Start();
+            myPath.CreatePDFOUTDirectory();
+            Program.NewBlankApplication();
+            // The agent's signature: a black-and-white bitmap, as the agency dialog asks for.
+            string file = Path.Combine(PdfText.TempDir(), "signature.bmp");
+            using (var bmp = new System.Drawing.Bitmap(300, 100, System.Drawing.Imaging.PixelFormat.Format1bppIndexed))
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Bmp);
+            Program.App.AppAgency.AppAgent.DigitalSignatureFile.Value = file;
+            Program.App.AppAgency.IsProducerSign.Value = true;
+            var usage = Program.GlobalSettings.PDFSignatureUsage;
+            bool preference = Program.AppConfig.Preferences.UseDigitalSignature.Value, form = usage["125"];
+            // The signature fields of the form (125 allows one) are images: an image object in the PDF.
+            Func<bool> signed = () => File.ReadAllText(Assert.Single(Acord.PDF.PDFClass.GenerateAcord("125", false)), Encoding.GetEncoding(1252)).Contains("/Subtype/Image");
+            try
+            {
+                Program.AppConfig.Preferences.UseDigitalSignature.Value = true;
+                usage["125"] = true;
+                Assert.True(signed());
+
+                Program.AppConfig.Preferences.UseDigitalSignature.Value = false;
+                Assert.False(signed());
+
+                Program.AppConfig.Preferences.UseDigitalSignature.Value = true;
+                Program.App.AppAgency.IsProducerSign.Value = false;
+                Assert.False(signed());
+
+                Program.App.AppAgency.IsProducerSign.Value = true;
+                usage["125"] = false;
+                Assert.False(signed());
+            }
+            finally
+            {
+                Program.AppConfig.Preferences.UseDigitalSignature.Value = preference;
+                usage["125"] = form;
+            }
+        }
     }
 }
