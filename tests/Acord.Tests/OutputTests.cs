@@ -54,7 +54,7 @@ namespace Acord.Tests
             return MenuTests.Field<T>(owner, name);
         }
 
-        private static ToolStripMenuItem MenuItem(Form page, params string[] path)
+        internal static ToolStripMenuItem MenuItem(Form page, params string[] path)
         {
             ToolStripItemCollection items = Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
             ToolStripMenuItem item = null;
@@ -70,7 +70,7 @@ namespace Acord.Tests
         /// Runs the action; the first modal dialog of type T it opens is handed to use (then closed), any
         /// other modal window (a message box) is noted by its text and answered OK. Gives the noted texts.
         /// </summary>
-        private static List<string> WithDialog<T>(Action open, Action<T> use) where T : Form
+        internal static List<string> WithDialog<T>(Action open, Action<T> use) where T : Form
         {
             var others = new List<string>();
             bool used = false;

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Acord.GUI.Forms;
+using Acord.GUI.OtherForms.StatementNoLoss;
+using Acord.GUI.SmallForms;
+using USD.Controls;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The dialogs the menu opens for the other forms and the letters: each takes what is typed and
+    // its output (the form's PDF) holds it.
+    [Collection("Program")]
+    public class LettersTests : IDisposable
+    {
+        private ClientInfoF StartOnTheClientPage()
+        {
+            ProgramSetup.Start();
+            myPath.CreatePDFOUTDirectory();
+            Program.NewBlankApplication();
+            var context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            return (ClientInfoF)context.GetActiveForm();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return MenuTests.Field<T>(owner, name);
+        }
+
+        /// <summary>The files the dialog's Print / Preview / E-Mail strip makes (its submit, checks and generation).</summary>
+        private static List<string> StripFiles(Form dialog)
+        {
+            var ppe = Field<UCPrintPreviewEmailSave>(dialog, "ppe");
+            return (List<string>)typeof(UCPrintPreviewEmailSave).GetMethod("PrepareFiles", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ppe, null);
+        }
+
+        [Fact]
+        public void StatementNoLoss_StoresWhatIsTyped_AndItsPdfHoldsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            OutputTests.WithDialog<StatementNoLossF>(OutputTests.MenuItem(client, "Other", "Statement No Loss").PerformClick, dialog =>
+            {
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fPolicyNumber"), "SNL-7731");
+                ControlsTests.Type(Field<TitledCurrencyBox>(dialog, "fAmountReceived"), "150");
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fWitness"), "Mary Witness");
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                Field<Button>(dialog, "btnOK").PerformClick();
+            });
+
+            var sl = Program.App.OtherForms.StatementNoLoss;
+            Assert.Equal("SNL-7731", sl.PolicyNumber.Value);
+            Assert.Equal(150m, sl.AmountReceived_1.Value);
+            Assert.Equal("Mary Witness", sl.Witness.Value);
+            Assert.Contains("(SNL-7731)", pdf);
+            Assert.Contains("(Mary Witness)", pdf);
+        }
+    }
+}
