@@ -594,7 +594,6 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             // 
             // DGVRequest
             // 
-            this.DGVRequest.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.DGVRequest.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGVRequest.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Record_ID,
@@ -602,6 +601,8 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             this.RequestDate,
             this.CarrierName,
             this.PolicyType});
+            // Set once the columns are in: Mono sizes each column as it is added and fails on the new row's missing cells.
+            this.DGVRequest.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.DGVRequest.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DGVRequest.Location = new System.Drawing.Point(4, 43);
             this.DGVRequest.Name = "DGVRequest";
