@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
+using Acord.GUI.Forms.PolicyChangeRequest;
 using Acord.GUI.OtherForms.StatementNoLoss;
 using Acord.GUI.SmallForms;
 using USD.Controls;
@@ -71,6 +72,30 @@ namespace Acord.Tests
             Assert.Equal("Mary Witness", sl.Witness.Value);
             Assert.Contains("(SNL-7731)", pdf);
             Assert.Contains("(Mary Witness)", pdf);
+        }
+    
+        [Fact]
+        public void PolicyChangeRequest_AddsTheTypedRequest_AndItsPdfHoldsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            // With no request yet, the request list opens the Add dialog at once; the list is then closed.
+            List<string> others = OutputTests.WithDialog<PolicyChangeRequestFE>(OutputTests.MenuItem(client, "Other", "Policy Change Request").PerformClick, dialog =>
+            {
+                // Plain text boxes, read as they stand (the dialog opens before the list is shown, without focus).
+                Field<TextBox>(dialog, "fPolicyNumber").Text = "PCR-5150";
+                Field<TextBox>(dialog, "fDescription").Text = "Add a second location";
+                pdf = PdfText.Of(StripFiles(dialog).First());
+                Field<Button>(dialog, "btnSaveClose").PerformClick();
+            });
+
+            Assert.Equal(new[] { "[" + Program.Name + " [Policy Change Requests]]" }, others);
+            var request = Program.App.PolicyCollection.PolicyChangeRequests.RequestList.Cast<OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request>().Single();
+            Assert.Equal("PCR-5150", request.RequestInfoItem.PolicyNumber.Value);
+            Assert.Equal("Add a second location", request.RequestInfoItem.RequestDescription.Value);
+            Assert.Contains("(PCR-5150)", pdf);
+            Assert.Contains("Add a second location", pdf);
         }
     }
 }

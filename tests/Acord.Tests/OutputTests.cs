@@ -74,6 +74,7 @@ namespace Acord.Tests
         {
             var others = new List<string>();
             bool used = false;
+            Exception failure = null;
             FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
                 .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             using (var timer = new Timer { Interval = 50 })
@@ -90,6 +91,7 @@ namespace Acord.Tests
                             box.BeginInvoke((Action)delegate
                             {
                                 try { use((T)box); }
+                                catch (Exception e) { failure = e; }
                                 finally { box.Close(); }
                             });
                         }
@@ -103,6 +105,8 @@ namespace Acord.Tests
                 timer.Start();
                 open();
             }
+            if (failure != null)
+                throw new Exception("The dialog's use failed", failure);
             Assert.True(used, "no " + typeof(T).Name + " opened; seen: " + string.Join(" | ", others));
             return others;
         }
