@@ -65,7 +65,6 @@ namespace Acord.GUI.Forms.Binder
             // 
             // DGVBinder
             // 
-            this.DGVBinder.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.DGVBinder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGVBinder.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Record_ID,
@@ -75,6 +74,8 @@ namespace Acord.GUI.Forms.Binder
             this.CertHolderName,
             this.EffectiveDate,
             this.ExpirationDate});
+            // Set once the columns are in: Mono sizes each column as it is added and fails on the new row's missing cells.
+            this.DGVBinder.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.DGVBinder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DGVBinder.Location = new System.Drawing.Point(4, 43);
             this.DGVBinder.Name = "DGVBinder";
