@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
+using Acord.GUI.Forms.Binder;
 using Acord.GUI.Forms.PolicyChangeRequest;
 using Acord.GUI.OtherForms.StatementNoLoss;
 using Acord.GUI.SmallForms;
@@ -96,6 +97,27 @@ namespace Acord.Tests
             Assert.Equal("Add a second location", request.RequestInfoItem.RequestDescription.Value);
             Assert.Contains("(PCR-5150)", pdf);
             Assert.Contains("Add a second location", pdf);
+        }
+    
+        [Fact]
+        public void Binder_PreviewsTheTypedBinder_AndSaveAndCloseAddsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            List<string[]> opened = null;
+
+            // With no binder yet, the binder list opens the Add dialog at once; the list is then closed.
+            // Without interests Preview asks whether to go on (Yes: a binder without holder).
+            List<string> said = OutputTests.WithDialog<BinderFE>(OutputTests.MenuItem(client, "Certificate Holders", "Binder").PerformClick, dialog =>
+            {
+                Field<TextBox>(dialog, "TB_PolicyNumber").Text = "BND-2210";
+                opened = OutputTests.StandIn("xdg-open", Field<Button>(dialog, "btnPreview").PerformClick);
+                Field<Button>(dialog, "btnSaveClose").PerformClick();
+            }, DialogResult.Yes);
+
+            Assert.Contains("You dont have any interest. Continue anyway ?", said);
+            Assert.Contains("(BND-2210)", PdfText.Of(Assert.Single(opened).Single()));
+            var binder = Program.App.PolicyCollection.Binders.BinderList.Single();
+            Assert.Equal("BND-2210", binder.BinderInfo.PolicyNumber.Value);
         }
     }
 }

@@ -68,9 +68,9 @@ namespace Acord.Tests
 
         /// <summary>
         /// Runs the action; the first modal dialog of type T it opens is handed to use (then closed), any
-        /// other modal window (a message box) is noted by its text and answered OK. Gives the noted texts.
+        /// other modal window (a message box) is noted by its text and answered (OK). Gives the noted texts.
         /// </summary>
-        internal static List<string> WithDialog<T>(Action open, Action<T> use) where T : Form
+        internal static List<string> WithDialog<T>(Action open, Action<T> use, DialogResult answer = DialogResult.OK) where T : Form
         {
             var others = new List<string>();
             bool used = false;
@@ -98,7 +98,7 @@ namespace Acord.Tests
                         else if (!(box is T))
                         {
                             others.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
-                            box.DialogResult = DialogResult.OK;
+                            box.DialogResult = answer;
                         }
                     }
                 };
@@ -113,14 +113,20 @@ namespace Acord.Tests
 
         /// <summary>
         /// A stand-in lp (the CUPS spooler the program prints through) on PATH during the action: it notes
-        /// its arguments, one call a line. Gives the lines.
+        /// its arguments. Gives them, one array a call.
         /// </summary>
         internal static List<string[]> Printing(Action action)
         {
+            return StandIn("lp", action);
+        }
+
+        /// <summary>A stand-in of the named program on PATH during the action, noting its arguments (waits for a call started and not waited for).</summary>
+        internal static List<string[]> StandIn(string program, Action action)
+        {
             string bin = PdfText.TempDir();
-            string noted = Path.Combine(bin, "lp.txt");
-            File.WriteAllText(Path.Combine(bin, "lp"), "#!/bin/sh\nfor a in \"$@\"; do printf '%s\\t' \"$a\" >> '" + noted + "'; done\necho >> '" + noted + "'\n");
-            Process.Start("chmod", "+x '" + Path.Combine(bin, "lp") + "'").WaitForExit();
+            string noted = Path.Combine(bin, program + ".txt");
+            File.WriteAllText(Path.Combine(bin, program), "#!/bin/sh\nfor a in \"$@\"; do printf '%s\\t' \"$a\" >> '" + noted + ".part'; done\necho >> '" + noted + ".part'\ncat '" + noted + ".part' >> '" + noted + "'; rm '" + noted + ".part'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, program) + "'").WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
             try
@@ -131,6 +137,7 @@ namespace Acord.Tests
             {
                 Environment.SetEnvironmentVariable("PATH", path);
             }
+            for (var until = DateTime.Now.AddSeconds(10); !File.Exists(noted) && DateTime.Now < until; System.Threading.Thread.Sleep(100)) { }
             return File.Exists(noted)
                 ? File.ReadAllLines(noted).Select(l => l.TrimEnd('\t').Split('\t')).ToList()
                 : new List<string[]>();
