@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.Binder;
+using Acord.GUI.Forms.Letters;
 using Acord.GUI.Forms.PolicyChangeRequest;
 using Acord.GUI.OtherForms.StatementNoLoss;
 using Acord.GUI.SmallForms;
@@ -118,6 +119,28 @@ namespace Acord.Tests
             Assert.Contains("(BND-2210)", PdfText.Of(Assert.Single(opened).Single()));
             var binder = Program.App.PolicyCollection.Binders.BinderList.Single();
             Assert.Equal("BND-2210", binder.BinderInfo.PolicyNumber.Value);
+        }
+    
+        [Fact]
+        public void FaxMemo_PreviewShowsTheMemoWithTheTypedValues()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Field<TextBox>(client, "TB_CI_CompanyName").Text = "Harbor Marine LLC";
+            List<string[]> opened = null;
+
+            OutputTests.WithDialog<FaxMemoF>(OutputTests.MenuItem(client, "Other", "Letters", "Fax Memo").PerformClick, dialog =>
+            {
+                // Regarding starts as the insured's name.
+                Assert.Equal("Harbor Marine LLC", Field<TitledTextBox>(dialog, "fRegarding").Value);
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fPolicyNumber"), "FX-3390");
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fAttn"), "Tom Underwriter");
+                opened = OutputTests.StandIn("xdg-open", Field<Button>(dialog, "btnPreview").PerformClick);
+            });
+
+            string pdf = PdfText.Of(Assert.Single(opened).Single());
+            Assert.Contains("(FX-3390)", pdf);
+            Assert.Contains("(Tom Underwriter)", pdf);
+            Assert.Contains("(Harbor Marine LLC)", pdf);
         }
     }
 }
