@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.Binder;
 using Acord.GUI.Forms.Letters;
+using Acord.GUI.Forms.Proposal;
 using Acord.GUI.Forms.PolicyChangeRequest;
 using Acord.GUI.OtherForms.StatementNoLoss;
 using Acord.GUI.SmallForms;
@@ -141,6 +142,54 @@ namespace Acord.Tests
             Assert.Contains("(FX-3390)", pdf);
             Assert.Contains("(Tom Underwriter)", pdf);
             Assert.Contains("(Harbor Marine LLC)", pdf);
+        }
+    
+        [Fact]
+        public void ClientProposal_StoresTheTypedProposal_AndItsPdfIconShowsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            ToolStripMenuItem item = OutputTests.MenuItem(client, "Actions", "Send Client Proposal");
+
+            // With no proposal yet, the proposal list opens the Add dialog at once; the list is then closed.
+            OutputTests.WithDialog<ProposalFE>(item.PerformClick, dialog =>
+            {
+                object gl = Field<object>(dialog, "rowGL");
+                Field<CheckBox>(gl, "IsSelected").Checked = true;
+                Field<NumericUpDown>(gl, "TotalPremium").Value = 4250m;
+                Field<NumericUpDown>(dialog, "fDeposit").Value = 850m;
+                Field<TextBox>(dialog, "fNotes").Text = "Quote valid for 30 days";
+                FindButton(dialog, "OK").PerformClick();
+            });
+
+            var proposal = Program.App.Proposals.ProposalList.Single();
+            Assert.True(proposal.GeneralLiability.IsSelected.Value);
+            Assert.Equal(4250m, proposal.GeneralLiability.TotalPremium_1.Value);
+            Assert.Equal("Quote valid for 30 days", proposal.Notes.Value);
+
+            // The proposal's PDF icon (the grid's third column) previews it.
+            List<string[]> opened = null;
+            OutputTests.WithDialog<ProposalF>(item.PerformClick, dialog =>
+            {
+                var grid = Field<DataGridView>(dialog, "DGVProposal");
+                opened = OutputTests.StandIn("xdg-open", () => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) }));
+            });
+            string pdf = PdfText.Of(Assert.Single(opened).Single());
+            Assert.Contains("4,250.00", pdf);
+            Assert.Contains("850.00", pdf);
+        }
+
+        private static Button FindButton(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is Button && c.Text == text)
+                    return (Button)c;
+                Button inner = FindButton(c, text);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
         }
     }
 }
