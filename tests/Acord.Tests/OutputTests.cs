@@ -296,5 +296,42 @@ namespace Acord.Tests
                 usage["125"] = form;
             }
         }
+    
+        [Fact]
+        public void SupplementalItem_OpensTheBlankFormFromTheTemplates()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            List<string> said = null;
+
+            List<string[]> opened = StandIn("xdg-open", () => said = WithDialogs(MenuItem(client, "Other", "Supplemental", "Day Care Supplemental").PerformClick));
+
+            Assert.Empty(said);
+            string file = Assert.Single(opened).Single();
+            Assert.EndsWith("Day Care Supp Application.pdf", file);
+            using (var reader = new iTextSharp.text.pdf.PdfReader(file))
+                Assert.True(reader.NumberOfPages > 0);
+        }
+
+        /// <summary>Runs the action, noting and answering (OK) the message boxes it opens.</summary>
+        private static List<string> WithDialogs(Action action)
+        {
+            var said = new List<string>();
+            FieldInfo text = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        said.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return said;
+        }
     }
 }
