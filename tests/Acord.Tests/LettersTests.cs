@@ -8,6 +8,7 @@ using Acord.GUI.Forms.Binder;
 using Acord.GUI.Forms.Letters;
 using Acord.GUI.Forms.Proposal;
 using Acord.GUI.Forms.PolicyChangeRequest;
+using Acord.GUI.OtherForms.Reg194NY;
 using Acord.GUI.OtherForms.StatementNoLoss;
 using Acord.GUI.SmallForms;
 using USD.Controls;
@@ -177,6 +178,45 @@ namespace Acord.Tests
             string pdf = PdfText.Of(Assert.Single(opened).Single());
             Assert.Contains("4,250.00", pdf);
             Assert.Contains("850.00", pdf);
+        }
+
+        [Fact]
+        public void Reg194NY_StoresTheTypedCarrier_AndItsPdfHoldsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            OutputTests.WithDialog<Reg194NYF>(OutputTests.MenuItem(client, "Other", "Reg194 NY").PerformClick, dialog =>
+            {
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fCompany"), "Empire Casualty Co");
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                Field<Button>(dialog, "btnOK").PerformClick();
+            });
+
+            Assert.Equal("Empire Casualty Co", Program.App.OtherForms.Reg194NY.StandardForm.Company.Value);
+            Assert.Contains("(Empire Casualty Co)", pdf);
+        }
+
+        [Fact]
+        public void Reg194OptNY_StoresTheTypedCompensation_AndItsPdfHoldsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            OutputTests.WithDialog<Reg194NYOptF>(OutputTests.MenuItem(client, "Other", "Reg194 Opt NY").PerformClick, dialog =>
+            {
+                // Put in the boxes (the purchaser's box takes no focus here).
+                Field<TitledTextBox>(dialog, "fPurchaserName").Value = "Harbor Marine LLC";
+                Field<TitledCurrencyBox>(dialog, "fCompensationAmount").Value = 1275m;
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                Field<Button>(dialog, "btnOK").PerformClick();
+            });
+
+            var form = Program.App.OtherForms.Reg194NY.OptionalForm;
+            Assert.Equal("Harbor Marine LLC", form.PurchaserName.Value);
+            Assert.Equal(1275m, form.CompensationAmount.Value);
+            Assert.Contains("(Harbor Marine LLC)", pdf);
+            Assert.Matches(@"\(\$ 1,?275", pdf);
         }
 
         private static Button FindButton(Control parent, string text)
