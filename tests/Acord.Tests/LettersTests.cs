@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.Binder;
+using Acord.GUI.Forms.CommercialAuto;
 using Acord.GUI.Forms.Letters;
 using Acord.GUI.Forms.Proposal;
 using Acord.GUI.Forms.PolicyChangeRequest;
@@ -217,6 +218,33 @@ namespace Acord.Tests
             Assert.Equal(1275m, form.CompensationAmount.Value);
             Assert.Contains("(Harbor Marine LLC)", pdf);
             Assert.Matches(@"\(\$ 1,?275", pdf);
+        }
+
+        [Fact]
+        public void Acord50IDCard_MakesACardForTheCheckedVehicle()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            // A vehicle and a liability limit of the business auto policy.
+            var vehicles = Program.App.PolicyCollection.CommercialAuto.VehiclesList;
+            var vehicle = vehicles.AddVehicle();
+            vehicle.VehicleTag.Vehicle.Model.VIN.Value = "1FTFW1E50JFA12345";
+            vehicle.VehicleTag.Null = false;
+            vehicles.UpdateVehicleID(vehicle);
+            var ny = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.NYState;
+            ny.Null = false;
+            var limit = ny.NYCommAutoTag.BodilyInjury.Limit;
+            limit.Value = limit.Items[limit.Items.Count - 1];
+            string pdf = null;
+
+            OutputTests.WithDialog<IDCardAcord50VehiclesF>(OutputTests.MenuItem(client, "Business Auto", "Acord50 ID Card").PerformClick, dialog =>
+            {
+                Field<TextBox>(dialog, "TB_PolicyNumber").Text = "BA-6620";
+                Field<Dictionary<int, CheckBox>>(dialog, "cbVehicles")[vehicle.Vehicle_ID.Value].Checked = true;
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+            });
+
+            Assert.Contains("(1FTFW1E50JFA12345)", pdf);
+            Assert.Contains("(BA-6620)", pdf);
         }
 
         private static Button FindButton(Control parent, string text)
