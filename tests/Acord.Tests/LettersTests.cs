@@ -225,11 +225,7 @@ namespace Acord.Tests
         {
             ClientInfoF client = StartOnTheClientPage();
             // A vehicle and a liability limit of the business auto policy.
-            var vehicles = Program.App.PolicyCollection.CommercialAuto.VehiclesList;
-            var vehicle = vehicles.AddVehicle();
-            vehicle.VehicleTag.Vehicle.Model.VIN.Value = "1FTFW1E50JFA12345";
-            vehicle.VehicleTag.Null = false;
-            vehicles.UpdateVehicleID(vehicle);
+            var vehicle = AddVehicle("1FTFW1E50JFA12345");
             var ny = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.NYState;
             ny.Null = false;
             var limit = ny.NYCommAutoTag.BodilyInjury.Limit;
@@ -245,6 +241,38 @@ namespace Acord.Tests
 
             Assert.Contains("(1FTFW1E50JFA12345)", pdf);
             Assert.Contains("(BA-6620)", pdf);
+        }
+
+        [Fact]
+        public void CommercialDMVForms_MakesTheChosenFormForTheCheckedVehicle()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            AddVehicle("3C6UR5CL7KG512345");
+            string pdf = null;
+
+            OutputTests.WithDialog<DMVF>(OutputTests.MenuItem(client, "Business Auto", "DMV Forms").PerformClick, dialog =>
+            {
+                Field<RadioButton>(dialog, "rBMV82").Checked = true;
+                Field<Dictionary<int, CheckBox>>(dialog, "cbVehicles")[0].Checked = true;
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                Assert.Equal("CMV82NY", Field<UCPrintPreviewEmailSave>(dialog, "ppe").AcordShortName);
+            });
+
+            Assert.Contains("(3C6UR5CL7KG512345)", pdf);
+            Assert.Contains("(ProMaster)", pdf);
+        }
+
+        /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
+        private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
+        {
+            var vehicles = Program.App.PolicyCollection.CommercialAuto.VehiclesList;
+            var vehicle = vehicles.AddVehicle();
+            vehicle.VehicleTag.Vehicle.Model.VIN.Value = vin;
+            vehicle.VehicleTag.Vehicle.Model.Make.Value = "Ram";
+            vehicle.VehicleTag.Vehicle.Model.Model.Value = "ProMaster";
+            vehicle.VehicleTag.Null = false;
+            vehicles.UpdateVehicleID(vehicle);
+            return vehicle;
         }
 
         private static Button FindButton(Control parent, string text)
