@@ -52,7 +52,7 @@ namespace Acord.Tests
         /// <summary>The files the dialog's Print / Preview / E-Mail strip makes (its submit, checks and generation).</summary>
         private static List<string> StripFiles(Form dialog)
         {
-            var ppe = Field<UCPrintPreviewEmailSave>(dialog, "ppe");
+            var ppe = dialog.Controls.OfType<UCPrintPreviewEmailSave>().SingleOrDefault() ?? Field<UCPrintPreviewEmailSave>(dialog, "ppe");
             return (List<string>)typeof(UCPrintPreviewEmailSave).GetMethod("PrepareFiles", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ppe, null);
         }
 
@@ -260,6 +260,45 @@ namespace Acord.Tests
 
             Assert.Contains("(3C6UR5CL7KG512345)", pdf);
             Assert.Contains("(ProMaster)", pdf);
+        }
+
+        [Fact]
+        public void TakeoverLetter_StoresWhatIsTyped_AndTheLetterHoldsIt()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            OutputTests.WithDialog<TakeoverLetterF>(OutputTests.MenuItem(client, "Other", "Letters", "Takeover Letter").PerformClick, dialog =>
+            {
+                ControlsTests.Type(Field<TextBox>(dialog, "TB_InsuredName"), "Harbor Marine LLC");
+                ControlsTests.Type(Field<TextBox>(dialog, "TB_PolicyNumber"), "TK-4410");
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+            });
+
+            Assert.Equal("TK-4410", OBTEDEX.Tags.Acord.Letters.Letters.TakeoverLetter.Tag.PolicyNumber.Value);
+            Assert.Contains("(TK-4410)", pdf);
+            Assert.Contains("(Harbor Marine LLC)", pdf);
+        }
+
+        [Fact]
+        public void Sect2119Letter_StoresTheTypedFees_AndTheLetterHoldsThem()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string pdf = null;
+
+            OutputTests.WithDialog<Sect2119F>(OutputTests.MenuItem(client, "Other", "Letters", "Sect2119").PerformClick, dialog =>
+            {
+                Field<NumericUpDown>(dialog, "fInspectionFee").Value = 135m;
+                Field<TextBox>(dialog, "fLiabilityCoverage").Text = "1,000,000 CSL";
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                FindButton(dialog, "OK").PerformClick();
+            });
+
+            var letter = Program.App.Letters.Sect2119Item;
+            Assert.Equal(135m, letter.FeesItem.InspectionFee.Value);
+            Assert.Equal("1,000,000 CSL", letter.LiabilityCoverage.Value);
+            Assert.Contains("135", pdf);
+            Assert.Contains("(1,000,000 CSL)", pdf);
         }
 
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
