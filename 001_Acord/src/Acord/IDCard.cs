@@ -355,8 +355,9 @@ namespace Acord
             Fill(app, VehicleIDs);
             Save();
 
-            // The card program receives the path of the temporary file as its only argument.
-            USD.Common.Environment.Run(IDCard_Path, IDCFileName);
+            // The card program receives the path of the temporary file as its only argument, written
+            // with the system's separator.
+            USD.Common.Environment.Run(IDCard_Path, IDCFileName.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         /// <summary>
