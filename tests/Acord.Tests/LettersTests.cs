@@ -301,6 +301,41 @@ namespace Acord.Tests
             Assert.Contains("(1,000,000 CSL)", pdf);
         }
 
+        [Fact]
+        public void NYIDCard_HandsTheCheckedVehiclesCardFileToTheIDCardProgram()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var vehicle = AddVehicle("1FTFW1E50JFA12345");
+            var ny = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.NYState;
+            ny.Null = false;
+            var limit = ny.NYCommAutoTag.BodilyInjury.Limit;
+            limit.Value = limit.Items[limit.Items.Count - 1];
+            // The ID card program (a Windows program of its own): a stand-in, set as the preferences' path, that keeps the file it is given.
+            string bin = PdfText.TempDir();
+            string program = System.IO.Path.Combine(bin, "IDCard.exe"), kept = System.IO.Path.Combine(bin, "card.txt");
+            System.IO.File.WriteAllText(program, "#!/bin/sh\ncp \"$1\" '" + kept + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + program + "'").WaitForExit();
+            string before = Program.AppConfig.Preferences.IDCardPath.Value;
+            Program.AppConfig.Preferences.IDCardPath.Value = program;
+            try
+            {
+                OutputTests.WithDialog<IDCardVehiclesF>(OutputTests.MenuItem(client, "Business Auto", "NYID Card").PerformClick, dialog =>
+                {
+                    Field<Dictionary<int, CheckBox>>(dialog, "cbVehicles")[vehicle.Vehicle_ID.Value].Checked = true;
+                    Field<Button>(dialog, "btnLaunchIDCard").PerformClick();
+                });
+            }
+            finally
+            {
+                Program.AppConfig.Preferences.IDCardPath.Value = before;
+            }
+
+            for (var until = DateTime.Now.AddSeconds(10); !System.IO.File.Exists(kept) && DateTime.Now < until; System.Threading.Thread.Sleep(100)) { }
+            string card = System.IO.File.ReadAllText(kept);
+            Assert.Contains("VCount=1", card);
+            Assert.Contains("VVinNumber=1FTFW1E50JFA12345", card);
+        }
+
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
         private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
         {
