@@ -336,6 +336,30 @@ namespace Acord.Tests
             Assert.Contains("VVinNumber=1FTFW1E50JFA12345", card);
         }
 
+        [Fact]
+        public void PersonalDMVForms_MakesTheChosenFormForTheCheckedVehicle()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            // The first vehicle of the personal auto policy (a new application holds one, blank).
+            var vehicle = Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem.VehiclesList[0];
+            vehicle.VehicleTag.Vehicle.Model.VIN.Value = "2T1BURHE5JC012345";
+            vehicle.VehicleTag.Vehicle.Model.Make.Value = "Toyota";
+            vehicle.VehicleTag.Vehicle.Model.Model.Value = "Corolla";
+            vehicle.VehicleTag.Null = false;
+            string pdf = null;
+
+            OutputTests.WithDialog<Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto.DMVF>(OutputTests.MenuItem(client, "Personal Lines", "Personal Auto", "DMV Forms").PerformClick, dialog =>
+            {
+                Field<RadioButton>(dialog, "rBDTF802").Checked = true;
+                Field<Dictionary<int, CheckBox>>(dialog, "cbVehicles")[0].Checked = true;
+                pdf = PdfText.Of(StripFiles(dialog).Single());
+                Assert.Equal("PDTF802NY", Field<UCPrintPreviewEmailSave>(dialog, "ppe").AcordShortName);
+            });
+
+            Assert.Contains("(2T1BURHE5JC012345)", pdf);
+            Assert.Contains("(Corolla)", pdf);
+        }
+
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
         private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
         {
