@@ -172,6 +172,9 @@ namespace Acord.Tests
         public void SentEMail_IsLoggedForTheApplication_AndLogFilesListsIt()
         {
             ClientInfoF client = StartOnTheClientPage();
+            // The log of this application only: a new application keeps the records the program held before (App.InvalidateTag
+            // resets and reloads the log on a load).
+            Program.LogSystem.LogEMail.EMailObject.ResetToDefaults();
             var options = Program.GlobalSettings.EMailOptionsItem;
             string serverType = options.ServerType.Value, host = options.SMTPServer.Host.Value;
             int port = options.SMTPServer.Port.Value;
