@@ -58,9 +58,7 @@ namespace USD.Common
 			{
 				// Mono's shell execute opens no document (it fails with "Access denied"): the document
 				// goes to xdg-open, its path written with the system's separator.
-				ProcessStartInfo open = new ProcessStartInfo("xdg-open", JoinArguments(new[] { filename.Replace('\\', '/') }));
-				open.UseShellExecute = false;
-				using (Process.Start(open)) { }
+				XdgOpen(filename.Replace('\\', '/'));
 				return;
 			}
 
@@ -91,15 +89,21 @@ namespace USD.Common
 				if (IsUnix)
 				{
 					// Mono's shell execute opens no address ("Cannot find the specified file"): it goes to xdg-open.
-					ProcessStartInfo open = new ProcessStartInfo("xdg-open", JoinArguments(new[] { url }));
-					open.UseShellExecute = false;
-					using (Process.Start(open)) { }
+					XdgOpen(url);
 					return;
 				}
 				ProcessStartInfo info = new ProcessStartInfo(url);
 				info.UseShellExecute = true;
 				using (Process.Start(info)) { }
 			}
+		}
+
+		/// <summary>Opens a document or an address with the desktop's program for it (Unix).</summary>
+		static void XdgOpen(string target)
+		{
+			ProcessStartInfo open = new ProcessStartInfo("xdg-open", JoinArguments(new[] { target }));
+			open.UseShellExecute = false;
+			using (Process.Start(open)) { }
 		}
 
 		static bool IsUnix
