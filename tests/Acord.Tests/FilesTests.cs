@@ -249,13 +249,20 @@ namespace Acord.Tests
         [Fact]
         public void StartAfterACrash_AnsweredYes_LoadsTheAutosave()
         {
-            string autosave = SavedClient("Harbor Marine", "CP-2041");
+            // The autosave the timer wrote of the client typed before the crash.
+            ProgramSetup.Start();
+            var current = Program.App;
+            Program.NewBlankApplication();
+            Program.App.Insured.Company.Value = "Harbor Marine";
+            string name = "Autosave " + Environment.MachineName + " " + Environment.UserName + ".daf";
+            typeof(Program).GetNestedType("AutoSave", BindingFlags.NonPublic).GetMethod("DoAutoSaveTimer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { null });
+            Program.App = current;
 
             List<string> asked = RunTheProgram("", appData =>
             {
                 File.WriteAllText(Path.Combine(appData, "NoCrash.file"), "");
                 Directory.CreateDirectory(Path.Combine(appData, "AutoSave"));
-                File.Copy(autosave, Path.Combine(appData, "AutoSave", "Autosave " + Environment.MachineName + " " + Environment.UserName + ".daf"));
+                File.Move(Path.Combine(Program.AppDataDirectory, "AutoSave", name), Path.Combine(appData, "AutoSave", name));
             });
 
             Assert.Equal(new[] { "Question", "Information" }, asked);

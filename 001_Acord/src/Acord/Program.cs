@@ -861,6 +861,7 @@ namespace Acord
                     try
                     {
                         string filename = myPath.AUTOSAVEFOLDER + "\\" + ASFileName;
+                        App.AppSettings.AppVersion.Value = Version;
                         TagSerialization.Save(filename);
                     }
                     finally
