@@ -321,5 +321,21 @@ namespace Acord.Tests
             Assert.Equal(new[] { "[" + Program.Name + " [Address]]" }, shown);
             Assert.Equal("www.propertyshark.com", Opened());
         }
+
+        [Fact]
+        public void ClientPageLocationHelpButtons_ShowTheirTexts()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+
+            List<string> shown = new[] { "btnHelpBuildingType", "btnHelpSoleOccupancy", "btnHelpBuildingInterest" }
+                .SelectMany(b => Answering(MenuTests.Field<Button>(client, b).PerformClick, f => DialogResult.OK)).ToList();
+
+            Assert.Equal(new[]
+            {
+                "Select your building type from the dropdownlist.",
+                "Do others occupy your building?  Answer yes if your building has no tenants, if the other occupants are friendly tenants (family and friends), or if there are tenants whose businesses are unrelated.  If the occupants are unfriendly new tenants (business competitors) answer no.",
+                "Why are your trying to insure this property?  Answer no if this building does not belong to you.  Answer no if you only own the building because you purchased a business from the former commercial enterprise and you are seeking business insurance, not building insurance."
+            }, shown);
+        }
     }
 }

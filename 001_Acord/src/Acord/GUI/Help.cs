@@ -14,6 +14,9 @@ namespace Acord.GUI
         public const int DriverEducation = 73;
         public const int ThIdDeductible = 74;
         public const int SAVE_TO_DBII = 76;
+        public const int BuildingType = 77;
+        public const int SoleOccupancy = 78;
+        public const int BuildingInterest = 79;
 
         public enum browserTextHelp
         {

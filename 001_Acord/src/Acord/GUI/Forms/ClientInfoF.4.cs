@@ -103,6 +103,9 @@ namespace Acord.GUI.Forms
             btnClearQA.Click += (sender, e) => QAItem.ClearQA();
 
             btnHelpSICCode.Click += (sender, e) => Program.GlobalSettings.HelpAction.ShowFileHelp(HelpActionTag.FileDesc.SICCode);
+            btnHelpBuildingType.Click += (sender, e) => Program.GlobalSettings.HelpAction.ShowTextHelp(Acord.GUI.Help.BuildingType);
+            btnHelpSoleOccupancy.Click += (sender, e) => Program.GlobalSettings.HelpAction.ShowTextHelp(Acord.GUI.Help.SoleOccupancy);
+            btnHelpBuildingInterest.Click += (sender, e) => Program.GlobalSettings.HelpAction.ShowTextHelp(Acord.GUI.Help.BuildingInterest);
 
             DDL_CI_ClientType.SelectedIndexChanged += (sender, e) =>
             {
