@@ -360,6 +360,25 @@ namespace Acord.Tests
             Assert.Contains("(Corolla)", pdf);
         }
 
+        [Fact]
+        public void TotalCost_EachInsurersPageHoldsThatInsurersFigures()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var tc = Program.App.OtherForms.TotalCostForm.TotalCost;
+            tc[0].Insurer.Name.Value = "Atlantic Mutual";
+            tc[0].PolicyPremium.Value = 1500;
+            tc[1].Insurer.Name.Value = "Beacon Casualty";
+            tc[1].PolicyPremium.Value = 3100;
+            OutputTests.MenuItem(client, "Other", "Total Cost Form").PerformClick();
+            var page = (Acord.GUI.OtherForms.TotalCost.TotalCostF)Program.ApplicationContext.GetActiveForm();
+
+            string pdf = PdfText.Of(StripFiles(page).Single());
+
+            Assert.Contains("(Atlantic Mutual)", pdf);
+            Assert.Contains("(Beacon Casualty)", pdf);
+            Assert.Contains("(3,100.00)", pdf);
+        }
+
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
         private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
         {

@@ -597,8 +597,7 @@ namespace OBTEDEX.Tags.Acord.OtherForms.TotalCost
             if (TCDate != DateTime.MinValue)
                 result.Add("TotalCost.TotalCostDate", TCDate.ToString("MM/dd/yyyy"));
 
-            // Only the first entry of the application's form is used, and ITCTag is not read here.
-            foreach (KeyValuePair<string, string> kvp in Program.App.OtherForms.TotalCostForm.TotalCost[0].GetPDFValues())
+            foreach (KeyValuePair<string, string> kvp in ITCTag.GetPDFValues())
             {
                 result.Add(kvp.Key, kvp.Value);
             }
