@@ -361,6 +361,24 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void StatementNoLoss_SaveAndClose_ClosesTheStatement()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            DialogResult closing = DialogResult.None;
+
+            OutputTests.WithDialog<StatementNoLossF>(OutputTests.MenuItem(client, "Other", "Statement No Loss").PerformClick, dialog =>
+            {
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fPolicyNumber"), "SNL-8842");
+                Field<Button>(dialog, "btnOK").PerformClick();
+                // What ends the dialog's ShowDialog once the click is handled.
+                closing = dialog.DialogResult;
+            });
+
+            Assert.Equal(DialogResult.OK, closing);
+            Assert.Equal("SNL-8842", Program.App.OtherForms.StatementNoLoss.PolicyNumber.Value);
+        }
+
+        [Fact]
         public void TotalCost_EachInsurersPageHoldsThatInsurersFigures()
         {
             ClientInfoF client = StartOnTheClientPage();
