@@ -397,6 +397,21 @@ namespace Acord.Tests
             Assert.Contains("(3,100.00)", pdf);
         }
 
+        [Fact]
+        public void Residential_PreviewWithTheZipBoxesLeftEmpty_MakesTheForm()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            OutputTests.MenuItem(client, "Personal Lines", "Residential").PerformClick();
+            var page = (Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF)Program.ApplicationContext.GetActiveForm();
+            Button preview = Field<UCPrintPreviewEmailSave>(page, "ppe").Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Preview");
+
+            List<string[]> opened = OutputTests.StandIn("xdg-open", preview.PerformClick);
+
+            string form = Assert.Single(Assert.Single(opened));
+            Assert.EndsWith("89.pdf", form);
+            Assert.Contains("(" + ProgramSetup.AgencyName + ")", PdfText.Of(form));
+        }
+
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
         private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
         {

@@ -5643,36 +5643,42 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // ucARZip1
             // 
             this.ucARZip1.Size = new System.Drawing.Size(180, 23);
+            this.ucARZip1.Mask = "00000-0000";
             this.ucARZip1.Name = "ucARZip1";
             this.ucARZip1.TabIndex = 568;
             // 
             // ucARZip2
             // 
             this.ucARZip2.Size = new System.Drawing.Size(180, 23);
+            this.ucARZip2.Mask = "00000-0000";
             this.ucARZip2.Name = "ucARZip2";
             this.ucARZip2.TabIndex = 569;
             // 
             // ucARZip3
             // 
             this.ucARZip3.Size = new System.Drawing.Size(180, 23);
+            this.ucARZip3.Mask = "00000-0000";
             this.ucARZip3.Name = "ucARZip3";
             this.ucARZip3.TabIndex = 570;
             // 
             // ucARZip4
             // 
             this.ucARZip4.Size = new System.Drawing.Size(180, 23);
+            this.ucARZip4.Mask = "00000-0000";
             this.ucARZip4.Name = "ucARZip4";
             this.ucARZip4.TabIndex = 571;
             // 
             // ucOIZip
             // 
             this.ucOIZip.Size = new System.Drawing.Size(180, 23);
+            this.ucOIZip.Mask = "00000-0000";
             this.ucOIZip.Name = "ucOIZip";
             this.ucOIZip.TabIndex = 572;
             // 
             // ucARZip5
             // 
             this.ucARZip5.Size = new System.Drawing.Size(180, 23);
+            this.ucARZip5.Mask = "00000-0000";
             this.ucARZip5.Name = "ucARZip5";
             this.ucARZip5.TabIndex = 573;
             // 
