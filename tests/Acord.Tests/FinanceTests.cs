@@ -240,5 +240,28 @@ namespace Acord.Tests
                 page.Close();
             }
         }
+
+        [Fact]
+        public void ViewAppsUploadedToTORLANOR_HandsTheBrowserThePageItWrote()
+        {
+            var page = OpenPage();
+            // The first view: no page of an earlier one in the temporary folder.
+            foreach (string earlier in System.IO.Directory.GetFiles(myPath.DATEMP, "TORLANORFinanceUploadedApps*.htm"))
+                System.IO.File.Delete(earlier);
+            List<string[]> opened;
+            try
+            {
+                page.Show();
+                opened = OutputTests.StandIn("xdg-open", Field<Button>(page, "btnUploadedApps").PerformClick);
+            }
+            finally
+            {
+                page.Close();
+            }
+
+            string browsed = Assert.Single(Assert.Single(opened));
+            Assert.True(System.IO.File.Exists(browsed), browsed);
+            Assert.Contains("<title>E.T.I. Finance Corp. Uploaded Apps. </title>", System.IO.File.ReadAllText(browsed));
+        }
     }
 }

@@ -88,8 +88,9 @@ namespace USD.Common
 			{
 				if (IsUnix)
 				{
-					// Mono's shell execute opens no address ("Cannot find the specified file"): it goes to xdg-open.
-					XdgOpen(url);
+					// Mono's shell execute opens no address ("Cannot find the specified file"): it goes to xdg-open,
+					// a local page's path written with the system's separator.
+					XdgOpen(url.Replace('\\', '/'));
 					return;
 				}
 				ProcessStartInfo info = new ProcessStartInfo(url);
