@@ -10,9 +10,10 @@
 // PDFItem.SetPDFValues (and the application-wide values every form gets), every method or property
 // it reaches that makes or fills a Dictionary<string, string>, and in them every key added or set.
 // A key built from parts is worked out from the call's arguments, loops, locals, enum names,
-// EnumTag keys and the question labels of the pages; a number whose range the code does not
-// bound takes DefaultCount values. Numbered fields past AdditionalLinesHelper's last number go
-// to the additional-lines page, not the form. Keys that cannot be worked out are listed on stderr.
+// EnumTag keys and texts, the cases of a switch, the question labels of the pages and the questions
+// files; a number whose range the code does not bound takes DefaultCount values. Numbered fields
+// past AdditionalLinesHelper's last number (as PDFItem.SplitPDFFieldKey reads it) go to the
+// additional-lines page, not the form. Keys that cannot be worked out are listed on stderr.
 // Run from this folder after a build of 001_Acord:  dotnet run MakeTemplates.cs   (--dump: list only)
 using System.Text;
 using System.Text.RegularExpressions;
@@ -39,7 +40,7 @@ var comp = CSharpCompilation.Create("Acord", trees, refs, new CSharpCompilationO
 var models = trees.ToDictionary(t => t, t => comp.GetSemanticModel(t));
 SemanticModel Model(SyntaxNode n) => models[n.SyntaxTree];
 
-var tool = new Extractor(comp, Model, trees);
+var tool = new Extractor(comp, Model, trees) { Resources = Path.Combine(acord, "resources") };
 tool.Run(dump, dump ? null : here);
 
 class Ctx
@@ -55,6 +56,8 @@ class Extractor
     readonly CSharpCompilation comp;
     readonly Func<SyntaxNode, SemanticModel> model;
     readonly List<SyntaxTree> trees;
+    // the program's embedded resources (the questions files)
+    public string Resources;
     public Extractor(CSharpCompilation comp, Func<SyntaxNode, SemanticModel> model, List<SyntaxTree> trees)
     {
         this.comp = comp; this.model = model; this.trees = trees;
@@ -338,11 +341,64 @@ class Extractor
             }
             if (e is MemberAccessExpressionSyntax ek && ek.Name.Identifier.Text == "EnumKey" && Sym(ek.Expression) is IFieldSymbol ef)
                 return EnumKeys(ef);
+            // an EnumTag's Value is the text of its pair
+            if (e is MemberAccessExpressionSyntax ev && ev.Name.Identifier.Text == "Value" && Sym(ev.Expression) is IFieldSymbol vf && IsEnumTag(vf.Type))
+                return EnumKeys(vf, texts: true);
             if (e is MemberAccessExpressionSyntax q && q.Name.Identifier.Text == "Value" && q.Expression is MemberAccessExpressionSyntax q2 && q2.Name.Identifier.Text == "question_id")
                 return QuestionIds(e, ctx, depth);
         }
+        // a question's number: the Question_IDs of the questions file its answers go with
+        if (RecordQuestionIds(e) is { } qids) return qids.Select(i => i.ToString()).ToList();
+        // a value a switch tests, within one of its sections: that section's cases
+        foreach (var sec in e.Ancestors().OfType<SwitchSectionSyntax>())
+            if (sec.Parent is SwitchStatementSyntax sw && sw.Expression.ToString() == e.ToString() && sec.Labels.All(l => l is CaseSwitchLabelSyntax))
+                return sec.Labels.Cast<CaseSwitchLabelSyntax>().Select(l => model(l.Value).GetConstantValue(l.Value).Value?.ToString()).ToList();
         return null;
     }
+
+    static bool IsEnumTag(ITypeSymbol t)
+    {
+        for (; t != null; t = t.BaseType)
+            if (t.Name == "BaseEnumTag") return true;
+        return false;
+    }
+
+    // X.Question_ID (or its Value) of an answer record: the Question_ID values of the questions file
+    // (GeneralQA.ReadEmbeddedQuestions) read by the record's class, or by a class holding it, or a
+    // field's class of either; within an if testing it against numbers (== a || == b), those numbers.
+    List<int> RecordQuestionIds(ExpressionSyntax e)
+    {
+        var qa = e as MemberAccessExpressionSyntax;
+        if (qa != null && qa.Name.Identifier.Text == "Value") qa = qa.Expression as MemberAccessExpressionSyntax;
+        if (qa == null || qa.Name.Identifier.Text != "Question_ID") return null;
+        List<int> ids = null;
+        for (var c = model(qa).GetTypeInfo(qa.Expression).Type as INamedTypeSymbol; c != null && ids == null; c = c.ContainingType)
+        {
+            var types = new List<ITypeSymbol> { c };
+            types.AddRange(c.GetMembers().OfType<IFieldSymbol>().Select(f => f.Type).Where(t => t.DeclaringSyntaxReferences.Length > 0));
+            var files = types.SelectMany(t => t.DeclaringSyntaxReferences).SelectMany(r => r.GetSyntax().DescendantNodes().OfType<InvocationExpressionSyntax>())
+                .Where(i => i.Expression.ToString().EndsWith("ReadEmbeddedQuestions") && i.ArgumentList.Arguments.Count > 0)
+                .Select(i => model(i).GetConstantValue(i.ArgumentList.Arguments[0].Expression)).Where(v => v.HasValue).Select(v => (string)v.Value).Distinct();
+            foreach (var file in files)
+                foreach (var path in Directory.GetFiles(Resources, file, SearchOption.AllDirectories))
+                    foreach (Match m in Regex.Matches(File.ReadAllText(path), @"<Question_ID>(\d+)</Question_ID>"))
+                        (ids ??= new()).Add(int.Parse(m.Groups[1].Value));
+        }
+        if (ids == null) return null;
+        foreach (var ifs in e.Ancestors().OfType<IfStatementSyntax>().Where(i => i.Statement.Contains(e)))
+            if (Alternatives(ifs.Condition, e.ToString()) is { } only) ids = ids.Intersect(only).ToList();
+        return ids.Distinct().ToList();
+    }
+
+    // x == a || x == b ...: the numbers a, b ...; null for any other test
+    List<int> Alternatives(ExpressionSyntax c, string x) => c switch
+    {
+        ParenthesizedExpressionSyntax p => Alternatives(p.Expression, x),
+        BinaryExpressionSyntax b when b.IsKind(SyntaxKind.LogicalOrExpression) =>
+            Alternatives(b.Left, x) is { } l && Alternatives(b.Right, x) is { } r ? l.Concat(r).ToList() : null,
+        BinaryExpressionSyntax b when b.IsKind(SyntaxKind.EqualsExpression) && b.Left.ToString() == x && model(b.Right).GetConstantValue(b.Right).Value is int n => new List<int> { n },
+        _ => null
+    };
 
     static List<string> Union<T>(IEnumerable<T> items, Func<T, List<string>> eval)
     {
@@ -423,8 +479,9 @@ class Extractor
         return null;
     }
 
-    // The keys of an EnumTag field: SetItems(StringHelpers.MakePairs(key, text, ...)) in its Meta.
-    List<string> EnumKeys(IFieldSymbol f)
+    // The keys (or texts) of an EnumTag field: SetItems(StringHelpers.MakePairs(key, text, ...)) in its Meta,
+    // the pairs given one by one or in one array.
+    List<string> EnumKeys(IFieldSymbol f, bool texts = false)
     {
         var meta = f.ContainingType.GetTypeMembers("Meta").FirstOrDefault();
         if (meta == null) return null;
@@ -432,7 +489,12 @@ class Extractor
             foreach (var inv in r.GetSyntax().DescendantNodes().OfType<InvocationExpressionSyntax>())
                 if (inv.Expression.ToString() == f.Name + ".SetItems" && inv.ArgumentList.Arguments.FirstOrDefault()?.Expression is InvocationExpressionSyntax mp &&
                     mp.Expression.ToString().EndsWith("MakePairs"))
-                    return mp.ArgumentList.Arguments.Where((a, i) => i % 2 == 0).Select(a => (string)model(a).GetConstantValue(a.Expression).Value).ToList();
+                {
+                    var pairs = mp.ArgumentList.Arguments.Select(a => a.Expression).ToList();
+                    if (pairs.Count == 1 && pairs[0] is ArrayCreationExpressionSyntax { Initializer: { } ai }) pairs = ai.Expressions.ToList();
+                    else if (pairs.Count == 1 && pairs[0] is ImplicitArrayCreationExpressionSyntax ia) pairs = ia.Initializer.Expressions.ToList();
+                    return pairs.Where((a, i) => i % 2 == (texts ? 1 : 0)).Select(a => (string)model(a).GetConstantValue(a).Value).ToList();
+                }
         return null;
     }
 
@@ -497,6 +559,7 @@ class Extractor
         var m = model(e);
         var cv = m.GetConstantValue(e);
         if (cv.HasValue && cv.Value is int or long or short) return new List<int> { Convert.ToInt32(cv.Value) };
+        if (RecordQuestionIds(e) is { } qids) return qids;
         switch (e)
         {
             case ParenthesizedExpressionSyntax p: return EvalInt(p.Expression, ctx, depth + 1);
@@ -670,9 +733,22 @@ class Extractor
     // SplitPDFFieldKey: the number at the key's end past the helper's last number
     static bool Overflows(string key, string baseKey, int last)
     {
-        if (!key.StartsWith(baseKey)) return false;
-        var tail = key.Substring(baseKey.Length);
-        return tail.Length > 0 && tail.All(char.IsDigit) && int.Parse(tail) > last;
+        var (name, number) = SplitKey(key);
+        return name == baseKey && number != -1 && number > last;
+    }
+
+    // PDFItem.SplitPDFFieldKey: the longest tail of the key that parses as a number (a sign too: the
+    // tail of "Name-2" is -2, and -1 stands for none) and the part before it
+    static (string Name, int Number) SplitKey(string key)
+    {
+        int number = -1;
+        for (int i = 1; i <= key.Length; i++)
+        {
+            if (!int.TryParse(key.Substring(key.Length - i), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out int n))
+                return number != -1 ? (key.Substring(0, key.Length - i + 1), number) : ("", -1);
+            number = n;
+        }
+        return ("", -1);
     }
 
     // ---- the files ----

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using Acord.PDF;
 using OBTEDEX.Tags;
+using OBTEDEX.Tags.Acord.OtherForms.AntiArson;
 using OBTEDEX.Tags.Acord.Rolodex;
 using Xunit;
 
@@ -50,6 +51,41 @@ namespace Acord.Tests
             Assert.Contains("word300", text);
             using (var reader = new iTextSharp.text.pdf.PdfReader(file))
                 Assert.Contains("word300", System.Text.Encoding.GetEncoding(1252).GetString(reader.GetPageContent(reader.NumberOfPages)));
+        }
+
+        [Fact]
+        public void GenerateAcord_AntiArsonNY_PrintsTheOwnersPastTheFirst()
+        {
+            Start();
+            // The page prints each record of its location (AntiArsonF), copied into CurrentAntiArson.
+            var record = Program.App.OtherForms.AntiArson.Record[0];
+            foreach (var name in new[] { "Olivia", "Marcus" })
+            {
+                var owner = record.OwnershipItem.OwnershipInfoItem.AddRecord();
+                owner.Name.FName.Value = name;
+                owner.Name.LName.Value = "Grant";
+            }
+            TagUtils.Assign(AntiArson.CurrentAntiArson.Tag, record);
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("AntiArsonNY", false)));
+
+            Assert.Contains("(Olivia Grant)", text);
+            Assert.Contains("(Name: Marcus Grant)", text);
+        }
+
+        [Fact]
+        public void GenerateAcord_137NY_PrintsTheCheckedCoveredAutoSymbols()
+        {
+            Start();
+            var ny = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.NYState;
+            ny.Null = false;
+            ny.NYCommAutoTag.BodilyInjury.Limit.Value = "1,000,000 CSL";
+            ny.NYCommAutoTag.BodilyInjury.CoveredAutoSymbols.AddSymbol("7");
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("137NY", false)));
+
+            // The field's name, then its value on the same line.
+            Assert.Matches(@"\(BusinessAuto\.Coverage\.Liability\.Symbol7\)[^()]*\(X\)", text);
         }
     }
 }
