@@ -4,7 +4,8 @@
 #:property Nullable=disable
 // Writes what pdftemplate.pk is zipped from (Acord.csproj, target CreatePdfTemplatePackage): for each
 // form code of PDF/Program.cs, its field template <version>/<name>.pdt under the names and versions
-// PDFTemplateHelper gives, placing every field its PDFItem.GetPDFValues branch writes; blanks.txt,
+// PDFTemplateHelper gives, placing every field its PDFItem.GetPDFValues branch writes (a template
+// the same as another is written once: copies.txt gives each other name and the file kept); blanks.txt,
 // the blank PDFs the code opens; blank.pdf, the plain empty page that stands for each of them.
 // The field names are read from the code with Roslyn: from the form's branch of
 // PDFItem.SetPDFValues (and the application-wide values every form gets), every method or property
@@ -762,6 +763,9 @@ class Extractor
     {
         foreach (var d in Directory.GetDirectories(outDir).Where(d => Regex.IsMatch(Path.GetFileName(d), @"^\d+$")))
             Directory.Delete(d, true);
+        // a template the same as one written before is not written again: copies.txt names it and the one kept
+        var kept = new Dictionary<string, string>();
+        var copies = new List<string>();
         foreach (var (file, fields) in templates)
         {
             var sb = new StringBuilder("1\n");
@@ -776,10 +780,13 @@ class Extractor
                 sb.Append($"T 260 {y} 316 {LineHeight * lines} 0 {FontSize} {page} {(lines > 1 ? 4 : 0)} {name} 0 0 -1 ()\n");
                 line += lines;
             }
+            if (kept.TryGetValue(sb.ToString(), out var same)) { copies.Add(file + "=" + same); continue; }
+            kept[sb.ToString()] = file;
             var path = Path.Combine(outDir, file);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, sb.ToString());
         }
+        File.WriteAllLines(Path.Combine(outDir, "copies.txt"), copies);
         File.WriteAllLines(Path.Combine(outDir, "blanks.txt"), blanks);
         File.WriteAllBytes(Path.Combine(outDir, "blank.pdf"), BlankPdf());
     }
