@@ -360,6 +360,58 @@ namespace Acord.Tests
             Assert.Contains("(Corolla)", pdf);
         }
 
+        [Fact]
+        public void StatementNoLoss_SaveAndClose_ClosesTheStatement()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            DialogResult closing = DialogResult.None;
+
+            OutputTests.WithDialog<StatementNoLossF>(OutputTests.MenuItem(client, "Other", "Statement No Loss").PerformClick, dialog =>
+            {
+                ControlsTests.Type(Field<TitledTextBox>(dialog, "fPolicyNumber"), "SNL-8842");
+                Field<Button>(dialog, "btnOK").PerformClick();
+                // What ends the dialog's ShowDialog once the click is handled.
+                closing = dialog.DialogResult;
+            });
+
+            Assert.Equal(DialogResult.OK, closing);
+            Assert.Equal("SNL-8842", Program.App.OtherForms.StatementNoLoss.PolicyNumber.Value);
+        }
+
+        [Fact]
+        public void TotalCost_EachInsurersPageHoldsThatInsurersFigures()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var tc = Program.App.OtherForms.TotalCostForm.TotalCost;
+            tc[0].Insurer.Name.Value = "Atlantic Mutual";
+            tc[0].PolicyPremium.Value = 1500;
+            tc[1].Insurer.Name.Value = "Beacon Casualty";
+            tc[1].PolicyPremium.Value = 3100;
+            OutputTests.MenuItem(client, "Other", "Total Cost Form").PerformClick();
+            var page = (Acord.GUI.OtherForms.TotalCost.TotalCostF)Program.ApplicationContext.GetActiveForm();
+
+            string pdf = PdfText.Of(StripFiles(page).Single());
+
+            Assert.Contains("(Atlantic Mutual)", pdf);
+            Assert.Contains("(Beacon Casualty)", pdf);
+            Assert.Contains("(3,100.00)", pdf);
+        }
+
+        [Fact]
+        public void Residential_PreviewWithTheZipBoxesLeftEmpty_MakesTheForm()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            OutputTests.MenuItem(client, "Personal Lines", "Residential").PerformClick();
+            var page = (Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF)Program.ApplicationContext.GetActiveForm();
+            Button preview = Field<UCPrintPreviewEmailSave>(page, "ppe").Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Preview");
+
+            List<string[]> opened = OutputTests.StandIn("xdg-open", preview.PerformClick);
+
+            string form = Assert.Single(Assert.Single(opened));
+            Assert.EndsWith("89.pdf", form);
+            Assert.Contains("(" + ProgramSetup.AgencyName + ")", PdfText.Of(form));
+        }
+
         /// <summary>A vehicle of the business auto policy, as the vehicles page adds it.</summary>
         private static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.Vehicles.VehicleRecord AddVehicle(string vin)
         {
