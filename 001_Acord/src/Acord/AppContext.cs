@@ -267,8 +267,8 @@ namespace Acord
 
         /// <summary>
         /// The outgoing window's state and bounds are saved before it is hidden. ShowActiveForm
-        /// then opens the next page in the same place. ShowInTaskbar is cleared so only one taskbar
-        /// button stays visible.
+        /// then opens the next page in the same place. A hidden page shows no taskbar button, so
+        /// only one stays visible.
         /// </summary>
         private void HideActiveForm(ApplicationForms formname)
         {
@@ -277,7 +277,6 @@ namespace Acord
             SetFormState(currentform.WindowState, currentform.Size, currentform.Location);
 
             currentform.Hide();
-            currentform.ShowInTaskbar = false;
         }
 
         /// <summary>
@@ -295,8 +294,6 @@ namespace Acord
             // size and position.
             GetFormState(currentform);
             SetMainFormHandle(currentform);
-
-            currentform.ShowInTaskbar = true;
 
             currentform.Show();
 
