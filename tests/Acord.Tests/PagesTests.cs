@@ -1,9 +1,12 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Bonds.MotorVehicleDealerBond;
 using Acord.GUI.Bonds.StreetObstructionBond;
+using Acord.GUI.Forms;
+using Acord.GUI.Forms.GeneralLiability;
 using Acord.GUI.Forms.PropertyCoverage;
 using Acord.GUI.Forms.PropertyCoverage.Evidence;
 using Acord.GUI.Forms.PropertyEvidence;
@@ -299,6 +302,34 @@ namespace Acord.Tests
             Assert.Equal(100000m, mvdb.BondInfoItem.BondAmount.Value);
             Assert.Equal("10/01/2024", mvdb.BondInfoItem.EffectiveDate.Value);
             Assert.Contains("(DL-200)", StripPdf(page, "MotorVehicleDealerBond"));
+        }
+
+        [Fact]
+        public void APageShownThreeTimes_KeepsOneToolbar()
+        {
+            Begin();
+            for (int visit = 0; visit < 3; visit++)
+            {
+                Open<GeneralLiabilityF>("General Liability");
+                Open<ClientInfoF>("Client Information");
+            }
+            var page = Program.ApplicationContext.GetActiveForm();
+            Assert.Single(page.Controls.OfType<MenuStrip>());
+            Assert.Single(Open<GeneralLiabilityF>("General Liability").Controls.OfType<MenuStrip>());
+        }
+
+        [Fact]
+        public void APageBodyTallerThanItsWindow_Scrolls()
+        {
+            Begin();
+            var page = Open<GeneralLiabilityF>("General Liability");
+            var body = Field<TableLayoutPanel>(page, "tlPanelBody");
+            var next = Field<Button>(page, "btnNext");
+            Assert.True(body.VerticalScroll.Visible);
+            Assert.True(body.Bottom <= body.Parent.ClientSize.Height);
+            body.AutoScrollPosition = new Point(0, body.VerticalScroll.Maximum);
+            Application.DoEvents();
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(next.RectangleToScreen(next.ClientRectangle))));
         }
     }
 }

@@ -22,6 +22,14 @@ namespace Acord.CustomClass
         public ScrollableControlMessageFilter(Control panel)
         {
             this.panel = panel as ScrollableControl;
+            // A body that fills its cell keeps the cell's size and scrolls over its content (under
+            // Mono an AutoSize body grows past the window, and children that fill their cells give
+            // it no scroll range).
+            if (this.panel != null && this.panel.Dock == DockStyle.Fill)
+            {
+                this.panel.AutoSize = false;
+                this.panel.Layout += (sender, e) => this.panel.AutoScrollMinSize = new Size(0, this.panel.PreferredSize.Height);
+            }
         }
 
         public bool PreFilterMessage(ref Message m)
