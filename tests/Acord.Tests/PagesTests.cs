@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Acord.GUI.Bonds.MotorVehicleDealerBond;
 using Acord.GUI.Bonds.StreetObstructionBond;
 using Acord.GUI.Forms;
+using Acord.GUI.Forms.FinanceOptions;
 using Acord.GUI.Forms.GeneralLiability;
 using Acord.GUI.Forms.PropertyCoverage;
 using Acord.GUI.Forms.PropertyCoverage.Evidence;
@@ -330,6 +331,19 @@ namespace Acord.Tests
             body.AutoScrollPosition = new Point(0, body.VerticalScroll.Maximum);
             Application.DoEvents();
             Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(next.RectangleToScreen(next.ClientRectangle))));
+        }
+
+        [Fact]
+        public void FinanceOptions_FillsTheWindow_UnderItsToolbar()
+        {
+            Begin();
+            var page = Open<FinanceOptionsF>("Finance Options");
+            var toolbar = Assert.Single(page.Controls.OfType<MenuStrip>());
+            var main = Field<TableLayoutPanel>(page, "tlPanelMain");
+            var status = Field<StatusStrip>(page, "statusStrip");
+            Assert.Equal(new Rectangle(0, 0, page.ClientSize.Width, toolbar.Height), toolbar.Bounds);
+            Assert.Equal(new Rectangle(0, toolbar.Bottom, page.ClientSize.Width, status.Top - toolbar.Bottom), main.Bounds);
+            Assert.Equal(page.ClientSize.Height, status.Bottom);
         }
     }
 }

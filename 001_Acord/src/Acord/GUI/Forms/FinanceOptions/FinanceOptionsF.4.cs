@@ -3135,7 +3135,6 @@ namespace Acord.GUI.Forms.FinanceOptions
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             AutoScroll = true;
-            AutoSize = true;
             ClientSize = new Size(1010, 523);
             Controls.Add(tlPanelMain);
             Controls.Add(statusStrip);
