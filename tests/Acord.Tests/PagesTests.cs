@@ -324,13 +324,18 @@ namespace Acord.Tests
         {
             Begin();
             var page = Open<GeneralLiabilityF>("General Liability");
-            var body = Field<TableLayoutPanel>(page, "tlPanelBody");
             var next = Field<Button>(page, "btnNext");
-            Assert.True(body.VerticalScroll.Visible);
-            Assert.True(body.Bottom <= body.Parent.ClientSize.Height);
-            body.AutoScrollPosition = new Point(0, body.VerticalScroll.Maximum);
+            var view = Ancestors(next).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(view.RectangleToScreen(view.ClientRectangle))));
+            view.AutoScrollPosition = new Point(0, view.VerticalScroll.Maximum);
             Application.DoEvents();
             Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(next.RectangleToScreen(next.ClientRectangle))));
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Ancestors(Control control)
+        {
+            for (var c = control.Parent; c != null; c = c.Parent)
+                yield return c;
         }
 
         [Fact]

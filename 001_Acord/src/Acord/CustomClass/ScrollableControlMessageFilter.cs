@@ -22,13 +22,17 @@ namespace Acord.CustomClass
         public ScrollableControlMessageFilter(Control panel)
         {
             this.panel = panel as ScrollableControl;
-            // A body that fills its cell keeps the cell's size and scrolls over its content (under
-            // Mono an AutoSize body grows past the window, and children that fill their cells give
-            // it no scroll range).
-            if (this.panel != null && this.panel.Dock == DockStyle.Fill)
+            // Under Mono a body that sizes itself to its content and fills its cell grows past the
+            // window with no scroll bar: it is put, at the top, in a scrolling panel that takes its cell.
+            if (this.panel != null && panel.AutoSize && panel.Dock == DockStyle.Fill && panel.Parent is TableLayoutPanel)
             {
-                this.panel.AutoSize = false;
-                this.panel.Layout += (sender, e) => this.panel.AutoScrollMinSize = new Size(0, this.panel.PreferredSize.Height);
+                var table = (TableLayoutPanel)panel.Parent;
+                var view = new Panel { AutoScroll = true, Dock = DockStyle.Fill, Margin = panel.Margin };
+                table.Controls.Add(view);
+                table.SetCellPosition(view, table.GetCellPosition(panel));
+                panel.Dock = DockStyle.Top;
+                view.Controls.Add(panel);
+                this.panel = view;
             }
         }
 

@@ -140,9 +140,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.DDL_GenLiabLimitApplies = new ComboBox();
             this.label47 = new Label();
             this.cbWorkersCompLiabOwnerExcluded = new CheckBox();
-            this.label33 = new Label();
             this.fExcessLiabPolicyType = new ComboBox();
-            this.tableLayoutPanel1 = new TableLayoutPanel();
             this.TB_NAICF = new TextBox();
             this.fCarrierF = new CarrierComboBox();
             this.label34 = new Label();
@@ -180,7 +178,6 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBGeneralLiability.SuspendLayout();
             this.GBLiability.SuspendLayout();
             this.panelPrevNext.SuspendLayout();
-            this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
             // statusStrip
@@ -226,6 +223,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // tlPanelBody
             // 
             this.tlPanelBody.AutoScroll = true;
+            this.tlPanelBody.AutoSize = true;
             this.tlPanelBody.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelBody.ColumnCount = 1;
             this.tlPanelBody.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -249,7 +247,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 560F));
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.tlPanelBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlPanelBody.Margin = new System.Windows.Forms.Padding(0);
@@ -275,144 +273,144 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panel5Insurers.Controls.Add(this.TB_NAICB);
             this.panel5Insurers.Controls.Add(this.TB_NAICA);
             this.panel5Insurers.Controls.Add(this.label36);
-            this.panel5Insurers.Controls.Add(this.tableLayoutPanel1);
             this.panel5Insurers.Controls.Add(this.TB_NAICF);
             this.panel5Insurers.Controls.Add(this.fCarrierF);
+            this.panel5Insurers.Controls.Add(this.label34);
             this.panel5Insurers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel5Insurers.Margin = new System.Windows.Forms.Padding(0);
-            this.panel5Insurers.Size = new System.Drawing.Size(760, 423);
+            this.panel5Insurers.Size = new System.Drawing.Size(760, 208);
             this.panel5Insurers.Name = "panel5Insurers";
             this.panel5Insurers.TabIndex = 4;
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(6, 6);
+            this.label1.Location = new System.Drawing.Point(10, 147);
             this.label1.AutoSize = true;
             this.label1.Name = "label1";
-            this.label1.Text = "Carrier E";
+            this.label1.Text = "Insurer E";
             this.label1.TabIndex = 5;
             // 
             // fCarrierE
             // 
-            this.fCarrierE.Location = new System.Drawing.Point(200, 6);
-            this.fCarrierE.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierE.Location = new System.Drawing.Point(100, 144);
+            this.fCarrierE.Size = new System.Drawing.Size(300, 23);
             this.fCarrierE.Name = "fCarrierE";
             this.fCarrierE.TabIndex = 6;
             // 
             // fCarrierD
             // 
-            this.fCarrierD.Location = new System.Drawing.Point(200, 37);
-            this.fCarrierD.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierD.Location = new System.Drawing.Point(100, 115);
+            this.fCarrierD.Size = new System.Drawing.Size(300, 23);
             this.fCarrierD.Name = "fCarrierD";
             this.fCarrierD.TabIndex = 7;
             // 
             // fCarrierC
             // 
-            this.fCarrierC.Location = new System.Drawing.Point(200, 68);
-            this.fCarrierC.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierC.Location = new System.Drawing.Point(100, 86);
+            this.fCarrierC.Size = new System.Drawing.Size(300, 23);
             this.fCarrierC.Name = "fCarrierC";
             this.fCarrierC.TabIndex = 8;
             // 
             // fCarrierB
             // 
-            this.fCarrierB.Location = new System.Drawing.Point(200, 99);
-            this.fCarrierB.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierB.Location = new System.Drawing.Point(100, 57);
+            this.fCarrierB.Size = new System.Drawing.Size(300, 23);
             this.fCarrierB.Name = "fCarrierB";
             this.fCarrierB.TabIndex = 9;
             // 
             // fCarrierA
             // 
-            this.fCarrierA.Location = new System.Drawing.Point(200, 130);
-            this.fCarrierA.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierA.Location = new System.Drawing.Point(100, 28);
+            this.fCarrierA.Size = new System.Drawing.Size(300, 23);
             this.fCarrierA.Name = "fCarrierA";
             this.fCarrierA.TabIndex = 10;
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(6, 37);
+            this.label6.Location = new System.Drawing.Point(10, 118);
             this.label6.AutoSize = true;
             this.label6.Name = "label6";
-            this.label6.Text = "Carrier D";
+            this.label6.Text = "Insurer D";
             this.label6.TabIndex = 11;
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(6, 68);
+            this.label5.Location = new System.Drawing.Point(10, 89);
             this.label5.AutoSize = true;
             this.label5.Name = "label5";
-            this.label5.Text = "Carrier C";
+            this.label5.Text = "Insurer C";
             this.label5.TabIndex = 12;
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(6, 99);
+            this.label4.Location = new System.Drawing.Point(10, 60);
             this.label4.AutoSize = true;
             this.label4.Name = "label4";
-            this.label4.Text = "Carrier B";
+            this.label4.Text = "Insurer B";
             this.label4.TabIndex = 13;
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(6, 130);
+            this.label3.Location = new System.Drawing.Point(10, 31);
             this.label3.AutoSize = true;
             this.label3.Name = "label3";
-            this.label3.Text = "Carrier A";
+            this.label3.Text = "Insurer A";
             this.label3.TabIndex = 14;
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(6, 161);
+            this.label2.Location = new System.Drawing.Point(420, 8);
             this.label2.AutoSize = true;
             this.label2.Name = "label2";
-            this.label2.Text = "NAICE";
+            this.label2.Text = "NAIC #";
             this.label2.TabIndex = 15;
             // 
             // TB_NAICE
             // 
-            this.TB_NAICE.Location = new System.Drawing.Point(200, 161);
-            this.TB_NAICE.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICE.Location = new System.Drawing.Point(420, 144);
+            this.TB_NAICE.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICE.Name = "TB_NAICE";
             this.TB_NAICE.TabIndex = 16;
             this.TB_NAICE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // TB_NAICD
             // 
-            this.TB_NAICD.Location = new System.Drawing.Point(200, 192);
-            this.TB_NAICD.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICD.Location = new System.Drawing.Point(420, 115);
+            this.TB_NAICD.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICD.Name = "TB_NAICD";
             this.TB_NAICD.TabIndex = 17;
             this.TB_NAICD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // TB_NAICC
             // 
-            this.TB_NAICC.Location = new System.Drawing.Point(394, 192);
-            this.TB_NAICC.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICC.Location = new System.Drawing.Point(420, 86);
+            this.TB_NAICC.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICC.Name = "TB_NAICC";
             this.TB_NAICC.TabIndex = 18;
             this.TB_NAICC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // TB_NAICB
             // 
-            this.TB_NAICB.Location = new System.Drawing.Point(6, 223);
-            this.TB_NAICB.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICB.Location = new System.Drawing.Point(420, 57);
+            this.TB_NAICB.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICB.Name = "TB_NAICB";
             this.TB_NAICB.TabIndex = 19;
             this.TB_NAICB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // TB_NAICA
             // 
-            this.TB_NAICA.Location = new System.Drawing.Point(200, 223);
-            this.TB_NAICA.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICA.Location = new System.Drawing.Point(420, 28);
+            this.TB_NAICA.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICA.Name = "TB_NAICA";
             this.TB_NAICA.TabIndex = 20;
             this.TB_NAICA.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(6, 192);
+            this.label36.Location = new System.Drawing.Point(100, 8);
             this.label36.AutoSize = true;
             this.label36.Name = "label36";
-            this.label36.Text = "NAICD";
+            this.label36.Text = "Insurer(s) Affording Coverage";
             this.label36.TabIndex = 21;
             // 
             // panelLiabOther
@@ -420,7 +418,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabOther.Controls.Add(this.GBOther);
             this.panelLiabOther.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabOther.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabOther.Size = new System.Drawing.Size(760, 282);
+            this.panelLiabOther.Size = new System.Drawing.Size(760, 231);
             this.panelLiabOther.Name = "panelLiabOther";
             this.panelLiabOther.TabIndex = 22;
             // 
@@ -440,15 +438,16 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBOther.Controls.Add(this.dBOtherLiabExpDate);
             this.GBOther.Controls.Add(this.dBOtherLiabEffDate);
             this.GBOther.Controls.Add(this.DDL_OtherLiabWaiver);
-            this.GBOther.Location = new System.Drawing.Point(6, 6);
-            this.GBOther.Size = new System.Drawing.Size(748, 266);
+            this.GBOther.Controls.Add(this.label45);
+            this.GBOther.Location = new System.Drawing.Point(6, 3);
+            this.GBOther.Size = new System.Drawing.Size(748, 222);
             this.GBOther.Name = "GBOther";
             this.GBOther.Text = "Other";
             this.GBOther.TabIndex = 23;
             // 
             // TB_OtherPolNum
             // 
-            this.TB_OtherPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_OtherPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_OtherPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_OtherPolNum.Name = "TB_OtherPolNum";
             this.TB_OtherPolNum.TabIndex = 24;
@@ -456,39 +455,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(6, 20);
+            this.label29.Location = new System.Drawing.Point(10, 25);
             this.label29.AutoSize = true;
             this.label29.Name = "label29";
-            this.label29.Text = "Other Pol Num";
+            this.label29.Text = "Policy Number";
             this.label29.TabIndex = 25;
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(6, 51);
+            this.label30.Location = new System.Drawing.Point(390, 25);
             this.label30.AutoSize = true;
             this.label30.Name = "label30";
-            this.label30.Text = "Other Insurer";
+            this.label30.Text = "Insurer";
             this.label30.TabIndex = 26;
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(6, 82);
+            this.label31.Location = new System.Drawing.Point(10, 112);
             this.label31.AutoSize = true;
             this.label31.Name = "label31";
-            this.label31.Text = "Other Coverages";
+            this.label31.Text = "Coverages";
             this.label31.TabIndex = 27;
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(6, 167);
+            this.label32.Location = new System.Drawing.Point(10, 83);
             this.label32.AutoSize = true;
             this.label32.Name = "label32";
-            this.label32.Text = "Other Insurance Type";
+            this.label32.Text = "Type of Insurance";
             this.label32.TabIndex = 28;
             // 
             // fOtherInsurer
             // 
-            this.fOtherInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fOtherInsurer.Location = new System.Drawing.Point(560, 22);
             this.fOtherInsurer.Size = new System.Drawing.Size(180, 23);
             this.fOtherInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fOtherInsurer.FormattingEnabled = true;
@@ -500,7 +499,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabWorksComp.Controls.Add(this.GBWorkersComp);
             this.panelLiabWorksComp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabWorksComp.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabWorksComp.Size = new System.Drawing.Size(760, 197);
+            this.panelLiabWorksComp.Size = new System.Drawing.Size(760, 180);
             this.panelLiabWorksComp.Name = "panelLiabWorksComp";
             this.panelLiabWorksComp.TabIndex = 30;
             // 
@@ -517,15 +516,16 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBWorkersComp.Controls.Add(this.dBWorkersCompLiabEffDate);
             this.GBWorkersComp.Controls.Add(this.cbWorkersCompLiabOwnerExcluded);
             this.GBWorkersComp.Controls.Add(this.DDL_WCLiabWaiver);
-            this.GBWorkersComp.Location = new System.Drawing.Point(6, 6);
-            this.GBWorkersComp.Size = new System.Drawing.Size(748, 181);
+            this.GBWorkersComp.Controls.Add(this.label40);
+            this.GBWorkersComp.Location = new System.Drawing.Point(6, 3);
+            this.GBWorkersComp.Size = new System.Drawing.Size(748, 171);
             this.GBWorkersComp.Name = "GBWorkersComp";
             this.GBWorkersComp.Text = "Workers Compensation";
             this.GBWorkersComp.TabIndex = 31;
             // 
             // TB_WorkersCompPolNum
             // 
-            this.TB_WorkersCompPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_WorkersCompPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_WorkersCompPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_WorkersCompPolNum.Name = "TB_WorkersCompPolNum";
             this.TB_WorkersCompPolNum.TabIndex = 32;
@@ -533,39 +533,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(6, 20);
+            this.label25.Location = new System.Drawing.Point(10, 25);
             this.label25.AutoSize = true;
             this.label25.Name = "label25";
-            this.label25.Text = "Workers Comp Pol Num";
+            this.label25.Text = "Policy Number";
             this.label25.TabIndex = 33;
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(6, 51);
+            this.label26.Location = new System.Drawing.Point(390, 25);
             this.label26.AutoSize = true;
             this.label26.Name = "label26";
-            this.label26.Text = "Workers Comp Insurer";
+            this.label26.Text = "Insurer";
             this.label26.TabIndex = 34;
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(6, 82);
+            this.label27.Location = new System.Drawing.Point(390, 54);
             this.label27.AutoSize = true;
             this.label27.Name = "label27";
-            this.label27.Text = "Workers Comp Liab Exp Date";
+            this.label27.Text = "Expiration Date";
             this.label27.TabIndex = 35;
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(6, 113);
+            this.label28.Location = new System.Drawing.Point(10, 54);
             this.label28.AutoSize = true;
             this.label28.Name = "label28";
-            this.label28.Text = "Workers Comp Liab Eff Date";
+            this.label28.Text = "Effective Date";
             this.label28.TabIndex = 36;
             // 
             // fWorkersCompInsurer
             // 
-            this.fWorkersCompInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fWorkersCompInsurer.Location = new System.Drawing.Point(560, 22);
             this.fWorkersCompInsurer.Size = new System.Drawing.Size(180, 23);
             this.fWorkersCompInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fWorkersCompInsurer.FormattingEnabled = true;
@@ -577,7 +577,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabExcess.Controls.Add(this.GBExcessLiability);
             this.panelLiabExcess.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabExcess.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabExcess.Size = new System.Drawing.Size(760, 197);
+            this.panelLiabExcess.Size = new System.Drawing.Size(760, 180);
             this.panelLiabExcess.Name = "panelLiabExcess";
             this.panelLiabExcess.TabIndex = 38;
             // 
@@ -595,15 +595,17 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBExcessLiability.Controls.Add(this.fExcessLiabPolicyType);
             this.GBExcessLiability.Controls.Add(this.DDL_ExcessLiabWaiver);
             this.GBExcessLiability.Controls.Add(this.fExcessLiabAddInsured);
-            this.GBExcessLiability.Location = new System.Drawing.Point(6, 6);
-            this.GBExcessLiability.Size = new System.Drawing.Size(748, 181);
+            this.GBExcessLiability.Controls.Add(this.label47);
+            this.GBExcessLiability.Controls.Add(this.label39);
+            this.GBExcessLiability.Location = new System.Drawing.Point(6, 3);
+            this.GBExcessLiability.Size = new System.Drawing.Size(748, 171);
             this.GBExcessLiability.Name = "GBExcessLiability";
             this.GBExcessLiability.Text = "Excess / Umbrella Liability";
             this.GBExcessLiability.TabIndex = 39;
             // 
             // TB_ExcessLiabPolNum
             // 
-            this.TB_ExcessLiabPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_ExcessLiabPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_ExcessLiabPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_ExcessLiabPolNum.Name = "TB_ExcessLiabPolNum";
             this.TB_ExcessLiabPolNum.TabIndex = 40;
@@ -611,39 +613,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(6, 20);
+            this.label21.Location = new System.Drawing.Point(10, 25);
             this.label21.AutoSize = true;
             this.label21.Name = "label21";
-            this.label21.Text = "Excess Liab Pol Num";
+            this.label21.Text = "Policy Number";
             this.label21.TabIndex = 41;
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(6, 51);
+            this.label22.Location = new System.Drawing.Point(390, 25);
             this.label22.AutoSize = true;
             this.label22.Name = "label22";
-            this.label22.Text = "Excess Liab Insurer";
+            this.label22.Text = "Insurer";
             this.label22.TabIndex = 42;
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(6, 82);
+            this.label23.Location = new System.Drawing.Point(390, 54);
             this.label23.AutoSize = true;
             this.label23.Name = "label23";
-            this.label23.Text = "Excess Liab Exp Date";
+            this.label23.Text = "Expiration Date";
             this.label23.TabIndex = 43;
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(6, 113);
+            this.label24.Location = new System.Drawing.Point(10, 54);
             this.label24.AutoSize = true;
             this.label24.Name = "label24";
-            this.label24.Text = "Excess Liab Eff Date";
+            this.label24.Text = "Effective Date";
             this.label24.TabIndex = 44;
             // 
             // fExcessLiabInsurer
             // 
-            this.fExcessLiabInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fExcessLiabInsurer.Location = new System.Drawing.Point(560, 22);
             this.fExcessLiabInsurer.Size = new System.Drawing.Size(180, 23);
             this.fExcessLiabInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fExcessLiabInsurer.FormattingEnabled = true;
@@ -655,7 +657,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabGarage.Controls.Add(this.GBGarageLiability);
             this.panelLiabGarage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabGarage.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabGarage.Size = new System.Drawing.Size(760, 166);
+            this.panelLiabGarage.Size = new System.Drawing.Size(760, 151);
             this.panelLiabGarage.Name = "panelLiabGarage";
             this.panelLiabGarage.TabIndex = 46;
             // 
@@ -671,15 +673,16 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBGarageLiability.Controls.Add(this.dBGarageLiabExpDate);
             this.GBGarageLiability.Controls.Add(this.dBGarageLiabEffDate);
             this.GBGarageLiability.Controls.Add(this.DDL_GarageLiabWaiver);
-            this.GBGarageLiability.Location = new System.Drawing.Point(6, 6);
-            this.GBGarageLiability.Size = new System.Drawing.Size(748, 150);
+            this.GBGarageLiability.Controls.Add(this.label37);
+            this.GBGarageLiability.Location = new System.Drawing.Point(6, 3);
+            this.GBGarageLiability.Size = new System.Drawing.Size(748, 142);
             this.GBGarageLiability.Name = "GBGarageLiability";
             this.GBGarageLiability.Text = "Garage Liability";
             this.GBGarageLiability.TabIndex = 47;
             // 
             // TB_GarageLiabPolNum
             // 
-            this.TB_GarageLiabPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_GarageLiabPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_GarageLiabPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_GarageLiabPolNum.Name = "TB_GarageLiabPolNum";
             this.TB_GarageLiabPolNum.TabIndex = 48;
@@ -687,39 +690,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(6, 20);
+            this.label17.Location = new System.Drawing.Point(10, 25);
             this.label17.AutoSize = true;
             this.label17.Name = "label17";
-            this.label17.Text = "Garage Liab Pol Num";
+            this.label17.Text = "Policy Number";
             this.label17.TabIndex = 49;
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(6, 51);
+            this.label18.Location = new System.Drawing.Point(390, 25);
             this.label18.AutoSize = true;
             this.label18.Name = "label18";
-            this.label18.Text = "Garage Liab Insurer";
+            this.label18.Text = "Insurer";
             this.label18.TabIndex = 50;
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(6, 82);
+            this.label19.Location = new System.Drawing.Point(390, 54);
             this.label19.AutoSize = true;
             this.label19.Name = "label19";
-            this.label19.Text = "Garage Liab Exp Date";
+            this.label19.Text = "Expiration Date";
             this.label19.TabIndex = 51;
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(6, 113);
+            this.label20.Location = new System.Drawing.Point(10, 54);
             this.label20.AutoSize = true;
             this.label20.Name = "label20";
-            this.label20.Text = "Garage Liab Eff Date";
+            this.label20.Text = "Effective Date";
             this.label20.TabIndex = 52;
             // 
             // fGarageLiabInsurer
             // 
-            this.fGarageLiabInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fGarageLiabInsurer.Location = new System.Drawing.Point(560, 22);
             this.fGarageLiabInsurer.Size = new System.Drawing.Size(180, 23);
             this.fGarageLiabInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fGarageLiabInsurer.FormattingEnabled = true;
@@ -731,7 +734,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabAuto.Controls.Add(this.GBAutomobileLiability);
             this.panelLiabAuto.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabAuto.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabAuto.Size = new System.Drawing.Size(760, 166);
+            this.panelLiabAuto.Size = new System.Drawing.Size(760, 151);
             this.panelLiabAuto.Name = "panelLiabAuto";
             this.panelLiabAuto.TabIndex = 54;
             // 
@@ -747,15 +750,16 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBAutomobileLiability.Controls.Add(this.dBAutoLiabExpDate);
             this.GBAutomobileLiability.Controls.Add(this.dBAutoLiabEffDate);
             this.GBAutomobileLiability.Controls.Add(this.DDL_AutoLiabWaiver);
-            this.GBAutomobileLiability.Location = new System.Drawing.Point(6, 6);
-            this.GBAutomobileLiability.Size = new System.Drawing.Size(748, 150);
+            this.GBAutomobileLiability.Controls.Add(this.label38);
+            this.GBAutomobileLiability.Location = new System.Drawing.Point(6, 3);
+            this.GBAutomobileLiability.Size = new System.Drawing.Size(748, 142);
             this.GBAutomobileLiability.Name = "GBAutomobileLiability";
             this.GBAutomobileLiability.Text = "Automobile Liability";
             this.GBAutomobileLiability.TabIndex = 55;
             // 
             // TB_AutoLiabPolNum
             // 
-            this.TB_AutoLiabPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_AutoLiabPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_AutoLiabPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_AutoLiabPolNum.Name = "TB_AutoLiabPolNum";
             this.TB_AutoLiabPolNum.TabIndex = 56;
@@ -763,39 +767,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(6, 20);
+            this.label13.Location = new System.Drawing.Point(10, 25);
             this.label13.AutoSize = true;
             this.label13.Name = "label13";
-            this.label13.Text = "Auto Liab Pol Num";
+            this.label13.Text = "Policy Number";
             this.label13.TabIndex = 57;
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(6, 51);
+            this.label14.Location = new System.Drawing.Point(390, 25);
             this.label14.AutoSize = true;
             this.label14.Name = "label14";
-            this.label14.Text = "Auto Liab Insurer";
+            this.label14.Text = "Insurer";
             this.label14.TabIndex = 58;
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(6, 82);
+            this.label15.Location = new System.Drawing.Point(390, 54);
             this.label15.AutoSize = true;
             this.label15.Name = "label15";
-            this.label15.Text = "Auto Liab Exp Date";
+            this.label15.Text = "Expiration Date";
             this.label15.TabIndex = 59;
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(6, 113);
+            this.label16.Location = new System.Drawing.Point(10, 54);
             this.label16.AutoSize = true;
             this.label16.Name = "label16";
-            this.label16.Text = "Auto Liab Eff Date";
+            this.label16.Text = "Effective Date";
             this.label16.TabIndex = 60;
             // 
             // fAutoLiabInsurer
             // 
-            this.fAutoLiabInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fAutoLiabInsurer.Location = new System.Drawing.Point(560, 22);
             this.fAutoLiabInsurer.Size = new System.Drawing.Size(180, 23);
             this.fAutoLiabInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fAutoLiabInsurer.FormattingEnabled = true;
@@ -807,7 +811,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.panelLiabGeneral.Controls.Add(this.GBGeneralLiability);
             this.panelLiabGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelLiabGeneral.Margin = new System.Windows.Forms.Padding(0);
-            this.panelLiabGeneral.Size = new System.Drawing.Size(760, 197);
+            this.panelLiabGeneral.Size = new System.Drawing.Size(760, 151);
             this.panelLiabGeneral.Name = "panelLiabGeneral";
             this.panelLiabGeneral.TabIndex = 62;
             // 
@@ -824,15 +828,17 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.GBGeneralLiability.Controls.Add(this.dBGenLiabEffDate);
             this.GBGeneralLiability.Controls.Add(this.DDL_GenLiabLimitApplies);
             this.GBGeneralLiability.Controls.Add(this.DDL_GenLiabWaiver);
-            this.GBGeneralLiability.Location = new System.Drawing.Point(6, 6);
-            this.GBGeneralLiability.Size = new System.Drawing.Size(748, 181);
+            this.GBGeneralLiability.Controls.Add(this.label46);
+            this.GBGeneralLiability.Controls.Add(this.label35);
+            this.GBGeneralLiability.Location = new System.Drawing.Point(6, 3);
+            this.GBGeneralLiability.Size = new System.Drawing.Size(748, 142);
             this.GBGeneralLiability.Name = "GBGeneralLiability";
             this.GBGeneralLiability.Text = "General Liability";
             this.GBGeneralLiability.TabIndex = 63;
             // 
             // TB_GenLiabPolNum
             // 
-            this.TB_GenLiabPolNum.Location = new System.Drawing.Point(200, 20);
+            this.TB_GenLiabPolNum.Location = new System.Drawing.Point(180, 22);
             this.TB_GenLiabPolNum.Size = new System.Drawing.Size(180, 23);
             this.TB_GenLiabPolNum.Name = "TB_GenLiabPolNum";
             this.TB_GenLiabPolNum.TabIndex = 64;
@@ -840,39 +846,39 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(6, 20);
+            this.label12.Location = new System.Drawing.Point(10, 25);
             this.label12.AutoSize = true;
             this.label12.Name = "label12";
-            this.label12.Text = "Gen Liab Pol Num";
+            this.label12.Text = "Policy Number";
             this.label12.TabIndex = 65;
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(6, 51);
+            this.label11.Location = new System.Drawing.Point(390, 25);
             this.label11.AutoSize = true;
             this.label11.Name = "label11";
-            this.label11.Text = "Gen Liab Insurer";
+            this.label11.Text = "Insurer";
             this.label11.TabIndex = 66;
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(6, 82);
+            this.label10.Location = new System.Drawing.Point(390, 54);
             this.label10.AutoSize = true;
             this.label10.Name = "label10";
-            this.label10.Text = "Gen Liab Exp Date";
+            this.label10.Text = "Expiration Date";
             this.label10.TabIndex = 67;
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(6, 113);
+            this.label9.Location = new System.Drawing.Point(10, 54);
             this.label9.AutoSize = true;
             this.label9.Name = "label9";
-            this.label9.Text = "Gen Liab Eff Date";
+            this.label9.Text = "Effective Date";
             this.label9.TabIndex = 68;
             // 
             // fGenLiabInsurer
             // 
-            this.fGenLiabInsurer.Location = new System.Drawing.Point(200, 51);
+            this.fGenLiabInsurer.Location = new System.Drawing.Point(560, 22);
             this.fGenLiabInsurer.Size = new System.Drawing.Size(180, 23);
             this.fGenLiabInsurer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fGenLiabInsurer.FormattingEnabled = true;
@@ -950,8 +956,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnOtherClear
             // 
-            this.btnOtherClear.Location = new System.Drawing.Point(394, 51);
-            this.btnOtherClear.Size = new System.Drawing.Size(180, 23);
+            this.btnOtherClear.Location = new System.Drawing.Point(10, 189);
+            this.btnOtherClear.Size = new System.Drawing.Size(75, 23);
             this.btnOtherClear.Name = "btnOtherClear";
             this.btnOtherClear.Text = "Clear";
             this.btnOtherClear.TabIndex = 77;
@@ -959,8 +965,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnWorksCompClear
             // 
-            this.btnWorksCompClear.Location = new System.Drawing.Point(394, 51);
-            this.btnWorksCompClear.Size = new System.Drawing.Size(180, 23);
+            this.btnWorksCompClear.Location = new System.Drawing.Point(10, 138);
+            this.btnWorksCompClear.Size = new System.Drawing.Size(75, 23);
             this.btnWorksCompClear.Name = "btnWorksCompClear";
             this.btnWorksCompClear.Text = "Clear";
             this.btnWorksCompClear.TabIndex = 78;
@@ -968,8 +974,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnExcessLiabClear
             // 
-            this.btnExcessLiabClear.Location = new System.Drawing.Point(394, 51);
-            this.btnExcessLiabClear.Size = new System.Drawing.Size(180, 23);
+            this.btnExcessLiabClear.Location = new System.Drawing.Point(10, 138);
+            this.btnExcessLiabClear.Size = new System.Drawing.Size(75, 23);
             this.btnExcessLiabClear.Name = "btnExcessLiabClear";
             this.btnExcessLiabClear.Text = "Clear";
             this.btnExcessLiabClear.TabIndex = 79;
@@ -977,8 +983,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnGarageLiabClear
             // 
-            this.btnGarageLiabClear.Location = new System.Drawing.Point(394, 51);
-            this.btnGarageLiabClear.Size = new System.Drawing.Size(180, 23);
+            this.btnGarageLiabClear.Location = new System.Drawing.Point(10, 109);
+            this.btnGarageLiabClear.Size = new System.Drawing.Size(75, 23);
             this.btnGarageLiabClear.Name = "btnGarageLiabClear";
             this.btnGarageLiabClear.Text = "Clear";
             this.btnGarageLiabClear.TabIndex = 80;
@@ -986,8 +992,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnAutoLiabClear
             // 
-            this.btnAutoLiabClear.Location = new System.Drawing.Point(394, 51);
-            this.btnAutoLiabClear.Size = new System.Drawing.Size(180, 23);
+            this.btnAutoLiabClear.Location = new System.Drawing.Point(10, 109);
+            this.btnAutoLiabClear.Size = new System.Drawing.Size(75, 23);
             this.btnAutoLiabClear.Name = "btnAutoLiabClear";
             this.btnAutoLiabClear.Text = "Clear";
             this.btnAutoLiabClear.TabIndex = 81;
@@ -995,8 +1001,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnGenLiabClear
             // 
-            this.btnGenLiabClear.Location = new System.Drawing.Point(394, 51);
-            this.btnGenLiabClear.Size = new System.Drawing.Size(180, 23);
+            this.btnGenLiabClear.Location = new System.Drawing.Point(10, 109);
+            this.btnGenLiabClear.Size = new System.Drawing.Size(75, 23);
             this.btnGenLiabClear.Name = "btnGenLiabClear";
             this.btnGenLiabClear.Text = "Clear";
             this.btnGenLiabClear.TabIndex = 82;
@@ -1006,9 +1012,6 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             this.panelPrevNext.Controls.Add(this.btnNext);
             this.panelPrevNext.Controls.Add(this.btnPrevious);
-            this.panelPrevNext.Controls.Add(this.label46);
-            this.panelPrevNext.Controls.Add(this.label47);
-            this.panelPrevNext.Controls.Add(this.label33);
             this.panelPrevNext.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelPrevNext.Margin = new System.Windows.Forms.Padding(0);
             this.panelPrevNext.Size = new System.Drawing.Size(760, 50);
@@ -1017,8 +1020,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnNext
             // 
-            this.btnNext.Location = new System.Drawing.Point(6, 6);
-            this.btnNext.Size = new System.Drawing.Size(180, 23);
+            this.btnNext.Location = new System.Drawing.Point(640, 12);
+            this.btnNext.Size = new System.Drawing.Size(90, 23);
             this.btnNext.Name = "btnNext";
             this.btnNext.Text = "Next >";
             this.btnNext.TabIndex = 84;
@@ -1026,8 +1029,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // btnPrevious
             // 
-            this.btnPrevious.Location = new System.Drawing.Point(200, 6);
-            this.btnPrevious.Size = new System.Drawing.Size(180, 23);
+            this.btnPrevious.Location = new System.Drawing.Point(540, 12);
+            this.btnPrevious.Size = new System.Drawing.Size(90, 23);
             this.btnPrevious.Name = "btnPrevious";
             this.btnPrevious.Text = "< Previous";
             this.btnPrevious.TabIndex = 85;
@@ -1035,24 +1038,24 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label44
             // 
-            this.label44.Location = new System.Drawing.Point(6, 198);
+            this.label44.Location = new System.Drawing.Point(390, 54);
             this.label44.AutoSize = true;
             this.label44.Name = "label44";
-            this.label44.Text = "Other Liab Exp Date";
+            this.label44.Text = "Expiration Date";
             this.label44.TabIndex = 86;
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(6, 229);
+            this.label43.Location = new System.Drawing.Point(10, 54);
             this.label43.AutoSize = true;
             this.label43.Name = "label43";
-            this.label43.Text = "Other Liab Eff Date";
+            this.label43.Text = "Effective Date";
             this.label43.TabIndex = 87;
             // 
             // TB_OtherCoverages
             // 
-            this.TB_OtherCoverages.Location = new System.Drawing.Point(6, 113);
-            this.TB_OtherCoverages.Size = new System.Drawing.Size(728, 50);
+            this.TB_OtherCoverages.Location = new System.Drawing.Point(10, 131);
+            this.TB_OtherCoverages.Size = new System.Drawing.Size(720, 50);
             this.TB_OtherCoverages.Multiline = true;
             this.TB_OtherCoverages.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_OtherCoverages.Name = "TB_OtherCoverages";
@@ -1060,14 +1063,14 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // TB_OtherInsuranceType
             // 
-            this.TB_OtherInsuranceType.Location = new System.Drawing.Point(200, 167);
+            this.TB_OtherInsuranceType.Location = new System.Drawing.Point(180, 80);
             this.TB_OtherInsuranceType.Size = new System.Drawing.Size(180, 23);
             this.TB_OtherInsuranceType.Name = "TB_OtherInsuranceType";
             this.TB_OtherInsuranceType.TabIndex = 89;
             // 
             // dBGenLiabExpDate
             // 
-            this.dBGenLiabExpDate.Location = new System.Drawing.Point(200, 82);
+            this.dBGenLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBGenLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBGenLiabExpDate.Name = "dBGenLiabExpDate";
             this.dBGenLiabExpDate.TabIndex = 90;
@@ -1075,7 +1078,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBGenLiabEffDate
             // 
-            this.dBGenLiabEffDate.Location = new System.Drawing.Point(200, 113);
+            this.dBGenLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBGenLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBGenLiabEffDate.Name = "dBGenLiabEffDate";
             this.dBGenLiabEffDate.TabIndex = 91;
@@ -1083,7 +1086,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBAutoLiabExpDate
             // 
-            this.dBAutoLiabExpDate.Location = new System.Drawing.Point(200, 82);
+            this.dBAutoLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBAutoLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBAutoLiabExpDate.Name = "dBAutoLiabExpDate";
             this.dBAutoLiabExpDate.TabIndex = 92;
@@ -1091,7 +1094,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBAutoLiabEffDate
             // 
-            this.dBAutoLiabEffDate.Location = new System.Drawing.Point(200, 113);
+            this.dBAutoLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBAutoLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBAutoLiabEffDate.Name = "dBAutoLiabEffDate";
             this.dBAutoLiabEffDate.TabIndex = 93;
@@ -1099,7 +1102,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBGarageLiabExpDate
             // 
-            this.dBGarageLiabExpDate.Location = new System.Drawing.Point(200, 82);
+            this.dBGarageLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBGarageLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBGarageLiabExpDate.Name = "dBGarageLiabExpDate";
             this.dBGarageLiabExpDate.TabIndex = 94;
@@ -1107,7 +1110,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBGarageLiabEffDate
             // 
-            this.dBGarageLiabEffDate.Location = new System.Drawing.Point(200, 113);
+            this.dBGarageLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBGarageLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBGarageLiabEffDate.Name = "dBGarageLiabEffDate";
             this.dBGarageLiabEffDate.TabIndex = 95;
@@ -1115,7 +1118,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBExcessLiabExpDate
             // 
-            this.dBExcessLiabExpDate.Location = new System.Drawing.Point(200, 82);
+            this.dBExcessLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBExcessLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBExcessLiabExpDate.Name = "dBExcessLiabExpDate";
             this.dBExcessLiabExpDate.TabIndex = 96;
@@ -1123,7 +1126,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBExcessLiabEffDate
             // 
-            this.dBExcessLiabEffDate.Location = new System.Drawing.Point(200, 113);
+            this.dBExcessLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBExcessLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBExcessLiabEffDate.Name = "dBExcessLiabEffDate";
             this.dBExcessLiabEffDate.TabIndex = 97;
@@ -1131,7 +1134,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBWorkersCompLiabExpDate
             // 
-            this.dBWorkersCompLiabExpDate.Location = new System.Drawing.Point(200, 82);
+            this.dBWorkersCompLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBWorkersCompLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBWorkersCompLiabExpDate.Name = "dBWorkersCompLiabExpDate";
             this.dBWorkersCompLiabExpDate.TabIndex = 98;
@@ -1139,7 +1142,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBWorkersCompLiabEffDate
             // 
-            this.dBWorkersCompLiabEffDate.Location = new System.Drawing.Point(200, 113);
+            this.dBWorkersCompLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBWorkersCompLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBWorkersCompLiabEffDate.Name = "dBWorkersCompLiabEffDate";
             this.dBWorkersCompLiabEffDate.TabIndex = 99;
@@ -1147,7 +1150,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBOtherLiabExpDate
             // 
-            this.dBOtherLiabExpDate.Location = new System.Drawing.Point(200, 198);
+            this.dBOtherLiabExpDate.Location = new System.Drawing.Point(560, 51);
             this.dBOtherLiabExpDate.Size = new System.Drawing.Size(180, 23);
             this.dBOtherLiabExpDate.Name = "dBOtherLiabExpDate";
             this.dBOtherLiabExpDate.TabIndex = 100;
@@ -1155,7 +1158,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // dBOtherLiabEffDate
             // 
-            this.dBOtherLiabEffDate.Location = new System.Drawing.Point(200, 229);
+            this.dBOtherLiabEffDate.Location = new System.Drawing.Point(180, 51);
             this.dBOtherLiabEffDate.Size = new System.Drawing.Size(180, 23);
             this.dBOtherLiabEffDate.Name = "dBOtherLiabEffDate";
             this.dBOtherLiabEffDate.TabIndex = 101;
@@ -1163,14 +1166,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(6, 6);
+            this.label46.Text = "Limit Applies Per";
+            this.label46.Location = new System.Drawing.Point(10, 83);
             this.label46.AutoSize = true;
             this.label46.Name = "label46";
             this.label46.TabIndex = 102;
             // 
             // DDL_GenLiabLimitApplies
             // 
-            this.DDL_GenLiabLimitApplies.Location = new System.Drawing.Point(394, 113);
+            this.DDL_GenLiabLimitApplies.Location = new System.Drawing.Point(180, 80);
             this.DDL_GenLiabLimitApplies.Size = new System.Drawing.Size(180, 23);
             this.DDL_GenLiabLimitApplies.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_GenLiabLimitApplies.FormattingEnabled = true;
@@ -1179,79 +1183,55 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label47
             // 
-            this.label47.Location = new System.Drawing.Point(6, 6);
+            this.label47.Text = "Policy Type";
+            this.label47.Location = new System.Drawing.Point(10, 83);
             this.label47.AutoSize = true;
             this.label47.Name = "label47";
             this.label47.TabIndex = 104;
             // 
             // cbWorkersCompLiabOwnerExcluded
             // 
-            this.cbWorkersCompLiabOwnerExcluded.Location = new System.Drawing.Point(394, 113);
+            this.cbWorkersCompLiabOwnerExcluded.Location = new System.Drawing.Point(10, 109);
             this.cbWorkersCompLiabOwnerExcluded.AutoSize = true;
             this.cbWorkersCompLiabOwnerExcluded.Name = "cbWorkersCompLiabOwnerExcluded";
             this.cbWorkersCompLiabOwnerExcluded.Text = "Owner Excluded";
             this.cbWorkersCompLiabOwnerExcluded.TabIndex = 105;
             // 
-            // label33
-            // 
-            this.label33.Location = new System.Drawing.Point(6, 6);
-            this.label33.AutoSize = true;
-            this.label33.Name = "label33";
-            this.label33.TabIndex = 106;
-            // 
             // fExcessLiabPolicyType
             // 
-            this.fExcessLiabPolicyType.Location = new System.Drawing.Point(394, 113);
+            this.fExcessLiabPolicyType.Location = new System.Drawing.Point(180, 80);
             this.fExcessLiabPolicyType.Size = new System.Drawing.Size(180, 23);
             this.fExcessLiabPolicyType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fExcessLiabPolicyType.FormattingEnabled = true;
             this.fExcessLiabPolicyType.Name = "fExcessLiabPolicyType";
             this.fExcessLiabPolicyType.TabIndex = 107;
             // 
-            // tableLayoutPanel1
-            // 
-            this.tableLayoutPanel1.AutoSize = true;
-            this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tableLayoutPanel1.Controls.Add(this.label34);
-            this.tableLayoutPanel1.Controls.Add(this.label38);
-            this.tableLayoutPanel1.Controls.Add(this.label37);
-            this.tableLayoutPanel1.Controls.Add(this.label35);
-            this.tableLayoutPanel1.Controls.Add(this.label45);
-            this.tableLayoutPanel1.Controls.Add(this.label40);
-            this.tableLayoutPanel1.Controls.Add(this.label39);
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(6, 254);
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(748, 128);
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.TabIndex = 108;
-            // 
             // TB_NAICF
             // 
-            this.TB_NAICF.Location = new System.Drawing.Point(6, 386);
-            this.TB_NAICF.Size = new System.Drawing.Size(180, 23);
+            this.TB_NAICF.Location = new System.Drawing.Point(420, 173);
+            this.TB_NAICF.Size = new System.Drawing.Size(100, 23);
             this.TB_NAICF.Name = "TB_NAICF";
             this.TB_NAICF.TabIndex = 109;
             this.TB_NAICF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TB_NAIC_KeyPress);
             // 
             // fCarrierF
             // 
-            this.fCarrierF.Location = new System.Drawing.Point(200, 386);
-            this.fCarrierF.Size = new System.Drawing.Size(180, 23);
+            this.fCarrierF.Location = new System.Drawing.Point(100, 173);
+            this.fCarrierF.Size = new System.Drawing.Size(300, 23);
             this.fCarrierF.Name = "fCarrierF";
             this.fCarrierF.TabIndex = 110;
             // 
             // label34
             // 
+            this.label34.Text = "Insurer F";
+            this.label34.Location = new System.Drawing.Point(10, 176);
             this.label34.AutoSize = true;
             this.label34.Name = "label34";
             this.label34.TabIndex = 111;
             // 
             // DDL_GarageLiabWaiver
             // 
-            this.DDL_GarageLiabWaiver.Location = new System.Drawing.Point(394, 113);
+            this.DDL_GarageLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_GarageLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_GarageLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_GarageLiabWaiver.FormattingEnabled = true;
@@ -1260,13 +1240,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label38
             // 
+            this.label38.Text = "Waiver of Subrogation";
+            this.label38.Location = new System.Drawing.Point(390, 83);
             this.label38.AutoSize = true;
             this.label38.Name = "label38";
             this.label38.TabIndex = 113;
             // 
             // DDL_AutoLiabWaiver
             // 
-            this.DDL_AutoLiabWaiver.Location = new System.Drawing.Point(394, 113);
+            this.DDL_AutoLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_AutoLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_AutoLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_AutoLiabWaiver.FormattingEnabled = true;
@@ -1275,13 +1257,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label37
             // 
+            this.label37.Text = "Waiver of Subrogation";
+            this.label37.Location = new System.Drawing.Point(390, 83);
             this.label37.AutoSize = true;
             this.label37.Name = "label37";
             this.label37.TabIndex = 115;
             // 
             // DDL_GenLiabWaiver
             // 
-            this.DDL_GenLiabWaiver.Location = new System.Drawing.Point(6, 144);
+            this.DDL_GenLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_GenLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_GenLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_GenLiabWaiver.FormattingEnabled = true;
@@ -1290,13 +1274,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label35
             // 
+            this.label35.Text = "Waiver of Subrogation";
+            this.label35.Location = new System.Drawing.Point(390, 83);
             this.label35.AutoSize = true;
             this.label35.Name = "label35";
             this.label35.TabIndex = 117;
             // 
             // DDL_OtherLiabWaiver
             // 
-            this.DDL_OtherLiabWaiver.Location = new System.Drawing.Point(394, 229);
+            this.DDL_OtherLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_OtherLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_OtherLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_OtherLiabWaiver.FormattingEnabled = true;
@@ -1305,13 +1291,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label45
             // 
+            this.label45.Text = "Waiver of Subrogation";
+            this.label45.Location = new System.Drawing.Point(390, 83);
             this.label45.AutoSize = true;
             this.label45.Name = "label45";
             this.label45.TabIndex = 119;
             // 
             // DDL_WCLiabWaiver
             // 
-            this.DDL_WCLiabWaiver.Location = new System.Drawing.Point(6, 144);
+            this.DDL_WCLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_WCLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_WCLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_WCLiabWaiver.FormattingEnabled = true;
@@ -1320,13 +1308,15 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label40
             // 
+            this.label40.Text = "Waiver of Subrogation";
+            this.label40.Location = new System.Drawing.Point(390, 83);
             this.label40.AutoSize = true;
             this.label40.Name = "label40";
             this.label40.TabIndex = 121;
             // 
             // DDL_ExcessLiabWaiver
             // 
-            this.DDL_ExcessLiabWaiver.Location = new System.Drawing.Point(6, 144);
+            this.DDL_ExcessLiabWaiver.Location = new System.Drawing.Point(560, 80);
             this.DDL_ExcessLiabWaiver.Size = new System.Drawing.Size(180, 23);
             this.DDL_ExcessLiabWaiver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_ExcessLiabWaiver.FormattingEnabled = true;
@@ -1335,6 +1325,8 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // label39
             // 
+            this.label39.Text = "Waiver of Subrogation";
+            this.label39.Location = new System.Drawing.Point(390, 83);
             this.label39.AutoSize = true;
             this.label39.Name = "label39";
             this.label39.TabIndex = 123;
@@ -1348,7 +1340,7 @@ namespace Acord.GUI.Forms.CertificateHolders
             // 
             // fExcessLiabAddInsured
             // 
-            this.fExcessLiabAddInsured.Location = new System.Drawing.Point(200, 144);
+            this.fExcessLiabAddInsured.Location = new System.Drawing.Point(10, 109);
             this.fExcessLiabAddInsured.AutoSize = true;
             this.fExcessLiabAddInsured.Name = "fExcessLiabAddInsured";
             this.fExcessLiabAddInsured.Text = "Additional Insured";
@@ -1369,8 +1361,6 @@ namespace Acord.GUI.Forms.CertificateHolders
             this.Load += new System.EventHandler(this.Form_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CertificateHoldersF_FormClosing);
             this.VisibleChanged += new System.EventHandler(this.CertificateHoldersF_VisibleChanged);
-            this.tableLayoutPanel1.ResumeLayout(false);
-            this.tableLayoutPanel1.PerformLayout();
             this.panelPrevNext.ResumeLayout(false);
             this.panelPrevNext.PerformLayout();
             this.GBLiability.ResumeLayout(false);
