@@ -1792,6 +1792,7 @@ namespace Acord.GUI.Forms
             btnManageLocations.Location = new Point(31, 4);
             btnManageLocations.Name = "btnManageLocations";
             btnManageLocations.Size = new Size(140, 21);
+            btnManageLocations.Margin = new Padding(0);
             btnManageLocations.TabIndex = 79;
             btnManageLocations.TabStop = false;
             btnManageLocations.Text = "Additional Locations";
