@@ -249,7 +249,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
-			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
+			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 560F));
 			this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
 			this.tlPanelBody.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tlPanelBody.Margin = new System.Windows.Forms.Padding(0);
@@ -279,16 +279,16 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fCertificateNumber
 			// 
-			this.fCertificateNumber.Location = new System.Drawing.Point(200, 6);
-			this.fCertificateNumber.Size = new System.Drawing.Size(380, 23);
+			this.fCertificateNumber.Location = new System.Drawing.Point(6, 28);
+			this.fCertificateNumber.Size = new System.Drawing.Size(300, 40);
 			this.fCertificateNumber.Name = "fCertificateNumber";
 			this.fCertificateNumber.Caption = "Certificate Number";
 			this.fCertificateNumber.TabIndex = 6;
 			// 
 			// fRevisionNumber
 			// 
-			this.fRevisionNumber.Location = new System.Drawing.Point(6, 37);
-			this.fRevisionNumber.Size = new System.Drawing.Size(380, 23);
+			this.fRevisionNumber.Location = new System.Drawing.Point(320, 28);
+			this.fRevisionNumber.Size = new System.Drawing.Size(300, 40);
 			this.fRevisionNumber.Name = "fRevisionNumber";
 			this.fRevisionNumber.Caption = "Revision Number";
 			this.fRevisionNumber.TabIndex = 7;
@@ -321,187 +321,187 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.panelInsurers.Controls.Add(this.fNAICF);
 			this.panelInsurers.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panelInsurers.Margin = new System.Windows.Forms.Padding(0);
-			this.panelInsurers.Size = new System.Drawing.Size(760, 384);
+			this.panelInsurers.Size = new System.Drawing.Size(760, 188);
 			this.panelInsurers.Name = "panelInsurers";
 			this.panelInsurers.TabIndex = 8;
 			// 
 			// label1
 			// 
-			this.label1.Location = new System.Drawing.Point(6, 6);
+			this.label1.Location = new System.Drawing.Point(10, 11);
 			this.label1.AutoSize = true;
 			this.label1.Name = "label1";
-			this.label1.Text = "Carrier A";
+			this.label1.Text = "Insurer A";
 			this.label1.TabIndex = 9;
 			// 
 			// fCarrierA
 			// 
-			this.fCarrierA.Location = new System.Drawing.Point(200, 6);
-			this.fCarrierA.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierA.Location = new System.Drawing.Point(100, 8);
+			this.fCarrierA.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierA.Name = "fCarrierA";
 			this.fCarrierA.TabIndex = 10;
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(6, 37);
+			this.label2.Location = new System.Drawing.Point(420, 11);
 			this.label2.AutoSize = true;
 			this.label2.Name = "label2";
-			this.label2.Text = "NAICA";
+			this.label2.Text = "NAIC #";
 			this.label2.TabIndex = 11;
 			// 
 			// fNAICA
 			// 
-			this.fNAICA.Location = new System.Drawing.Point(200, 37);
-			this.fNAICA.Size = new System.Drawing.Size(180, 23);
+			this.fNAICA.Location = new System.Drawing.Point(480, 8);
+			this.fNAICA.Size = new System.Drawing.Size(100, 23);
 			this.fNAICA.Name = "fNAICA";
 			this.fNAICA.TabIndex = 12;
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(6, 68);
+			this.label3.Location = new System.Drawing.Point(10, 40);
 			this.label3.AutoSize = true;
 			this.label3.Name = "label3";
-			this.label3.Text = "Carrier B";
+			this.label3.Text = "Insurer B";
 			this.label3.TabIndex = 13;
 			// 
 			// fCarrierB
 			// 
-			this.fCarrierB.Location = new System.Drawing.Point(200, 68);
-			this.fCarrierB.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierB.Location = new System.Drawing.Point(100, 37);
+			this.fCarrierB.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierB.Name = "fCarrierB";
 			this.fCarrierB.TabIndex = 14;
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(6, 99);
+			this.label4.Location = new System.Drawing.Point(420, 40);
 			this.label4.AutoSize = true;
 			this.label4.Name = "label4";
-			this.label4.Text = "NAICB";
+			this.label4.Text = "NAIC #";
 			this.label4.TabIndex = 15;
 			// 
 			// fNAICB
 			// 
-			this.fNAICB.Location = new System.Drawing.Point(200, 99);
-			this.fNAICB.Size = new System.Drawing.Size(180, 23);
+			this.fNAICB.Location = new System.Drawing.Point(480, 37);
+			this.fNAICB.Size = new System.Drawing.Size(100, 23);
 			this.fNAICB.Name = "fNAICB";
 			this.fNAICB.TabIndex = 16;
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(6, 130);
+			this.label5.Location = new System.Drawing.Point(10, 69);
 			this.label5.AutoSize = true;
 			this.label5.Name = "label5";
-			this.label5.Text = "Carrier C";
+			this.label5.Text = "Insurer C";
 			this.label5.TabIndex = 17;
 			// 
 			// fCarrierC
 			// 
-			this.fCarrierC.Location = new System.Drawing.Point(200, 130);
-			this.fCarrierC.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierC.Location = new System.Drawing.Point(100, 66);
+			this.fCarrierC.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierC.Name = "fCarrierC";
 			this.fCarrierC.TabIndex = 18;
 			// 
 			// label6
 			// 
-			this.label6.Location = new System.Drawing.Point(6, 161);
+			this.label6.Location = new System.Drawing.Point(420, 69);
 			this.label6.AutoSize = true;
 			this.label6.Name = "label6";
-			this.label6.Text = "NAICC";
+			this.label6.Text = "NAIC #";
 			this.label6.TabIndex = 19;
 			// 
 			// fNAICC
 			// 
-			this.fNAICC.Location = new System.Drawing.Point(200, 161);
-			this.fNAICC.Size = new System.Drawing.Size(180, 23);
+			this.fNAICC.Location = new System.Drawing.Point(480, 66);
+			this.fNAICC.Size = new System.Drawing.Size(100, 23);
 			this.fNAICC.Name = "fNAICC";
 			this.fNAICC.TabIndex = 20;
 			// 
 			// label7
 			// 
-			this.label7.Location = new System.Drawing.Point(6, 192);
+			this.label7.Location = new System.Drawing.Point(10, 98);
 			this.label7.AutoSize = true;
 			this.label7.Name = "label7";
-			this.label7.Text = "Carrier D";
+			this.label7.Text = "Insurer D";
 			this.label7.TabIndex = 21;
 			// 
 			// fCarrierD
 			// 
-			this.fCarrierD.Location = new System.Drawing.Point(200, 192);
-			this.fCarrierD.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierD.Location = new System.Drawing.Point(100, 95);
+			this.fCarrierD.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierD.Name = "fCarrierD";
 			this.fCarrierD.TabIndex = 22;
 			// 
 			// label8
 			// 
-			this.label8.Location = new System.Drawing.Point(6, 223);
+			this.label8.Location = new System.Drawing.Point(420, 98);
 			this.label8.AutoSize = true;
 			this.label8.Name = "label8";
-			this.label8.Text = "NAICD";
+			this.label8.Text = "NAIC #";
 			this.label8.TabIndex = 23;
 			// 
 			// fNAICD
 			// 
-			this.fNAICD.Location = new System.Drawing.Point(200, 223);
-			this.fNAICD.Size = new System.Drawing.Size(180, 23);
+			this.fNAICD.Location = new System.Drawing.Point(480, 95);
+			this.fNAICD.Size = new System.Drawing.Size(100, 23);
 			this.fNAICD.Name = "fNAICD";
 			this.fNAICD.TabIndex = 24;
 			// 
 			// label9
 			// 
-			this.label9.Location = new System.Drawing.Point(6, 254);
+			this.label9.Location = new System.Drawing.Point(10, 127);
 			this.label9.AutoSize = true;
 			this.label9.Name = "label9";
-			this.label9.Text = "Carrier E";
+			this.label9.Text = "Insurer E";
 			this.label9.TabIndex = 25;
 			// 
 			// fCarrierE
 			// 
-			this.fCarrierE.Location = new System.Drawing.Point(200, 254);
-			this.fCarrierE.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierE.Location = new System.Drawing.Point(100, 124);
+			this.fCarrierE.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierE.Name = "fCarrierE";
 			this.fCarrierE.TabIndex = 26;
 			// 
 			// label10
 			// 
-			this.label10.Location = new System.Drawing.Point(6, 285);
+			this.label10.Location = new System.Drawing.Point(420, 127);
 			this.label10.AutoSize = true;
 			this.label10.Name = "label10";
-			this.label10.Text = "NAICE";
+			this.label10.Text = "NAIC #";
 			this.label10.TabIndex = 27;
 			// 
 			// fNAICE
 			// 
-			this.fNAICE.Location = new System.Drawing.Point(200, 285);
-			this.fNAICE.Size = new System.Drawing.Size(180, 23);
+			this.fNAICE.Location = new System.Drawing.Point(480, 124);
+			this.fNAICE.Size = new System.Drawing.Size(100, 23);
 			this.fNAICE.Name = "fNAICE";
 			this.fNAICE.TabIndex = 28;
 			// 
 			// label11
 			// 
-			this.label11.Location = new System.Drawing.Point(6, 316);
+			this.label11.Location = new System.Drawing.Point(10, 156);
 			this.label11.AutoSize = true;
 			this.label11.Name = "label11";
-			this.label11.Text = "Carrier F";
+			this.label11.Text = "Insurer F";
 			this.label11.TabIndex = 29;
 			// 
 			// fCarrierF
 			// 
-			this.fCarrierF.Location = new System.Drawing.Point(200, 316);
-			this.fCarrierF.Size = new System.Drawing.Size(180, 23);
+			this.fCarrierF.Location = new System.Drawing.Point(100, 153);
+			this.fCarrierF.Size = new System.Drawing.Size(300, 23);
 			this.fCarrierF.Name = "fCarrierF";
 			this.fCarrierF.TabIndex = 30;
 			// 
 			// label12
 			// 
-			this.label12.Location = new System.Drawing.Point(6, 347);
+			this.label12.Location = new System.Drawing.Point(420, 156);
 			this.label12.AutoSize = true;
 			this.label12.Name = "label12";
-			this.label12.Text = "NAICF";
+			this.label12.Text = "NAIC #";
 			this.label12.TabIndex = 31;
 			// 
 			// fNAICF
 			// 
-			this.fNAICF.Location = new System.Drawing.Point(200, 347);
-			this.fNAICF.Size = new System.Drawing.Size(180, 23);
+			this.fNAICF.Location = new System.Drawing.Point(480, 153);
+			this.fNAICF.Size = new System.Drawing.Size(100, 23);
 			this.fNAICF.Name = "fNAICF";
 			this.fNAICF.TabIndex = 32;
 			// 
@@ -512,22 +512,22 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.panelLocation.Controls.Add(this.fLocDescription);
 			this.panelLocation.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panelLocation.Margin = new System.Windows.Forms.Padding(0);
-			this.panelLocation.Size = new System.Drawing.Size(760, 74);
+			this.panelLocation.Size = new System.Drawing.Size(760, 82);
 			this.panelLocation.Name = "panelLocation";
 			this.panelLocation.TabIndex = 33;
 			// 
 			// label13
 			// 
-			this.label13.Location = new System.Drawing.Point(6, 6);
+			this.label13.Location = new System.Drawing.Point(10, 9);
 			this.label13.AutoSize = true;
 			this.label13.Name = "label13";
-			this.label13.Text = "Locations";
+			this.label13.Text = "Location";
 			this.label13.TabIndex = 34;
 			// 
 			// fLocations
 			// 
-			this.fLocations.Location = new System.Drawing.Point(200, 6);
-			this.fLocations.Size = new System.Drawing.Size(180, 23);
+			this.fLocations.Location = new System.Drawing.Point(100, 6);
+			this.fLocations.Size = new System.Drawing.Size(300, 23);
 			this.fLocations.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.fLocations.FormattingEnabled = true;
 			this.fLocations.Name = "fLocations";
@@ -535,8 +535,8 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fLocDescription
 			// 
-			this.fLocDescription.Location = new System.Drawing.Point(6, 37);
-			this.fLocDescription.Size = new System.Drawing.Size(380, 23);
+			this.fLocDescription.Location = new System.Drawing.Point(10, 35);
+			this.fLocDescription.Size = new System.Drawing.Size(610, 40);
 			this.fLocDescription.Name = "fLocDescription";
 			this.fLocDescription.Caption = "Location Description";
 			this.fLocDescription.TabIndex = 36;
@@ -549,7 +549,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			this.TCInsurance.Controls.Add(this.TPEB);
 			this.TCInsurance.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.TCInsurance.Margin = new System.Windows.Forms.Padding(0);
-			this.TCInsurance.Size = new System.Drawing.Size(760, 441);
+			this.TCInsurance.Size = new System.Drawing.Size(760, 612);
 			this.TCInsurance.Name = "TCInsurance";
 			this.TCInsurance.TabIndex = 37;
 			// 
@@ -577,7 +577,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fIsProperty
 			// 
-			this.fIsProperty.Location = new System.Drawing.Point(6, 6);
+			this.fIsProperty.Location = new System.Drawing.Point(6, 20);
 			this.fIsProperty.AutoSize = true;
 			this.fIsProperty.Name = "fIsProperty";
 			this.fIsProperty.Text = "Property";
@@ -586,107 +586,107 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// fCPIInsurer
 			// 
 			this.fCPIInsurer.Location = new System.Drawing.Point(200, 6);
-			this.fCPIInsurer.Size = new System.Drawing.Size(380, 23);
+			this.fCPIInsurer.Size = new System.Drawing.Size(380, 40);
 			this.fCPIInsurer.Name = "fCPIInsurer";
 			this.fCPIInsurer.Caption = "Insurer";
 			this.fCPIInsurer.TabIndex = 39;
 			// 
 			// ucCPPolicyInfo
 			// 
-			this.ucCPPolicyInfo.Location = new System.Drawing.Point(6, 37);
+			this.ucCPPolicyInfo.Location = new System.Drawing.Point(6, 52);
 			this.ucCPPolicyInfo.Size = new System.Drawing.Size(306, 82);
 			this.ucCPPolicyInfo.Name = "ucCPPolicyInfo";
 			this.ucCPPolicyInfo.TabIndex = 40;
 			// 
 			// ucCPCauseOfLoss
 			// 
-			this.ucCPCauseOfLoss.Location = new System.Drawing.Point(316, 37);
+			this.ucCPCauseOfLoss.Location = new System.Drawing.Point(330, 52);
 			this.ucCPCauseOfLoss.Size = new System.Drawing.Size(320, 141);
 			this.ucCPCauseOfLoss.Name = "ucCPCauseOfLoss";
 			this.ucCPCauseOfLoss.TabIndex = 41;
 			// 
 			// fCPDEDBuilding
 			// 
-			this.fCPDEDBuilding.Location = new System.Drawing.Point(6, 182);
-			this.fCPDEDBuilding.Size = new System.Drawing.Size(380, 23);
+			this.fCPDEDBuilding.Location = new System.Drawing.Point(6, 200);
+			this.fCPDEDBuilding.Size = new System.Drawing.Size(300, 40);
 			this.fCPDEDBuilding.Name = "fCPDEDBuilding";
 			this.fCPDEDBuilding.Caption = "Building Deductible";
 			this.fCPDEDBuilding.TabIndex = 42;
 			// 
 			// fCPDEDContents
 			// 
-			this.fCPDEDContents.Location = new System.Drawing.Point(6, 213);
-			this.fCPDEDContents.Size = new System.Drawing.Size(380, 23);
+			this.fCPDEDContents.Location = new System.Drawing.Point(330, 200);
+			this.fCPDEDContents.Size = new System.Drawing.Size(300, 40);
 			this.fCPDEDContents.Name = "fCPDEDContents";
 			this.fCPDEDContents.Caption = "Contents Deductible";
 			this.fCPDEDContents.TabIndex = 43;
 			// 
 			// ucCPDBuilding
 			// 
-			this.ucCPDBuilding.Location = new System.Drawing.Point(390, 213);
+			this.ucCPDBuilding.Location = new System.Drawing.Point(6, 252);
 			this.ucCPDBuilding.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDBuilding.Name = "ucCPDBuilding";
 			this.ucCPDBuilding.TabIndex = 44;
 			// 
 			// ucCPDPersonal
 			// 
-			this.ucCPDPersonal.Location = new System.Drawing.Point(6, 245);
+			this.ucCPDPersonal.Location = new System.Drawing.Point(6, 284);
 			this.ucCPDPersonal.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDPersonal.Name = "ucCPDPersonal";
 			this.ucCPDPersonal.TabIndex = 45;
 			// 
 			// ucCPDBusinessIncome
 			// 
-			this.ucCPDBusinessIncome.Location = new System.Drawing.Point(355, 245);
+			this.ucCPDBusinessIncome.Location = new System.Drawing.Point(6, 316);
 			this.ucCPDBusinessIncome.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDBusinessIncome.Name = "ucCPDBusinessIncome";
 			this.ucCPDBusinessIncome.TabIndex = 46;
 			// 
 			// ucCPDExtraExpense
 			// 
-			this.ucCPDExtraExpense.Location = new System.Drawing.Point(6, 277);
+			this.ucCPDExtraExpense.Location = new System.Drawing.Point(6, 348);
 			this.ucCPDExtraExpense.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDExtraExpense.Name = "ucCPDExtraExpense";
 			this.ucCPDExtraExpense.TabIndex = 47;
 			// 
 			// ucCPDRentalValue
 			// 
-			this.ucCPDRentalValue.Location = new System.Drawing.Point(355, 277);
+			this.ucCPDRentalValue.Location = new System.Drawing.Point(6, 380);
 			this.ucCPDRentalValue.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDRentalValue.Name = "ucCPDRentalValue";
 			this.ucCPDRentalValue.TabIndex = 48;
 			// 
 			// ucCPDBlanketBuilding
 			// 
-			this.ucCPDBlanketBuilding.Location = new System.Drawing.Point(6, 309);
+			this.ucCPDBlanketBuilding.Location = new System.Drawing.Point(6, 412);
 			this.ucCPDBlanketBuilding.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDBlanketBuilding.Name = "ucCPDBlanketBuilding";
 			this.ucCPDBlanketBuilding.TabIndex = 49;
 			// 
 			// ucCPDBlanketPersonal
 			// 
-			this.ucCPDBlanketPersonal.Location = new System.Drawing.Point(355, 309);
+			this.ucCPDBlanketPersonal.Location = new System.Drawing.Point(6, 444);
 			this.ucCPDBlanketPersonal.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDBlanketPersonal.Name = "ucCPDBlanketPersonal";
 			this.ucCPDBlanketPersonal.TabIndex = 50;
 			// 
 			// ucCPDBlanketBPP
 			// 
-			this.ucCPDBlanketBPP.Location = new System.Drawing.Point(6, 341);
+			this.ucCPDBlanketBPP.Location = new System.Drawing.Point(6, 476);
 			this.ucCPDBlanketBPP.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDBlanketBPP.Name = "ucCPDBlanketBPP";
 			this.ucCPDBlanketBPP.TabIndex = 51;
 			// 
 			// ucCPDOther1
 			// 
-			this.ucCPDOther1.Location = new System.Drawing.Point(355, 341);
+			this.ucCPDOther1.Location = new System.Drawing.Point(6, 508);
 			this.ucCPDOther1.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDOther1.Name = "ucCPDOther1";
 			this.ucCPDOther1.TabIndex = 52;
 			// 
 			// ucCPDOther2
 			// 
-			this.ucCPDOther2.Location = new System.Drawing.Point(6, 373);
+			this.ucCPDOther2.Location = new System.Drawing.Point(6, 540);
 			this.ucCPDOther2.Size = new System.Drawing.Size(345, 28);
 			this.ucCPDOther2.Name = "ucCPDOther2";
 			this.ucCPDOther2.TabIndex = 53;
@@ -709,7 +709,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fIsInlandMarine
 			// 
-			this.fIsInlandMarine.Location = new System.Drawing.Point(6, 6);
+			this.fIsInlandMarine.Location = new System.Drawing.Point(6, 20);
 			this.fIsInlandMarine.AutoSize = true;
 			this.fIsInlandMarine.Name = "fIsInlandMarine";
 			this.fIsInlandMarine.Text = "Inland Marine";
@@ -718,29 +718,29 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// fIMIInsurer
 			// 
 			this.fIMIInsurer.Location = new System.Drawing.Point(200, 6);
-			this.fIMIInsurer.Size = new System.Drawing.Size(380, 23);
+			this.fIMIInsurer.Size = new System.Drawing.Size(380, 40);
 			this.fIMIInsurer.Name = "fIMIInsurer";
 			this.fIMIInsurer.Caption = "Insurer";
 			this.fIMIInsurer.TabIndex = 55;
 			// 
 			// ucIMPolicyInfo
 			// 
-			this.ucIMPolicyInfo.Location = new System.Drawing.Point(6, 37);
+			this.ucIMPolicyInfo.Location = new System.Drawing.Point(6, 52);
 			this.ucIMPolicyInfo.Size = new System.Drawing.Size(306, 82);
 			this.ucIMPolicyInfo.Name = "ucIMPolicyInfo";
 			this.ucIMPolicyInfo.TabIndex = 56;
 			// 
 			// fIMPolicyType
 			// 
-			this.fIMPolicyType.Location = new System.Drawing.Point(316, 37);
-			this.fIMPolicyType.Size = new System.Drawing.Size(380, 23);
+			this.fIMPolicyType.Location = new System.Drawing.Point(330, 52);
+			this.fIMPolicyType.Size = new System.Drawing.Size(380, 40);
 			this.fIMPolicyType.Name = "fIMPolicyType";
 			this.fIMPolicyType.Caption = "Policy Type";
 			this.fIMPolicyType.TabIndex = 57;
 			// 
 			// fIMCLNamedPerils
 			// 
-			this.fIMCLNamedPerils.Location = new System.Drawing.Point(6, 123);
+			this.fIMCLNamedPerils.Location = new System.Drawing.Point(6, 158);
 			this.fIMCLNamedPerils.AutoSize = true;
 			this.fIMCLNamedPerils.Name = "fIMCLNamedPerils";
 			this.fIMCLNamedPerils.Text = "Named Perils";
@@ -748,36 +748,36 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fIMCLOther1
 			// 
-			this.fIMCLOther1.Location = new System.Drawing.Point(200, 123);
-			this.fIMCLOther1.Size = new System.Drawing.Size(380, 23);
+			this.fIMCLOther1.Location = new System.Drawing.Point(200, 144);
+			this.fIMCLOther1.Size = new System.Drawing.Size(380, 40);
 			this.fIMCLOther1.Name = "fIMCLOther1";
 			this.fIMCLOther1.Caption = "Other Cause of Loss";
 			this.fIMCLOther1.TabIndex = 59;
 			// 
 			// ucIMOther1
 			// 
-			this.ucIMOther1.Location = new System.Drawing.Point(6, 154);
+			this.ucIMOther1.Location = new System.Drawing.Point(6, 196);
 			this.ucIMOther1.Size = new System.Drawing.Size(345, 28);
 			this.ucIMOther1.Name = "ucIMOther1";
 			this.ucIMOther1.TabIndex = 60;
 			// 
 			// ucIMOther2
 			// 
-			this.ucIMOther2.Location = new System.Drawing.Point(355, 154);
+			this.ucIMOther2.Location = new System.Drawing.Point(6, 228);
 			this.ucIMOther2.Size = new System.Drawing.Size(345, 28);
 			this.ucIMOther2.Name = "ucIMOther2";
 			this.ucIMOther2.TabIndex = 61;
 			// 
 			// ucIMOther3
 			// 
-			this.ucIMOther3.Location = new System.Drawing.Point(6, 186);
+			this.ucIMOther3.Location = new System.Drawing.Point(6, 260);
 			this.ucIMOther3.Size = new System.Drawing.Size(345, 28);
 			this.ucIMOther3.Name = "ucIMOther3";
 			this.ucIMOther3.TabIndex = 62;
 			// 
 			// ucIMOther4
 			// 
-			this.ucIMOther4.Location = new System.Drawing.Point(355, 186);
+			this.ucIMOther4.Location = new System.Drawing.Point(6, 292);
 			this.ucIMOther4.Size = new System.Drawing.Size(345, 28);
 			this.ucIMOther4.Name = "ucIMOther4";
 			this.ucIMOther4.TabIndex = 63;
@@ -797,7 +797,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fIsCrime
 			// 
-			this.fIsCrime.Location = new System.Drawing.Point(6, 6);
+			this.fIsCrime.Location = new System.Drawing.Point(6, 20);
 			this.fIsCrime.AutoSize = true;
 			this.fIsCrime.Name = "fIsCrime";
 			this.fIsCrime.Text = "Crime";
@@ -806,43 +806,43 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// fCrimeInsurer
 			// 
 			this.fCrimeInsurer.Location = new System.Drawing.Point(200, 6);
-			this.fCrimeInsurer.Size = new System.Drawing.Size(380, 23);
+			this.fCrimeInsurer.Size = new System.Drawing.Size(380, 40);
 			this.fCrimeInsurer.Name = "fCrimeInsurer";
 			this.fCrimeInsurer.Caption = "Insurer";
 			this.fCrimeInsurer.TabIndex = 65;
 			// 
 			// ucCrimePolicyInfo
 			// 
-			this.ucCrimePolicyInfo.Location = new System.Drawing.Point(6, 37);
+			this.ucCrimePolicyInfo.Location = new System.Drawing.Point(6, 52);
 			this.ucCrimePolicyInfo.Size = new System.Drawing.Size(306, 82);
 			this.ucCrimePolicyInfo.Name = "ucCrimePolicyInfo";
 			this.ucCrimePolicyInfo.TabIndex = 66;
 			// 
 			// fCrimePolicyType
 			// 
-			this.fCrimePolicyType.Location = new System.Drawing.Point(316, 37);
-			this.fCrimePolicyType.Size = new System.Drawing.Size(380, 23);
+			this.fCrimePolicyType.Location = new System.Drawing.Point(330, 52);
+			this.fCrimePolicyType.Size = new System.Drawing.Size(380, 40);
 			this.fCrimePolicyType.Name = "fCrimePolicyType";
 			this.fCrimePolicyType.Caption = "Policy Type";
 			this.fCrimePolicyType.TabIndex = 67;
 			// 
 			// ucCrimeOther1
 			// 
-			this.ucCrimeOther1.Location = new System.Drawing.Point(6, 123);
+			this.ucCrimeOther1.Location = new System.Drawing.Point(6, 144);
 			this.ucCrimeOther1.Size = new System.Drawing.Size(345, 28);
 			this.ucCrimeOther1.Name = "ucCrimeOther1";
 			this.ucCrimeOther1.TabIndex = 68;
 			// 
 			// ucCrimeOther2
 			// 
-			this.ucCrimeOther2.Location = new System.Drawing.Point(355, 123);
+			this.ucCrimeOther2.Location = new System.Drawing.Point(6, 176);
 			this.ucCrimeOther2.Size = new System.Drawing.Size(345, 28);
 			this.ucCrimeOther2.Name = "ucCrimeOther2";
 			this.ucCrimeOther2.TabIndex = 69;
 			// 
 			// ucCrimeOther3
 			// 
-			this.ucCrimeOther3.Location = new System.Drawing.Point(6, 155);
+			this.ucCrimeOther3.Location = new System.Drawing.Point(6, 208);
 			this.ucCrimeOther3.Size = new System.Drawing.Size(345, 28);
 			this.ucCrimeOther3.Name = "ucCrimeOther3";
 			this.ucCrimeOther3.TabIndex = 70;
@@ -860,7 +860,7 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// fIsEB
 			// 
-			this.fIsEB.Location = new System.Drawing.Point(6, 6);
+			this.fIsEB.Location = new System.Drawing.Point(6, 20);
 			this.fIsEB.AutoSize = true;
 			this.fIsEB.Name = "fIsEB";
 			this.fIsEB.Text = "Equipment Breakdown";
@@ -869,28 +869,28 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// fEBInsurer
 			// 
 			this.fEBInsurer.Location = new System.Drawing.Point(200, 6);
-			this.fEBInsurer.Size = new System.Drawing.Size(380, 23);
+			this.fEBInsurer.Size = new System.Drawing.Size(380, 40);
 			this.fEBInsurer.Name = "fEBInsurer";
 			this.fEBInsurer.Caption = "Insurer";
 			this.fEBInsurer.TabIndex = 72;
 			// 
 			// ucEBPolicyInfo
 			// 
-			this.ucEBPolicyInfo.Location = new System.Drawing.Point(6, 37);
+			this.ucEBPolicyInfo.Location = new System.Drawing.Point(6, 52);
 			this.ucEBPolicyInfo.Size = new System.Drawing.Size(306, 82);
 			this.ucEBPolicyInfo.Name = "ucEBPolicyInfo";
 			this.ucEBPolicyInfo.TabIndex = 73;
 			// 
 			// ucEBOther1
 			// 
-			this.ucEBOther1.Location = new System.Drawing.Point(316, 37);
+			this.ucEBOther1.Location = new System.Drawing.Point(6, 144);
 			this.ucEBOther1.Size = new System.Drawing.Size(345, 28);
 			this.ucEBOther1.Name = "ucEBOther1";
 			this.ucEBOther1.TabIndex = 74;
 			// 
 			// ucEBOther2
 			// 
-			this.ucEBOther2.Location = new System.Drawing.Point(6, 123);
+			this.ucEBOther2.Location = new System.Drawing.Point(6, 176);
 			this.ucEBOther2.Size = new System.Drawing.Size(345, 28);
 			this.ucEBOther2.Name = "ucEBOther2";
 			this.ucEBOther2.TabIndex = 75;
@@ -916,8 +916,8 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// btnPrevious
 			// 
-			this.btnPrevious.Location = new System.Drawing.Point(6, 6);
-			this.btnPrevious.Size = new System.Drawing.Size(180, 23);
+			this.btnPrevious.Location = new System.Drawing.Point(540, 12);
+			this.btnPrevious.Size = new System.Drawing.Size(90, 23);
 			this.btnPrevious.Name = "btnPrevious";
 			this.btnPrevious.Text = "< Previous";
 			this.btnPrevious.TabIndex = 78;
@@ -925,8 +925,8 @@ namespace Acord.GUI.Forms.CertificateProperty {
 			// 
 			// btnNext
 			// 
-			this.btnNext.Location = new System.Drawing.Point(200, 6);
-			this.btnNext.Size = new System.Drawing.Size(180, 23);
+			this.btnNext.Location = new System.Drawing.Point(640, 12);
+			this.btnNext.Size = new System.Drawing.Size(90, 23);
 			this.btnNext.Name = "btnNext";
 			this.btnNext.Text = "Next >";
 			this.btnNext.TabIndex = 79;
