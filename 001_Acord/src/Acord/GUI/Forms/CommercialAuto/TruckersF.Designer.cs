@@ -411,7 +411,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.tlPanelBody.Location = new System.Drawing.Point(0, 0);
             this.tlPanelBody.Name = "tlPanelBody";
             this.tlPanelBody.RowCount = 8;
-            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlPanelBody.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1842,7 +1842,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.panelBuildersRiskHeader.Location = new System.Drawing.Point(1, 1);
             this.panelBuildersRiskHeader.Margin = new System.Windows.Forms.Padding(0);
             this.panelBuildersRiskHeader.Name = "panelBuildersRiskHeader";
-            this.panelBuildersRiskHeader.Size = new System.Drawing.Size(832, 123);
+            this.panelBuildersRiskHeader.Size = new System.Drawing.Size(832, 136);
             this.panelBuildersRiskHeader.TabIndex = 10;
             // 
             // dBExpirationDate
@@ -1854,7 +1854,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.dBExpirationDate.CalendarTitleForeColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dBExpirationDate.CalendarTrailingForeColor = System.Drawing.SystemColors.GrayText;
             this.dBExpirationDate.DroppedDown = false;
-            this.dBExpirationDate.Location = new System.Drawing.Point(146, 95);
+            this.dBExpirationDate.Location = new System.Drawing.Point(146, 107);
             this.dBExpirationDate.MaxDate = new System.DateTime(9998, 12, 31, 0, 0, 0, 0);
             this.dBExpirationDate.MaximumSize = new System.Drawing.Size(0, 21);
             this.dBExpirationDate.MinDate = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
@@ -1878,7 +1878,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.dBEffectiveDate.CalendarTitleForeColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dBEffectiveDate.CalendarTrailingForeColor = System.Drawing.SystemColors.GrayText;
             this.dBEffectiveDate.DroppedDown = false;
-            this.dBEffectiveDate.Location = new System.Drawing.Point(146, 68);
+            this.dBEffectiveDate.Location = new System.Drawing.Point(146, 80);
             this.dBEffectiveDate.MaxDate = new System.DateTime(9998, 12, 31, 0, 0, 0, 0);
             this.dBEffectiveDate.MaximumSize = new System.Drawing.Size(0, 21);
             this.dBEffectiveDate.MinDate = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
@@ -1898,7 +1898,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.fCarrier.DisplayMember = "Name";
             this.fCarrier.FormattingEnabled = true;
             this.fCarrier.ItemHeight = 15;
-            this.fCarrier.Location = new System.Drawing.Point(146, 12);
+            this.fCarrier.Location = new System.Drawing.Point(146, 24);
             this.fCarrier.Name = "fCarrier";
             this.fCarrier.Size = new System.Drawing.Size(230, 23);
             this.fCarrier.TabIndex = 15;
@@ -1907,7 +1907,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(13, 44);
+            this.label2.Location = new System.Drawing.Point(13, 56);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(87, 15);
             this.label2.TabIndex = 360;
@@ -1916,7 +1916,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // label66
             // 
             this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(13, 71);
+            this.label66.Location = new System.Drawing.Point(13, 83);
             this.label66.Name = "label66";
             this.label66.Size = new System.Drawing.Size(81, 15);
             this.label66.TabIndex = 359;
@@ -1925,7 +1925,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(13, 98);
+            this.label67.Location = new System.Drawing.Point(13, 110);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(91, 15);
             this.label67.TabIndex = 358;
@@ -1934,7 +1934,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // label68
             // 
             this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(13, 15);
+            this.label68.Location = new System.Drawing.Point(13, 27);
             this.label68.Name = "label68";
             this.label68.Size = new System.Drawing.Size(44, 15);
             this.label68.TabIndex = 357;
@@ -1942,7 +1942,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // 
             // TB_PolicyNumber
             // 
-            this.TB_PolicyNumber.Location = new System.Drawing.Point(146, 41);
+            this.TB_PolicyNumber.Location = new System.Drawing.Point(146, 53);
             this.TB_PolicyNumber.Name = "TB_PolicyNumber";
             this.TB_PolicyNumber.Size = new System.Drawing.Size(230, 21);
             this.TB_PolicyNumber.TabIndex = 16;
