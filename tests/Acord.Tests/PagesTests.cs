@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Acord.GUI.Bonds.MotorVehicleDealerBond;
 using Acord.GUI.Bonds.StreetObstructionBond;
 using Acord.GUI.Forms;
+using Acord.GUI.Forms.CertificateHolders;
+using Acord.GUI.Forms.CertificateProperty;
 using Acord.GUI.Forms.FinanceOptions;
 using Acord.GUI.Forms.GeneralLiability;
 using Acord.GUI.Forms.PropertyCoverage;
@@ -349,6 +351,31 @@ namespace Acord.Tests
             Assert.Equal(new Rectangle(0, 0, page.ClientSize.Width, toolbar.Height), toolbar.Bounds);
             Assert.Equal(new Rectangle(0, toolbar.Bottom, page.ClientSize.Width, status.Top - toolbar.Bottom), main.Bounds);
             Assert.Equal(page.ClientSize.Height, status.Bottom);
+        }
+
+        [Fact]
+        public void CertificatePages_ShowTheInsurersInOrder_EachBoxLabelledAndUsable()
+        {
+            Begin();
+            var pages = new Form[] { Open<CertificateHoldersF>("Certificate Holders", "Certificate Holders"), Open<CertificatePropertyF>("Certificate Holders", "Property Certificate") };
+            foreach (Form page in pages)
+            {
+                int top = -1;
+                foreach (char letter in "ABCDEF")
+                {
+                    var carrier = Field<Control>(page, "fCarrier" + letter);
+                    var label = carrier.Parent.Controls.OfType<Label>().Single(l => l.Text == "Insurer " + letter);
+                    Assert.True(carrier.Top > top && label.Right <= carrier.Left && label.Top >= carrier.Top && label.Top < carrier.Bottom, page.Name + " " + letter);
+                    top = carrier.Top;
+                }
+                foreach (Control box in Descendants(page).Where(c => c.Visible && (c is TextBoxBase || c is ComboBox)))
+                    Assert.True(box.Height >= 18, page.Name + " " + box.Parent.Name + "." + box.Name + " " + box.Height);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
     }
 }
