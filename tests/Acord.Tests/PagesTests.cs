@@ -1,9 +1,15 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Bonds.MotorVehicleDealerBond;
 using Acord.GUI.Bonds.StreetObstructionBond;
+using Acord.GUI.Forms;
+using Acord.GUI.Forms.CertificateHolders;
+using Acord.GUI.Forms.CertificateProperty;
+using Acord.GUI.Forms.FinanceOptions;
+using Acord.GUI.Forms.GeneralLiability;
 using Acord.GUI.Forms.PropertyCoverage;
 using Acord.GUI.Forms.PropertyCoverage.Evidence;
 using Acord.GUI.Forms.PropertyEvidence;
@@ -299,6 +305,77 @@ namespace Acord.Tests
             Assert.Equal(100000m, mvdb.BondInfoItem.BondAmount.Value);
             Assert.Equal("10/01/2024", mvdb.BondInfoItem.EffectiveDate.Value);
             Assert.Contains("(DL-200)", StripPdf(page, "MotorVehicleDealerBond"));
+        }
+
+        [Fact]
+        public void APageShownThreeTimes_KeepsOneToolbar()
+        {
+            Begin();
+            for (int visit = 0; visit < 3; visit++)
+            {
+                Open<GeneralLiabilityF>("General Liability");
+                Open<ClientInfoF>("Client Information");
+            }
+            var page = Program.ApplicationContext.GetActiveForm();
+            Assert.Single(page.Controls.OfType<MenuStrip>());
+            Assert.Single(Open<GeneralLiabilityF>("General Liability").Controls.OfType<MenuStrip>());
+        }
+
+        [Fact]
+        public void APageBodyTallerThanItsWindow_Scrolls()
+        {
+            Begin();
+            var page = Open<GeneralLiabilityF>("General Liability");
+            var next = Field<Button>(page, "btnNext");
+            var view = Ancestors(next).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(view.RectangleToScreen(view.ClientRectangle))));
+            view.AutoScrollPosition = new Point(0, view.VerticalScroll.Maximum);
+            Application.DoEvents();
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(next.RectangleToScreen(next.ClientRectangle))));
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Ancestors(Control control)
+        {
+            for (var c = control.Parent; c != null; c = c.Parent)
+                yield return c;
+        }
+
+        [Fact]
+        public void FinanceOptions_FillsTheWindow_UnderItsToolbar()
+        {
+            Begin();
+            var page = Open<FinanceOptionsF>("Finance Options");
+            var toolbar = Assert.Single(page.Controls.OfType<MenuStrip>());
+            var main = Field<TableLayoutPanel>(page, "tlPanelMain");
+            var status = Field<StatusStrip>(page, "statusStrip");
+            Assert.Equal(new Rectangle(0, 0, page.ClientSize.Width, toolbar.Height), toolbar.Bounds);
+            Assert.Equal(new Rectangle(0, toolbar.Bottom, page.ClientSize.Width, status.Top - toolbar.Bottom), main.Bounds);
+            Assert.Equal(page.ClientSize.Height, status.Bottom);
+        }
+
+        [Fact]
+        public void CertificatePages_ShowTheInsurersInOrder_EachBoxLabelledAndUsable()
+        {
+            Begin();
+            var pages = new Form[] { Open<CertificateHoldersF>("Certificate Holders", "Certificate Holders"), Open<CertificatePropertyF>("Certificate Holders", "Property Certificate") };
+            foreach (Form page in pages)
+            {
+                int top = -1;
+                foreach (char letter in "ABCDEF")
+                {
+                    var carrier = Field<Control>(page, "fCarrier" + letter);
+                    var label = carrier.Parent.Controls.OfType<Label>().Single(l => l.Text == "Insurer " + letter);
+                    Assert.True(carrier.Top > top && label.Right <= carrier.Left && label.Top >= carrier.Top && label.Top < carrier.Bottom, page.Name + " " + letter);
+                    top = carrier.Top;
+                }
+                foreach (Control box in Descendants(page).Where(c => c.Visible && (c is TextBoxBase || c is ComboBox)))
+                    Assert.True(box.Height >= 18, page.Name + " " + box.Parent.Name + "." + box.Name + " " + box.Height);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
     }
 }

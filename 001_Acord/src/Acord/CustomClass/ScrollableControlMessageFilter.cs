@@ -22,6 +22,18 @@ namespace Acord.CustomClass
         public ScrollableControlMessageFilter(Control panel)
         {
             this.panel = panel as ScrollableControl;
+            // Under Mono a body that sizes itself to its content and fills its cell grows past the
+            // window with no scroll bar: it is put, at the top, in a scrolling panel that takes its cell.
+            if (this.panel != null && panel.AutoSize && panel.Dock == DockStyle.Fill && panel.Parent is TableLayoutPanel)
+            {
+                var table = (TableLayoutPanel)panel.Parent;
+                var view = new Panel { AutoScroll = true, Dock = DockStyle.Fill, Margin = panel.Margin };
+                table.Controls.Add(view);
+                table.SetCellPosition(view, table.GetCellPosition(panel));
+                panel.Dock = DockStyle.Top;
+                view.Controls.Add(panel);
+                this.panel = view;
+            }
         }
 
         public bool PreFilterMessage(ref Message m)
