@@ -288,5 +288,34 @@ namespace Acord.Tests
             another.Dispose();
             rolodex.Rows.Remove(rolodex.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Name"] == "Pier Seven Mutual"));
         }
+
+        [Fact]
+        public void SetupAgency_TwoAgencies_TheListPaintsTheNonDefaultRowsEmptyMark()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var other = OBTEDEX.Tags.TagFactory<Agency>.Create(new Agency.Meta());
+            other.Company.Value = "Harbor Insurance Group";
+            int id = Program.AgencyCollection.AddAgency(other);
+            try
+            {
+                var answers = new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(InsuranceInfoF), f =>
+                        {
+                            // What the screen does with the list (Mono threw InvalidCastException for the DBNull mark).
+                            var grid = Field<DataGridView>(f, "DGVAgencies");
+                            Assert.Equal(2, grid.Rows.Count);
+                            using (var shot = new System.Drawing.Bitmap(grid.Width, grid.Height))
+                                grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                        } },
+                };
+
+                Assert.Empty(Answering(MenuItem(client, "Setup Options", "Agency").PerformClick, answers));
+            }
+            finally
+            {
+                Program.AgencyCollection.DeleteAgency(id);
+            }
+        }
     }
 }

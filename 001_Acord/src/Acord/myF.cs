@@ -158,7 +158,20 @@ namespace Acord
 			DGV.AlternatingRowsDefaultCellStyle.ForeColor = Color.FromArgb(64, 0, 0);
 			DGV.AlternatingRowsDefaultCellStyle.SelectionBackColor = Color.FromArgb(187, 112, 14);
 			DGV.AlternatingRowsDefaultCellStyle.SelectionForeColor = Color.White;
+			// An image cell without an image shows its column's NullValue, an empty cell when null. Mono
+			// does not: it casts DBNull to Image (InvalidCastException), takes the grid's NullValue for
+			// the column's null and draws a cross for a null image.
+			DGV.CellFormatting += (sender, e) =>
+			{
+				if ((e.Value == null || e.Value == DBNull.Value) && DGV.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+				{
+					e.Value = DGV.Columns[e.ColumnIndex].DefaultCellStyle.NullValue ?? EmptyImage;
+					e.FormattingApplied = true;
+				}
+			};
 		}
+
+		private static readonly Image EmptyImage = new Bitmap(1, 1);
 		#endregion
 
 		#region FileDialogStyle
