@@ -179,6 +179,21 @@ namespace Acord.Tests
             string[] call = Assert.Single(calls);
             Assert.Contains("(Acme Roofing)", PdfText.Of(call.Last()));
         }
+
+        [Fact]
+        public void PrintForms_CheckAll_TicksEveryFormOfTheList()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+
+            WithDialog<PrintFormsF>(MenuItem(client, "Actions", "Print Forms").PerformClick, dialog =>
+            {
+                var forms = Field<Acord.GUI.PDF.InnerPDFGeneratorF>(dialog, "pdfForm");
+                var comm = Field<CheckedListBox>(forms, "clbComm");
+                // A button of a disabled form ignores the click (Mono's ShowDialog disabled the list's form).
+                All(forms).OfType<Button>().Single(b => b.Text == "Check All").PerformClick();
+                Assert.Equal(comm.Items.Count, comm.CheckedItems.Count);
+            });
+        }
     
         /// <summary>Takes one message over SMTP on the listener and gives its DATA.</summary>
         private static string ReceiveOne(TcpListener listener)

@@ -104,7 +104,13 @@ namespace Acord.GUI.PDF
 
             btnAll.Click += (sender, e) => CheckAll(true);
             btnNone.Click += (sender, e) => CheckAll(false);
-            Load += (sender, e) => cbCombine.Checked = Program.AppConfig.Preferences.PDFCombineSingle.Value;
+            Load += (sender, e) =>
+                        {
+                            // Mono's ShowDialog disables every form shown, this one too when its dialog
+                            // shows it before ShowDialog; it loads once its dialog is on screen.
+                            Enabled = true;
+                            cbCombine.Checked = Program.AppConfig.Preferences.PDFCombineSingle.Value;
+                        };
         }
 
         /// <summary>
