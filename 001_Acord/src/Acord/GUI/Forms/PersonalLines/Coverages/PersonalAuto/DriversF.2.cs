@@ -263,7 +263,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
 					// The combo still has focus here, so the focus guard would not stop the
 					// handler. It is detached so restoring the selection does not run it again and
 					// add a driver.
-					titleComboBox2.TextChanged -= titleComboBox2_TextChanged;
+					titleComboBox2.SelectedIndexChanged -= titleComboBox2_TextChanged;
 					bool two = Program.App.PersonalLines.IsSecondInsured.Value;
 					if (PA.DriversItem.IsDriver(Driver2Index)) {
 						if (Driver2Index == 1) {
@@ -276,7 +276,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
 					} else {
 						cb.SelectedIndex = 0;
 					}
-					titleComboBox2.TextChanged += titleComboBox2_TextChanged;
+					titleComboBox2.SelectedIndexChanged += titleComboBox2_TextChanged;
 				}
 			} else {
 				// Slot index 1 offers "None", "Second Insured" and "Additional Driver". Item 1
@@ -334,9 +334,9 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
 						PA.DriversItem.DeleteDriver(Driver3Index);
 						// The combo keeps focus after the dialog, so the handler is detached while
 						// ShowValues reloads the page.
-						titleComboBox3.TextChanged -= titleComboBox3_TextChanged;
+						titleComboBox3.SelectedIndexChanged -= titleComboBox3_TextChanged;
 						ShowValues();
-						titleComboBox3.TextChanged += titleComboBox3_TextChanged;
+						titleComboBox3.SelectedIndexChanged += titleComboBox3_TextChanged;
 					}
 				} else {
 					cb.SelectedIndex = 1;
@@ -359,11 +359,11 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
 		private void FillTitleComboBox(ComboBox titleComboBox, int DriverIndex) {
 			PersonalAuto PA = Program.App.PersonalLines.PolicyCollection.PersonalAutoItem;
 			if(titleComboBox == titleComboBox1) {
-				titleComboBox1.TextChanged -= titleComboBox1_TextChanged;
+				titleComboBox1.SelectedIndexChanged -= titleComboBox1_TextChanged;
 			} if (titleComboBox == titleComboBox2) {
-				titleComboBox2.TextChanged -= titleComboBox2_TextChanged;
+				titleComboBox2.SelectedIndexChanged -= titleComboBox2_TextChanged;
 			} if (titleComboBox == titleComboBox3) {
-				titleComboBox3.TextChanged -= titleComboBox3_TextChanged;
+				titleComboBox3.SelectedIndexChanged -= titleComboBox3_TextChanged;
 			}
 			titleComboBox.Items.Clear();
 			if (DriverIndex == 0) {
@@ -390,11 +390,11 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto {
 				}
 			}
 			if (titleComboBox == titleComboBox1) {
-				titleComboBox1.TextChanged += titleComboBox1_TextChanged;
+				titleComboBox1.SelectedIndexChanged += titleComboBox1_TextChanged;
 			} if (titleComboBox == titleComboBox2) {
-				titleComboBox2.TextChanged += titleComboBox2_TextChanged;
+				titleComboBox2.SelectedIndexChanged += titleComboBox2_TextChanged;
 			} if (titleComboBox == titleComboBox3) {
-				titleComboBox3.TextChanged += titleComboBox3_TextChanged;
+				titleComboBox3.SelectedIndexChanged += titleComboBox3_TextChanged;
 			}
 		}
 

@@ -369,7 +369,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             this.titleComboBox3.Size = new System.Drawing.Size(158, 23);
             this.titleComboBox3.TabIndex = 81;
             this.titleComboBox3.TabStop = false;
-            this.titleComboBox3.TextChanged += new System.EventHandler(this.titleComboBox3_TextChanged);
+            this.titleComboBox3.SelectedIndexChanged += new System.EventHandler(this.titleComboBox3_TextChanged);
             // 
             // titleComboBox2
             // 
@@ -382,7 +382,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             this.titleComboBox2.Size = new System.Drawing.Size(156, 23);
             this.titleComboBox2.TabIndex = 80;
             this.titleComboBox2.TabStop = false;
-            this.titleComboBox2.TextChanged += new System.EventHandler(this.titleComboBox2_TextChanged);
+            this.titleComboBox2.SelectedIndexChanged += new System.EventHandler(this.titleComboBox2_TextChanged);
             // 
             // lbl_DriverIndex3
             // 
@@ -442,7 +442,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             this.titleComboBox1.Size = new System.Drawing.Size(156, 23);
             this.titleComboBox1.TabIndex = 79;
             this.titleComboBox1.TabStop = false;
-            this.titleComboBox1.TextChanged += new System.EventHandler(this.titleComboBox1_TextChanged);
+            this.titleComboBox1.SelectedIndexChanged += new System.EventHandler(this.titleComboBox1_TextChanged);
             // 
             // tlPanelDrivers
             // 

@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Acord.GUI.Forms;
+using Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // Personal Lines > Personal Auto: the drivers page.
+    [Collection("Program")]
+    public class PersonalAutoTests : System.IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
+        }
+
+        [Fact]
+        public void Drivers_AdditionalDriverChosen_AddsTheSecondDriverAndOpensItsFields()
+        {
+            ProgramSetup.Start();
+            Program.NewBlankApplication();
+            var context = Program.ApplicationContext = new AppContext();
+            context.Start(Program.App.InsuranceLines);
+            OutputTests.MenuItem(context.GetActiveForm(), "Personal Lines", "Personal Auto", "Drivers").PerformClick();
+            var page = Assert.IsType<DriversF>(context.GetActiveForm());
+            var title = MenuTests.Field<ComboBox>(page, "titleComboBox2");
+
+            // The user's choice in the list (Mono's drop-down list raises no TextChanged for it).
+            Assert.True(title.Focus());
+            title.SelectedIndex = title.FindStringExact("Additional Driver");
+
+            Assert.Equal(2, Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.DriversItem.DriversList.Count);
+            Assert.True(MenuTests.Field<TextBox>(page, "fFirstName2").Enabled);
+        }
+    }
+}
