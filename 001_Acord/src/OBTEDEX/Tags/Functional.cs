@@ -78,7 +78,7 @@ namespace OBTEDEX.Tags
 
 		/// <summary>
 		/// The index and the item that wins every comparison (better(x, y) is true when x beats y);
-		/// index -1 for no items.
+		/// null for no items.
 		/// </summary>
 		public static Pair<int, T> Best<T>(Func<T, T, bool> better, IEnumerable<T> items)
 		{
@@ -94,7 +94,7 @@ namespace OBTEDEX.Tags
 				}
 				i++;
 			}
-			return new Pair<int, T>(index, best);
+			return index < 0 ? null : new Pair<int, T>(index, best);
 		}
 	}
 }
