@@ -15,8 +15,13 @@ namespace Acord.Tests
     [Collection("Program")]
     public class CertificatesTests : IDisposable
     {
-        /// <summary>The pages the test opened are closed without asking to save.</summary>
         public void Dispose()
+        {
+            ClosePages();
+        }
+
+        /// <summary>The pages the test opened are closed without asking to save.</summary>
+        internal static void ClosePages()
         {
             foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
             {

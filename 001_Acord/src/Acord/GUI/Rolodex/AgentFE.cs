@@ -7,7 +7,8 @@ namespace Acord.GUI.Rolodex
 {
     /// <summary>
     /// Adds or edits one employee (agent) of an agency. The agent handed in is the caller's copy
-    /// and comes back in Agent; "same as agency" copies the agency's address into it.
+    /// and comes back in Agent; "same as agency" copies the agency's address into it. Its digital
+    /// signature (a picture, picked as the agency's logo is) and its signatures are set from here.
     /// </summary>
     public class AgentFE : EditorF
     {
@@ -25,6 +26,8 @@ namespace Acord.GUI.Rolodex
         private readonly CheckBox fIsAgencyAddress;
         private readonly UCAddress ucAddress;
         private readonly CheckBox fIsShowInAcords;
+        private readonly Button btnDigitalSignature;
+        private readonly Button btnSignatures;
 
         public AgentFE()
             : base("Employee")
@@ -41,6 +44,9 @@ namespace Acord.GUI.Rolodex
             fIsAgencyAddress = AddCheck("Same address as the agency");
             ucAddress = AddRow("Address", new UCAddress());
             fIsShowInAcords = AddCheck("Show in Acord forms");
+            btnDigitalSignature = new Button { Text = "Digital Signature...", AutoSize = true };
+            btnSignatures = new Button { Text = "Signatures...", AutoSize = true };
+            AddRow("Signatures", new FlowLayoutPanel { AutoSize = true }).Controls.AddRange(new Control[] { btnDigitalSignature, btnSignatures });
 
             fIsAgencyAddress.CheckedChanged += (sender, e) =>
                                                    {
@@ -48,6 +54,14 @@ namespace Acord.GUI.Rolodex
                                                        if (fIsAgencyAddress.Checked)
                                                            ucAddress.SetAddress(agency.Address);
                                                    };
+            btnDigitalSignature.Click += (sender, e) =>
+                                             {
+                                                 var dialog = new AgencyLogoFE { AgencyLogoPath = Agent.DigitalSignatureFile.Value, Text = Program.Name + " [Digital Signature]" };
+                                                 dialog.ShowDialog(this);
+                                                 if (dialog.Success)
+                                                     Agent.DigitalSignatureFile.Value = dialog.AgencyLogoPath;
+                                             };
+            btnSignatures.Click += (sender, e) => new AgentSignatureF(Agent.Signature).ShowDialog(this);
         }
 
         public void SetParams(int CRUD, Agent agent, Agency agency)

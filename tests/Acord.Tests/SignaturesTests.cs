@@ -1,0 +1,111 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Acord.GUI.Rolodex;
+using Acord.GUI.SmallForms;
+using OBTEDEX.Tags.Acord.Rolodex;
+using Xunit;
+
+namespace Acord.Tests
+{
+    // The agent's signatures (E09, H04): the employee dialog of Setup Options > Agency chooses the
+    // digital signature image and opens the employee's signatures; the image signs the forms.
+    [Collection("Program")]
+    public class SignaturesTests : IDisposable
+    {
+        public void Dispose()
+        {
+            CertificatesTests.ClosePages();
+        }
+
+        /// <summary>A black-and-white bitmap, as the producer signature takes.</summary>
+        private static byte[] Signature()
+        {
+            using (var bmp = new Bitmap(300, 100, PixelFormat.Format1bppIndexed))
+            using (var stream = new MemoryStream())
+            {
+                bmp.Save(stream, ImageFormat.Bmp);
+                return stream.ToArray();
+            }
+        }
+
+        private static Button Button(Control owner, string caption)
+        {
+            foreach (Control child in owner.Controls)
+            {
+                var found = child is Button && child.Text == caption ? (Button)child : Button(child, caption);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void EmployeeDialog_ChoosesTheDigitalSignatureAndOpensTheEmployeesSignatures()
+        {
+            Form client = CertificatesTests.StartOnTheClientPage();
+            string file = Path.Combine(PdfText.TempDir(), "signature.bmp");
+            File.WriteAllBytes(file, Signature());
+            Agency added = null;
+            try
+            {
+                CertificatesTests.Answering(CertificatesTests.MenuItem(client, "Setup Options", "Agency").PerformClick, dialog =>
+                {
+                    if (dialog is InsuranceInfoF)
+                    {
+                        MenuTests.Field<Button>(dialog, "btnAdd").PerformClick();
+                        dialog.Close();
+                    }
+                    else if (dialog is AgencyFE)
+                    {
+                        MenuTests.Field<TextBox>(dialog, "TB_Company").Text = "Harbor Insurance Group";
+                        MenuTests.Field<TextBox>(MenuTests.Field<UCAddress>(dialog, "ucAddress"), "tbAddress1").Text = "12 Pier Road";
+                        MenuTests.Field<Button>(dialog, "btnAdd").PerformClick();
+                        MenuTests.Field<Button>(dialog, "btnOK").PerformClick();
+                    }
+                    else if (dialog is AgentFE)
+                    {
+                        MenuTests.Field<TextBox>(MenuTests.Field<UCPerson>(dialog, "ucName"), "tbFName").Text = "Mary";
+                        MenuTests.Field<TextBox>(MenuTests.Field<UCPerson>(dialog, "ucName"), "tbLName").Text = "Broker";
+                        Button(dialog, "Digital Signature...").PerformClick();
+                        Button(dialog, "Signatures...").PerformClick();
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                    else if (dialog is AgencyLogoFE)
+                    {
+                        ((AgencyLogoFE)dialog).AgencyLogoPath = file;
+                        Button(dialog, "OK").PerformClick();
+                    }
+                    else if (dialog is AgentSignatureF)
+                    {
+                        MenuTests.Field<Button>(dialog, "btnAdd").PerformClick();
+                        MenuTests.Field<Button>(dialog, "btnSetDefault").PerformClick();
+                        MenuTests.Field<Button>(dialog, "btnClose").PerformClick();
+                    }
+                    else if (dialog is AgentSignatureFE)
+                    {
+                        MenuTests.Field<TextBox>(dialog, "fName").Text = "Office";
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                    else
+                        dialog.Close();
+                });
+
+                added = Program.AgencyCollection.Agencies.Cast<Agency>().Single(a => a.Company.Value == "Harbor Insurance Group");
+                Assert.Equal(file, added.DefaultAgent.DigitalSignatureFile.Value);
+                Assert.Equal("Office", added.DefaultAgent.Signature.GetDefaultSignature().Name.Value);
+            }
+            finally
+            {
+                if (added != null)
+                {
+                    Program.AgencyCollection.DeleteAgency(added.Agency_ID.Value);
+                    Program.AgencyCollection.SaveAgency();
+                }
+            }
+        }
+    }
+}
