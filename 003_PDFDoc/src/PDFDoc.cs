@@ -458,7 +458,9 @@ namespace PDFDoc
                                             canvas.SaveState();
                                             var s1 = new PdfGState {};
                                             canvas.SetGState(s1);
-                                            using (var bmp = new Bitmap(System.Drawing.Image.FromFile(data)))
+                                            // Read through the file API, which reaches a path built with
+                                            // backslashes under Mono; Image.FromFile does not.
+                                            using (var bmp = new Bitmap(System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(data)))))
                                             {
                                                 // White pixels become transparent so the image does
                                                 // not cover whatever lies under the box.

@@ -105,7 +105,9 @@ namespace Acord
                 // invalid.
                 try
                 {
-                    image = Image.FromFile(file);
+                    // Read through the file API: it reaches the stored path (built with backslashes),
+                    // which Image.FromFile does not under Mono.
+                    image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file)));
                     if (!image.RawFormat.Equals(System.Drawing.Imaging.ImageFormat.Bmp))
                     {
                         return false;
