@@ -10,9 +10,11 @@ using Acord.GUI.EMail;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.EquipmentFloater;
 using Acord.GUI.Forms.PriorInsurance;
+using Acord.GUI.Forms.Proposal;
 using Acord.GUI.OtherForms.TotalCost;
 using Acord.GUI.SmallForms;
 using Acord.GUI.SubForms;
+using OBTEDEX.Tags.Acord.Coverages.Proposal;
 using USD.Controls;
 using Xunit;
 
@@ -242,6 +244,40 @@ namespace Acord.Tests
 
             Assert.Empty(Answering(Field<Button>(context.GetActiveForm(), "btnPrevious").PerformClick));
             Assert.Same(workersComp, context.GetActiveForm());
+        }
+
+        [Fact]
+        public void ActionsProposalsHistory_TheApplicationsMark_ReopensTheSavedClient()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            string folder = PdfText.TempDir(), savePath = Program.AppConfig.Preferences.AppSavePath.Value;
+            Program.AppConfig.Preferences.AppSavePath.Value = folder;
+            try
+            {
+                // A client saved with a proposal made for it, then a new application.
+                Program.App.Insured.Company.Value = "Harbor Marine LLC";
+                Program.App.Proposals.AddProposal(OBTEDEX.Tags.TagFactory<Proposals.Proposal>.Create(new Proposals.Proposal.Meta()));
+                Program.UpdateAppGuid();
+                Assert.True(Program.SaveApplication(Path.Combine(folder, "Harbor Marine.daf")));
+                Assert.Empty(Answering(MenuItem(client, "Actions", "New Blank App").PerformClick));
+
+                // The user clicks the application's mark of the proposal and answers Yes.
+                CertificatesTests.Answering(MenuItem(client, "Actions", "Proposals History").PerformClick, dialog =>
+                {
+                    if (dialog is ProposalF)
+                        typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(Field<DataGridView>(dialog, "DGVProposal"), new object[] { new DataGridViewCellEventArgs(1, 0) });
+                    else
+                        dialog.DialogResult = DialogResult.Yes;
+                });
+
+                Assert.Equal("Harbor Marine LLC", Program.App.Insured.Company.Value);
+                Assert.Equal("Harbor Marine LLC", Field<TextBox>(context.GetActiveForm(), "TB_CI_CompanyName").Text);
+            }
+            finally
+            {
+                Program.AppConfig.Preferences.AppSavePath.Value = savePath;
+            }
         }
     }
 }

@@ -134,7 +134,11 @@ namespace Acord.GUI.SubForms
                             CustomClass.MessageBoxC.ShowErrorDialog("Unable to save the default template.");
                         break;
                     case ActionsItem.ProposalsHistory:
-                        new ProposalF(ProposalF.ProposalModeEnum.History, AllProposals.LoadAllProposals()).ShowDialog(Context.GetActiveForm());
+                        var history = new ProposalF(ProposalF.ProposalModeEnum.History, AllProposals.LoadAllProposals());
+                        history.ShowDialog(Context.GetActiveForm());
+                        // The application chosen in the history (its mark) is opened in place of this one.
+                        if (history.GuidLoadFile != "")
+                            DoLoadApp(history.GuidLoadFile);
                         break;
                     case ActionsItem.Exit:
                         Context.GetActiveForm().Close();
