@@ -274,5 +274,52 @@ namespace Acord.Tests
             Assert.Equal("The message has no recipient.", ex.Message);
             Assert.Empty(server.Kept());
         }
+
+        /// <summary>The next line the process writes, waited for at most 30 seconds.</summary>
+        static string Line(System.Diagnostics.Process process)
+        {
+            var line = process.StandardOutput.ReadLineAsync();
+            Assert.True(line.Wait(30000), "No line from the process.");
+            return line.Result;
+        }
+
+        [Fact]
+        public void ExportToDBII_AndSaveScannedDocuments_ReachTheRunningDatabaseClient()
+        {
+            // The Database II client's stand-in, keeping its scanned documents in a folder of its own.
+            string scanned = Path.Combine(data, "Scanned Documents");
+            var client = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DBIIClient.exe") + "\" \"" + scanned + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                Assert.StartsWith("DBIIClient instance running", Line(client));
+                Program.App.Insured.Company.Value = "Acme Roofing";
+                Program.App.PolicyCollection.GeneralLiability.GLL2.GeneralAggregate.Value = "2,000,000";
+                var user = new User();
+
+                user.Run(() => Acord.SubForms.MenuManager.MenuFormDoAction(Acord.GUI.SubForms.MenuForm.ImportExportDBII.ExportToDBIII), form => { });
+                Assert.StartsWith("DAImport: ", Line(client));
+                Assert.Contains("Acme Roofing", File.ReadAllText(Line(client).Substring("  kept as ".Length)));
+
+                user.Run(() => Acord.SubForms.MenuManager.MenuFormDoAction(Acord.GUI.SubForms.MenuForm.ActionsItem.SaveScannedDocs),
+                    form =>
+                    {
+                        if (!(form is Acord.GUI.USDApplication.SaveDBIIScannedDocsFE)) return;
+                        var forms = All<CheckedListBox>(form).First();
+                        forms.SetItemChecked(forms.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("Acord 125 ")), true);
+                        Click(form, "Save");
+                        Click(form, "Close");
+                    });
+                string got = Line(client);
+                Assert.StartsWith("ScannedDocumentImported: " + scanned, got);
+                Assert.Contains("(Acme Roofing)", PdfText.Of(got.Substring("ScannedDocumentImported: ".Length, got.LastIndexOf(" (") - "ScannedDocumentImported: ".Length)));
+                Assert.Contains("Desktop Acord Information: Save operation completed.", user.Messages);
+            }
+            finally
+            {
+                client.Kill();
+            }
+        }
     }
 }

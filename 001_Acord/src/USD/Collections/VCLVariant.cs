@@ -16,6 +16,11 @@ namespace USD.Collections
 			this.value = value;
 		}
 
+		public VCLVariant(int value)
+		{
+			this.value = value;
+		}
+
 		VCLVariant(object value)
 		{
 			this.value = value;

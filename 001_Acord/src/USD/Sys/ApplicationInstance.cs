@@ -18,7 +18,7 @@ namespace USD.Sys
 	/// Properties are read with Update and published with Commit. A message (SendMessage, or
 	/// Notify after a Commit) reaches the owner within a quarter of a second: it re-reads the
 	/// properties and raises OnMessage on a worker thread. A message named "Terminate" asks the
-	/// owner to close (HasTerminateRequest).
+	/// owner to close (HasTerminateRequest); the others are kept for the owner (TakeMessages).
 	/// </summary>
 	public class ApplicationInstance : IDisposable
 	{
@@ -33,6 +33,7 @@ namespace USD.Sys
 		readonly object sync = new object();
 		readonly object polling = new object();
 		readonly Dictionary<string, VCLVariant> properties = new Dictionary<string, VCLVariant>();
+		readonly Queue<KeyValuePair<string, VCLVariant>> received = new Queue<KeyValuePair<string, VCLVariant>>();
 		int processId;
 		long processStart;
 		IntPtr mainWindowHandle;
@@ -162,6 +163,19 @@ namespace USD.Sys
 			}
 		}
 
+		/// <summary>
+		/// The messages (name and value) come since the last call, oldest first.
+		/// </summary>
+		public KeyValuePair<string, VCLVariant>[] TakeMessages()
+		{
+			lock (sync)
+			{
+				KeyValuePair<string, VCLVariant>[] result = received.ToArray();
+				received.Clear();
+				return result;
+			}
+		}
+
 		public void Dispose()
 		{
 			Timer timer;
@@ -233,6 +247,11 @@ namespace USD.Sys
 					{
 						lock (sync)
 							terminateRequested = true;
+					}
+					else if (name != "")
+					{
+						lock (sync)
+							received.Enqueue(new KeyValuePair<string, VCLVariant>(name, VCLVariant.Decode(text.Substring(tab + 1))));
 					}
 				}
 				Update();
