@@ -17,20 +17,7 @@ namespace Acord.Tests
     {
         public void Dispose()
         {
-            ClosePages();
-        }
-
-        /// <summary>The pages the test opened are closed without asking to save.</summary>
-        internal static void ClosePages()
-        {
-            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
-            {
-                var ask = page.GetType().GetField("AskSaveWhenClose");
-                if (ask != null)
-                    ask.SetValue(page, false);
-                page.Dispose();
-            }
-            Program.ApplicationContext = new AppContext();
+            ProgramSetup.ClosePages();
         }
 
         /// <summary>The client page of a new blank application, opened as Program.Main opens it.</summary>

@@ -13,14 +13,7 @@ namespace Acord.Tests
     {
         public void Dispose()
         {
-            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
-            {
-                FieldInfo ask = page.GetType().GetField("AskSaveWhenClose");
-                if (ask != null)
-                    ask.SetValue(page, false);
-                page.Dispose();
-            }
-            Program.ApplicationContext = new AppContext();
+            ProgramSetup.ClosePages();
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.Rolodex;
@@ -78,6 +80,19 @@ namespace Acord.Tests
                 Program.ApplicationContext = new AppContext();
                 started = true;
             }
+        }
+
+        /// <summary>The pages the test opened are closed without asking to save.</summary>
+        public static void ClosePages()
+        {
+            foreach (Form page in Application.OpenForms.Cast<Form>().Where(f => f.TopLevel).ToList())
+            {
+                var ask = page.GetType().GetField("AskSaveWhenClose");
+                if (ask != null)
+                    ask.SetValue(page, false);
+                page.Dispose();
+            }
+            Program.ApplicationContext = new AppContext();
         }
 
         private static void Set(string property, object value)

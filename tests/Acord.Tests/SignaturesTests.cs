@@ -19,7 +19,7 @@ namespace Acord.Tests
     {
         public void Dispose()
         {
-            CertificatesTests.ClosePages();
+            ProgramSetup.ClosePages();
         }
 
         /// <summary>A black-and-white bitmap, as the producer signature takes.</summary>
