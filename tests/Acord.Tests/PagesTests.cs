@@ -371,6 +371,9 @@ namespace Acord.Tests
                 foreach (Control box in Descendants(page).Where(c => c.Visible && (c is TextBoxBase || c is ComboBox)))
                     Assert.True(box.Height >= 18, page.Name + " " + box.Parent.Name + "." + box.Name + " " + box.Height);
             }
+            var row = Field<UCCoveredPropertyData>(pages[1], "ucCPDBuilding");
+            Assert.Contains(Descendants(row), c => c is Label && c.Visible && c.Text == "Building");
+            Assert.All(Descendants(row).Where(c => c.Visible), c => Assert.True(c.Right <= row.Width, c.Name + " " + c.Right + " " + row.Width));
         }
 
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)

@@ -164,6 +164,9 @@ namespace OBTEDEX.Tags
 			tag.m_Field = field;
 			tag.SetParent(parent);
 			BaseMeta bm = meta as BaseMeta;
+			_Attribute description = field != null ? (_Attribute)Attribute.GetCustomAttribute(field, typeof(_Attribute)) : null;
+			if (bm != null && description != null)
+				bm.Description = description.Description;
 			tag.m_NullByDefault = (bm != null && bm.NullByDefault)
 				|| (field != null && Attribute.IsDefined(field, typeof(NullByDefaultAttribute)));
 			tag.Build();

@@ -44,6 +44,18 @@ namespace Acord.GUI.Forms.CertificateProperty
             EDLimit();
         }
 
+        /// <summary>
+        /// The fixed size (minimum and maximum alike) scales with the control, as .NET scales them and
+        /// Mono does not: else the row keeps its designed width while its boxes grow with the font.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+            System.Drawing.Size size = new System.Drawing.Size((int)Math.Round(MaximumSize.Width * factor.Width), (int)Math.Round(MaximumSize.Height * factor.Height));
+            MinimumSize = MaximumSize = System.Drawing.Size.Empty;
+            base.ScaleControl(factor, specified);
+            MinimumSize = MaximumSize = size;
+        }
+
         public void GetCoveredProperty( CoveredTag resultTag )
         {
             // Flush the fields into the tag first, or the caller would get stale values.
