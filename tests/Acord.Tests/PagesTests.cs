@@ -8,6 +8,7 @@ using Acord.GUI.Bonds.StreetObstructionBond;
 using Acord.GUI.Forms;
 using Acord.GUI.Forms.CertificateHolders;
 using Acord.GUI.Forms.CertificateProperty;
+using Acord.GUI.Forms.CommercialAuto;
 using Acord.GUI.Forms.FinanceOptions;
 using Acord.GUI.Forms.GeneralLiability;
 using Acord.GUI.Forms.PropertyCoverage;
@@ -374,6 +375,15 @@ namespace Acord.Tests
             var row = Field<UCCoveredPropertyData>(pages[1], "ucCPDBuilding");
             Assert.Contains(Descendants(row), c => c is Label && c.Visible && c.Text == "Building");
             Assert.All(Descendants(row).Where(c => c.Visible), c => Assert.True(c.Right <= row.Width, c.Name + " " + c.Right + " " + row.Width));
+        }
+
+        [Fact]
+        public void Truckers_EachBoxWithinTheWidthOfItsPanel()
+        {
+            Begin();
+            var page = Open<TruckersF>("Business Auto", "Truckers");
+            foreach (Control c in Descendants(page).Where(c => c.Visible))
+                Assert.True(c.Right <= c.Parent.ClientSize.Width, c.Parent.Name + "." + c.Name + " " + c.Right + " " + c.Parent.ClientSize.Width);
         }
 
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)

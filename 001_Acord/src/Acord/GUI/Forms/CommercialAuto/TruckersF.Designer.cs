@@ -434,8 +434,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             // 
             // panelSJAI
             // 
-            this.panelSJAI.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panelSJAI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.panelSJAI.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panelSJAI.Controls.Add(this.btnDeleteAI);
             this.panelSJAI.Controls.Add(this.btnEditAI);
@@ -2780,7 +2779,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.tlPanelQA.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelQA.ColumnCount = 2;
             this.tlPanelQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlPanelQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 141F));
+            this.tlPanelQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tlPanelQA.Controls.Add(this.boxLayoutPanel1, 1, 0);
             this.tlPanelQA.Controls.Add(this.lblQA1_22, 0, 43);
             this.tlPanelQA.Controls.Add(this.lblQA1_21, 0, 41);
