@@ -1859,6 +1859,7 @@ namespace Acord.GUI.Forms
             btnHelpBuildingType.Location = new Point(406, 88);
             btnHelpBuildingType.Name = "btnHelpBuildingType";
             btnHelpBuildingType.Size = new Size(21, 21);
+            btnHelpBuildingType.Margin = new Padding(0);
             btnHelpBuildingType.TabIndex = 85;
             btnHelpBuildingType.TabStop = false;
             btnHelpBuildingType.Text = "?";
@@ -1961,6 +1962,7 @@ namespace Acord.GUI.Forms
             btnHelpSoleOccupancy.Location = new Point(406, 312);
             btnHelpSoleOccupancy.Name = "btnHelpSoleOccupancy";
             btnHelpSoleOccupancy.Size = new Size(21, 21);
+            btnHelpSoleOccupancy.Margin = new Padding(0);
             btnHelpSoleOccupancy.TabIndex = 693;
             btnHelpSoleOccupancy.TabStop = false;
             btnHelpSoleOccupancy.Text = "?";
@@ -1973,6 +1975,7 @@ namespace Acord.GUI.Forms
             btnHelpBuildingInterest.Location = new Point(406, 340);
             btnHelpBuildingInterest.Name = "btnHelpBuildingInterest";
             btnHelpBuildingInterest.Size = new Size(21, 21);
+            btnHelpBuildingInterest.Margin = new Padding(0);
             btnHelpBuildingInterest.TabIndex = 693;
             btnHelpBuildingInterest.TabStop = false;
             btnHelpBuildingInterest.Text = "?";
