@@ -45,8 +45,11 @@ namespace Acord.CustomClass
             if (!panel.RectangleToScreen(panel.ClientRectangle).Contains(cursor))
                 return false;
 
-            // A child that scrolls by itself keeps the wheel.
+            // A child that scrolls by itself keeps the wheel; a page under a dialog takes none.
             Control target = Control.FromHandle(m.HWnd);
+            Form page = panel.FindForm();
+            if ((target != null && target.FindForm() != page) || (page != null && !page.Enabled))
+                return false;
             if (target is DataGridView || target is ListBox || (target is ComboBox && ((ComboBox)target).DroppedDown) ||
                 (target is TextBoxBase && ((TextBoxBase)target).Multiline))
                 return false;
