@@ -335,6 +335,21 @@ namespace Acord.Tests
             Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(next.RectangleToScreen(next.ClientRectangle))));
         }
 
+        [Fact]
+        public void APageUnderADialog_TakesNoWheel()
+        {
+            Begin();
+            var page = Open<GeneralLiabilityF>("General Liability");
+            var view = Ancestors(Field<Button>(page, "btnNext")).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            Cursor.Position = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
+            Message wheel = Message.Create(view.Handle, 0x020A, (IntPtr)(-120 << 16), IntPtr.Zero);
+            IMessageFilter filter = Field<IMessageFilter>(page, "filter");
+            page.Enabled = false;
+            Assert.False(filter.PreFilterMessage(ref wheel));
+            page.Enabled = true;
+            Assert.True(filter.PreFilterMessage(ref wheel));
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Ancestors(Control control)
         {
             for (var c = control.Parent; c != null; c = c.Parent)
