@@ -30,19 +30,6 @@ namespace Acord.Tests
             return Program.ApplicationContext.GetActiveForm();
         }
 
-        /// <summary>The menu entry at the path of captions, e.g. "Actions", "Proposals History".</summary>
-        internal static ToolStripMenuItem MenuItem(Form page, params string[] path)
-        {
-            ToolStripItemCollection items = MenuTests.Field<MenuForm>(page, "menuform").MainMenuStrip.Items;
-            ToolStripMenuItem item = null;
-            foreach (string caption in path)
-            {
-                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
-                items = item.DropDownItems;
-            }
-            return item;
-        }
-
         /// <summary>
         /// Runs the action; each modal window it opens is handed once to answer, which closes it.
         /// </summary>
@@ -69,7 +56,7 @@ namespace Acord.Tests
         [Fact]
         public void CertificateHolders_Add_NumbersTheFirstHolderOneAndTheNextTwo()
         {
-            MenuItem(StartOnTheClientPage(), "Certificate Holders", "Certificate Holders").PerformClick();
+            OutputTests.MenuItem(StartOnTheClientPage(), "Certificate Holders", "Certificate Holders").PerformClick();
             var container = MenuTests.Field<UCCertificateHoldersContainer>(Program.ApplicationContext.GetActiveForm(), "ucCertificateHoldersContainer");
 
             foreach (string name in new[] { "Harbor Bank", "Pier Leasing" })

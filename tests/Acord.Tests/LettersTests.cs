@@ -425,7 +425,7 @@ namespace Acord.Tests
             return vehicle;
         }
 
-        private static Button FindButton(Control parent, string text)
+        internal static Button FindButton(Control parent, string text)
         {
             foreach (Control c in parent.Controls)
             {

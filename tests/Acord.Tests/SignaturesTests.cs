@@ -33,17 +33,6 @@ namespace Acord.Tests
             }
         }
 
-        private static Button Button(Control owner, string caption)
-        {
-            foreach (Control child in owner.Controls)
-            {
-                var found = child is Button && child.Text == caption ? (Button)child : Button(child, caption);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         [Fact]
         public void EmployeeDialog_ChoosesTheDigitalSignatureAndOpensTheEmployeesSignatures()
         {
@@ -53,7 +42,7 @@ namespace Acord.Tests
             Agency added = null;
             try
             {
-                CertificatesTests.Answering(CertificatesTests.MenuItem(client, "Setup Options", "Agency").PerformClick, dialog =>
+                CertificatesTests.Answering(OutputTests.MenuItem(client, "Setup Options", "Agency").PerformClick, dialog =>
                 {
                     if (dialog is InsuranceInfoF)
                     {
@@ -71,14 +60,14 @@ namespace Acord.Tests
                     {
                         MenuTests.Field<TextBox>(MenuTests.Field<UCPerson>(dialog, "ucName"), "tbFName").Text = "Mary";
                         MenuTests.Field<TextBox>(MenuTests.Field<UCPerson>(dialog, "ucName"), "tbLName").Text = "Broker";
-                        Button(dialog, "Digital Signature...").PerformClick();
-                        Button(dialog, "Signatures...").PerformClick();
+                        LettersTests.FindButton(dialog, "Digital Signature...").PerformClick();
+                        LettersTests.FindButton(dialog, "Signatures...").PerformClick();
                         ((Button)dialog.AcceptButton).PerformClick();
                     }
                     else if (dialog is AgencyLogoFE)
                     {
                         ((AgencyLogoFE)dialog).AgencyLogoPath = file;
-                        Button(dialog, "OK").PerformClick();
+                        LettersTests.FindButton(dialog, "OK").PerformClick();
                     }
                     else if (dialog is AgentSignatureF)
                     {
@@ -129,7 +118,7 @@ namespace Acord.Tests
             Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
             try
             {
-                CertificatesTests.MenuItem(client, "Certificate Holders", "Certificate Holders").PerformClick();
+                OutputTests.MenuItem(client, "Certificate Holders", "Certificate Holders").PerformClick();
                 var container = MenuTests.Field<UCCertificateHoldersContainer>(Program.ApplicationContext.GetActiveForm(), "ucCertificateHoldersContainer");
                 MenuTests.Field<CheckBox>(container, "fProducerSign").Checked = true;
                 CertificatesTests.Answering(MenuTests.Field<Button>(container, "btnPreview").PerformClick, dialog => dialog.DialogResult = DialogResult.Yes);
