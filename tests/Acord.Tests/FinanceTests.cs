@@ -213,13 +213,6 @@ namespace Acord.Tests
         [Fact]
         public void DraftsTab_PreviewDrafts_HandsTheCarriersDraftForPremiumFeesAndTaxesToTheViewer()
         {
-            // The viewer the program opens documents with (xdg-open): a stand-in that notes what it is given.
-            string bin = PdfText.TempDir();
-            string opened = System.IO.Path.Combine(bin, "opened.txt");
-            System.IO.File.WriteAllText(System.IO.Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x '" + System.IO.Path.Combine(bin, "xdg-open") + "'").WaitForExit();
-            string path = System.Environment.GetEnvironmentVariable("PATH");
-            System.Environment.SetEnvironmentVariable("PATH", bin + System.IO.Path.PathSeparator + path);
             var page = OpenPage();
             Program.App.FinanceOptions.FinValues.PolicyRecord[0].Carrier.FullName.Value = "Atlantic Mutual";
             try
@@ -227,16 +220,15 @@ namespace Acord.Tests
                 page.Show();
                 Field<TabControl>(page, "TC_Finance").SelectedTab = Field<TabPage>(page, "TP_Drafts");
                 var drafts = (UCFinanceDraftsInfo)Field<TableLayoutPanel>(page, "tlPanelDrafts").Controls[0];
-                Assert.Empty(WarningsWhile(Field<Button>(drafts, "btnPreviewDrafts").PerformClick));
+                // The viewer the program opens documents with (xdg-open): a stand-in that notes what it is given.
+                var opened = OutputTests.StandIn("xdg-open", () => Assert.Empty(WarningsWhile(Field<Button>(drafts, "btnPreviewDrafts").PerformClick)));
 
-                for (var until = DateTime.Now.AddSeconds(10); !System.IO.File.Exists(opened) && DateTime.Now < until; System.Threading.Thread.Sleep(100)) { }
-                string draft = System.IO.File.ReadAllLines(opened).Single();
+                string draft = Assert.Single(opened).Single();
                 // 10,000 premium + 150 policy fee + 350 taxes.
                 Assert.Contains("10,500.00", PdfText.Of(draft));
             }
             finally
             {
-                System.Environment.SetEnvironmentVariable("PATH", path);
                 page.Close();
             }
         }

@@ -162,28 +162,14 @@ namespace Acord.Tests
         [Fact]
         public void StripPreview_HandsThePagesPdfToTheViewer()
         {
+            TotalCostF page = OpenTotalCostPage();
+
             // The viewer the program opens documents with (xdg-open): a stand-in that notes what it is given.
-            string bin = PdfText.TempDir();
-            string opened = Path.Combine(bin, "opened.txt");
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
-            try
-            {
-                TotalCostF page = OpenTotalCostPage();
+            var opened = OutputTests.StandIn("xdg-open", () => Assert.Empty(Answering(StripButton(page, "Preview").PerformClick)));
 
-                Assert.Empty(Answering(StripButton(page, "Preview").PerformClick));
-
-                for (var until = DateTime.Now.AddSeconds(10); !File.Exists(opened) && DateTime.Now < until; Thread.Sleep(100)) { }
-                string pdf = File.ReadAllLines(opened).Single();
-                Assert.EndsWith(".pdf", pdf);
-                Assert.Contains("2,400.00", PdfText.Of(pdf));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            string pdf = Assert.Single(opened).Single();
+            Assert.EndsWith(".pdf", pdf);
+            Assert.Contains("2,400.00", PdfText.Of(pdf));
         }
 
         [Fact]

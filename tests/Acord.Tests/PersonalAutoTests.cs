@@ -19,12 +19,8 @@ namespace Acord.Tests
         [Fact]
         public void Drivers_AdditionalDriverChosen_AddsTheSecondDriverAndOpensItsFields()
         {
-            ProgramSetup.Start();
-            Program.NewBlankApplication();
-            var context = Program.ApplicationContext = new AppContext();
-            context.Start(Program.App.InsuranceLines);
-            OutputTests.MenuItem(context.GetActiveForm(), "Personal Lines", "Personal Auto", "Drivers").PerformClick();
-            var page = Assert.IsType<DriversF>(context.GetActiveForm());
+            OutputTests.MenuItem(CertificatesTests.StartOnTheClientPage(), "Personal Lines", "Personal Auto", "Drivers").PerformClick();
+            var page = Assert.IsType<DriversF>(Program.ApplicationContext.GetActiveForm());
             var title = MenuTests.Field<ComboBox>(page, "titleComboBox2");
 
             // The user's choice in the list (Mono's drop-down list raises no TextChanged for it).

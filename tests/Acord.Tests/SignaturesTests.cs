@@ -110,26 +110,20 @@ namespace Acord.Tests
             Program.App.AppAgency.IsProducerSign.Value = true;
             bool preference = Program.AppConfig.Preferences.UseDigitalSignature.Value, form = Program.GlobalSettings.PDFSignatureUsage["25"];
             Program.AppConfig.Preferences.UseDigitalSignature.Value = true;
-            // The viewer the preview opens the PDF with (xdg-open): a stand-in that notes what it is given.
-            string bin = PdfText.TempDir(), opened = Path.Combine(bin, "opened.txt");
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
             try
             {
                 OutputTests.MenuItem(client, "Certificate Holders", "Certificate Holders").PerformClick();
                 var container = MenuTests.Field<UCCertificateHoldersContainer>(Program.ApplicationContext.GetActiveForm(), "ucCertificateHoldersContainer");
                 MenuTests.Field<CheckBox>(container, "fProducerSign").Checked = true;
-                CertificatesTests.Answering(MenuTests.Field<Button>(container, "btnPreview").PerformClick, dialog => dialog.DialogResult = DialogResult.Yes);
+                // The viewer the preview opens the PDF with (xdg-open): a stand-in that notes what it is given.
+                var opened = OutputTests.StandIn("xdg-open", () =>
+                    CertificatesTests.Answering(MenuTests.Field<Button>(container, "btnPreview").PerformClick, dialog => dialog.DialogResult = DialogResult.Yes));
 
-                for (var until = DateTime.Now.AddSeconds(10); !File.Exists(opened) && DateTime.Now < until; System.Threading.Thread.Sleep(100)) { }
-                string pdf = File.ReadAllLines(opened).Single();
+                string pdf = Assert.Single(opened).Single();
                 Assert.Contains("/Subtype/Image", File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(1252)));
             }
             finally
             {
-                Environment.SetEnvironmentVariable("PATH", path);
                 Program.AppConfig.Preferences.UseDigitalSignature.Value = preference;
                 Program.GlobalSettings.PDFSignatureUsage["25"] = form;
             }
