@@ -288,7 +288,7 @@ namespace Acord.Tests
 
             OutputTests.WithDialog<Sect2119F>(OutputTests.MenuItem(client, "Other", "Letters", "Sect2119").PerformClick, dialog =>
             {
-                Field<NumericUpDown>(dialog, "fInspectionFee").Value = 135m;
+                ControlsTests.Type(Field<NumericUpDown>(dialog, "fInspectionFee"), "135");
                 Field<TextBox>(dialog, "fLiabilityCoverage").Text = "1,000,000 CSL";
                 pdf = PdfText.Of(StripFiles(dialog).Single());
                 FindButton(dialog, "OK").PerformClick();

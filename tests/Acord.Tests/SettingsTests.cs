@@ -118,7 +118,7 @@ namespace Acord.Tests
                 Assert.Empty(InPreferences(client, dialog =>
                 {
                     MenuTests.Field<TextBox>(dialog, "fDefaultState").Text = state;
-                    MenuTests.Field<NumericUpDown>(dialog, "fDraftLeftOffset").Value = 12;
+                    ControlsTests.Type(MenuTests.Field<NumericUpDown>(dialog, "fDraftLeftOffset"), "12");
                     OK(dialog);
                 }));
 

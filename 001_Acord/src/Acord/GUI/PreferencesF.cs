@@ -42,8 +42,8 @@ namespace Acord.GUI
             fExtendedOpenFileDialog = AddCheck("Extended open file dialog");
             fUseDigitalSignature = AddCheck("Use digital signature");
             fAutoSaveInterval = AddNumber("Autosave every (minutes)");
-            fDraftLeftOffset = AddRow("Draft print left offset", new NumericUpDown { Minimum = -1000, Maximum = 1000 });
-            fDraftTopOffset = AddRow("Draft print top offset", new NumericUpDown { Minimum = -1000, Maximum = 1000 });
+            fDraftLeftOffset = AddRow("Draft print left offset", new NumberBox { Minimum = -1000, Maximum = 1000 });
+            fDraftTopOffset = AddRow("Draft print top offset", new NumberBox { Minimum = -1000, Maximum = 1000 });
         }
 
         protected override void ShowRecord()

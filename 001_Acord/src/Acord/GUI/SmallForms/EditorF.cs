@@ -116,12 +116,26 @@ namespace Acord.GUI.SmallForms
 
         protected NumericUpDown AddCurrency(string caption)
         {
-            return AddRow(caption, new NumericUpDown { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true });
+            return AddRow(caption, new NumberBox { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true });
         }
 
         protected NumericUpDown AddNumber(string caption)
         {
-            return AddRow(caption, new NumericUpDown { Maximum = 1000000000, ThousandsSeparator = true });
+            return AddRow(caption, new NumberBox { Maximum = 1000000000, ThousandsSeparator = true });
+        }
+
+        /// <summary>
+        /// A number box whose Value is the number it shows. Mono's UpDownBase leaves ChangingText set
+        /// when UpdateEditText writes the text the box already shows, and then takes the user's next
+        /// edit for its own: the box showed the typed number and kept the old Value.
+        /// </summary>
+        protected class NumberBox : NumericUpDown
+        {
+            protected override void UpdateEditText()
+            {
+                base.UpdateEditText();
+                ChangingText = false;
+            }
         }
 
         protected ComboBox AddCombo(string caption, IEnumerable<string> items)
