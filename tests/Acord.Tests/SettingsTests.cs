@@ -137,6 +137,31 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void Preferences_OffersTheAutosaveIntervals_AndTheChosenOneIsKeptAfterARestart()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            int before = Program.AppConfig.Preferences.AutoSaveItem.AutoSaveTimerInterval.Value;
+            try
+            {
+                Assert.Empty(InPreferences(client, dialog =>
+                {
+                    var interval = MenuTests.Field<ComboBox>(dialog, "fAutoSaveInterval");
+                    Assert.Equal(new[] { "0", "1", "2", "5", "10", "15", "30" }, interval.Items.Cast<string>());
+                    interval.SelectedItem = "15";
+                    OK(dialog);
+                }));
+
+                // A restart reads the preferences again from AppConfig.xml.
+                Assert.Equal(15, OBTEDEX.Tags.TagFactory<AppConfig>.Create(new AppConfig.Meta()).Preferences.AutoSaveItem.AutoSaveTimerInterval.Value);
+            }
+            finally
+            {
+                Program.AppConfig.Preferences.AutoSaveItem.AutoSaveTimerInterval.Value = before;
+                Program.AppConfig.Save();
+            }
+        }
+
+        [Fact]
         public void Preferences_OK_RefusesAnUnreachableEMailListFolderOrAStateNotOfTwoLetters()
         {
             ClientInfoF client = StartOnTheClientPage();

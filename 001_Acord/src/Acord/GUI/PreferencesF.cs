@@ -19,7 +19,7 @@ namespace Acord.GUI
         private readonly CheckBox fPDFCombineSingle;
         private readonly CheckBox fExtendedOpenFileDialog;
         private readonly CheckBox fUseDigitalSignature;
-        private readonly NumericUpDown fAutoSaveInterval;
+        private readonly ComboBox fAutoSaveInterval;
         private readonly NumericUpDown fDraftLeftOffset;
         private readonly NumericUpDown fDraftTopOffset;
 
@@ -41,7 +41,7 @@ namespace Acord.GUI
             fPDFCombineSingle = AddCheck("Combine PDFs into one file");
             fExtendedOpenFileDialog = AddCheck("Extended open file dialog");
             fUseDigitalSignature = AddCheck("Use digital signature");
-            fAutoSaveInterval = AddNumber("Autosave every (minutes)");
+            fAutoSaveInterval = AddCombo("Autosave every (minutes)", AppConfig.PreferencesConfig.AutoSave.GetTimerIntervals().ConvertAll(i => i.ToString()));
             fDraftLeftOffset = AddRow("Draft print left offset", new NumberBox { Minimum = -1000, Maximum = 1000 });
             fDraftTopOffset = AddRow("Draft print top offset", new NumberBox { Minimum = -1000, Maximum = 1000 });
         }
@@ -56,7 +56,7 @@ namespace Acord.GUI
             fPDFCombineSingle.Checked = preferences.PDFCombineSingle.Value;
             fExtendedOpenFileDialog.Checked = preferences.ExtendedOpenFileDialog.Value;
             fUseDigitalSignature.Checked = preferences.UseDigitalSignature.Value;
-            fAutoSaveInterval.Value = preferences.AutoSaveItem.AutoSaveTimerInterval.Value;
+            SelectItem(fAutoSaveInterval, preferences.AutoSaveItem.AutoSaveTimerInterval.Value.ToString());
             fDraftLeftOffset.Value = Program.AppConfig.FinanceDraft.PrintLeftOffset.Value;
             fDraftTopOffset.Value = Program.AppConfig.FinanceDraft.PrintTopOffset.Value;
         }
@@ -98,7 +98,7 @@ namespace Acord.GUI
             preferences.PDFCombineSingle.Value = fPDFCombineSingle.Checked;
             preferences.ExtendedOpenFileDialog.Value = fExtendedOpenFileDialog.Checked;
             preferences.UseDigitalSignature.Value = fUseDigitalSignature.Checked;
-            preferences.AutoSaveItem.AutoSaveTimerInterval.Value = (int)fAutoSaveInterval.Value;
+            preferences.AutoSaveItem.AutoSaveTimerInterval.Value = int.Parse((string)fAutoSaveInterval.SelectedItem);
             Program.AppConfig.FinanceDraft.PrintLeftOffset.Value = (int)fDraftLeftOffset.Value;
             Program.AppConfig.FinanceDraft.PrintTopOffset.Value = (int)fDraftTopOffset.Value;
             Program.AppConfig.Save();
