@@ -350,6 +350,18 @@ namespace Acord.Tests
             Assert.True(filter.PreFilterMessage(ref wheel));
         }
 
+        [Fact]
+        public void ClientLocationTable_EachAreaLabelLeftOfItsBox()
+        {
+            Begin();
+            var page = Open<ClientInfoF>("Client Information");
+            foreach (var pair in new[] { Tuple.Create("label12", page.CBOccupiedArea), Tuple.Create("label17", page.CBOpenToPublicArea), Tuple.Create("label18", page.CBTotalBuildingArea) })
+            {
+                var label = Field<Label>(page, pair.Item1);
+                Assert.True(label.Parent == pair.Item2.Parent && label.Right <= pair.Item2.Left && label.Top < pair.Item2.Bottom && pair.Item2.Top < label.Bottom, pair.Item1);
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Ancestors(Control control)
         {
             for (var c = control.Parent; c != null; c = c.Parent)

@@ -1616,8 +1616,8 @@ namespace Acord.GUI.Forms
             tlPanelLocationInfo.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 200F));
             tlPanelLocationInfo.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 28F));
             tlPanelLocationInfo.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            tlPanelLocationInfo.Controls.Add(CBTotalBuildingArea, 0, 7);
-            tlPanelLocationInfo.Controls.Add(CBOpenToPublicArea, 0, 6);
+            tlPanelLocationInfo.Controls.Add(CBTotalBuildingArea, 1, 7);
+            tlPanelLocationInfo.Controls.Add(CBOpenToPublicArea, 1, 6);
             tlPanelLocationInfo.Controls.Add(CBOccupiedArea, 1, 5);
             tlPanelLocationInfo.Controls.Add(label18, 0, 7);
             tlPanelLocationInfo.Controls.Add(label17, 0, 6);
