@@ -713,6 +713,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // tlPanelBody
             // 
             this.tlPanelBody.AutoScroll = true;
+            this.tlPanelBody.AutoSize = true;
             this.tlPanelBody.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelBody.ColumnCount = 1;
             this.tlPanelBody.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
