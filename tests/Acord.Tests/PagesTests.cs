@@ -351,6 +351,23 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void Residential_ScrollsToItsPreview_WhoseFormHoldsWhatIsTyped()
+        {
+            Begin();
+            OutputTests.MenuItem(Program.ApplicationContext.GetActiveForm(), "Personal Lines", "Residential").PerformClick();
+            var page = Program.ApplicationContext.GetActiveForm();
+            Type(Field<TextBox>(page, "TB_PolicyNumber"), "HO-7731");
+            Button preview = Field<UCPrintPreviewEmailSave>(page, "ppe").Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Preview");
+            var view = Ancestors(preview).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            view.AutoScrollPosition = new Point(0, view.VerticalScroll.Maximum);
+            Application.DoEvents();
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(preview.RectangleToScreen(preview.ClientRectangle))));
+            string form = Assert.Single(Assert.Single(OutputTests.StandIn("xdg-open", preview.PerformClick)));
+            Assert.Contains("(HO-7731)", PdfText.Of(form));
+            System.IO.File.Delete(form); // the name stays free for LettersTests' preview of the same form
+        }
+
+        [Fact]
         public void ClientLocationTable_EachAreaLabelLeftOfItsBox()
         {
             Begin();

@@ -183,11 +183,12 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             cb_C_NamedHurricane.CheckedChanged += (sender, e) => { SHCBasicDeductibles(sender as CheckBox); };
             cb_C_AnnualHurricane.CheckedChanged += (sender, e) => { SHCBasicDeductibles(sender as CheckBox); };
 
-            // The print, preview, email and save control starts on form "89". Its PDFDelegate is
-            // only set once a choice is selected.
+            // The print, preview, email and save control starts on form "89", with the residence
+            // shown; choosing a form swaps the generator.
             ppe = new UCPrintPreviewEmailSave("89");
             ppe.Parent = panelPPE;
             ppe.Dock = DockStyle.Fill;
+            ppe.PDFDelegate = GenerateAcord89;
             // Print, preview, email and save first push the screen values into the data through
             // SUBMIT.
             ppe.OnSubmitRequired += new UCPrintPreviewEmailSave.SubmitRequired(() => { SUBMIT(); });
