@@ -351,6 +351,25 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void AfterADialog_TheWheelScrollsThePage_AndLeavesItsFocusedListAsItWas()
+        {
+            Begin();
+            Program.App.PriorInsurance.IsSelectedGeneralLiability.Value = true;
+            var page = Open<Acord.GUI.Forms.PriorInsurance.PriorInsuranceF>("Prior Insurance");
+            Answer<Acord.GUI.Forms.PriorInsurance.LossFE>(dialog => dialog.Close(), Field<Button>(page, "btnAddLoss").PerformClick);
+            var box = Field<ComboBox>(page, "DDL_GenLiabLimGeneralAggregate");
+            Choose(box, "1,000,000");
+            box.Focus();
+            var view = Ancestors(box).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            Cursor.Position = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
+            // Mono sends the wheel to the focused box; its message loop offers it to the filters first.
+            Message wheel = Message.Create(box.Handle, 0x020A, (IntPtr)(-120 << 16), IntPtr.Zero);
+            Assert.True(Application.FilterMessage(ref wheel));
+            Assert.Equal(-120, view.AutoScrollPosition.Y);
+            Assert.Equal("1,000,000", box.Text);
+        }
+
+        [Fact]
         public void Residential_ScrollsToItsPreview_WhoseFormHoldsWhatIsTyped()
         {
             Begin();

@@ -7,7 +7,10 @@ namespace Acord.CustomClass
     /// <summary>
     /// Sends the mouse wheel to a page's scrolling body panel while the pointer is over it, so the
     /// body scrolls even when the focus sits in a child box. Pages register it with
-    /// Application.AddMessageFilter while they are active.
+    /// Application.AddMessageFilter while they are active; under Mono without a window manager a page
+    /// raises no Activated (shown, or a dialog over it closed), so the filter also registers itself
+    /// while its body is shown, enabled and not disposed. Else Mono sends the wheel to the focused
+    /// box, and a closed drop-down list takes it.
     /// </summary>
     public class ScrollableControlMessageFilter : IMessageFilter
     {
@@ -22,6 +25,15 @@ namespace Acord.CustomClass
         public ScrollableControlMessageFilter(Control panel)
         {
             this.panel = panel as ScrollableControl;
+            EventHandler register = delegate
+            {
+                Application.RemoveMessageFilter(this);
+                if (panel.Visible && panel.Enabled && !panel.IsDisposed)
+                    Application.AddMessageFilter(this);
+            };
+            panel.VisibleChanged += register;
+            panel.EnabledChanged += register;
+            panel.Disposed += register;
             // Under Mono a body that sizes itself to its content and fills its cell grows past the
             // window with no scroll bar: it is put, at the top, in a scrolling panel that takes its cell.
             if (this.panel != null && panel.AutoSize && panel.Dock == DockStyle.Fill && panel.Parent is TableLayoutPanel)
