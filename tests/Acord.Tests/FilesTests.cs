@@ -88,11 +88,7 @@ namespace Acord.Tests
                         texts.Add(text.DeclaringType.IsInstanceOfType(box) ? (string)text.GetValue(box) : "[" + box.Text + "]");
                         object answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Cancel;
                         if (answer is string && owner.DeclaringType.IsInstanceOfType(box))
-                        {
-                            var dialog = (FileDialog)owner.GetValue(box);
-                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = (string)answer;
-                            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-                        }
+                            AnswerFileDialog(box, (string)answer);
                         else
                             box.DialogResult = answer is DialogResult ? (DialogResult)answer : DialogResult.Cancel;
                     }
@@ -101,6 +97,14 @@ namespace Acord.Tests
                 action();
             }
             return texts;
+        }
+
+        /// <summary>A file dialog (Mono's window of it): the path typed into its name box, then Open / Save.</summary>
+        internal static void AnswerFileDialog(Form box, string path)
+        {
+            var dialog = (FileDialog)box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Acord.GUI.Forms;
 using Acord.GUI.Rolodex;
@@ -287,6 +288,65 @@ namespace Acord.Tests
             Assert.Contains("Pier Seven Mutual", ((System.Data.DataView)another.DataSource).Cast<System.Data.DataRowView>().Select(r => (string)r["Name"]));
             another.Dispose();
             rolodex.Rows.Remove(rolodex.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Name"] == "Pier Seven Mutual"));
+        }
+
+        [Fact]
+        public void SetupAgency_SavedLogoAndDigitalSignature_AreShownAfterARestart_AFileThatIsNoPictureRefused()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            AgencyCollection agencies = Program.AgencyCollection;
+            // The pictures where the agency dialog's OK and the agencies' load keep them (AgencyFE.CopyCompanyLogo,
+            // Rolodex.CopyDigSignature), saved with the agencies.
+            string logo = myPath.AGENCYLOGO + @"\" + ProgramSetup.AgencyName + ".bmp";
+            string signature = myPath.AGENTDIGSIGNATURE + @"\" + ProgramSetup.AgencyName + "_Jane Agent.bmp";
+            foreach (string picture in new[] { logo, signature })
+            {
+                myPath.MakeSureDirectoryExists(myPath.DirectoryNameOnly(picture));
+                File.WriteAllBytes(picture, SignaturesTests.Signature());
+            }
+            agencies.DefaultAgency.AgencyLogoFile.Value = logo;
+            agencies.DefaultAgency.DefaultAgent.DigitalSignatureFile.Value = signature;
+            agencies.SaveAgency();
+            string text = Path.Combine(PdfText.TempDir(), "logo.bmp");
+            File.WriteAllText(text, "Harbor Insurance Group");
+            var shown = new List<string>();
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(InsuranceInfoF), f => Field<Button>(f, "btnEdit").PerformClick() },
+                { typeof(AgencyFE), f =>
+                    {
+                        Field<Button>(f, "btnCompanyLogo").PerformClick();
+                        Field<Button>(f, "btnEdit").PerformClick();
+                    } },
+                { typeof(AgentFE), f => LettersTests.FindButton(f, "Digital Signature...").PerformClick() },
+                // Each picture's dialog: what it shows, then Browse... to the text file, then what it shows.
+                { typeof(AgencyLogoFE), f =>
+                    {
+                        shown.Add(((AgencyLogoFE)f).AgencyLogoPath + (Field<PictureBox>(f, "pbLogo").Image != null ? " shown" : ""));
+                        LettersTests.FindButton(f, "Browse...").PerformClick();
+                        shown.Add(((AgencyLogoFE)f).AgencyLogoPath + (Field<PictureBox>(f, "pbLogo").Image != null ? " shown" : ""));
+                    } },
+                { typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), f => FilesTests.AnswerFileDialog(f, text) },
+            };
+            PropertyInfo loaded = typeof(Program).GetProperty("AgencyCollection");
+            try
+            {
+                // The restart: the agencies as the start loads them.
+                loaded.SetValue(null, OBTEDEX.Tags.TagFactory<AgencyCollection>.Create(new AgencyCollection.Meta()));
+                // It leaves the pictures as they were (copied onto themselves, they were emptied).
+                Assert.All(new[] { logo, signature }, picture => Assert.Equal(SignaturesTests.Signature(), File.ReadAllBytes(picture)));
+
+                const string refused = "Desktop Acord Error: The file is not a picture.";
+                Assert.Equal(new[] { refused, refused }, Answering(MenuItem(client, "Setup Options", "Agency").PerformClick, answers));
+                Assert.Equal(new[] { logo + " shown", logo + " shown", signature + " shown", signature + " shown" }, shown);
+            }
+            finally
+            {
+                loaded.SetValue(null, agencies);
+                agencies.DefaultAgency.AgencyLogoFile.Value = "";
+                agencies.DefaultAgency.DefaultAgent.DigitalSignatureFile.Value = "";
+                agencies.SaveAgency();
+            }
         }
 
         [Fact]

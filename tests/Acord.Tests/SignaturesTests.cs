@@ -23,7 +23,7 @@ namespace Acord.Tests
         }
 
         /// <summary>A black-and-white bitmap, as the producer signature takes.</summary>
-        private static byte[] Signature()
+        internal static byte[] Signature()
         {
             using (var bmp = new Bitmap(300, 100, PixelFormat.Format1bppIndexed))
             using (var stream = new MemoryStream())

@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using Acord.CustomClass;
 
 namespace Acord.GUI.Rolodex
 {
@@ -43,8 +45,10 @@ namespace Acord.GUI.Rolodex
                                        {
                                            if (dialog.ShowDialog(this) != DialogResult.OK)
                                                return;
+                                           string previous = AgencyLogoPath;
                                            AgencyLogoPath = dialog.FileName;
-                                           ShowLogo();
+                                           if (!ShowLogo())
+                                               AgencyLogoPath = previous;
                                        }
                                    };
             btnClear.Click += (sender, e) =>
@@ -59,15 +63,32 @@ namespace Acord.GUI.Rolodex
                                };
         }
 
-        private void ShowLogo()
+        /// <summary>
+        /// Shows the picture of AgencyLogoPath; a file that is no picture is refused (false), as
+        /// ProducerSign.ValidateImage refuses it, and the picture shown stays.
+        /// </summary>
+        private bool ShowLogo()
         {
+            Image logo = null;
+            if (!string.IsNullOrEmpty(AgencyLogoPath) && File.Exists(AgencyLogoPath))
+            {
+                try
+                {
+                    // Read through the file API: it reaches the stored path (built with backslashes),
+                    // which Image.FromFile does not under Mono.
+                    using (var image = Image.FromStream(new MemoryStream(File.ReadAllBytes(AgencyLogoPath))))
+                        logo = new Bitmap(image);
+                }
+                catch (Exception)
+                {
+                    MessageBoxC.ShowErrorDialog("The file is not a picture.");
+                    return false;
+                }
+            }
             if (pbLogo.Image != null)
                 pbLogo.Image.Dispose();
-            pbLogo.Image = null;
-            if (string.IsNullOrEmpty(AgencyLogoPath) || !File.Exists(AgencyLogoPath))
-                return;
-            using (var image = Image.FromFile(AgencyLogoPath))
-                pbLogo.Image = new Bitmap(image);
+            pbLogo.Image = logo;
+            return true;
         }
     }
 }

@@ -68,8 +68,10 @@ namespace OBTEDEX.Tags.Acord.Rolodex {
                 return;
             }
             // Only logos that exist and live outside the logo folder are copied, so files already
-            // there are left in place and not copied again on each start.
-            if (myPath.IsFileExists(AG.AgencyLogoFile.Value) && myPath.DirectoryNameOnly(AG.AgencyLogoFile) != myPath.AGENCYLOGO) {
+            // there are left in place and not copied again on each start. The folder is compared as
+            // the file API spells it (its backslashes, under Mono, as '/'): a file copied onto itself
+            // is emptied.
+            if (myPath.IsFileExists(AG.AgencyLogoFile.Value) && myPath.DirectoryNameOnly(AG.AgencyLogoFile) != Path.GetFullPath(myPath.AGENCYLOGO)) {
                 bool saved = myPath.CopyFile(AG.AgencyLogoFile,
                                             myPath.AGENCYLOGO + @"\" + AG.Company.Value + myPath.FileNameExtentionOnly(AG.AgencyLogoFile));
                 if (saved) {
@@ -91,7 +93,7 @@ namespace OBTEDEX.Tags.Acord.Rolodex {
             if (!myPath.MakeSureDirectoryExists(myPath.AGENTDIGSIGNATURE)) {
                 return;
             }
-            if (myPath.IsFileExists(AG.DigitalSignatureFile) && myPath.DirectoryNameOnly(AG.DigitalSignatureFile) != myPath.AGENTDIGSIGNATURE) {
+            if (myPath.IsFileExists(AG.DigitalSignatureFile) && myPath.DirectoryNameOnly(AG.DigitalSignatureFile) != Path.GetFullPath(myPath.AGENTDIGSIGNATURE)) {
                 bool saved = myPath.CopyFile(AG.DigitalSignatureFile,
                                             myPath.AGENTDIGSIGNATURE + @"\" + agency.Company + "_" + AG.AgentName.GetPersonName() + myPath.FileNameExtentionOnly(AG.DigitalSignatureFile));
                 if (saved) {
