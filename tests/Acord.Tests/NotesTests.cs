@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -75,6 +76,8 @@ namespace Acord.Tests
             var seen = new HashSet<Form>();
             EventHandler idle = delegate
             {
+                // A window shown again (a print or preview dialog each Print or Preview reopens) is answered again.
+                seen.RemoveWhere(f => !f.Visible);
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                 {
                     if (!seen.Add(dialog))
@@ -372,6 +375,60 @@ namespace Acord.Tests
             Assert.Contains("First call: wants a quote.", view);
             Assert.Contains("Note 2 of 2", view);
             Assert.Contains("Second call: sent the application.", view);
+        }
+
+        /// <summary>
+        /// Preview, Print (OK in the print dialog) and Preview again from the window's Print menu: gives the
+        /// controller each run printed through (the printer's StandardPrintController or a preview's).
+        /// </summary>
+        private static List<string> PreviewPrintPreview(Form window)
+        {
+            var runs = new List<string>();
+            var document = Field<System.Drawing.Printing.PrintDocument>(window, "printDocument");
+            document.BeginPrint += delegate
+            {
+                // Mono's dialogs wrap the controller in a PrintControllerWithStatusDialog: the one under them.
+                object controller = document.PrintController;
+                while (controller is PrintControllerWithStatusDialog)
+                    controller = controller.GetType().GetField("underlyingController", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(controller);
+                runs.Add(controller.GetType().Name);
+            };
+            foreach (string item in new[] { "tsmiPreviewAllNotes", "tsmiPrintAllNotes", "tsmiPreviewAllNotes" })
+                Field<ToolStripMenuItem>(window, item).PerformClick();
+            return runs;
+        }
+
+        [Fact]
+        public void NotesPreviewAndPrint_EachWorksAfterTheOther_AlsoInViewAllNotes()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            List<string> runs = null, runsInView = null;
+            var previewed = new List<int>();
+            var answers = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(PrintPreviewDialog), f =>
+                    {
+                        var preview = ((PrintPreviewDialog)f).PrintPreviewControl;
+                        using (var shot = new System.Drawing.Bitmap(preview.Width, preview.Height))
+                            preview.DrawToBitmap(shot, preview.ClientRectangle);
+                        previewed.Add(((Array)typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(preview)).Length);
+                    } },
+                // The print dialog: OK (the default printer).
+                { typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), f => ((Button)f.AcceptButton).PerformClick() },
+                { typeof(ViewNotesF), f => runsInView = PreviewPrintPreview(f) },
+            };
+
+            OpenNotes(client, notes =>
+            {
+                AddNote(notes, "Roof inspection booked for Tuesday.");
+                runs = PreviewPrintPreview(notes);
+                Click(notes, "btnViewAllNotes");
+            }, answers);
+
+            Assert.Equal(new[] { 1, 1, 1, 1 }, previewed);
+            var expected = new[] { "PreviewPrintController", "StandardPrintController", "PreviewPrintController" };
+            Assert.Equal(expected, runs);
+            Assert.Equal(expected, runsInView);
         }
     }
 }

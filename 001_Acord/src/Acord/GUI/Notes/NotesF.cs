@@ -386,6 +386,10 @@ namespace Acord.GUI.Notes
 
         private void PrepareNotesPrint( int index )
         {
+            // Mono's preview and print dialog each leave their own print controller on
+            // printDocument (the preview's kept Print from printing, the dialog's kept the
+            // preview from drawing): each run starts from the standard one.
+            printDocument.PrintController = new System.Drawing.Printing.StandardPrintController();
             // Clearing comes before the empty check so that text from an earlier print is not
             // reused when there are no notes.
             RTBPrintCtrl.Text = "";

@@ -77,6 +77,9 @@ namespace Acord.GUI.Notes
 
 		void PrepareNotesPrint()
 		{
+			// Mono's preview and print dialog each leave their own print controller on
+			// printDocument: each run starts from the standard one.
+			printDocument.PrintController = new System.Drawing.Printing.StandardPrintController();
 			// Clearing first lets Load, Preview and Print each rebuild the view without
 			// duplicating it. With no notes the view stays empty.
 			RTBPrintView.Text = "";
