@@ -350,6 +350,25 @@ namespace Acord.Tests
             Assert.True(taken);
         }
 
+        [Fact]
+        public void DesktopLink_OpensTheSavedQuotesFolder()
+        {
+            // The start puts the link on the desktop (Program.ApplicationStartMethods).
+            ProgramSetup.Start();
+            string quote = Path.Combine(Program.AppConfig.Preferences.SavedQuotesItem.SavedQuotesPath.Value.Replace('\\', '/'), "Harbor Marine.pdf");
+            File.WriteAllText(quote, "quote");
+            string link = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), "Allinone Saved Quotes.lnk");
+            try
+            {
+                // What xdg-open opens: the folder the link leads to, holding the saved quote.
+                Assert.True(File.Exists(Path.Combine(link, "Harbor Marine.pdf")));
+            }
+            finally
+            {
+                File.Delete(quote);
+            }
+        }
+
         /// <summary>
         /// Starts Acord.exe as its host starts it (Quarevan, as StartTests do: from a copy of its folder, with
         /// application data of its own, which <paramref name="prepare"/> may fill), with the extra arguments; answers
