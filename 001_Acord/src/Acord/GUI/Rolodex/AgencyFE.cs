@@ -613,7 +613,7 @@ namespace Acord.GUI.Rolodex
 
             if (myPath.IsFileExists(this.Agency.AgencyLogoFile))
             {
-                if (myPath.DirectoryNameOnly(this.Agency.AgencyLogoFile) != myPath.AGENCYLOGO)
+                if (myPath.DirectoryNameOnly(this.Agency.AgencyLogoFile) != System.IO.Path.GetFullPath(myPath.AGENCYLOGO))
                 {
                     bool Success = myPath.CopyFile(this.Agency.AgencyLogoFile,
                           myPath.AGENCYLOGO + @"\" + (string)this.Agency.Company + myPath.FileNameExtentionOnly(this.Agency.AgencyLogoFile));
