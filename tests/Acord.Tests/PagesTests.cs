@@ -328,7 +328,7 @@ namespace Acord.Tests
             Begin();
             var page = Open<GeneralLiabilityF>("General Liability");
             var next = Field<Button>(page, "btnNext");
-            var view = Ancestors(next).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            var view = ScrollingView(next);
             Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(view.RectangleToScreen(view.ClientRectangle))));
             view.AutoScrollPosition = new Point(0, view.VerticalScroll.Maximum);
             Application.DoEvents();
@@ -340,7 +340,7 @@ namespace Acord.Tests
         {
             Begin();
             var page = Open<GeneralLiabilityF>("General Liability");
-            var view = Ancestors(Field<Button>(page, "btnNext")).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            var view = ScrollingView(Field<Button>(page, "btnNext"));
             Cursor.Position = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
             Message wheel = Message.Create(view.Handle, 0x020A, (IntPtr)(-120 << 16), IntPtr.Zero);
             IMessageFilter filter = Field<IMessageFilter>(page, "filter");
@@ -360,7 +360,7 @@ namespace Acord.Tests
             var box = Field<ComboBox>(page, "DDL_GenLiabLimGeneralAggregate");
             Choose(box, "1,000,000");
             box.Focus();
-            var view = Ancestors(box).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            var view = ScrollingView(box);
             Cursor.Position = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
             // Mono sends the wheel to the focused box; its message loop offers it to the filters first.
             Message wheel = Message.Create(box.Handle, 0x020A, (IntPtr)(-120 << 16), IntPtr.Zero);
@@ -377,7 +377,7 @@ namespace Acord.Tests
             var page = Program.ApplicationContext.GetActiveForm();
             Type(Field<TextBox>(page, "TB_PolicyNumber"), "HO-7731");
             Button preview = Field<UCPrintPreviewEmailSave>(page, "ppe").Controls[0].Controls.OfType<Button>().Single(b => b.Text == "Preview");
-            var view = Ancestors(preview).OfType<ScrollableControl>().First(c => c.VerticalScroll.Visible);
+            var view = ScrollingView(preview);
             view.AutoScrollPosition = new Point(0, view.VerticalScroll.Maximum);
             Application.DoEvents();
             Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(preview.RectangleToScreen(preview.ClientRectangle))));
@@ -398,10 +398,13 @@ namespace Acord.Tests
             }
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Ancestors(Control control)
+        /// <summary>The nearest control around <paramref name="control"/> that shows a vertical scroll bar.</summary>
+        static ScrollableControl ScrollingView(Control control)
         {
-            for (var c = control.Parent; c != null; c = c.Parent)
-                yield return c;
+            var c = control.Parent;
+            while (!(c is ScrollableControl && ((ScrollableControl)c).VerticalScroll.Visible))
+                c = c.Parent;
+            return (ScrollableControl)c;
         }
 
         [Fact]

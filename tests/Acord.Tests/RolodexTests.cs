@@ -322,9 +322,10 @@ namespace Acord.Tests
                 // Each picture's dialog: what it shows, then Browse... to the text file, then what it shows.
                 { typeof(AgencyLogoFE), f =>
                     {
-                        shown.Add(((AgencyLogoFE)f).AgencyLogoPath + (Field<PictureBox>(f, "pbLogo").Image != null ? " shown" : ""));
+                        Action show = () => shown.Add(((AgencyLogoFE)f).AgencyLogoPath + (Field<PictureBox>(f, "pbLogo").Image != null ? " shown" : ""));
+                        show();
                         LettersTests.FindButton(f, "Browse...").PerformClick();
-                        shown.Add(((AgencyLogoFE)f).AgencyLogoPath + (Field<PictureBox>(f, "pbLogo").Image != null ? " shown" : ""));
+                        show();
                     } },
                 { typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), f => FilesTests.AnswerFileDialog(f, text) },
             };
