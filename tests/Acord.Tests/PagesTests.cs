@@ -309,6 +309,25 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void ContractorsSupplemental_KeepsAOneKeyEdit_InItsBoxesAndItsWorkPercentageDialog()
+        {
+            Begin();
+            var page = Open<Acord.GUI.Forms.Contractors.SupplementalF>("Contractors", "Supplemental");
+            ControlsTests.Type(Field<NumericUpDown>(page, "nUDSCommercial"), "8");
+            Answer<Acord.GUI.Forms.Contractors.SuppOperationsWorkPercentageFE>(dialog =>
+            {
+                ControlsTests.Type(Field<NumericUpDown>(dialog, "nUDQID1"), "5");
+                Field<Button>(dialog, "btnOK").PerformClick();
+            }, Field<Button>(page, "btnWorkPercentage").PerformClick);
+            Next(page);
+
+            var supplemental = Program.App.Contractors.Supplemental;
+            Assert.Equal(8, supplemental.ConstructionWorkItem.SectionBItem.Commercial.Value);
+            var answer = supplemental.OperationsItem.WorkPercentageItem.AnswersItem.Record.Single(a => a.Question_ID.Value == 1);
+            Assert.Equal(5, answer.Percentage.Value);
+        }
+
+        [Fact]
         public void APageShownThreeTimes_KeepsOneToolbar()
         {
             Begin();

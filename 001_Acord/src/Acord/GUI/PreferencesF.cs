@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Acord.CustomClass;
 using Acord.GUI.SmallForms;
+using USD.Controls;
 
 namespace Acord.GUI
 {

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
+using USD.Controls;
 using AddressInfoRecord = OBTEDEX.Tags.Acord.Insured.LocationInfo.LocationInfoRecord.AddressInfo.AddressInfoRecord;
 
 namespace Acord.GUI.Locations
@@ -47,7 +48,7 @@ namespace Acord.GUI.Locations
             fStories = AddText("Stories");
             fCityLimits = AddCombo("City Limits", meta.CityLimits_1.Values);
             fBuildingInterest = AddCombo("Interest", meta.BuildingInterest.Values);
-            fPercentOccupied = AddRow("% Occupied", new NumericUpDown { Maximum = 100 });
+            fPercentOccupied = AddRow("% Occupied", new NumberBox { Maximum = 100 });
             fIsSoleOccupancy = AddCheck("Sole Occupancy");
             fDistanceNearestStructures = AddNumber("Distance to Nearest Structure");
             fOccupiedArea = AddNumber("Occupied Area");

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using OBTEDEX.Tags;
 using USD.Common;
+using USD.Controls;
 
 namespace Acord.GUI.SmallForms
 {
@@ -122,20 +123,6 @@ namespace Acord.GUI.SmallForms
         protected NumericUpDown AddNumber(string caption)
         {
             return AddRow(caption, new NumberBox { Maximum = 1000000000, ThousandsSeparator = true });
-        }
-
-        /// <summary>
-        /// A number box whose Value is the number it shows. Mono's UpDownBase leaves ChangingText set
-        /// when UpdateEditText writes the text the box already shows, and then takes the user's next
-        /// edit for its own: the box showed the typed number and kept the old Value.
-        /// </summary>
-        protected class NumberBox : NumericUpDown
-        {
-            protected override void UpdateEditText()
-            {
-                base.UpdateEditText();
-                ChangingText = false;
-            }
         }
 
         protected ComboBox AddCombo(string caption, IEnumerable<string> items)

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Acord.GUI.SmallForms;
 using Acord.Rolodex;
 using OBTEDEX.Tags.Acord.Coverages.Proposal;
+using USD.Controls;
 
 namespace Acord.GUI.Forms.Proposal
 {
@@ -148,8 +149,8 @@ namespace Acord.GUI.Forms.Proposal
                           {
                               IsSelected = new CheckBox { Text = "Quoted", AutoSize = true },
                               Carrier = new CarrierComboBox(),
-                              TotalPremium = new NumericUpDown { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true, Width = 110 },
-                              TotalFees = new NumericUpDown { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true, Width = 90 }
+                              TotalPremium = new NumberBox { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true, Width = 110 },
+                              TotalFees = new NumberBox { Maximum = 1000000000000m, DecimalPlaces = 2, ThousandsSeparator = true, Width = 90 }
                           };
             var panel = new TableLayoutPanel { ColumnCount = 4, Height = 28 };
             panel.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Acord.GUI.SmallForms;
+using USD.Controls;
 using AntiArsonRecord = OBTEDEX.Tags.Acord.OtherForms.AntiArson.AntiArson.AntiArsonRecord;
 
 namespace Acord.GUI.OtherForms.AntiArson
@@ -25,7 +26,7 @@ namespace Acord.GUI.OtherForms.AntiArson
             ucAddress = AddRow("Address", new UCAddress());
             fPosition = AddCombo("Position", AntiArsonRecord.Ownership.OwnershipInfo.OwnershipInfoRecord.GetPositionList());
             fPositionOther = AddText("Other Position");
-            fInterest = AddRow("Interest %", new NumericUpDown { Maximum = 100 });
+            fInterest = AddRow("Interest %", new NumberBox { Maximum = 100 });
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
+using USD.Controls;
 using LocationRecordTag = OBTEDEX.Tags.Acord.PersonalLines.Tags.LocationTag.LocationRecordTag;
 
 namespace Acord.GUI.Forms.PersonalLines.Insured
@@ -27,7 +28,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
             var meta = new LocationRecordTag.InformationTag.Meta();
 
             ucAddress = AddRow("Address", new UCAddress());
-            fYearBuilt = AddRow("Year Built", new NumericUpDown { Maximum = 2100 });
+            fYearBuilt = AddRow("Year Built", new NumberBox { Maximum = 2100 });
             fLocationDescription = AddText("Description");
             fInterest = AddCombo("Interest", meta.Interest.Values);
             fOccupancy = AddCombo("Occupancy", meta.Occupancy.Values);
