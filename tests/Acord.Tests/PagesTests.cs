@@ -471,6 +471,24 @@ namespace Acord.Tests
                 Assert.True(c.Right <= c.Parent.ClientSize.Width, c.Parent.Name + "." + c.Name + " " + c.Right + " " + c.Parent.ClientSize.Width);
         }
 
+        [Fact]
+        public void Vehicles_EachLabelBesideItsBox()
+        {
+            Begin();
+            var page = Open<Vehicles2F>("Business Auto", "Vehicles");
+            var columns = Field<Control>(page, "blp");
+            int Top(Control c) => c.Top + (c.Parent == columns ? 0 : Top(c.Parent));
+            bool Within(Control c, Control row) => Top(row) < Top(c) + c.Height / 2 && Top(c) + c.Height / 2 < Top(row) + row.Height;
+            var labels = Descendants(Field<Control>(page, "ucVehicleText")).OfType<Label>();
+            var vehicle = Field<Control>(page, "ucVehicle1");
+            foreach (var pair in new[] { Tuple.Create("Vehicle Type", "fVehicleType"), Tuple.Create("VIN", "fMVIN"), Tuple.Create("Collision Symbol", "fMSymbol2"), Tuple.Create("State Registered", "fLicState"), Tuple.Create("Purchase Date", "fPurchaseDate"), Tuple.Create("Cost New", "fCostNew"), Tuple.Create("Odometer", "fOdometer"), Tuple.Create("Rating Factor", "fRatingFactor"), Tuple.Create("Zip Code", "fNTZip"), Tuple.Create("Liability", "fCovLiability"), Tuple.Create("Towing", "fCovTowing") })
+            {
+                var label = labels.Single(l => l.Text == pair.Item1);
+                var box = Field<Control>(vehicle, pair.Item2);
+                Assert.True(Within(label, box) && Within(box, label), pair.Item1 + " " + Top(label) + " " + pair.Item2 + " " + Top(box));
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));

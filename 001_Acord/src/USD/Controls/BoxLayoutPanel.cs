@@ -23,7 +23,7 @@ namespace USD.Controls
 	{
 		private readonly Dictionary<Control, float> flex = new Dictionary<Control, float>();
 		private readonly Dictionary<Control, bool> stretch = new Dictionary<Control, bool>();
-		private readonly Dictionary<Control, Size> ownSize = new Dictionary<Control, Size>();
+		private readonly Dictionary<Control, SizeF> ownSize = new Dictionary<Control, SizeF>();
 		private readonly BoxLayoutEngine engine;
 		private Orientation orientation = Orientation.Horizontal;
 		private HorizontalAlign hAlign = HorizontalAlign.Left;
@@ -139,7 +139,8 @@ namespace USD.Controls
 		}
 
 		/// <summary>
-		/// A size given to a control by anyone but the panel becomes the control's own size.
+		/// A size given to a control by anyone but the panel and its scaling becomes the control's own
+		/// size.
 		/// </summary>
 		private void ChildSizeChanged(object sender, EventArgs e)
 		{
@@ -151,23 +152,45 @@ namespace USD.Controls
 			}
 		}
 
+		/// <summary>
+		/// Scaling (the AutoScaleMode of the form or user control around the panel) scales each
+		/// control's own size, whatever size the control then takes: a text box or combo box keeps the
+		/// height of its font while a label beside it in another panel grows, and lines designed alike
+		/// would drift apart. The scaled sizes keep their fractions, so scaling again and back loses
+		/// nothing, and the line adds them up before rounding each control's place, so lines designed
+		/// alike keep their rows and a line stays as long as its design scaled. The sizes the controls
+		/// take while they are scaled next are not their own: the layout asked for here runs once they
+		/// are all scaled, and gives them their places.
+		/// </summary>
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			foreach (Control control in new List<Control>(ownSize.Keys))
+			{
+				SizeF size = ownSize[control];
+				ownSize[control] = new SizeF(size.Width * factor.Width, size.Height * factor.Height);
+			}
+			arranging = true;
+			PerformLayout();
+			base.ScaleControl(factor, specified);
+		}
+
 		private void ChildTabIndexChanged(object sender, EventArgs e)
 		{
 			PerformLayout();
 		}
 
-		private Size OwnSize(Control control)
+		private SizeF OwnSize(Control control)
 		{
-			Size size;
+			SizeF size;
 			return ownSize.TryGetValue(control, out size) ? size : control.Size;
 		}
 
-		private static int Along(Size size, bool horizontal)
+		private static float Along(SizeF size, bool horizontal)
 		{
 			return horizontal ? size.Width : size.Height;
 		}
 
-		private static int Across(Size size, bool horizontal)
+		private static float Across(SizeF size, bool horizontal)
 		{
 			return horizontal ? size.Height : size.Width;
 		}
@@ -209,15 +232,15 @@ namespace USD.Controls
 		public override Size GetPreferredSize(Size proposedSize)
 		{
 			bool horizontal = orientation == Orientation.Horizontal;
-			int along = 0;
-			int across = 0;
+			float along = 0;
+			float across = 0;
 			foreach (Control control in VisibleControls())
 			{
-				Size size = OwnSize(control);
+				SizeF size = OwnSize(control);
 				along += Along(size, horizontal) + Along(control.Margin, horizontal);
 				across = Math.Max(across, Across(size, horizontal) + Across(control.Margin, horizontal));
 			}
-			Size content = horizontal ? new Size(along, across) : new Size(across, along);
+			Size content = Size.Round(horizontal ? new SizeF(along, across) : new SizeF(across, along));
 			return new Size(content.Width + Padding.Horizontal, content.Height + Padding.Vertical);
 		}
 
@@ -227,17 +250,17 @@ namespace USD.Controls
 			Rectangle area = DisplayRectangle;
 			List<Control> controls = VisibleControls();
 
-			int used = 0;
+			float used = 0;
 			float flexSum = 0f;
 			foreach (Control control in controls)
 			{
 				used += Along(OwnSize(control), horizontal) + Along(control.Margin, horizontal);
 				flexSum += GetFlex(control);
 			}
-			int space = Along(area.Size, horizontal);
-			int extra = Math.Max(0, space - used);
+			int space = (int)Along(area.Size, horizontal);
+			int extra = Math.Max(0, (int)Math.Round(space - used));
 
-			int position = horizontal ? area.Left : area.Top;
+			float position = horizontal ? area.Left : area.Top;
 			if (flexSum <= 0f)
 			{
 				position += Offset(extra, horizontal ? AlignOf(hAlign) : AlignOf(vAlign));
@@ -250,9 +273,9 @@ namespace USD.Controls
 				float flexSeen = 0f;
 				foreach (Control control in controls)
 				{
-					Size own = OwnSize(control);
+					SizeF own = OwnSize(control);
 					Padding margin = control.Margin;
-					int length = Along(own, horizontal);
+					float length = Along(own, horizontal);
 					float f = GetFlex(control);
 					if (flexSum > 0f && f > 0f)
 					{
@@ -262,19 +285,19 @@ namespace USD.Controls
 						length += share;
 					}
 
-					int room = Across(area.Size, horizontal) - Across(margin, horizontal);
-					int thickness = GetStretch(control) ? Math.Max(0, room) : Across(own, horizontal);
+					int room = (int)Across(area.Size, horizontal) - Across(margin, horizontal);
+					int thickness = GetStretch(control) ? Math.Max(0, room) : (int)Math.Round(Across(own, horizontal));
 					int crossStart = (horizontal ? area.Top + margin.Top : area.Left + margin.Left)
 						+ Offset(room - thickness, horizontal ? AlignOf(vAlign) : AlignOf(hAlign));
 
-					int start = position + (horizontal ? margin.Left : margin.Top);
+					int start = (int)Math.Round(position + (horizontal ? margin.Left : margin.Top));
 					if (horizontal)
 					{
-						control.SetBounds(start, crossStart, length, thickness);
+						control.SetBounds(start, crossStart, (int)Math.Round(length), thickness);
 					}
 					else
 					{
-						control.SetBounds(crossStart, start, thickness, length);
+						control.SetBounds(crossStart, start, thickness, (int)Math.Round(length));
 					}
 					position += length + Along(margin, horizontal);
 				}
