@@ -481,11 +481,11 @@ namespace Acord.Tests
             bool Within(Control c, Control row) => Top(row) < Top(c) + c.Height / 2 && Top(c) + c.Height / 2 < Top(row) + row.Height;
             var labels = Descendants(Field<Control>(page, "ucVehicleText")).OfType<Label>();
             var vehicle = Field<Control>(page, "ucVehicle1");
-            foreach (var pair in new[] { Tuple.Create("Vehicle Type", "fVehicleType"), Tuple.Create("VIN", "fMVIN"), Tuple.Create("Collision Symbol", "fMSymbol2"), Tuple.Create("State Registered", "fLicState"), Tuple.Create("Purchase Date", "fPurchaseDate"), Tuple.Create("Cost New", "fCostNew"), Tuple.Create("Odometer", "fOdometer"), Tuple.Create("Rating Factor", "fRatingFactor"), Tuple.Create("Zip Code", "fNTZip"), Tuple.Create("Liability", "fCovLiability"), Tuple.Create("Towing", "fCovTowing") })
+            foreach (var pair in new[] { Tuple.Create("Vehicle Type", "fVehicleType"), Tuple.Create("VIN", "fMVIN"), Tuple.Create("Collision Symbol", "fMSymbol2"), Tuple.Create("State Registered", "fLicState"), Tuple.Create("Purchase Date", "fPurchaseDate"), Tuple.Create("Cost New", "fCostNew"), Tuple.Create("Odometer", "fOdometer"), Tuple.Create("Rating Factor", "fRatingFactor"), Tuple.Create("Zip Code", "fNTZip"), Tuple.Create("Liability", "fCovLiability"), Tuple.Create("Towing", "fCovTowing"), Tuple.Create("Rental", "fCovRental") })
             {
                 var label = labels.Single(l => l.Text == pair.Item1);
                 var box = Field<Control>(vehicle, pair.Item2);
-                Assert.True(Within(label, box) && Within(box, label), pair.Item1 + " " + Top(label) + " " + pair.Item2 + " " + Top(box));
+                Assert.True(Within(label, box) && Within(box, label) && Top(label) + label.Height <= columns.Height, pair.Item1 + " " + Top(label) + " " + pair.Item2 + " " + Top(box));
             }
         }
 

@@ -451,7 +451,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.blp.Location = new System.Drawing.Point(1, 140);
             this.blp.Margin = new System.Windows.Forms.Padding(0);
             this.blp.Name = "blp";
-            this.blp.Size = new System.Drawing.Size(644, 1230);
+            this.blp.Size = new System.Drawing.Size(644, 1254);
             this.blp.TabIndex = 253;
             // 
             // ucVehicleText
@@ -460,7 +460,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.ucVehicleText.Location = new System.Drawing.Point(3, 3);
             this.ucVehicleText.Name = "ucVehicleText";
             this.ucVehicleText.ShowHeader = true;
-            this.ucVehicleText.Size = new System.Drawing.Size(163, 1230);
+            this.ucVehicleText.Size = new System.Drawing.Size(163, 1254);
             this.blp.SetStretch(this.ucVehicleText, false);
             this.ucVehicleText.TabIndex = 0;
             // 
