@@ -417,6 +417,28 @@ namespace Acord.Tests
             }
         }
 
+        [Fact]
+        public void ResidentialResidenceTables_EachBoxUnderItsCaption_OneRowPerResidence()
+        {
+            Begin();
+            var page = Open<Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF>("Personal Lines", "Residential");
+            foreach (var panel in new[] { "tableLayoutPanel1", "tableLayoutPanel2" }.Select(name => Field<TableLayoutPanel>(page, name)))
+            {
+                var check = panel.Controls.OfType<CheckBox>().Single();
+                var boxes = panel.Controls.Cast<Control>().Where(c => c is TextBoxBase || c is ComboBox).ToList();
+                foreach (Control box in boxes)
+                {
+                    var label = Assert.Single(panel.Controls.OfType<Label>().Where(l => l.Left < box.Right && box.Left < l.Right));
+                    Assert.True(box.Name.Contains(label.Text.Substring(0, 3)) && check.Bottom <= label.Top && label.Bottom <= box.Top && box.Width >= 100, box.Name + " " + label.Text + " " + box.Bounds);
+                }
+                foreach (var row in boxes.GroupBy(b => b.Top))
+                {
+                    Assert.Equal(5, row.Count());
+                    Assert.Single(row.Select(b => b.Name.LastOrDefault(char.IsDigit)).Distinct());
+                }
+            }
+        }
+
         /// <summary>The nearest control around <paramref name="control"/> that shows a vertical scroll bar.</summary>
         static ScrollableControl ScrollingView(Control control)
         {

@@ -949,7 +949,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label2.Location = new System.Drawing.Point(6, 6);
             this.label2.AutoSize = true;
             this.label2.Name = "label2";
-            this.label2.Text = "IInsurance Requested";
+            this.label2.Text = "Insurance Requested";
             this.label2.TabIndex = 24;
             // 
             // label4
@@ -957,7 +957,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label4.Location = new System.Drawing.Point(6, 37);
             this.label4.AutoSize = true;
             this.label4.Name = "label4";
-            this.label4.Text = "ILast Inspected Date";
+            this.label4.Text = "Last Inspected Date";
             this.label4.TabIndex = 25;
             // 
             // label5
@@ -965,7 +965,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label5.Location = new System.Drawing.Point(6, 68);
             this.label5.AutoSize = true;
             this.label5.Name = "label5";
-            this.label5.Text = "IPayor";
+            this.label5.Text = "Payor";
             this.label5.TabIndex = 26;
             // 
             // label6
@@ -973,7 +973,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label6.Location = new System.Drawing.Point(6, 99);
             this.label6.AutoSize = true;
             this.label6.Name = "label6";
-            this.label6.Text = "ICoverage Type";
+            this.label6.Text = "Coverage Type";
             this.label6.TabIndex = 27;
             // 
             // label8
@@ -981,7 +981,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label8.Location = new System.Drawing.Point(6, 130);
             this.label8.AutoSize = true;
             this.label8.Name = "label8";
-            this.label8.Text = "IForm Number";
+            this.label8.Text = "Form Number";
             this.label8.TabIndex = 28;
             // 
             // label11
@@ -989,7 +989,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label11.Location = new System.Drawing.Point(6, 161);
             this.label11.AutoSize = true;
             this.label11.Name = "label11";
-            this.label11.Text = "IPayor Other";
+            this.label11.Text = "Payor Other";
             this.label11.TabIndex = 29;
             // 
             // DDL_IPayor
@@ -1133,7 +1133,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label22.Location = new System.Drawing.Point(6, 20);
             this.label22.AutoSize = true;
             this.label22.Name = "label22";
-            this.label22.Text = "RCTMFGHome";
+            this.label22.Text = "MFG Home";
             this.label22.TabIndex = 44;
             // 
             // label21
@@ -1141,7 +1141,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label21.Location = new System.Drawing.Point(6, 51);
             this.label21.AutoSize = true;
             this.label21.Name = "label21";
-            this.label21.Text = "RCTSteel";
+            this.label21.Text = "Steel";
             this.label21.TabIndex = 45;
             // 
             // label19
@@ -1149,7 +1149,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label19.Location = new System.Drawing.Point(6, 82);
             this.label19.AutoSize = true;
             this.label19.Name = "label19";
-            this.label19.Text = "RCTPoured Concrete";
+            this.label19.Text = "Poured Concrete";
             this.label19.TabIndex = 46;
             // 
             // label18
@@ -1157,7 +1157,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label18.Location = new System.Drawing.Point(6, 113);
             this.label18.AutoSize = true;
             this.label18.Name = "label18";
-            this.label18.Text = "RCTFrame";
+            this.label18.Text = "Frame";
             this.label18.TabIndex = 47;
             // 
             // label17
@@ -1165,7 +1165,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label17.Location = new System.Drawing.Point(6, 144);
             this.label17.AutoSize = true;
             this.label17.Name = "label17";
-            this.label17.Text = "RCTMasonry";
+            this.label17.Text = "Masonry";
             this.label17.TabIndex = 48;
             // 
             // label16
@@ -1173,7 +1173,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label16.Location = new System.Drawing.Point(6, 175);
             this.label16.AutoSize = true;
             this.label16.Name = "label16";
-            this.label16.Text = "RCTMasonry Veneer";
+            this.label16.Text = "Masonry Veneer";
             this.label16.TabIndex = 49;
             // 
             // label15
@@ -1181,7 +1181,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label15.Location = new System.Drawing.Point(6, 206);
             this.label15.AutoSize = true;
             this.label15.Name = "label15";
-            this.label15.Text = "RCTFire Resistive";
+            this.label15.Text = "Fire Resistive";
             this.label15.TabIndex = 50;
             // 
             // label14
@@ -1189,7 +1189,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label14.Location = new System.Drawing.Point(6, 237);
             this.label14.AutoSize = true;
             this.label14.Name = "label14";
-            this.label14.Text = "RCTLog";
+            this.label14.Text = "Log";
             this.label14.TabIndex = 51;
             // 
             // label20
@@ -1377,7 +1377,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label60.Location = new System.Drawing.Point(6, 20);
             this.label60.AutoSize = true;
             this.label60.Name = "label60";
-            this.label60.Text = "HYear Built";
+            this.label60.Text = "Year Built";
             this.label60.TabIndex = 67;
             // 
             // DDL_HYearBuilt
@@ -1394,7 +1394,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label66.Location = new System.Drawing.Point(6, 51);
             this.label66.AutoSize = true;
             this.label66.Name = "label66";
-            this.label66.Text = "HGarage Area";
+            this.label66.Text = "Garage Area";
             this.label66.TabIndex = 69;
             // 
             // label65
@@ -1402,7 +1402,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label65.Location = new System.Drawing.Point(6, 82);
             this.label65.AutoSize = true;
             this.label65.Name = "label65";
-            this.label65.Text = "HBreezeway Area";
+            this.label65.Text = "Breezeway Area";
             this.label65.TabIndex = 70;
             // 
             // label64
@@ -1410,7 +1410,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label64.Location = new System.Drawing.Point(6, 113);
             this.label64.AutoSize = true;
             this.label64.Name = "label64";
-            this.label64.Text = "HBasement Area";
+            this.label64.Text = "Basement Area";
             this.label64.TabIndex = 71;
             // 
             // iB_HGarageArea
@@ -1439,7 +1439,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label63.Location = new System.Drawing.Point(6, 144);
             this.label63.AutoSize = true;
             this.label63.Name = "label63";
-            this.label63.Text = "HTotal Living Area";
+            this.label63.Text = "Total Living Area";
             this.label63.TabIndex = 75;
             // 
             // iB_HTotalLivingArea
@@ -1454,7 +1454,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label62.Location = new System.Drawing.Point(6, 175);
             this.label62.AutoSize = true;
             this.label62.Name = "label62";
-            this.label62.Text = "HReplacement Cost";
+            this.label62.Text = "Replacement Cost";
             this.label62.TabIndex = 77;
             // 
             // CB_HReplacementCost
@@ -1469,7 +1469,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label61.Location = new System.Drawing.Point(6, 206);
             this.label61.AutoSize = true;
             this.label61.Name = "label61";
-            this.label61.Text = "HMarket Value";
+            this.label61.Text = "Market Value";
             this.label61.TabIndex = 79;
             // 
             // CB_HMarketValue
@@ -1484,7 +1484,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label71.Location = new System.Drawing.Point(6, 237);
             this.label71.AutoSize = true;
             this.label71.Name = "label71";
-            this.label71.Text = "HNFamilies";
+            this.label71.Text = "Families";
             this.label71.TabIndex = 81;
             // 
             // label70
@@ -1492,7 +1492,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label70.Location = new System.Drawing.Point(6, 268);
             this.label70.AutoSize = true;
             this.label70.Name = "label70";
-            this.label70.Text = "HWeeks Rented";
+            this.label70.Text = "Weeks Rented";
             this.label70.TabIndex = 82;
             // 
             // label69
@@ -1500,7 +1500,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label69.Location = new System.Drawing.Point(6, 299);
             this.label69.AutoSize = true;
             this.label69.Name = "label69";
-            this.label69.Text = "HNApartments";
+            this.label69.Text = "Apartments";
             this.label69.TabIndex = 83;
             // 
             // label68
@@ -1508,7 +1508,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label68.Location = new System.Drawing.Point(6, 330);
             this.label68.AutoSize = true;
             this.label68.Name = "label68";
-            this.label68.Text = "HNRooms";
+            this.label68.Text = "Rooms";
             this.label68.TabIndex = 84;
             // 
             // label67
@@ -1516,7 +1516,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label67.Location = new System.Drawing.Point(6, 361);
             this.label67.AutoSize = true;
             this.label67.Name = "label67";
-            this.label67.Text = "HNResidents";
+            this.label67.Text = "Residents";
             this.label67.TabIndex = 85;
             // 
             // iB_HNFamilies
@@ -1559,7 +1559,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label76.Location = new System.Drawing.Point(6, 392);
             this.label76.AutoSize = true;
             this.label76.Name = "label76";
-            this.label76.Text = "HFPNWood Stove Insert";
+            this.label76.Text = "Wood Stove Insert";
             this.label76.TabIndex = 91;
             // 
             // label72
@@ -1567,7 +1567,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label72.Location = new System.Drawing.Point(6, 423);
             this.label72.AutoSize = true;
             this.label72.Name = "label72";
-            this.label72.Text = "HFPNHearths";
+            this.label72.Text = "Hearths";
             this.label72.TabIndex = 92;
             // 
             // label73
@@ -1575,7 +1575,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label73.Location = new System.Drawing.Point(6, 454);
             this.label73.AutoSize = true;
             this.label73.Name = "label73";
-            this.label73.Text = "HFPNChimneys";
+            this.label73.Text = "Chimneys";
             this.label73.TabIndex = 93;
             // 
             // label74
@@ -1583,7 +1583,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label74.Location = new System.Drawing.Point(6, 485);
             this.label74.AutoSize = true;
             this.label74.Name = "label74";
-            this.label74.Text = "HFPNPre Fab";
+            this.label74.Text = "Pre Fab";
             this.label74.TabIndex = 94;
             // 
             // label75
@@ -1659,7 +1659,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label93.Location = new System.Drawing.Point(6, 20);
             this.label93.AutoSize = true;
             this.label93.Name = "label93";
-            this.label93.Text = "HGResidence Type";
+            this.label93.Text = "Residence Type";
             this.label93.TabIndex = 101;
             // 
             // DDL_HGResidenceType
@@ -1676,7 +1676,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label77.Location = new System.Drawing.Point(6, 51);
             this.label77.AutoSize = true;
             this.label77.Name = "label77";
-            this.label77.Text = "HGTax Code";
+            this.label77.Text = "Tax Code";
             this.label77.TabIndex = 103;
             // 
             // cb_HGBuildingCodeGradeInspected
@@ -1684,7 +1684,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HGBuildingCodeGradeInspected.Location = new System.Drawing.Point(394, 20);
             this.cb_HGBuildingCodeGradeInspected.AutoSize = true;
             this.cb_HGBuildingCodeGradeInspected.Name = "cb_HGBuildingCodeGradeInspected";
-            this.cb_HGBuildingCodeGradeInspected.Text = "HGBuilding Code Grade Inspected";
+            this.cb_HGBuildingCodeGradeInspected.Text = "Building Code Grade Inspected";
             this.cb_HGBuildingCodeGradeInspected.TabIndex = 104;
             // 
             // TB_HGTaxCode
@@ -1699,7 +1699,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label82.Location = new System.Drawing.Point(6, 82);
             this.label82.AutoSize = true;
             this.label82.Name = "label82";
-            this.label82.Text = "HGFoundation";
+            this.label82.Text = "Foundation";
             this.label82.TabIndex = 106;
             // 
             // DDL_HGFoundation
@@ -1716,7 +1716,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label81.Location = new System.Drawing.Point(6, 113);
             this.label81.AutoSize = true;
             this.label81.Name = "label81";
-            this.label81.Text = "HGRoof Condition";
+            this.label81.Text = "Roof Condition";
             this.label81.TabIndex = 108;
             // 
             // DDL_HGRoofCondition
@@ -1733,7 +1733,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label80.Location = new System.Drawing.Point(6, 144);
             this.label80.AutoSize = true;
             this.label80.Name = "label80";
-            this.label80.Text = "HGRoof Material";
+            this.label80.Text = "Roof Material";
             this.label80.TabIndex = 110;
             // 
             // DDL_HGRoofMaterial
@@ -1750,7 +1750,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label79.Location = new System.Drawing.Point(6, 175);
             this.label79.AutoSize = true;
             this.label79.Name = "label79";
-            this.label79.Text = "HGWind Class";
+            this.label79.Text = "Wind Class";
             this.label79.TabIndex = 112;
             // 
             // DDL_HGWindClass
@@ -1767,7 +1767,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label78.Location = new System.Drawing.Point(6, 206);
             this.label78.AutoSize = true;
             this.label78.Name = "label78";
-            this.label78.Text = "HGRating";
+            this.label78.Text = "Rating";
             this.label78.TabIndex = 114;
             // 
             // DDL_HGRating
@@ -1793,7 +1793,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label83.Location = new System.Drawing.Point(6, 237);
             this.label83.AutoSize = true;
             this.label83.Name = "label83";
-            this.label83.Text = "HGPlumbing Condition";
+            this.label83.Text = "Plumbing Condition";
             this.label83.TabIndex = 117;
             // 
             // label85
@@ -1801,7 +1801,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label85.Location = new System.Drawing.Point(6, 268);
             this.label85.AutoSize = true;
             this.label85.Name = "label85";
-            this.label85.Text = "HGFuel Storage";
+            this.label85.Text = "Fuel Storage";
             this.label85.TabIndex = 118;
             // 
             // DDL_HGFuelStorage
@@ -1818,7 +1818,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label84.Location = new System.Drawing.Point(6, 299);
             this.label84.AutoSize = true;
             this.label84.Name = "label84";
-            this.label84.Text = "HGRemarks";
+            this.label84.Text = "Remarks";
             this.label84.TabIndex = 120;
             // 
             // label86
@@ -1826,7 +1826,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label86.Location = new System.Drawing.Point(6, 384);
             this.label86.AutoSize = true;
             this.label86.Name = "label86";
-            this.label86.Text = "HGAny Leaks";
+            this.label86.Text = "Any Leaks";
             this.label86.TabIndex = 121;
             // 
             // label87
@@ -1874,7 +1874,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label105.Location = new System.Drawing.Point(6, 20);
             this.label105.AutoSize = true;
             this.label105.Name = "label105";
-            this.label105.Text = "HSWPool";
+            this.label105.Text = "Pool";
             this.label105.TabIndex = 125;
             // 
             // DDL_HSWPool
@@ -1891,7 +1891,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HSWDivingBoard.Location = new System.Drawing.Point(394, 20);
             this.cb_HSWDivingBoard.AutoSize = true;
             this.cb_HSWDivingBoard.Name = "cb_HSWDivingBoard";
-            this.cb_HSWDivingBoard.Text = "HSWDiving Board";
+            this.cb_HSWDivingBoard.Text = "Diving Board";
             this.cb_HSWDivingBoard.TabIndex = 127;
             // 
             // cb_HSWSlide
@@ -1899,7 +1899,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HSWSlide.Location = new System.Drawing.Point(6, 51);
             this.cb_HSWSlide.AutoSize = true;
             this.cb_HSWSlide.Name = "cb_HSWSlide";
-            this.cb_HSWSlide.Text = "HSWSlide";
+            this.cb_HSWSlide.Text = "Slide";
             this.cb_HSWSlide.TabIndex = 128;
             // 
             // cb_HSWApprovedFence
@@ -1907,7 +1907,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HSWApprovedFence.Location = new System.Drawing.Point(200, 51);
             this.cb_HSWApprovedFence.AutoSize = true;
             this.cb_HSWApprovedFence.Name = "cb_HSWApprovedFence";
-            this.cb_HSWApprovedFence.Text = "HSWApproved Fence";
+            this.cb_HSWApprovedFence.Text = "Approved Fence";
             this.cb_HSWApprovedFence.TabIndex = 129;
             // 
             // GB_HRatingCredits
@@ -1927,7 +1927,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HRCMannedSecurity.Location = new System.Drawing.Point(6, 20);
             this.cb_HRCMannedSecurity.AutoSize = true;
             this.cb_HRCMannedSecurity.Name = "cb_HRCMannedSecurity";
-            this.cb_HRCMannedSecurity.Text = "HRCManned Security";
+            this.cb_HRCMannedSecurity.Text = "Manned Security";
             this.cb_HRCMannedSecurity.TabIndex = 131;
             // 
             // cb_HRCLightning
@@ -1935,7 +1935,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HRCLightning.Location = new System.Drawing.Point(200, 20);
             this.cb_HRCLightning.AutoSize = true;
             this.cb_HRCLightning.Name = "cb_HRCLightning";
-            this.cb_HRCLightning.Text = "HRCLightning";
+            this.cb_HRCLightning.Text = "Lightning";
             this.cb_HRCLightning.TabIndex = 132;
             // 
             // cb_HRCNonSmoker
@@ -1943,7 +1943,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HRCNonSmoker.Location = new System.Drawing.Point(394, 20);
             this.cb_HRCNonSmoker.AutoSize = true;
             this.cb_HRCNonSmoker.Name = "cb_HRCNonSmoker";
-            this.cb_HRCNonSmoker.Text = "HRCNon Smoker";
+            this.cb_HRCNonSmoker.Text = "Non Smoker";
             this.cb_HRCNonSmoker.TabIndex = 133;
             // 
             // cb_HRCOffPremise
@@ -1951,7 +1951,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HRCOffPremise.Location = new System.Drawing.Point(6, 51);
             this.cb_HRCOffPremise.AutoSize = true;
             this.cb_HRCOffPremise.Name = "cb_HRCOffPremise";
-            this.cb_HRCOffPremise.Text = "HRCOff Premise";
+            this.cb_HRCOffPremise.Text = "Off Premise";
             this.cb_HRCOffPremise.TabIndex = 134;
             // 
             // GB_HDwellingLocation
@@ -1970,7 +1970,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HDWLInFireDistrict.Location = new System.Drawing.Point(6, 20);
             this.cb_HDWLInFireDistrict.AutoSize = true;
             this.cb_HDWLInFireDistrict.Name = "cb_HDWLInFireDistrict";
-            this.cb_HDWLInFireDistrict.Text = "HDWLIn Fire District";
+            this.cb_HDWLInFireDistrict.Text = "In Fire District";
             this.cb_HDWLInFireDistrict.TabIndex = 136;
             // 
             // cb_HDWLInProtSuburb
@@ -1978,7 +1978,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HDWLInProtSuburb.Location = new System.Drawing.Point(200, 20);
             this.cb_HDWLInProtSuburb.AutoSize = true;
             this.cb_HDWLInProtSuburb.Name = "cb_HDWLInProtSuburb";
-            this.cb_HDWLInProtSuburb.Text = "HDWLIn Prot Suburb";
+            this.cb_HDWLInProtSuburb.Text = "In Prot Suburb";
             this.cb_HDWLInProtSuburb.TabIndex = 137;
             // 
             // cb_HDWLInCityLimits
@@ -1986,7 +1986,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_HDWLInCityLimits.Location = new System.Drawing.Point(394, 20);
             this.cb_HDWLInCityLimits.AutoSize = true;
             this.cb_HDWLInCityLimits.Name = "cb_HDWLInCityLimits";
-            this.cb_HDWLInCityLimits.Text = "HDWLIn City Limits";
+            this.cb_HDWLInCityLimits.Text = "In City Limits";
             this.cb_HDWLInCityLimits.TabIndex = 138;
             // 
             // GB_HRenovations
@@ -2018,7 +2018,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label95.Location = new System.Drawing.Point(6, 20);
             this.label95.AutoSize = true;
             this.label95.Name = "label95";
-            this.label95.Text = "HRENRoofing Year";
+            this.label95.Text = "Roofing Year";
             this.label95.TabIndex = 140;
             // 
             // DDL_HRENRoofingYear
@@ -2035,7 +2035,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label96.Location = new System.Drawing.Point(6, 51);
             this.label96.AutoSize = true;
             this.label96.Name = "label96";
-            this.label96.Text = "HRENRoofing";
+            this.label96.Text = "Roofing";
             this.label96.TabIndex = 142;
             // 
             // DDL_HRENRoofing
@@ -2052,7 +2052,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label92.Location = new System.Drawing.Point(6, 82);
             this.label92.AutoSize = true;
             this.label92.Name = "label92";
-            this.label92.Text = "HRENHeating Year";
+            this.label92.Text = "Heating Year";
             this.label92.TabIndex = 144;
             // 
             // DDL_HRENHeatingYear
@@ -2069,7 +2069,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label94.Location = new System.Drawing.Point(6, 113);
             this.label94.AutoSize = true;
             this.label94.Name = "label94";
-            this.label94.Text = "HRENHeating";
+            this.label94.Text = "Heating";
             this.label94.TabIndex = 146;
             // 
             // DDL_HRENHeating
@@ -2086,7 +2086,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label90.Location = new System.Drawing.Point(6, 144);
             this.label90.AutoSize = true;
             this.label90.Name = "label90";
-            this.label90.Text = "HRENPlumbing Year";
+            this.label90.Text = "Plumbing Year";
             this.label90.TabIndex = 148;
             // 
             // DDL_HRENPlumbingYear
@@ -2103,7 +2103,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label91.Location = new System.Drawing.Point(6, 175);
             this.label91.AutoSize = true;
             this.label91.Name = "label91";
-            this.label91.Text = "HRENPlumbing";
+            this.label91.Text = "Plumbing";
             this.label91.TabIndex = 150;
             // 
             // DDL_HRENPlumbing
@@ -2120,7 +2120,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label89.Location = new System.Drawing.Point(6, 206);
             this.label89.AutoSize = true;
             this.label89.Name = "label89";
-            this.label89.Text = "HRENWiring Year";
+            this.label89.Text = "Wiring Year";
             this.label89.TabIndex = 152;
             // 
             // DDL_HRENWiringYear
@@ -2137,7 +2137,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label88.Location = new System.Drawing.Point(6, 237);
             this.label88.AutoSize = true;
             this.label88.Name = "label88";
-            this.label88.Text = "HRENWiring";
+            this.label88.Text = "Wiring";
             this.label88.TabIndex = 154;
             // 
             // DDL_HRENWiring
@@ -2202,7 +2202,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHNewHome.Location = new System.Drawing.Point(6, 20);
             this.cb_MHNewHome.AutoSize = true;
             this.cb_MHNewHome.Name = "cb_MHNewHome";
-            this.cb_MHNewHome.Text = "MHNew Home";
+            this.cb_MHNewHome.Text = "New Home";
             this.cb_MHNewHome.TabIndex = 157;
             // 
             // label100
@@ -2210,7 +2210,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label100.Location = new System.Drawing.Point(200, 20);
             this.label100.AutoSize = true;
             this.label100.Name = "label100";
-            this.label100.Text = "MHVIN";
+            this.label100.Text = "VIN";
             this.label100.TabIndex = 158;
             // 
             // label99
@@ -2218,7 +2218,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label99.Location = new System.Drawing.Point(6, 51);
             this.label99.AutoSize = true;
             this.label99.Name = "label99";
-            this.label99.Text = "MHMake";
+            this.label99.Text = "Make";
             this.label99.TabIndex = 159;
             // 
             // label98
@@ -2226,7 +2226,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label98.Location = new System.Drawing.Point(6, 82);
             this.label98.AutoSize = true;
             this.label98.Name = "label98";
-            this.label98.Text = "MHYear";
+            this.label98.Text = "Year";
             this.label98.TabIndex = 160;
             // 
             // label97
@@ -2234,7 +2234,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label97.Location = new System.Drawing.Point(6, 113);
             this.label97.AutoSize = true;
             this.label97.Name = "label97";
-            this.label97.Text = "MHModel";
+            this.label97.Text = "Model";
             this.label97.TabIndex = 161;
             // 
             // TB_MHVIN
@@ -2272,7 +2272,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHSkirted.Location = new System.Drawing.Point(394, 113);
             this.cb_MHSkirted.AutoSize = true;
             this.cb_MHSkirted.Name = "cb_MHSkirted";
-            this.cb_MHSkirted.Text = "MHSkirted";
+            this.cb_MHSkirted.Text = "Skirted";
             this.cb_MHSkirted.TabIndex = 166;
             // 
             // cb_MHDoublewide
@@ -2280,7 +2280,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHDoublewide.Location = new System.Drawing.Point(6, 144);
             this.cb_MHDoublewide.AutoSize = true;
             this.cb_MHDoublewide.Name = "cb_MHDoublewide";
-            this.cb_MHDoublewide.Text = "MHDoublewide";
+            this.cb_MHDoublewide.Text = "Doublewide";
             this.cb_MHDoublewide.TabIndex = 167;
             // 
             // label102
@@ -2288,7 +2288,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label102.Location = new System.Drawing.Point(200, 144);
             this.label102.AutoSize = true;
             this.label102.Name = "label102";
-            this.label102.Text = "MHWidth";
+            this.label102.Text = "Width";
             this.label102.TabIndex = 168;
             // 
             // iB_MHWidth
@@ -2303,7 +2303,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label101.Location = new System.Drawing.Point(6, 175);
             this.label101.AutoSize = true;
             this.label101.Name = "label101";
-            this.label101.Text = "MHLength";
+            this.label101.Text = "Length";
             this.label101.TabIndex = 170;
             // 
             // iB_MHLength
@@ -2318,7 +2318,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label104.Location = new System.Drawing.Point(6, 206);
             this.label104.AutoSize = true;
             this.label104.Name = "label104";
-            this.label104.Text = "MHPark Name";
+            this.label104.Text = "Park Name";
             this.label104.TabIndex = 172;
             // 
             // TB_MHParkName
@@ -2333,7 +2333,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label103.Location = new System.Drawing.Point(6, 237);
             this.label103.AutoSize = true;
             this.label103.Name = "label103";
-            this.label103.Text = "MHNBedrooms";
+            this.label103.Text = "Bedrooms";
             this.label103.TabIndex = 174;
             // 
             // iB_MHNBedrooms
@@ -2364,7 +2364,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label108.Location = new System.Drawing.Point(6, 268);
             this.label108.AutoSize = true;
             this.label108.Name = "label108";
-            this.label108.Text = "MHPark Date";
+            this.label108.Text = "Park Date";
             this.label108.TabIndex = 178;
             // 
             // label107
@@ -2372,7 +2372,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label107.Location = new System.Drawing.Point(6, 299);
             this.label107.AutoSize = true;
             this.label107.Name = "label107";
-            this.label107.Text = "MHMonths Occupied";
+            this.label107.Text = "Months Occupied";
             this.label107.TabIndex = 179;
             // 
             // iB_MHParkSpaces
@@ -2387,7 +2387,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label106.Location = new System.Drawing.Point(6, 330);
             this.label106.AutoSize = true;
             this.label106.Name = "label106";
-            this.label106.Text = "MHPark Spaces";
+            this.label106.Text = "Park Spaces";
             this.label106.TabIndex = 181;
             // 
             // label110
@@ -2395,7 +2395,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label110.Location = new System.Drawing.Point(6, 361);
             this.label110.AutoSize = true;
             this.label110.Name = "label110";
-            this.label110.Text = "MHTie Down";
+            this.label110.Text = "Tie Down";
             this.label110.TabIndex = 182;
             // 
             // label109
@@ -2403,7 +2403,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label109.Location = new System.Drawing.Point(6, 454);
             this.label109.AutoSize = true;
             this.label109.Name = "label109";
-            this.label109.Text = "MHFCOther";
+            this.label109.Text = "Other";
             this.label109.TabIndex = 183;
             // 
             // DDL_MHTieDown
@@ -2420,7 +2420,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHPCElectricity.Location = new System.Drawing.Point(394, 361);
             this.cb_MHPCElectricity.AutoSize = true;
             this.cb_MHPCElectricity.Name = "cb_MHPCElectricity";
-            this.cb_MHPCElectricity.Text = "MHPCElectricity";
+            this.cb_MHPCElectricity.Text = "Electricity";
             this.cb_MHPCElectricity.TabIndex = 185;
             // 
             // cb_MHPCWater
@@ -2428,7 +2428,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHPCWater.Location = new System.Drawing.Point(6, 392);
             this.cb_MHPCWater.AutoSize = true;
             this.cb_MHPCWater.Name = "cb_MHPCWater";
-            this.cb_MHPCWater.Text = "MHPCWater";
+            this.cb_MHPCWater.Text = "Water";
             this.cb_MHPCWater.TabIndex = 186;
             // 
             // cb_MHPCSewer
@@ -2436,7 +2436,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHPCSewer.Location = new System.Drawing.Point(200, 392);
             this.cb_MHPCSewer.AutoSize = true;
             this.cb_MHPCSewer.Name = "cb_MHPCSewer";
-            this.cb_MHPCSewer.Text = "MHPCSewer";
+            this.cb_MHPCSewer.Text = "Sewer";
             this.cb_MHPCSewer.TabIndex = 187;
             // 
             // cb_MHFCMasonry
@@ -2444,7 +2444,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHFCMasonry.Location = new System.Drawing.Point(394, 392);
             this.cb_MHFCMasonry.AutoSize = true;
             this.cb_MHFCMasonry.Name = "cb_MHFCMasonry";
-            this.cb_MHFCMasonry.Text = "MHFCMasonry";
+            this.cb_MHFCMasonry.Text = "Masonry";
             this.cb_MHFCMasonry.TabIndex = 188;
             // 
             // cb_MHFCPostPier
@@ -2452,7 +2452,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHFCPostPier.Location = new System.Drawing.Point(6, 423);
             this.cb_MHFCPostPier.AutoSize = true;
             this.cb_MHFCPostPier.Name = "cb_MHFCPostPier";
-            this.cb_MHFCPostPier.Text = "MHFCPost Pier";
+            this.cb_MHFCPostPier.Text = "Post Pier";
             this.cb_MHFCPostPier.TabIndex = 189;
             // 
             // cb_MHFCOther
@@ -2460,7 +2460,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHFCOther.Location = new System.Drawing.Point(200, 423);
             this.cb_MHFCOther.AutoSize = true;
             this.cb_MHFCOther.Name = "cb_MHFCOther";
-            this.cb_MHFCOther.Text = "MHFCOther";
+            this.cb_MHFCOther.Text = "Other";
             this.cb_MHFCOther.TabIndex = 190;
             // 
             // label111
@@ -2482,7 +2482,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHCLNone.Location = new System.Drawing.Point(394, 454);
             this.cb_MHCLNone.AutoSize = true;
             this.cb_MHCLNone.Name = "cb_MHCLNone";
-            this.cb_MHCLNone.Text = "MHCLNone";
+            this.cb_MHCLNone.Text = "None";
             this.cb_MHCLNone.TabIndex = 193;
             // 
             // cb_MHCLMiddle
@@ -2490,7 +2490,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHCLMiddle.Location = new System.Drawing.Point(6, 485);
             this.cb_MHCLMiddle.AutoSize = true;
             this.cb_MHCLMiddle.Name = "cb_MHCLMiddle";
-            this.cb_MHCLMiddle.Text = "MHCLMiddle";
+            this.cb_MHCLMiddle.Text = "Middle";
             this.cb_MHCLMiddle.TabIndex = 194;
             // 
             // cb_MHCLEnd
@@ -2498,7 +2498,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_MHCLEnd.Location = new System.Drawing.Point(200, 485);
             this.cb_MHCLEnd.AutoSize = true;
             this.cb_MHCLEnd.Name = "cb_MHCLEnd";
-            this.cb_MHCLEnd.Text = "MHCLEnd";
+            this.cb_MHCLEnd.Text = "End";
             this.cb_MHCLEnd.TabIndex = 195;
             // 
             // label112
@@ -2628,7 +2628,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label117.Location = new System.Drawing.Point(6, 6);
             this.label117.AutoSize = true;
             this.label117.Name = "label117";
-            this.label117.Text = "QA2 1 Phone";
+            this.label117.Text = "Phone";
             this.label117.TabIndex = 205;
             // 
             // TB_QA2_1_ManagerName
@@ -2645,7 +2645,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label116.Location = new System.Drawing.Point(6, 37);
             this.label116.AutoSize = true;
             this.label116.Name = "label116";
-            this.label116.Text = "QA2 1 Manager Name";
+            this.label116.Text = "Manager Name";
             this.label116.TabIndex = 207;
             // 
             // ucYNC2_2
@@ -2753,7 +2753,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label120.Location = new System.Drawing.Point(6, 6);
             this.label120.AutoSize = true;
             this.label120.Name = "label120";
-            this.label120.Text = "QA3 1 Phone";
+            this.label120.Text = "Phone";
             this.label120.TabIndex = 220;
             // 
             // TB_QA3_1_ManagerName
@@ -2770,7 +2770,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label121.Location = new System.Drawing.Point(6, 37);
             this.label121.AutoSize = true;
             this.label121.Name = "label121";
-            this.label121.Text = "QA3 1 Manager Name";
+            this.label121.Text = "Manager Name";
             this.label121.TabIndex = 222;
             // 
             // ucYNC3_3
@@ -2813,7 +2813,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_1_DayCare.Location = new System.Drawing.Point(6, 6);
             this.cb_QA1_1_DayCare.AutoSize = true;
             this.cb_QA1_1_DayCare.Name = "cb_QA1_1_DayCare";
-            this.cb_QA1_1_DayCare.Text = "QA1 1 Day Care";
+            this.cb_QA1_1_DayCare.Text = "Day Care";
             this.cb_QA1_1_DayCare.TabIndex = 228;
             // 
             // cb_QA1_1_HomeOffice
@@ -2821,7 +2821,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_1_HomeOffice.Location = new System.Drawing.Point(200, 6);
             this.cb_QA1_1_HomeOffice.AutoSize = true;
             this.cb_QA1_1_HomeOffice.Name = "cb_QA1_1_HomeOffice";
-            this.cb_QA1_1_HomeOffice.Text = "QA1 1 Home Office";
+            this.cb_QA1_1_HomeOffice.Text = "Home Office";
             this.cb_QA1_1_HomeOffice.TabIndex = 229;
             // 
             // cb_QA1_1_TeleCommuter
@@ -2829,7 +2829,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_1_TeleCommuter.Location = new System.Drawing.Point(394, 6);
             this.cb_QA1_1_TeleCommuter.AutoSize = true;
             this.cb_QA1_1_TeleCommuter.Name = "cb_QA1_1_TeleCommuter";
-            this.cb_QA1_1_TeleCommuter.Text = "QA1 1 Tele Commuter";
+            this.cb_QA1_1_TeleCommuter.Text = "Tele Commuter";
             this.cb_QA1_1_TeleCommuter.TabIndex = 230;
             // 
             // cb_QA1_1_Farming
@@ -2837,7 +2837,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_1_Farming.Location = new System.Drawing.Point(6, 37);
             this.cb_QA1_1_Farming.AutoSize = true;
             this.cb_QA1_1_Farming.Name = "cb_QA1_1_Farming";
-            this.cb_QA1_1_Farming.Text = "QA1 1 Farming";
+            this.cb_QA1_1_Farming.Text = "Farming";
             this.cb_QA1_1_Farming.TabIndex = 231;
             // 
             // ucYNC1_3
@@ -2873,7 +2873,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label129.Location = new System.Drawing.Point(6, 6);
             this.label129.AutoSize = true;
             this.label129.Name = "label129";
-            this.label129.Text = "QA1 2 PTDescription";
+            this.label129.Text = "Part Time Description";
             this.label129.TabIndex = 235;
             // 
             // TB_QA1_2_PTDescription
@@ -2899,7 +2899,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label128.Location = new System.Drawing.Point(6, 91);
             this.label128.AutoSize = true;
             this.label128.Name = "label128";
-            this.label128.Text = "QA1 2 FTDescription";
+            this.label128.Text = "Full Time Description";
             this.label128.TabIndex = 238;
             // 
             // label127
@@ -2907,7 +2907,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label127.Location = new System.Drawing.Point(6, 176);
             this.label127.AutoSize = true;
             this.label127.Name = "label127";
-            this.label127.Text = "QA1 2 PT";
+            this.label127.Text = "Part Time";
             this.label127.TabIndex = 239;
             // 
             // iB_QA1_2_PT
@@ -2922,7 +2922,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label126.Location = new System.Drawing.Point(6, 207);
             this.label126.AutoSize = true;
             this.label126.Name = "label126";
-            this.label126.Text = "QA1 2 FT";
+            this.label126.Text = "Full Time";
             this.label126.TabIndex = 241;
             // 
             // iB_QA1_2_FT
@@ -2955,7 +2955,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label124.Location = new System.Drawing.Point(6, 238);
             this.label124.AutoSize = true;
             this.label124.Name = "label124";
-            this.label124.Text = "QA1 1 Children";
+            this.label124.Text = "Children";
             this.label124.TabIndex = 246;
             // 
             // iB_QA1_1_Children
@@ -3035,14 +3035,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label132.AutoSize = true;
             this.label132.Name = "label132";
-            this.label132.Text = "QA1 4 Breed3";
+            this.label132.Text = "Breed 3";
             this.label132.TabIndex = 254;
             // 
             // label133
             // 
             this.label133.AutoSize = true;
             this.label133.Name = "label133";
-            this.label133.Text = "QA1 4 Breed2";
+            this.label133.Text = "Breed 2";
             this.label133.TabIndex = 255;
             // 
             // TB_QA1_4_Breed1
@@ -3078,28 +3078,28 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label134.AutoSize = true;
             this.label134.Name = "label134";
-            this.label134.Text = "QA1 4 Breed1";
+            this.label134.Text = "Breed 1";
             this.label134.TabIndex = 260;
             // 
             // cb_QA1_4_BiteHistory1
             // 
             this.cb_QA1_4_BiteHistory1.AutoSize = true;
             this.cb_QA1_4_BiteHistory1.Name = "cb_QA1_4_BiteHistory1";
-            this.cb_QA1_4_BiteHistory1.Text = "QA1 4 Bite History1";
+            this.cb_QA1_4_BiteHistory1.Text = "Bite History 1";
             this.cb_QA1_4_BiteHistory1.TabIndex = 261;
             // 
             // cb_QA1_4_BiteHistory2
             // 
             this.cb_QA1_4_BiteHistory2.AutoSize = true;
             this.cb_QA1_4_BiteHistory2.Name = "cb_QA1_4_BiteHistory2";
-            this.cb_QA1_4_BiteHistory2.Text = "QA1 4 Bite History2";
+            this.cb_QA1_4_BiteHistory2.Text = "Bite History 2";
             this.cb_QA1_4_BiteHistory2.TabIndex = 262;
             // 
             // cb_QA1_4_BiteHistory3
             // 
             this.cb_QA1_4_BiteHistory3.AutoSize = true;
             this.cb_QA1_4_BiteHistory3.Name = "cb_QA1_4_BiteHistory3";
-            this.cb_QA1_4_BiteHistory3.Text = "QA1 4 Bite History3";
+            this.cb_QA1_4_BiteHistory3.Text = "Bite History 3";
             this.cb_QA1_4_BiteHistory3.TabIndex = 263;
             // 
             // TB_QA1_4_AnimalType1
@@ -3163,7 +3163,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label136.Location = new System.Drawing.Point(6, 6);
             this.label136.AutoSize = true;
             this.label136.Name = "label136";
-            this.label136.Text = "QA1 5 Acres Description";
+            this.label136.Text = "Acres Description";
             this.label136.TabIndex = 271;
             // 
             // iB_QA1_5_Acres
@@ -3178,7 +3178,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label137.Location = new System.Drawing.Point(6, 91);
             this.label137.AutoSize = true;
             this.label137.Name = "label137";
-            this.label137.Text = "QA1 5 Acres";
+            this.label137.Text = "Acres";
             this.label137.TabIndex = 273;
             // 
             // TB_QA1_6
@@ -3302,7 +3302,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_9_SafetyNet.Location = new System.Drawing.Point(394, 91);
             this.cb_QA1_9_SafetyNet.AutoSize = true;
             this.cb_QA1_9_SafetyNet.Name = "cb_QA1_9_SafetyNet";
-            this.cb_QA1_9_SafetyNet.Text = "QA1 9 Safety Net";
+            this.cb_QA1_9_SafetyNet.Text = "Safety Net";
             this.cb_QA1_9_SafetyNet.TabIndex = 292;
             // 
             // panel27
@@ -3327,7 +3327,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label144.Location = new System.Drawing.Point(6, 6);
             this.label144.AutoSize = true;
             this.label144.Name = "label144";
-            this.label144.Text = "QA1 10 Occupancy";
+            this.label144.Text = "Occupancy";
             this.label144.TabIndex = 295;
             // 
             // panel29
@@ -3347,7 +3347,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label146.Location = new System.Drawing.Point(6, 6);
             this.label146.AutoSize = true;
             this.label146.Name = "label146";
-            this.label146.Text = "QA1 12 Sub Limit";
+            this.label146.Text = "Sub Limit";
             this.label146.TabIndex = 297;
             // 
             // lblQA1_13
@@ -3368,7 +3368,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label148.Location = new System.Drawing.Point(6, 37);
             this.label148.AutoSize = true;
             this.label148.Name = "label148";
-            this.label148.Text = "QA1 12 Limit";
+            this.label148.Text = "Limit";
             this.label148.TabIndex = 300;
             // 
             // CB_QA1_12_Limit
@@ -3383,7 +3383,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label147.Location = new System.Drawing.Point(6, 68);
             this.label147.AutoSize = true;
             this.label147.Name = "label147";
-            this.label147.Text = "QACarrier";
+            this.label147.Text = "Carrier";
             this.label147.TabIndex = 302;
             // 
             // fQACarrier
@@ -3421,7 +3421,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label150.Location = new System.Drawing.Point(6, 6);
             this.label150.AutoSize = true;
             this.label150.Name = "label150";
-            this.label150.Text = "QA1 13 Community";
+            this.label150.Text = "Community";
             this.label150.TabIndex = 307;
             // 
             // ucYNC1_14
@@ -3465,7 +3465,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label153.Location = new System.Drawing.Point(6, 6);
             this.label153.AutoSize = true;
             this.label153.Name = "label153";
-            this.label153.Text = "QA1 14 Completion Date";
+            this.label153.Text = "Completion Date";
             this.label153.TabIndex = 311;
             // 
             // dB_QA1_14_CompletionDate
@@ -3487,7 +3487,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label152.Location = new System.Drawing.Point(6, 37);
             this.label152.AutoSize = true;
             this.label152.Name = "label152";
-            this.label152.Text = "QA1 14 Start Date";
+            this.label152.Text = "Start Date";
             this.label152.TabIndex = 314;
             // 
             // iB_QA1_14_Ext
@@ -3509,7 +3509,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label154.Location = new System.Drawing.Point(6, 68);
             this.label154.AutoSize = true;
             this.label154.Name = "label154";
-            this.label154.Text = "QA1 14 Ext";
+            this.label154.Text = "Ext";
             this.label154.TabIndex = 317;
             // 
             // label156
@@ -3517,7 +3517,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label156.Location = new System.Drawing.Point(6, 99);
             this.label156.AutoSize = true;
             this.label156.Name = "label156";
-            this.label156.Text = "QA1 14 Int";
+            this.label156.Text = "Int";
             this.label156.TabIndex = 318;
             // 
             // iB_QA1_14_AddLevel
@@ -3539,7 +3539,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label157.Location = new System.Drawing.Point(6, 130);
             this.label157.AutoSize = true;
             this.label157.Name = "label157";
-            this.label157.Text = "QA1 14 Add Level";
+            this.label157.Text = "Add Level";
             this.label157.TabIndex = 321;
             // 
             // label155
@@ -3547,7 +3547,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label155.Location = new System.Drawing.Point(6, 161);
             this.label155.AutoSize = true;
             this.label155.Name = "label155";
-            this.label155.Text = "QA1 14 Addition";
+            this.label155.Text = "Addition";
             this.label155.TabIndex = 322;
             // 
             // DDL_QA1_14_Materials
@@ -3564,7 +3564,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label158.Location = new System.Drawing.Point(6, 192);
             this.label158.AutoSize = true;
             this.label158.Name = "label158";
-            this.label158.Text = "QA1 14 Materials";
+            this.label158.Text = "Materials";
             this.label158.TabIndex = 324;
             // 
             // TB_QA1_15
@@ -3580,7 +3580,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_14_HouseOccupied.Location = new System.Drawing.Point(394, 192);
             this.cb_QA1_14_HouseOccupied.AutoSize = true;
             this.cb_QA1_14_HouseOccupied.Name = "cb_QA1_14_HouseOccupied";
-            this.cb_QA1_14_HouseOccupied.Text = "QA1 14 House Occupied";
+            this.cb_QA1_14_HouseOccupied.Text = "House Occupied";
             this.cb_QA1_14_HouseOccupied.TabIndex = 326;
             // 
             // cb_QA1_14_Changes
@@ -3588,7 +3588,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_QA1_14_Changes.Location = new System.Drawing.Point(6, 223);
             this.cb_QA1_14_Changes.AutoSize = true;
             this.cb_QA1_14_Changes.Name = "cb_QA1_14_Changes";
-            this.cb_QA1_14_Changes.Text = "QA1 14 Changes";
+            this.cb_QA1_14_Changes.Text = "Changes";
             this.cb_QA1_14_Changes.TabIndex = 327;
             // 
             // CB_QA1_14_ProjectCost
@@ -3603,7 +3603,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label159.Location = new System.Drawing.Point(200, 223);
             this.label159.AutoSize = true;
             this.label159.Name = "label159";
-            this.label159.Text = "QA1 14 Project Cost";
+            this.label159.Text = "Project Cost";
             this.label159.TabIndex = 329;
             // 
             // lblQA1_15
@@ -3729,84 +3729,84 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label118.AutoSize = true;
             this.label118.Name = "label118";
-            this.label118.Text = "C Dwelling Limit";
+            this.label118.Text = "Dwelling Limit";
             this.label118.TabIndex = 341;
             // 
             // label119
             // 
             this.label119.AutoSize = true;
             this.label119.Name = "label119";
-            this.label119.Text = "C Other SLimit";
+            this.label119.Text = "Other Structures Limit";
             this.label119.TabIndex = 342;
             // 
             // label122
             // 
             this.label122.AutoSize = true;
             this.label122.Name = "label122";
-            this.label122.Text = "C Personal PLimit";
+            this.label122.Text = "Personal Property Limit";
             this.label122.TabIndex = 343;
             // 
             // cB_C_OtherS
             // 
             this.cB_C_OtherS.AutoSize = true;
             this.cB_C_OtherS.Name = "cB_C_OtherS";
-            this.cB_C_OtherS.Text = "C Other S";
+            this.cB_C_OtherS.Text = "Other Structures";
             this.cB_C_OtherS.TabIndex = 344;
             // 
             // cb_C_Dwelling
             // 
             this.cb_C_Dwelling.AutoSize = true;
             this.cb_C_Dwelling.Name = "cb_C_Dwelling";
-            this.cb_C_Dwelling.Text = "C Dwelling";
+            this.cb_C_Dwelling.Text = "Dwelling";
             this.cb_C_Dwelling.TabIndex = 345;
             // 
             // cB_C_PersonalP
             // 
             this.cB_C_PersonalP.AutoSize = true;
             this.cB_C_PersonalP.Name = "cB_C_PersonalP";
-            this.cB_C_PersonalP.Text = "C Personal P";
+            this.cB_C_PersonalP.Text = "Personal Property";
             this.cB_C_PersonalP.TabIndex = 346;
             // 
             // cB_C_LossUse
             // 
             this.cB_C_LossUse.AutoSize = true;
             this.cB_C_LossUse.Name = "cB_C_LossUse";
-            this.cB_C_LossUse.Text = "C Loss Use";
+            this.cB_C_LossUse.Text = "Loss Of Use";
             this.cB_C_LossUse.TabIndex = 347;
             // 
             // cB_C_Blanket
             // 
             this.cB_C_Blanket.AutoSize = true;
             this.cB_C_Blanket.Name = "cB_C_Blanket";
-            this.cB_C_Blanket.Text = "C Blanket";
+            this.cB_C_Blanket.Text = "Blanket";
             this.cB_C_Blanket.TabIndex = 348;
             // 
             // cB_C_Rental
             // 
             this.cB_C_Rental.AutoSize = true;
             this.cB_C_Rental.Name = "cB_C_Rental";
-            this.cB_C_Rental.Text = "C Rental";
+            this.cB_C_Rental.Text = "Rental";
             this.cB_C_Rental.TabIndex = 349;
             // 
             // cB_C_Expense
             // 
             this.cB_C_Expense.AutoSize = true;
             this.cB_C_Expense.Name = "cB_C_Expense";
-            this.cB_C_Expense.Text = "C Expense";
+            this.cB_C_Expense.Text = "Expense";
             this.cB_C_Expense.TabIndex = 350;
             // 
             // cB_C_PersonalLiab
             // 
             this.cB_C_PersonalLiab.AutoSize = true;
             this.cB_C_PersonalLiab.Name = "cB_C_PersonalLiab";
-            this.cB_C_PersonalLiab.Text = "C Personal Liab";
+            this.cB_C_PersonalLiab.Text = "Personal Liab";
             this.cB_C_PersonalLiab.TabIndex = 351;
             // 
             // cB_C_MedicalPayments
             // 
             this.cB_C_MedicalPayments.AutoSize = true;
             this.cB_C_MedicalPayments.Name = "cB_C_MedicalPayments";
-            this.cB_C_MedicalPayments.Text = "C Medical Payments";
+            this.cB_C_MedicalPayments.Text = "Medical Payments";
             this.cB_C_MedicalPayments.TabIndex = 352;
             // 
             // CB_C_DwellingLimit
@@ -3969,7 +3969,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_WindHail.AutoSize = true;
             this.cb_C_WindHail.Name = "cb_C_WindHail";
-            this.cb_C_WindHail.Text = "C Wind Hail";
+            this.cb_C_WindHail.Text = "Wind Hail";
             this.cb_C_WindHail.TabIndex = 373;
             // 
             // iB_C_TheftPercent
@@ -3982,14 +3982,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_Base.AutoSize = true;
             this.cb_C_Base.Name = "cb_C_Base";
-            this.cb_C_Base.Text = "C Base";
+            this.cb_C_Base.Text = "Base";
             this.cb_C_Base.TabIndex = 375;
             // 
             // label125
             // 
             this.label125.AutoSize = true;
             this.label125.Name = "label125";
-            this.label125.Text = "C Annual Hurricane Percent";
+            this.label125.Text = "Annual Hurricane Percent";
             this.label125.TabIndex = 376;
             // 
             // iB_C_BasePercent
@@ -4002,42 +4002,42 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label130.AutoSize = true;
             this.label130.Name = "label130";
-            this.label130.Text = "C Wind Hail Percent";
+            this.label130.Text = "Wind Hail Percent";
             this.label130.TabIndex = 378;
             // 
             // cb_C_Theft
             // 
             this.cb_C_Theft.AutoSize = true;
             this.cb_C_Theft.Name = "cb_C_Theft";
-            this.cb_C_Theft.Text = "C Theft";
+            this.cb_C_Theft.Text = "Theft";
             this.cb_C_Theft.TabIndex = 379;
             // 
             // cb_C_NamedHurricane
             // 
             this.cb_C_NamedHurricane.AutoSize = true;
             this.cb_C_NamedHurricane.Name = "cb_C_NamedHurricane";
-            this.cb_C_NamedHurricane.Text = "C Named Hurricane";
+            this.cb_C_NamedHurricane.Text = "Named Hurricane";
             this.cb_C_NamedHurricane.TabIndex = 380;
             // 
             // cb_C_AnnualHurricane
             // 
             this.cb_C_AnnualHurricane.AutoSize = true;
             this.cb_C_AnnualHurricane.Name = "cb_C_AnnualHurricane";
-            this.cb_C_AnnualHurricane.Text = "C Annual Hurricane";
+            this.cb_C_AnnualHurricane.Text = "Annual Hurricane";
             this.cb_C_AnnualHurricane.TabIndex = 381;
             // 
             // label131
             // 
             this.label131.AutoSize = true;
             this.label131.Name = "label131";
-            this.label131.Text = "C Named Hurricane Percent";
+            this.label131.Text = "Named Hurricane Percent";
             this.label131.TabIndex = 382;
             // 
             // label135
             // 
             this.label135.AutoSize = true;
             this.label135.Name = "label135";
-            this.label135.Text = "C Theft Percent";
+            this.label135.Text = "Theft Percent";
             this.label135.TabIndex = 383;
             // 
             // DDL_C_BaseDEDType
@@ -4181,70 +4181,70 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_ReplacementCostContents.AutoSize = true;
             this.cb_C_ReplacementCostContents.Name = "cb_C_ReplacementCostContents";
-            this.cb_C_ReplacementCostContents.Text = "C Replacement Cost Contents";
+            this.cb_C_ReplacementCostContents.Text = "Replacement Cost Contents";
             this.cb_C_ReplacementCostContents.TabIndex = 397;
             // 
             // cb_C_WaterBackupOfSewers
             // 
             this.cb_C_WaterBackupOfSewers.AutoSize = true;
             this.cb_C_WaterBackupOfSewers.Name = "cb_C_WaterBackupOfSewers";
-            this.cb_C_WaterBackupOfSewers.Text = "C Water Backup Of Sewers";
+            this.cb_C_WaterBackupOfSewers.Text = "Water Backup Of Sewers";
             this.cb_C_WaterBackupOfSewers.TabIndex = 398;
             // 
             // label138
             // 
             this.label138.AutoSize = true;
             this.label138.Name = "label138";
-            this.label138.Text = "C Flood Coverage Building Limit";
+            this.label138.Text = "Flood Coverage Building Limit";
             this.label138.TabIndex = 399;
             // 
             // cb_C_ReplacementCostDwelling
             // 
             this.cb_C_ReplacementCostDwelling.AutoSize = true;
             this.cb_C_ReplacementCostDwelling.Name = "cb_C_ReplacementCostDwelling";
-            this.cb_C_ReplacementCostDwelling.Text = "C Replacement Cost Dwelling";
+            this.cb_C_ReplacementCostDwelling.Text = "Replacement Cost Dwelling";
             this.cb_C_ReplacementCostDwelling.TabIndex = 400;
             // 
             // cb_C_SinkHoleCollapse
             // 
             this.cb_C_SinkHoleCollapse.AutoSize = true;
             this.cb_C_SinkHoleCollapse.Name = "cb_C_SinkHoleCollapse";
-            this.cb_C_SinkHoleCollapse.Text = "C Sink Hole Collapse";
+            this.cb_C_SinkHoleCollapse.Text = "Sink Hole Collapse";
             this.cb_C_SinkHoleCollapse.TabIndex = 401;
             // 
             // cb_C_IdentityFraudExpenseCoverage
             // 
             this.cb_C_IdentityFraudExpenseCoverage.AutoSize = true;
             this.cb_C_IdentityFraudExpenseCoverage.Name = "cb_C_IdentityFraudExpenseCoverage";
-            this.cb_C_IdentityFraudExpenseCoverage.Text = "C Identity Fraud Expense Coverage";
+            this.cb_C_IdentityFraudExpenseCoverage.Text = "Identity Fraud Expense Coverage";
             this.cb_C_IdentityFraudExpenseCoverage.TabIndex = 402;
             // 
             // cb_C_FireDepartmentServiceCharge
             // 
             this.cb_C_FireDepartmentServiceCharge.AutoSize = true;
             this.cb_C_FireDepartmentServiceCharge.Name = "cb_C_FireDepartmentServiceCharge";
-            this.cb_C_FireDepartmentServiceCharge.Text = "C Fire Department Service Charge";
+            this.cb_C_FireDepartmentServiceCharge.Text = "Fire Department Service Charge";
             this.cb_C_FireDepartmentServiceCharge.TabIndex = 403;
             // 
             // cb_C_BuildingOrdinanceOfLaw
             // 
             this.cb_C_BuildingOrdinanceOfLaw.AutoSize = true;
             this.cb_C_BuildingOrdinanceOfLaw.Name = "cb_C_BuildingOrdinanceOfLaw";
-            this.cb_C_BuildingOrdinanceOfLaw.Text = "C Building Ordinance Of Law";
+            this.cb_C_BuildingOrdinanceOfLaw.Text = "Building Ordinance Of Law";
             this.cb_C_BuildingOrdinanceOfLaw.TabIndex = 404;
             // 
             // cb_C_FloodCoverageBuilding
             // 
             this.cb_C_FloodCoverageBuilding.AutoSize = true;
             this.cb_C_FloodCoverageBuilding.Name = "cb_C_FloodCoverageBuilding";
-            this.cb_C_FloodCoverageBuilding.Text = "C Flood Coverage Building";
+            this.cb_C_FloodCoverageBuilding.Text = "Flood Coverage Building";
             this.cb_C_FloodCoverageBuilding.TabIndex = 405;
             // 
             // cb_C_FloodCoverageContents
             // 
             this.cb_C_FloodCoverageContents.AutoSize = true;
             this.cb_C_FloodCoverageContents.Name = "cb_C_FloodCoverageContents";
-            this.cb_C_FloodCoverageContents.Text = "C Flood Coverage Contents";
+            this.cb_C_FloodCoverageContents.Text = "Flood Coverage Contents";
             this.cb_C_FloodCoverageContents.TabIndex = 406;
             // 
             // CB_C_FloodCoverageBuildingLimit
@@ -4257,7 +4257,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label140.AutoSize = true;
             this.label140.Name = "label140";
-            this.label140.Text = "C Building Ordinance Of Law Limit";
+            this.label140.Text = "Building Ordinance Of Law Limit";
             this.label140.TabIndex = 408;
             // 
             // DDL_C_BuildingOrdinanceOfLawLimit
@@ -4272,7 +4272,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_WatercraftLiability.AutoSize = true;
             this.cb_C_WatercraftLiability.Name = "cb_C_WatercraftLiability";
-            this.cb_C_WatercraftLiability.Text = "C Watercraft Liability";
+            this.cb_C_WatercraftLiability.Text = "Watercraft Liability";
             this.cb_C_WatercraftLiability.TabIndex = 410;
             // 
             // CB_C_FloodCoverageContentsLimit
@@ -4339,63 +4339,63 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_BusinessPropertyAtHome.AutoSize = true;
             this.cb_C_BusinessPropertyAtHome.Name = "cb_C_BusinessPropertyAtHome";
-            this.cb_C_BusinessPropertyAtHome.Text = "C Business Property At Home";
+            this.cb_C_BusinessPropertyAtHome.Text = "Business Property At Home";
             this.cb_C_BusinessPropertyAtHome.TabIndex = 421;
             // 
             // cb_C_BusinessPropertyAwayFromHome
             // 
             this.cb_C_BusinessPropertyAwayFromHome.AutoSize = true;
             this.cb_C_BusinessPropertyAwayFromHome.Name = "cb_C_BusinessPropertyAwayFromHome";
-            this.cb_C_BusinessPropertyAwayFromHome.Text = "C Business Property Away From Home";
+            this.cb_C_BusinessPropertyAwayFromHome.Text = "Business Property Away From Home";
             this.cb_C_BusinessPropertyAwayFromHome.TabIndex = 422;
             // 
             // cb_C_DebrisRemoval
             // 
             this.cb_C_DebrisRemoval.AutoSize = true;
             this.cb_C_DebrisRemoval.Name = "cb_C_DebrisRemoval";
-            this.cb_C_DebrisRemoval.Text = "C Debris Removal";
+            this.cb_C_DebrisRemoval.Text = "Debris Removal";
             this.cb_C_DebrisRemoval.TabIndex = 423;
             // 
             // cb_C_GolfCartsPhysicalDamage
             // 
             this.cb_C_GolfCartsPhysicalDamage.AutoSize = true;
             this.cb_C_GolfCartsPhysicalDamage.Name = "cb_C_GolfCartsPhysicalDamage";
-            this.cb_C_GolfCartsPhysicalDamage.Text = "C Golf Carts Physical Damage";
+            this.cb_C_GolfCartsPhysicalDamage.Text = "Golf Carts Physical Damage";
             this.cb_C_GolfCartsPhysicalDamage.TabIndex = 424;
             // 
             // cb_C_LossAssessment
             // 
             this.cb_C_LossAssessment.AutoSize = true;
             this.cb_C_LossAssessment.Name = "cb_C_LossAssessment";
-            this.cb_C_LossAssessment.Text = "C Loss Assessment";
+            this.cb_C_LossAssessment.Text = "Loss Assessment";
             this.cb_C_LossAssessment.TabIndex = 425;
             // 
             // cb_C_PlantsShrubsTrees
             // 
             this.cb_C_PlantsShrubsTrees.AutoSize = true;
             this.cb_C_PlantsShrubsTrees.Name = "cb_C_PlantsShrubsTrees";
-            this.cb_C_PlantsShrubsTrees.Text = "C Plants Shrubs Trees";
+            this.cb_C_PlantsShrubsTrees.Text = "Plants Shrubs Trees";
             this.cb_C_PlantsShrubsTrees.TabIndex = 426;
             // 
             // cb_C_RefrigeratedFoodProducts
             // 
             this.cb_C_RefrigeratedFoodProducts.AutoSize = true;
             this.cb_C_RefrigeratedFoodProducts.Name = "cb_C_RefrigeratedFoodProducts";
-            this.cb_C_RefrigeratedFoodProducts.Text = "C Refrigerated Food Products";
+            this.cb_C_RefrigeratedFoodProducts.Text = "Refrigerated Food Products";
             this.cb_C_RefrigeratedFoodProducts.TabIndex = 427;
             // 
             // cb_C_UnitOwnersAdditionsAlterations
             // 
             this.cb_C_UnitOwnersAdditionsAlterations.AutoSize = true;
             this.cb_C_UnitOwnersAdditionsAlterations.Name = "cb_C_UnitOwnersAdditionsAlterations";
-            this.cb_C_UnitOwnersAdditionsAlterations.Text = "C Unit Owners Additions Alterations";
+            this.cb_C_UnitOwnersAdditionsAlterations.Text = "Unit Owners Additions Alterations";
             this.cb_C_UnitOwnersAdditionsAlterations.TabIndex = 428;
             // 
             // cb_C_WatercraftPhysicalDamage
             // 
             this.cb_C_WatercraftPhysicalDamage.AutoSize = true;
             this.cb_C_WatercraftPhysicalDamage.Name = "cb_C_WatercraftPhysicalDamage";
-            this.cb_C_WatercraftPhysicalDamage.Text = "C Watercraft Physical Damage";
+            this.cb_C_WatercraftPhysicalDamage.Text = "Watercraft Physical Damage";
             this.cb_C_WatercraftPhysicalDamage.TabIndex = 429;
             // 
             // CB_C_WatercraftPhysicalDamageLimit
@@ -4408,21 +4408,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.AutoSize = true;
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.Name = "cb_C_BuildersRiskCollapseHydroStaticPressure";
-            this.cb_C_BuildersRiskCollapseHydroStaticPressure.Text = "C Builders Risk Collapse Hydro Static Pressure";
+            this.cb_C_BuildersRiskCollapseHydroStaticPressure.Text = "Builders Risk Collapse Hydro Static Pressure";
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.TabIndex = 431;
             // 
             // cb_C_BuildersRiskTheftOfBuildingMaterials
             // 
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.AutoSize = true;
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.Name = "cb_C_BuildersRiskTheftOfBuildingMaterials";
-            this.cb_C_BuildersRiskTheftOfBuildingMaterials.Text = "C Builders Risk Theft Of Building Materials";
+            this.cb_C_BuildersRiskTheftOfBuildingMaterials.Text = "Builders Risk Theft Of Building Materials";
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.TabIndex = 432;
             // 
             // label139
             // 
             this.label139.AutoSize = true;
             this.label139.Name = "label139";
-            this.label139.Text = "C Flood Coverage Contents Limit";
+            this.label139.Text = "Flood Coverage Contents Limit";
             this.label139.TabIndex = 433;
             // 
             // TP_GeneralRemarks
@@ -4618,7 +4618,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label29.Location = new System.Drawing.Point(6, 20);
             this.label29.AutoSize = true;
             this.label29.Name = "label29";
-            this.label29.Text = "REIFSYear";
+            this.label29.Text = "EIFS Year";
             this.label29.TabIndex = 450;
             // 
             // DDL_REIFSYear
@@ -4683,7 +4683,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label25.Location = new System.Drawing.Point(6, 51);
             this.label25.AutoSize = true;
             this.label25.Name = "label25";
-            this.label25.Text = "RSTStucco";
+            this.label25.Text = "Stucco";
             this.label25.TabIndex = 458;
             // 
             // label26
@@ -4691,7 +4691,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label26.Location = new System.Drawing.Point(6, 82);
             this.label26.AutoSize = true;
             this.label26.Name = "label26";
-            this.label26.Text = "RSTEIFSCB";
+            this.label26.Text = "EIFSCB";
             this.label26.TabIndex = 459;
             // 
             // label27
@@ -4699,7 +4699,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label27.Location = new System.Drawing.Point(6, 113);
             this.label27.AutoSize = true;
             this.label27.Name = "label27";
-            this.label27.Text = "RSTCedar";
+            this.label27.Text = "Cedar";
             this.label27.TabIndex = 460;
             // 
             // label28
@@ -4707,7 +4707,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label28.Location = new System.Drawing.Point(6, 144);
             this.label28.AutoSize = true;
             this.label28.Name = "label28";
-            this.label28.Text = "RSTEIFSS";
+            this.label28.Text = "EIFSS";
             this.label28.TabIndex = 461;
             // 
             // label30
@@ -4715,7 +4715,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label30.Location = new System.Drawing.Point(6, 175);
             this.label30.AutoSize = true;
             this.label30.Name = "label30";
-            this.label30.Text = "RSTAluminum Siding";
+            this.label30.Text = "Aluminum Siding";
             this.label30.TabIndex = 462;
             // 
             // label31
@@ -4723,7 +4723,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label31.Location = new System.Drawing.Point(6, 206);
             this.label31.AutoSize = true;
             this.label31.Name = "label31";
-            this.label31.Text = "RSTVinyl";
+            this.label31.Text = "Vinyl";
             this.label31.TabIndex = 463;
             // 
             // TPWiring
@@ -4758,7 +4758,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RWiringKnobTube.Location = new System.Drawing.Point(394, 20);
             this.cb_RWiringKnobTube.AutoSize = true;
             this.cb_RWiringKnobTube.Name = "cb_RWiringKnobTube";
-            this.cb_RWiringKnobTube.Text = "RWiring Knob Tube";
+            this.cb_RWiringKnobTube.Text = "Knob Tube";
             this.cb_RWiringKnobTube.TabIndex = 466;
             // 
             // cb_RWiringAluminum
@@ -4766,7 +4766,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RWiringAluminum.Location = new System.Drawing.Point(6, 51);
             this.cb_RWiringAluminum.AutoSize = true;
             this.cb_RWiringAluminum.Name = "cb_RWiringAluminum";
-            this.cb_RWiringAluminum.Text = "RWiring Aluminum";
+            this.cb_RWiringAluminum.Text = "Aluminum";
             this.cb_RWiringAluminum.TabIndex = 467;
             // 
             // cb_RWiringCopper
@@ -4774,7 +4774,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RWiringCopper.Location = new System.Drawing.Point(200, 51);
             this.cb_RWiringCopper.AutoSize = true;
             this.cb_RWiringCopper.Name = "cb_RWiringCopper";
-            this.cb_RWiringCopper.Text = "RWiring Copper";
+            this.cb_RWiringCopper.Text = "Copper";
             this.cb_RWiringCopper.TabIndex = 468;
             // 
             // label36
@@ -4782,7 +4782,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label36.Location = new System.Drawing.Point(6, 20);
             this.label36.AutoSize = true;
             this.label36.Name = "label36";
-            this.label36.Text = "RWiring Last Inspected Date";
+            this.label36.Text = "Last Inspected Date";
             this.label36.TabIndex = 469;
             // 
             // TPProtectionDevice
@@ -4815,7 +4815,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label38.Location = new System.Drawing.Point(6, 20);
             this.label38.AutoSize = true;
             this.label38.Name = "label38";
-            this.label38.Text = "RPDTSmoke";
+            this.label38.Text = "Smoke";
             this.label38.TabIndex = 471;
             // 
             // DDL_RPDTSmoke
@@ -4859,7 +4859,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label37.Location = new System.Drawing.Point(6, 51);
             this.label37.AutoSize = true;
             this.label37.Name = "label37";
-            this.label37.Text = "RPDTBurglar";
+            this.label37.Text = "Burglar";
             this.label37.TabIndex = 476;
             // 
             // DDL_RPDTTemp
@@ -4876,7 +4876,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label40.Location = new System.Drawing.Point(6, 82);
             this.label40.AutoSize = true;
             this.label40.Name = "label40";
-            this.label40.Text = "RPDTDoor Lock";
+            this.label40.Text = "Door Lock";
             this.label40.TabIndex = 478;
             // 
             // label41
@@ -4884,7 +4884,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label41.Location = new System.Drawing.Point(6, 113);
             this.label41.AutoSize = true;
             this.label41.Name = "label41";
-            this.label41.Text = "RPDTSprinkler";
+            this.label41.Text = "Sprinkler";
             this.label41.TabIndex = 479;
             // 
             // label43
@@ -4892,7 +4892,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label43.Location = new System.Drawing.Point(6, 144);
             this.label43.AutoSize = true;
             this.label43.Name = "label43";
-            this.label43.Text = "RPDTTemp";
+            this.label43.Text = "Temp";
             this.label43.TabIndex = 480;
             // 
             // TPElectrical
@@ -4926,7 +4926,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RElFuses.Location = new System.Drawing.Point(394, 20);
             this.cb_RElFuses.AutoSize = true;
             this.cb_RElFuses.Name = "cb_RElFuses";
-            this.cb_RElFuses.Text = "REl Fuses";
+            this.cb_RElFuses.Text = "Fuses";
             this.cb_RElFuses.TabIndex = 483;
             // 
             // cb_RElCircuitBreakers
@@ -4934,7 +4934,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RElCircuitBreakers.Location = new System.Drawing.Point(6, 51);
             this.cb_RElCircuitBreakers.AutoSize = true;
             this.cb_RElCircuitBreakers.Name = "cb_RElCircuitBreakers";
-            this.cb_RElCircuitBreakers.Text = "REl Circuit Breakers";
+            this.cb_RElCircuitBreakers.Text = "Circuit Breakers";
             this.cb_RElCircuitBreakers.TabIndex = 484;
             // 
             // label39
@@ -4942,7 +4942,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label39.Location = new System.Drawing.Point(6, 20);
             this.label39.AutoSize = true;
             this.label39.Name = "label39";
-            this.label39.Text = "REl Amps";
+            this.label39.Text = "Amps";
             this.label39.TabIndex = 485;
             // 
             // TPSecurity
@@ -4968,7 +4968,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RSecOccupiedDaily.Location = new System.Drawing.Point(6, 20);
             this.cb_RSecOccupiedDaily.AutoSize = true;
             this.cb_RSecOccupiedDaily.Name = "cb_RSecOccupiedDaily";
-            this.cb_RSecOccupiedDaily.Text = "RSec Occupied Daily";
+            this.cb_RSecOccupiedDaily.Text = "Occupied Daily";
             this.cb_RSecOccupiedDaily.TabIndex = 487;
             // 
             // cb_RSecVisibleToNeighbors
@@ -4976,7 +4976,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RSecVisibleToNeighbors.Location = new System.Drawing.Point(200, 20);
             this.cb_RSecVisibleToNeighbors.AutoSize = true;
             this.cb_RSecVisibleToNeighbors.Name = "cb_RSecVisibleToNeighbors";
-            this.cb_RSecVisibleToNeighbors.Text = "RSec Visible To Neighbors";
+            this.cb_RSecVisibleToNeighbors.Text = "Visible To Neighbors";
             this.cb_RSecVisibleToNeighbors.TabIndex = 488;
             // 
             // cb_RSecVisibleFromRoad
@@ -4984,7 +4984,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RSecVisibleFromRoad.Location = new System.Drawing.Point(394, 20);
             this.cb_RSecVisibleFromRoad.AutoSize = true;
             this.cb_RSecVisibleFromRoad.Name = "cb_RSecVisibleFromRoad";
-            this.cb_RSecVisibleFromRoad.Text = "RSec Visible From Road";
+            this.cb_RSecVisibleFromRoad.Text = "Visible From Road";
             this.cb_RSecVisibleFromRoad.TabIndex = 489;
             // 
             // TPHeating
@@ -5024,7 +5024,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label49.Location = new System.Drawing.Point(6, 20);
             this.label49.AutoSize = true;
             this.label49.Name = "label49";
-            this.label49.Text = "RHLast Serviced Date";
+            this.label49.Text = "Last Serviced Date";
             this.label49.TabIndex = 492;
             // 
             // TB_RHSecondaryHeatOther
@@ -5039,7 +5039,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label48.Location = new System.Drawing.Point(6, 51);
             this.label48.AutoSize = true;
             this.label48.Name = "label48";
-            this.label48.Text = "RHSecondary Heat Other";
+            this.label48.Text = "Secondary Heat Other";
             this.label48.TabIndex = 494;
             // 
             // TB_RHPrimaryHeatOther
@@ -5072,7 +5072,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label45.Location = new System.Drawing.Point(6, 82);
             this.label45.AutoSize = true;
             this.label45.Name = "label45";
-            this.label45.Text = "RHPrimary Heat Other";
+            this.label45.Text = "Primary Heat Other";
             this.label45.TabIndex = 498;
             // 
             // label46
@@ -5080,7 +5080,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label46.Location = new System.Drawing.Point(6, 113);
             this.label46.AutoSize = true;
             this.label46.Name = "label46";
-            this.label46.Text = "RHPrimary Heat";
+            this.label46.Text = "Primary Heat";
             this.label46.TabIndex = 499;
             // 
             // label47
@@ -5088,7 +5088,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label47.Location = new System.Drawing.Point(6, 144);
             this.label47.AutoSize = true;
             this.label47.Name = "label47";
-            this.label47.Text = "RHSecondary Heat";
+            this.label47.Text = "Secondary Heat";
             this.label47.TabIndex = 500;
             // 
             // TPFireInformation
@@ -5136,7 +5136,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label59.Location = new System.Drawing.Point(6, 20);
             this.label59.AutoSize = true;
             this.label59.Name = "label59";
-            this.label59.Text = "RFire District Name";
+            this.label59.Text = "District Name";
             this.label59.TabIndex = 502;
             // 
             // label58
@@ -5144,7 +5144,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label58.Location = new System.Drawing.Point(6, 51);
             this.label58.AutoSize = true;
             this.label58.Name = "label58";
-            this.label58.Text = "RFire District Code";
+            this.label58.Text = "District Code";
             this.label58.TabIndex = 503;
             // 
             // label57
@@ -5152,7 +5152,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label57.Location = new System.Drawing.Point(6, 82);
             this.label57.AutoSize = true;
             this.label57.Name = "label57";
-            this.label57.Text = "RFire Protection Class";
+            this.label57.Text = "Protection Class";
             this.label57.TabIndex = 504;
             // 
             // label56
@@ -5160,7 +5160,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label56.Location = new System.Drawing.Point(6, 113);
             this.label56.AutoSize = true;
             this.label56.Name = "label56";
-            this.label56.Text = "RFire ECRate";
+            this.label56.Text = "EC Rate";
             this.label56.TabIndex = 505;
             // 
             // label55
@@ -5168,7 +5168,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label55.Location = new System.Drawing.Point(6, 144);
             this.label55.AutoSize = true;
             this.label55.Name = "label55";
-            this.label55.Text = "RFire Personal Liability Territory";
+            this.label55.Text = "Personal Liability Territory";
             this.label55.TabIndex = 506;
             // 
             // label54
@@ -5176,7 +5176,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label54.Location = new System.Drawing.Point(6, 175);
             this.label54.AutoSize = true;
             this.label54.Name = "label54";
-            this.label54.Text = "RFire ECPrem Group";
+            this.label54.Text = "EC Prem Group";
             this.label54.TabIndex = 507;
             // 
             // TB_RFireDistrictName
@@ -5240,7 +5240,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label53.Location = new System.Drawing.Point(6, 206);
             this.label53.AutoSize = true;
             this.label53.Name = "label53";
-            this.label53.Text = "RFire Territory";
+            this.label53.Text = "Territory";
             this.label53.TabIndex = 516;
             // 
             // label44
@@ -5248,7 +5248,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label44.Location = new System.Drawing.Point(6, 237);
             this.label44.AutoSize = true;
             this.label44.Name = "label44";
-            this.label44.Text = "RFire Prem Group";
+            this.label44.Text = "Prem Group";
             this.label44.TabIndex = 517;
             // 
             // label42
@@ -5256,7 +5256,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label42.Location = new System.Drawing.Point(6, 268);
             this.label42.AutoSize = true;
             this.label42.Name = "label42";
-            this.label42.Text = "RFire Divisions Units Number";
+            this.label42.Text = "Divisions Units Number";
             this.label42.TabIndex = 518;
             // 
             // iB_RFireDivisionsUnitsNumber
@@ -5292,7 +5292,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label50.Location = new System.Drawing.Point(6, 299);
             this.label50.AutoSize = true;
             this.label50.Name = "label50";
-            this.label50.Text = "RFire Divisions Number";
+            this.label50.Text = "Divisions Number";
             this.label50.TabIndex = 523;
             // 
             // label51
@@ -5300,7 +5300,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label51.Location = new System.Drawing.Point(6, 330);
             this.label51.AutoSize = true;
             this.label51.Name = "label51";
-            this.label51.Text = "RFire Distance Fire Station";
+            this.label51.Text = "Distance Fire Station";
             this.label51.TabIndex = 524;
             // 
             // label52
@@ -5308,7 +5308,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label52.Location = new System.Drawing.Point(6, 361);
             this.label52.AutoSize = true;
             this.label52.Name = "label52";
-            this.label52.Text = "RFire Distance Hydrant";
+            this.label52.Text = "Distance Hydrant";
             this.label52.TabIndex = 525;
             // 
             // cb_RFireExtinguisher
@@ -5316,7 +5316,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_RFireExtinguisher.Location = new System.Drawing.Point(394, 361);
             this.cb_RFireExtinguisher.AutoSize = true;
             this.cb_RFireExtinguisher.Name = "cb_RFireExtinguisher";
-            this.cb_RFireExtinguisher.Text = "RFire Extinguisher";
+            this.cb_RFireExtinguisher.Text = "Fire Extinguisher";
             this.cb_RFireExtinguisher.TabIndex = 526;
             // 
             // DDL_HGAnyLeaks
@@ -5339,41 +5339,46 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.tableLayoutPanel1.AutoSize = true;
             this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.ColumnCount = 5;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tableLayoutPanel1.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tableLayoutPanel1.Controls.Add(this.cbAdditionalRes);
-            this.tableLayoutPanel1.Controls.Add(this.label142);
-            this.tableLayoutPanel1.Controls.Add(this.ucARState1);
-            this.tableLayoutPanel1.Controls.Add(this.label149);
-            this.tableLayoutPanel1.Controls.Add(this.ucARState2);
-            this.tableLayoutPanel1.Controls.Add(this.label145);
-            this.tableLayoutPanel1.Controls.Add(this.ucARFamily1);
-            this.tableLayoutPanel1.Controls.Add(this.label141);
-            this.tableLayoutPanel1.Controls.Add(this.ucARAddress1);
-            this.tableLayoutPanel1.Controls.Add(this.label151);
-            this.tableLayoutPanel1.Controls.Add(this.ucARAddress2);
-            this.tableLayoutPanel1.Controls.Add(this.ucARCity1);
-            this.tableLayoutPanel1.Controls.Add(this.ucARCity2);
-            this.tableLayoutPanel1.Controls.Add(this.ucARAddress3);
-            this.tableLayoutPanel1.Controls.Add(this.ucARAddress4);
-            this.tableLayoutPanel1.Controls.Add(this.ucARAddress5);
-            this.tableLayoutPanel1.Controls.Add(this.ucARCity3);
-            this.tableLayoutPanel1.Controls.Add(this.ucARCity4);
-            this.tableLayoutPanel1.Controls.Add(this.ucARCity5);
-            this.tableLayoutPanel1.Controls.Add(this.ucARFamily2);
-            this.tableLayoutPanel1.Controls.Add(this.ucARState4);
-            this.tableLayoutPanel1.Controls.Add(this.ucARState3);
-            this.tableLayoutPanel1.Controls.Add(this.ucARState5);
-            this.tableLayoutPanel1.Controls.Add(this.ucARFamily3);
-            this.tableLayoutPanel1.Controls.Add(this.ucARFamily4);
-            this.tableLayoutPanel1.Controls.Add(this.ucARFamily5);
-            this.tableLayoutPanel1.Controls.Add(this.ucARZip1);
-            this.tableLayoutPanel1.Controls.Add(this.ucARZip2);
-            this.tableLayoutPanel1.Controls.Add(this.ucARZip3);
-            this.tableLayoutPanel1.Controls.Add(this.ucARZip4);
-            this.tableLayoutPanel1.Controls.Add(this.ucARZip5);
+            this.tableLayoutPanel1.Controls.Add(this.cbAdditionalRes, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label141, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label149, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label142, 2, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label151, 3, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label145, 4, 1);
+            this.tableLayoutPanel1.Controls.Add(this.ucARAddress1, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucARCity1, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucARState1, 2, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucARZip1, 3, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucARFamily1, 4, 2);
+            this.tableLayoutPanel1.Controls.Add(this.ucARAddress2, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucARCity2, 1, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucARState2, 2, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucARZip2, 3, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucARFamily2, 4, 3);
+            this.tableLayoutPanel1.Controls.Add(this.ucARAddress3, 0, 4);
+            this.tableLayoutPanel1.Controls.Add(this.ucARCity3, 1, 4);
+            this.tableLayoutPanel1.Controls.Add(this.ucARState3, 2, 4);
+            this.tableLayoutPanel1.Controls.Add(this.ucARZip3, 3, 4);
+            this.tableLayoutPanel1.Controls.Add(this.ucARFamily3, 4, 4);
+            this.tableLayoutPanel1.Controls.Add(this.ucARAddress4, 0, 5);
+            this.tableLayoutPanel1.Controls.Add(this.ucARCity4, 1, 5);
+            this.tableLayoutPanel1.Controls.Add(this.ucARState4, 2, 5);
+            this.tableLayoutPanel1.Controls.Add(this.ucARZip4, 3, 5);
+            this.tableLayoutPanel1.Controls.Add(this.ucARFamily4, 4, 5);
+            this.tableLayoutPanel1.Controls.Add(this.ucARAddress5, 0, 6);
+            this.tableLayoutPanel1.Controls.Add(this.ucARCity5, 1, 6);
+            this.tableLayoutPanel1.Controls.Add(this.ucARState5, 2, 6);
+            this.tableLayoutPanel1.Controls.Add(this.ucARZip5, 3, 6);
+            this.tableLayoutPanel1.Controls.Add(this.ucARFamily5, 4, 6);
+            this.tableLayoutPanel1.SetColumnSpan(this.cbAdditionalRes, 5);
+            this.tableLayoutPanel1.RowCount = 7;
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel1.Size = new System.Drawing.Size(760, 512);
@@ -5384,160 +5389,180 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cbAdditionalRes.AutoSize = true;
             this.cbAdditionalRes.Name = "cbAdditionalRes";
-            this.cbAdditionalRes.Text = "Additional Res";
+            this.cbAdditionalRes.Text = "Additional Residences";
             this.cbAdditionalRes.TabIndex = 530;
             // 
             // label142
             // 
             this.label142.AutoSize = true;
             this.label142.Name = "label142";
-            this.label142.Text = "ARState1";
+            this.label142.Text = "State";
             this.label142.TabIndex = 531;
             // 
             // label149
             // 
             this.label149.AutoSize = true;
             this.label149.Name = "label149";
-            this.label149.Text = "ARState2";
+            this.label149.Text = "City";
             this.label149.TabIndex = 532;
             // 
             // label145
             // 
             this.label145.AutoSize = true;
             this.label145.Name = "label145";
-            this.label145.Text = "ARFamily1";
+            this.label145.Text = "Families";
             this.label145.TabIndex = 533;
             // 
             // label141
             // 
             this.label141.AutoSize = true;
             this.label141.Name = "label141";
-            this.label141.Text = "ARAddress1";
+            this.label141.Text = "Address";
             this.label141.TabIndex = 534;
             // 
             // label151
             // 
             this.label151.AutoSize = true;
             this.label151.Name = "label151";
-            this.label151.Text = "ARAddress2";
+            this.label151.Text = "Zip";
             this.label151.TabIndex = 535;
             // 
             // ucARState1
             // 
+            this.ucARState1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState1.Size = new System.Drawing.Size(180, 23);
             this.ucARState1.Name = "ucARState1";
             this.ucARState1.TabIndex = 536;
             // 
             // ucARState2
             // 
+            this.ucARState2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState2.Size = new System.Drawing.Size(180, 23);
             this.ucARState2.Name = "ucARState2";
             this.ucARState2.TabIndex = 537;
             // 
             // ucARFamily1
             // 
+            this.ucARFamily1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily1.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily1.Name = "ucARFamily1";
             this.ucARFamily1.TabIndex = 538;
             // 
             // ucARAddress1
             // 
+            this.ucARAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress1.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress1.Name = "ucARAddress1";
             this.ucARAddress1.TabIndex = 539;
             // 
             // ucARAddress2
             // 
+            this.ucARAddress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress2.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress2.Name = "ucARAddress2";
             this.ucARAddress2.TabIndex = 540;
             // 
             // ucARCity1
             // 
+            this.ucARCity1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity1.Size = new System.Drawing.Size(180, 23);
             this.ucARCity1.Name = "ucARCity1";
             this.ucARCity1.TabIndex = 541;
             // 
             // ucARCity2
             // 
+            this.ucARCity2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity2.Size = new System.Drawing.Size(180, 23);
             this.ucARCity2.Name = "ucARCity2";
             this.ucARCity2.TabIndex = 542;
             // 
             // ucARAddress3
             // 
+            this.ucARAddress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress3.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress3.Name = "ucARAddress3";
             this.ucARAddress3.TabIndex = 543;
             // 
             // ucARAddress4
             // 
+            this.ucARAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress4.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress4.Name = "ucARAddress4";
             this.ucARAddress4.TabIndex = 544;
             // 
             // ucARAddress5
             // 
+            this.ucARAddress5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress5.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress5.Name = "ucARAddress5";
             this.ucARAddress5.TabIndex = 545;
             // 
             // ucARCity3
             // 
+            this.ucARCity3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity3.Size = new System.Drawing.Size(180, 23);
             this.ucARCity3.Name = "ucARCity3";
             this.ucARCity3.TabIndex = 546;
             // 
             // ucARCity4
             // 
+            this.ucARCity4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity4.Size = new System.Drawing.Size(180, 23);
             this.ucARCity4.Name = "ucARCity4";
             this.ucARCity4.TabIndex = 547;
             // 
             // ucARCity5
             // 
+            this.ucARCity5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity5.Size = new System.Drawing.Size(180, 23);
             this.ucARCity5.Name = "ucARCity5";
             this.ucARCity5.TabIndex = 548;
             // 
             // ucARFamily2
             // 
+            this.ucARFamily2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily2.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily2.Name = "ucARFamily2";
             this.ucARFamily2.TabIndex = 549;
             // 
             // ucARState4
             // 
+            this.ucARState4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState4.Size = new System.Drawing.Size(180, 23);
             this.ucARState4.Name = "ucARState4";
             this.ucARState4.TabIndex = 550;
             // 
             // ucARState3
             // 
+            this.ucARState3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState3.Size = new System.Drawing.Size(180, 23);
             this.ucARState3.Name = "ucARState3";
             this.ucARState3.TabIndex = 551;
             // 
             // ucARState5
             // 
+            this.ucARState5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState5.Size = new System.Drawing.Size(180, 23);
             this.ucARState5.Name = "ucARState5";
             this.ucARState5.TabIndex = 552;
             // 
             // ucARFamily3
             // 
+            this.ucARFamily3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily3.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily3.Name = "ucARFamily3";
             this.ucARFamily3.TabIndex = 553;
             // 
             // ucARFamily4
             // 
+            this.ucARFamily4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily4.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily4.Name = "ucARFamily4";
             this.ucARFamily4.TabIndex = 554;
             // 
             // ucARFamily5
             // 
+            this.ucARFamily5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily5.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily5.Name = "ucARFamily5";
             this.ucARFamily5.TabIndex = 555;
@@ -5546,23 +5571,26 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.tableLayoutPanel2.AutoSize = true;
             this.tableLayoutPanel2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tableLayoutPanel2.ColumnCount = 2;
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel2.ColumnCount = 5;
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tableLayoutPanel2.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tableLayoutPanel2.Controls.Add(this.label160);
-            this.tableLayoutPanel2.Controls.Add(this.ucOIState);
-            this.tableLayoutPanel2.Controls.Add(this.label160);
-            this.tableLayoutPanel2.Controls.Add(this.label161);
-            this.tableLayoutPanel2.Controls.Add(this.ucOIFam);
-            this.tableLayoutPanel2.Controls.Add(this.label162);
-            this.tableLayoutPanel2.Controls.Add(this.ucOIAddress);
-            this.tableLayoutPanel2.Controls.Add(this.label163);
-            this.tableLayoutPanel2.Controls.Add(this.ucOICity);
-            this.tableLayoutPanel2.Controls.Add(this.cbOtherIns);
-            this.tableLayoutPanel2.Controls.Add(this.label164);
-            this.tableLayoutPanel2.Controls.Add(this.ucOIZip);
-            this.tableLayoutPanel2.Controls.Add(this.label165);
+            this.tableLayoutPanel2.Controls.Add(this.cbOtherIns, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.label162, 0, 1);
+            this.tableLayoutPanel2.Controls.Add(this.label163, 1, 1);
+            this.tableLayoutPanel2.Controls.Add(this.label160, 2, 1);
+            this.tableLayoutPanel2.Controls.Add(this.label164, 3, 1);
+            this.tableLayoutPanel2.Controls.Add(this.label161, 4, 1);
+            this.tableLayoutPanel2.Controls.Add(this.ucOIAddress, 0, 2);
+            this.tableLayoutPanel2.Controls.Add(this.ucOICity, 1, 2);
+            this.tableLayoutPanel2.Controls.Add(this.ucOIState, 2, 2);
+            this.tableLayoutPanel2.Controls.Add(this.ucOIZip, 3, 2);
+            this.tableLayoutPanel2.Controls.Add(this.ucOIFam, 4, 2);
+            this.tableLayoutPanel2.SetColumnSpan(this.cbOtherIns, 5);
+            this.tableLayoutPanel2.RowCount = 3;
             this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel2.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanel2.Size = new System.Drawing.Size(760, 192);
@@ -5571,6 +5599,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucOIState
             // 
+            this.ucOIState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIState.Size = new System.Drawing.Size(180, 23);
             this.ucOIState.Name = "ucOIState";
             this.ucOIState.TabIndex = 557;
@@ -5579,51 +5608,54 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label160.AutoSize = true;
             this.label160.Name = "label160";
-            this.label160.Text = "OIState";
+            this.label160.Text = "State";
             this.label160.TabIndex = 558;
             // 
             // label161
             // 
             this.label161.AutoSize = true;
             this.label161.Name = "label161";
-            this.label161.Text = "OIFam";
+            this.label161.Text = "Families";
             this.label161.TabIndex = 559;
             // 
             // label162
             // 
             this.label162.AutoSize = true;
             this.label162.Name = "label162";
-            this.label162.Text = "OIAddress";
+            this.label162.Text = "Address";
             this.label162.TabIndex = 560;
             // 
             // label163
             // 
             this.label163.AutoSize = true;
             this.label163.Name = "label163";
-            this.label163.Text = "OICity";
+            this.label163.Text = "City";
             this.label163.TabIndex = 561;
             // 
             // label164
             // 
             this.label164.AutoSize = true;
             this.label164.Name = "label164";
-            this.label164.Text = "OIZip";
+            this.label164.Text = "Zip";
             this.label164.TabIndex = 562;
             // 
             // ucOIFam
             // 
+            this.ucOIFam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIFam.Size = new System.Drawing.Size(180, 23);
             this.ucOIFam.Name = "ucOIFam";
             this.ucOIFam.TabIndex = 563;
             // 
             // ucOIAddress
             // 
+            this.ucOIAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIAddress.Size = new System.Drawing.Size(180, 23);
             this.ucOIAddress.Name = "ucOIAddress";
             this.ucOIAddress.TabIndex = 564;
             // 
             // ucOICity
             // 
+            this.ucOICity.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOICity.Size = new System.Drawing.Size(180, 23);
             this.ucOICity.Name = "ucOICity";
             this.ucOICity.TabIndex = 565;
@@ -5632,7 +5664,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cbOtherIns.AutoSize = true;
             this.cbOtherIns.Name = "cbOtherIns";
-            this.cbOtherIns.Text = "Other Ins";
+            this.cbOtherIns.Text = "Other Insurance";
             this.cbOtherIns.TabIndex = 566;
             // 
             // label165
@@ -5643,6 +5675,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucARZip1
             // 
+            this.ucARZip1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARZip1.Size = new System.Drawing.Size(180, 23);
             this.ucARZip1.Mask = "00000-0000";
             this.ucARZip1.Name = "ucARZip1";
@@ -5650,6 +5683,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucARZip2
             // 
+            this.ucARZip2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARZip2.Size = new System.Drawing.Size(180, 23);
             this.ucARZip2.Mask = "00000-0000";
             this.ucARZip2.Name = "ucARZip2";
@@ -5657,6 +5691,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucARZip3
             // 
+            this.ucARZip3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARZip3.Size = new System.Drawing.Size(180, 23);
             this.ucARZip3.Mask = "00000-0000";
             this.ucARZip3.Name = "ucARZip3";
@@ -5664,6 +5699,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucARZip4
             // 
+            this.ucARZip4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARZip4.Size = new System.Drawing.Size(180, 23);
             this.ucARZip4.Mask = "00000-0000";
             this.ucARZip4.Name = "ucARZip4";
@@ -5671,6 +5707,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucOIZip
             // 
+            this.ucOIZip.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIZip.Size = new System.Drawing.Size(180, 23);
             this.ucOIZip.Mask = "00000-0000";
             this.ucOIZip.Name = "ucOIZip";
@@ -5678,6 +5715,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // ucARZip5
             // 
+            this.ucARZip5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARZip5.Size = new System.Drawing.Size(180, 23);
             this.ucARZip5.Mask = "00000-0000";
             this.ucARZip5.Name = "ucARZip5";
