@@ -437,6 +437,12 @@ namespace Acord.Tests
                     Assert.Single(row.Select(b => b.Name.LastOrDefault(char.IsDigit)).Distinct());
                 }
             }
+            Choose(Field<ComboBox>(page, "ucARState1"), "Texas");
+            Open<ClientInfoF>("Client Information"); // the menu stores the page's fields first
+            var residences = Program.App.PersonalLines.PolicyCollection.ResidentialItem.GetRecord(Field<int>(page, "iItem_ID")).HomeOwnerItem.HomeDataItem.AdditionalResItem;
+            Assert.Equal("TX", residences.State1.Value);
+            residences.State2.Value = "OH"; // as a client file opened holds it
+            Assert.Equal("OH", Field<ComboBox>(Open<Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF>("Personal Lines", "Residential"), "ucARState2").SelectedValue);
         }
 
         /// <summary>The nearest control around <paramref name="control"/> that shows a vertical scroll bar.</summary>

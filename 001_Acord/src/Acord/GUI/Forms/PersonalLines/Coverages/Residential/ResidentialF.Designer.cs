@@ -5431,43 +5431,47 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucARState1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState1.Size = new System.Drawing.Size(180, 23);
+            this.ucARState1.DisplayMember = "Name";
             this.ucARState1.Name = "ucARState1";
-            this.ucARState1.TabIndex = 536;
+            this.ucARState1.ValueMember = "Value";
+            this.ucARState1.TabIndex = 538;
             // 
             // ucARState2
             // 
             this.ucARState2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState2.Size = new System.Drawing.Size(180, 23);
+            this.ucARState2.DisplayMember = "Name";
             this.ucARState2.Name = "ucARState2";
-            this.ucARState2.TabIndex = 537;
+            this.ucARState2.ValueMember = "Value";
+            this.ucARState2.TabIndex = 543;
             // 
             // ucARFamily1
             // 
             this.ucARFamily1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily1.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily1.Name = "ucARFamily1";
-            this.ucARFamily1.TabIndex = 538;
+            this.ucARFamily1.TabIndex = 540;
             // 
             // ucARAddress1
             // 
             this.ucARAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress1.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress1.Name = "ucARAddress1";
-            this.ucARAddress1.TabIndex = 539;
+            this.ucARAddress1.TabIndex = 536;
             // 
             // ucARAddress2
             // 
             this.ucARAddress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress2.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress2.Name = "ucARAddress2";
-            this.ucARAddress2.TabIndex = 540;
+            this.ucARAddress2.TabIndex = 541;
             // 
             // ucARCity1
             // 
             this.ucARCity1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity1.Size = new System.Drawing.Size(180, 23);
             this.ucARCity1.Name = "ucARCity1";
-            this.ucARCity1.TabIndex = 541;
+            this.ucARCity1.TabIndex = 537;
             // 
             // ucARCity2
             // 
@@ -5481,91 +5485,97 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARAddress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress3.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress3.Name = "ucARAddress3";
-            this.ucARAddress3.TabIndex = 543;
+            this.ucARAddress3.TabIndex = 546;
             // 
             // ucARAddress4
             // 
             this.ucARAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress4.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress4.Name = "ucARAddress4";
-            this.ucARAddress4.TabIndex = 544;
+            this.ucARAddress4.TabIndex = 551;
             // 
             // ucARAddress5
             // 
             this.ucARAddress5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARAddress5.Size = new System.Drawing.Size(180, 23);
             this.ucARAddress5.Name = "ucARAddress5";
-            this.ucARAddress5.TabIndex = 545;
+            this.ucARAddress5.TabIndex = 568;
             // 
             // ucARCity3
             // 
             this.ucARCity3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity3.Size = new System.Drawing.Size(180, 23);
             this.ucARCity3.Name = "ucARCity3";
-            this.ucARCity3.TabIndex = 546;
+            this.ucARCity3.TabIndex = 547;
             // 
             // ucARCity4
             // 
             this.ucARCity4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity4.Size = new System.Drawing.Size(180, 23);
             this.ucARCity4.Name = "ucARCity4";
-            this.ucARCity4.TabIndex = 547;
+            this.ucARCity4.TabIndex = 552;
             // 
             // ucARCity5
             // 
             this.ucARCity5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARCity5.Size = new System.Drawing.Size(180, 23);
             this.ucARCity5.Name = "ucARCity5";
-            this.ucARCity5.TabIndex = 548;
+            this.ucARCity5.TabIndex = 569;
             // 
             // ucARFamily2
             // 
             this.ucARFamily2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily2.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily2.Name = "ucARFamily2";
-            this.ucARFamily2.TabIndex = 549;
+            this.ucARFamily2.TabIndex = 545;
             // 
             // ucARState4
             // 
             this.ucARState4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState4.Size = new System.Drawing.Size(180, 23);
+            this.ucARState4.DisplayMember = "Name";
             this.ucARState4.Name = "ucARState4";
-            this.ucARState4.TabIndex = 550;
+            this.ucARState4.ValueMember = "Value";
+            this.ucARState4.TabIndex = 553;
             // 
             // ucARState3
             // 
             this.ucARState3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState3.Size = new System.Drawing.Size(180, 23);
+            this.ucARState3.DisplayMember = "Name";
             this.ucARState3.Name = "ucARState3";
-            this.ucARState3.TabIndex = 551;
+            this.ucARState3.ValueMember = "Value";
+            this.ucARState3.TabIndex = 548;
             // 
             // ucARState5
             // 
             this.ucARState5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARState5.Size = new System.Drawing.Size(180, 23);
+            this.ucARState5.DisplayMember = "Name";
             this.ucARState5.Name = "ucARState5";
-            this.ucARState5.TabIndex = 552;
+            this.ucARState5.ValueMember = "Value";
+            this.ucARState5.TabIndex = 570;
             // 
             // ucARFamily3
             // 
             this.ucARFamily3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily3.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily3.Name = "ucARFamily3";
-            this.ucARFamily3.TabIndex = 553;
+            this.ucARFamily3.TabIndex = 550;
             // 
             // ucARFamily4
             // 
             this.ucARFamily4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily4.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily4.Name = "ucARFamily4";
-            this.ucARFamily4.TabIndex = 554;
+            this.ucARFamily4.TabIndex = 555;
             // 
             // ucARFamily5
             // 
             this.ucARFamily5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucARFamily5.Size = new System.Drawing.Size(180, 23);
             this.ucARFamily5.Name = "ucARFamily5";
-            this.ucARFamily5.TabIndex = 555;
+            this.ucARFamily5.TabIndex = 573;
             // 
             // tableLayoutPanel2
             // 
@@ -5601,8 +5611,10 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucOIState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIState.Size = new System.Drawing.Size(180, 23);
+            this.ucOIState.DisplayMember = "Name";
             this.ucOIState.Name = "ucOIState";
-            this.ucOIState.TabIndex = 557;
+            this.ucOIState.ValueMember = "Value";
+            this.ucOIState.TabIndex = 565;
             // 
             // label160
             // 
@@ -5644,28 +5656,28 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucOIFam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIFam.Size = new System.Drawing.Size(180, 23);
             this.ucOIFam.Name = "ucOIFam";
-            this.ucOIFam.TabIndex = 563;
+            this.ucOIFam.TabIndex = 572;
             // 
             // ucOIAddress
             // 
             this.ucOIAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOIAddress.Size = new System.Drawing.Size(180, 23);
             this.ucOIAddress.Name = "ucOIAddress";
-            this.ucOIAddress.TabIndex = 564;
+            this.ucOIAddress.TabIndex = 563;
             // 
             // ucOICity
             // 
             this.ucOICity.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.ucOICity.Size = new System.Drawing.Size(180, 23);
             this.ucOICity.Name = "ucOICity";
-            this.ucOICity.TabIndex = 565;
+            this.ucOICity.TabIndex = 564;
             // 
             // cbOtherIns
             // 
             this.cbOtherIns.AutoSize = true;
             this.cbOtherIns.Name = "cbOtherIns";
             this.cbOtherIns.Text = "Other Insurance";
-            this.cbOtherIns.TabIndex = 566;
+            this.cbOtherIns.TabIndex = 557;
             // 
             // label165
             // 
@@ -5679,7 +5691,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARZip1.Size = new System.Drawing.Size(180, 23);
             this.ucARZip1.Mask = "00000-0000";
             this.ucARZip1.Name = "ucARZip1";
-            this.ucARZip1.TabIndex = 568;
+            this.ucARZip1.TabIndex = 539;
             // 
             // ucARZip2
             // 
@@ -5687,7 +5699,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARZip2.Size = new System.Drawing.Size(180, 23);
             this.ucARZip2.Mask = "00000-0000";
             this.ucARZip2.Name = "ucARZip2";
-            this.ucARZip2.TabIndex = 569;
+            this.ucARZip2.TabIndex = 544;
             // 
             // ucARZip3
             // 
@@ -5695,7 +5707,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARZip3.Size = new System.Drawing.Size(180, 23);
             this.ucARZip3.Mask = "00000-0000";
             this.ucARZip3.Name = "ucARZip3";
-            this.ucARZip3.TabIndex = 570;
+            this.ucARZip3.TabIndex = 549;
             // 
             // ucARZip4
             // 
@@ -5703,7 +5715,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARZip4.Size = new System.Drawing.Size(180, 23);
             this.ucARZip4.Mask = "00000-0000";
             this.ucARZip4.Name = "ucARZip4";
-            this.ucARZip4.TabIndex = 571;
+            this.ucARZip4.TabIndex = 554;
             // 
             // ucOIZip
             // 
@@ -5711,7 +5723,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucOIZip.Size = new System.Drawing.Size(180, 23);
             this.ucOIZip.Mask = "00000-0000";
             this.ucOIZip.Name = "ucOIZip";
-            this.ucOIZip.TabIndex = 572;
+            this.ucOIZip.TabIndex = 566;
             // 
             // ucARZip5
             // 
@@ -5719,7 +5731,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.ucARZip5.Size = new System.Drawing.Size(180, 23);
             this.ucARZip5.Mask = "00000-0000";
             this.ucARZip5.Name = "ucARZip5";
-            this.ucARZip5.TabIndex = 573;
+            this.ucARZip5.TabIndex = 571;
             // 
             // ResidentialF
             // 
