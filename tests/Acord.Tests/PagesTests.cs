@@ -428,7 +428,7 @@ namespace Acord.Tests
                 var boxes = panel.Controls.Cast<Control>().Where(c => c is TextBoxBase || c is ComboBox).ToList();
                 foreach (Control box in boxes)
                 {
-                    var label = Assert.Single(panel.Controls.OfType<Label>().Where(l => l.Left < box.Right && box.Left < l.Right));
+                    var label = Assert.Single(panel.Controls.OfType<Label>(), l => l.Left < box.Right && box.Left < l.Right);
                     Assert.True(box.Name.Contains(label.Text.Substring(0, 3)) && check.Bottom <= label.Top && label.Bottom <= box.Top && box.Width >= 100, box.Name + " " + label.Text + " " + box.Bounds);
                 }
                 foreach (var row in boxes.GroupBy(b => b.Top))
