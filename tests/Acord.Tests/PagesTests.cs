@@ -418,7 +418,7 @@ namespace Acord.Tests
         }
 
         [Fact]
-        public void ResidentialResidenceTables_EachBoxUnderItsCaption_OneRowPerResidence()
+        public void ResidentialTables_EachBoxUnderOrBesideItsCaption_OneRowPerResidence()
         {
             Begin();
             var page = Open<Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF>("Personal Lines", "Residential");
@@ -437,6 +437,10 @@ namespace Acord.Tests
                     Assert.Single(row.Select(b => b.Name.LastOrDefault(char.IsDigit)).Distinct());
                 }
             }
+            foreach (var c in new[] { "label118 CB_C_DwellingLimit", "label135 iB_C_WindHailPercent", "label140 CB_C_FloodCoverageBuildingLimit", "label113 TB_QA1_3" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
+                Assert.True(c[0].Parent == c[1].Parent && c[0].Bottom <= c[1].Top && c[0].Left < c[1].Right && c[1].Left < c[0].Right && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
+            foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
+                Assert.True(c[0].Parent == c[1].Parent && c[0].Right <= c[1].Left && c[0].Top < c[1].Bottom && c[1].Top < c[0].Bottom, c[1].Name + " " + c[1].Bounds);
             Choose(Field<ComboBox>(page, "ucARState1"), "Texas");
             Open<ClientInfoF>("Client Information"); // the menu stores the page's fields first
             var residences = Program.App.PersonalLines.PolicyCollection.ResidentialItem.GetRecord(Field<int>(page, "iItem_ID")).HomeOwnerItem.HomeDataItem.AdditionalResItem;

@@ -1849,10 +1849,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.TP_GeneralInformation.AutoScroll = true;
             this.TP_GeneralInformation.Controls.Add(this.tlPanelGeneralQA);
-            this.TP_GeneralInformation.Controls.Add(this.tlPanelGQMobileHome);
-            this.TP_GeneralInformation.Controls.Add(this.boxLayoutPanel1);
-            this.TP_GeneralInformation.Controls.Add(this.boxLayoutPanel3);
-            this.TP_GeneralInformation.Controls.Add(this.boxLayoutPanel2);
             this.TP_GeneralInformation.Name = "TP_GeneralInformation";
             this.TP_GeneralInformation.Text = "General Information";
             // 
@@ -2513,65 +2509,92 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.tlPanelGeneralQA.AutoSize = true;
             this.tlPanelGeneralQA.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelGeneralQA.ColumnCount = 2;
-            this.tlPanelGeneralQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tlPanelGeneralQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelGeneralQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 75F));
+            this.tlPanelGeneralQA.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tlPanelGeneralQA.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_1);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_1);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_2);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_3);
-            this.tlPanelGeneralQA.Controls.Add(this.panel4);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_2);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_3);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_1);
-            this.tlPanelGeneralQA.Controls.Add(this.panel13);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_3);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_3);
-            this.tlPanelGeneralQA.Controls.Add(this.panel16);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_2);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_2);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_1);
-            this.tlPanelGeneralQA.Controls.Add(this.label113);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_3);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_4);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_4);
-            this.tlPanelGeneralQA.Controls.Add(this.tlPanelQAQ1_4);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_5);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_5);
-            this.tlPanelGeneralQA.Controls.Add(this.panel20);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_6);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_6);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_6);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_8);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_7);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_7);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_7);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_8);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_8);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_9);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_9);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_11);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_10);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_10);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_11);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_11);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_12);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_12);
-            this.tlPanelGeneralQA.Controls.Add(this.panel27);
-            this.tlPanelGeneralQA.Controls.Add(this.panel29);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_13);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_13);
-            this.tlPanelGeneralQA.Controls.Add(this.panel31);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_14);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_14);
-            this.tlPanelGeneralQA.Controls.Add(this.panel33);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_15);
-            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_15);
-            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_15);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA2_2);
-            this.tlPanelGeneralQA.Controls.Add(this.TB_QA2_3);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_1, 0, 0);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_1, 1, 0);
+            this.tlPanelGeneralQA.Controls.Add(this.panel13, 0, 1);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_2, 0, 2);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_2, 1, 2);
+            this.tlPanelGeneralQA.Controls.Add(this.panel16, 0, 3);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_3, 0, 4);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_3, 1, 4);
+            this.tlPanelGeneralQA.Controls.Add(this.label113, 0, 5);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_3, 0, 6);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_4, 0, 7);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_4, 1, 7);
+            this.tlPanelGeneralQA.Controls.Add(this.tlPanelQAQ1_4, 0, 8);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_5, 0, 9);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_5, 1, 9);
+            this.tlPanelGeneralQA.Controls.Add(this.panel20, 0, 10);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_6, 0, 11);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_6, 1, 11);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_6, 0, 12);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_7, 0, 13);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_7, 1, 13);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_7, 0, 14);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_8, 0, 15);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_8, 1, 15);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_8, 0, 16);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_9, 0, 17);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_9, 1, 17);
+            this.tlPanelGeneralQA.Controls.Add(this.cb_QA1_9_SafetyNet, 0, 18);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_10, 0, 19);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_10, 1, 19);
+            this.tlPanelGeneralQA.Controls.Add(this.panel27, 0, 20);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_11, 0, 21);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_11, 1, 21);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_11, 0, 22);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_12, 0, 23);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_12, 1, 23);
+            this.tlPanelGeneralQA.Controls.Add(this.panel29, 0, 24);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_13, 0, 25);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_13, 1, 25);
+            this.tlPanelGeneralQA.Controls.Add(this.panel31, 0, 26);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_14, 0, 27);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_14, 1, 27);
+            this.tlPanelGeneralQA.Controls.Add(this.panel33, 0, 28);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA1_15, 0, 29);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC1_15, 1, 29);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA1_15, 0, 30);
+            this.tlPanelGeneralQA.Controls.Add(this.boxLayoutPanel3, 0, 31);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_1, 0, 32);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_1, 1, 32);
+            this.tlPanelGeneralQA.Controls.Add(this.panel4, 0, 33);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_2, 0, 34);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_2, 1, 34);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA2_2, 0, 35);
+            this.tlPanelGeneralQA.Controls.Add(this.lblQA2_3, 0, 36);
+            this.tlPanelGeneralQA.Controls.Add(this.ucYNC2_3, 1, 36);
+            this.tlPanelGeneralQA.Controls.Add(this.TB_QA2_3, 0, 37);
+            this.tlPanelGeneralQA.Controls.Add(this.boxLayoutPanel2, 0, 38);
+            this.tlPanelGeneralQA.Controls.Add(this.tlPanelGQMobileHome, 0, 39);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel13, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel16, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.label113, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_3, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.tlPanelQAQ1_4, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel20, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_6, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_7, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_8, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.cb_QA1_9_SafetyNet, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel27, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_11, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel29, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel31, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel33, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA1_15, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.boxLayoutPanel3, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.panel4, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA2_2, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.TB_QA2_3, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.boxLayoutPanel2, 2);
+            this.tlPanelGeneralQA.SetColumnSpan(this.tlPanelGQMobileHome, 2);
+            this.tlPanelGeneralQA.RowCount = 40;
             this.tlPanelGeneralQA.Location = new System.Drawing.Point(6, 6);
-            this.tlPanelGeneralQA.Size = new System.Drawing.Size(748, 864);
+            this.tlPanelGeneralQA.Size = new System.Drawing.Size(716, 864);
             this.tlPanelGeneralQA.Name = "tlPanelGeneralQA";
             this.tlPanelGeneralQA.TabIndex = 197;
             // 
@@ -2579,7 +2602,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label113.AutoSize = true;
             this.label113.Name = "label113";
-            this.label113.Text = "QA1 3";
+            this.label113.Text = "Description";
             this.label113.TabIndex = 198;
             // 
             // lblQA2_1
@@ -2612,6 +2635,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel4.Controls.Add(this.label117);
             this.panel4.Controls.Add(this.TB_QA2_1_ManagerName);
             this.panel4.Controls.Add(this.label116);
+            this.panel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel4.Size = new System.Drawing.Size(760, 128);
             this.panel4.Name = "panel4";
             this.panel4.TabIndex = 203;
@@ -2634,7 +2658,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA2_1_ManagerName
             // 
             this.TB_QA2_1_ManagerName.Location = new System.Drawing.Point(6, 68);
-            this.TB_QA2_1_ManagerName.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA2_1_ManagerName.Size = new System.Drawing.Size(690, 50);
             this.TB_QA2_1_ManagerName.Multiline = true;
             this.TB_QA2_1_ManagerName.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA2_1_ManagerName.Name = "TB_QA2_1_ManagerName";
@@ -2665,24 +2689,31 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.tlPanelGQMobileHome.AutoSize = true;
             this.tlPanelGQMobileHome.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelGQMobileHome.ColumnCount = 2;
-            this.tlPanelGQMobileHome.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tlPanelGQMobileHome.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelGQMobileHome.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 75F));
+            this.tlPanelGQMobileHome.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tlPanelGQMobileHome.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_4);
-            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_2);
-            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_1);
-            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_1);
-            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_2);
-            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_3);
-            this.tlPanelGQMobileHome.Controls.Add(this.panel10);
-            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_3);
-            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_4);
-            this.tlPanelGQMobileHome.Controls.Add(this.panel35);
-            this.tlPanelGQMobileHome.Controls.Add(this.label114);
-            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_4);
-            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_3);
-            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_2);
-            this.tlPanelGQMobileHome.Location = new System.Drawing.Point(6, 874);
+            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_1, 0, 0);
+            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_1, 1, 0);
+            this.tlPanelGQMobileHome.Controls.Add(this.panel10, 0, 1);
+            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_2, 0, 2);
+            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_2, 1, 2);
+            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_2, 0, 3);
+            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_3, 0, 4);
+            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_3, 1, 4);
+            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_3, 0, 5);
+            this.tlPanelGQMobileHome.Controls.Add(this.lblQA3_4, 0, 6);
+            this.tlPanelGQMobileHome.Controls.Add(this.ucYNC3_4, 1, 6);
+            this.tlPanelGQMobileHome.Controls.Add(this.label114, 0, 7);
+            this.tlPanelGQMobileHome.Controls.Add(this.TB_QA3_4, 0, 8);
+            this.tlPanelGQMobileHome.Controls.Add(this.boxLayoutPanel1, 0, 9);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.panel10, 2);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.TB_QA3_2, 2);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.TB_QA3_3, 2);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.label114, 2);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.TB_QA3_4, 2);
+            this.tlPanelGQMobileHome.SetColumnSpan(this.boxLayoutPanel1, 2);
+            this.tlPanelGQMobileHome.RowCount = 10;
+            this.tlPanelGQMobileHome.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlPanelGQMobileHome.Size = new System.Drawing.Size(748, 224);
             this.tlPanelGQMobileHome.Name = "tlPanelGQMobileHome";
             this.tlPanelGQMobileHome.TabIndex = 210;
@@ -2709,7 +2740,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label114.AutoSize = true;
             this.label114.Name = "label114";
-            this.label114.Text = "QA3 4";
+            this.label114.Text = "Description";
             this.label114.TabIndex = 214;
             // 
             // lblQA3_1
@@ -2737,6 +2768,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel10.Controls.Add(this.TB_QA3_1_ManagerName);
             this.panel10.Controls.Add(this.label121);
             this.panel10.Controls.Add(this.label123);
+            this.panel10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel10.Size = new System.Drawing.Size(760, 128);
             this.panel10.Name = "panel10";
             this.panel10.TabIndex = 218;
@@ -2759,7 +2791,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA3_1_ManagerName
             // 
             this.TB_QA3_1_ManagerName.Location = new System.Drawing.Point(6, 68);
-            this.TB_QA3_1_ManagerName.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA3_1_ManagerName.Size = new System.Drawing.Size(690, 50);
             this.TB_QA3_1_ManagerName.Multiline = true;
             this.TB_QA3_1_ManagerName.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA3_1_ManagerName.Name = "TB_QA3_1_ManagerName";
@@ -2804,6 +2836,9 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel13.Controls.Add(this.cb_QA1_1_HomeOffice);
             this.panel13.Controls.Add(this.cb_QA1_1_TeleCommuter);
             this.panel13.Controls.Add(this.cb_QA1_1_Farming);
+            this.panel13.Controls.Add(this.label124);
+            this.panel13.Controls.Add(this.iB_QA1_1_Children);
+            this.panel13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel13.Size = new System.Drawing.Size(760, 74);
             this.panel13.Name = "panel13";
             this.panel13.TabIndex = 227;
@@ -2862,9 +2897,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel16.Controls.Add(this.iB_QA1_2_PT);
             this.panel16.Controls.Add(this.label126);
             this.panel16.Controls.Add(this.iB_QA1_2_FT);
-            this.panel16.Controls.Add(this.label124);
-            this.panel16.Controls.Add(this.iB_QA1_1_Children);
-            this.panel16.Size = new System.Drawing.Size(760, 275);
+            this.panel16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel16.Size = new System.Drawing.Size(760, 238);
             this.panel16.Name = "panel16";
             this.panel16.TabIndex = 234;
             // 
@@ -2879,7 +2913,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA1_2_PTDescription
             // 
             this.TB_QA1_2_PTDescription.Location = new System.Drawing.Point(6, 37);
-            this.TB_QA1_2_PTDescription.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA1_2_PTDescription.Size = new System.Drawing.Size(690, 50);
             this.TB_QA1_2_PTDescription.Multiline = true;
             this.TB_QA1_2_PTDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_2_PTDescription.Name = "TB_QA1_2_PTDescription";
@@ -2888,7 +2922,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA1_2_FTDescription
             // 
             this.TB_QA1_2_FTDescription.Location = new System.Drawing.Point(6, 122);
-            this.TB_QA1_2_FTDescription.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA1_2_FTDescription.Size = new System.Drawing.Size(690, 50);
             this.TB_QA1_2_FTDescription.Multiline = true;
             this.TB_QA1_2_FTDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_2_FTDescription.Name = "TB_QA1_2_FTDescription";
@@ -2952,7 +2986,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // label124
             // 
-            this.label124.Location = new System.Drawing.Point(6, 238);
+            this.label124.Location = new System.Drawing.Point(200, 37);
             this.label124.AutoSize = true;
             this.label124.Name = "label124";
             this.label124.Text = "Children";
@@ -2960,13 +2994,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // iB_QA1_1_Children
             // 
-            this.iB_QA1_1_Children.Location = new System.Drawing.Point(200, 238);
+            this.iB_QA1_1_Children.Location = new System.Drawing.Point(394, 37);
             this.iB_QA1_1_Children.Size = new System.Drawing.Size(180, 23);
             this.iB_QA1_1_Children.Name = "iB_QA1_1_Children";
             this.iB_QA1_1_Children.TabIndex = 247;
             // 
             // TB_QA1_3
             // 
+            this.TB_QA1_3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_3.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_3.Multiline = true;
             this.TB_QA1_3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -2989,34 +3024,36 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.tlPanelQAQ1_4.AutoSize = true;
             this.tlPanelQAQ1_4.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tlPanelQAQ1_4.ColumnCount = 2;
+            this.tlPanelQAQ1_4.ColumnCount = 5;
+            this.tlPanelQAQ1_4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tlPanelQAQ1_4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelQAQ1_4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tlPanelQAQ1_4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelQAQ1_4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tlPanelQAQ1_4.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelQAQ1_4.Controls.Add(this.label132);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed3);
-            this.tlPanelQAQ1_4.Controls.Add(this.label133);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed2);
-            this.tlPanelQAQ1_4.Controls.Add(this.label132);
-            this.tlPanelQAQ1_4.Controls.Add(this.label133);
-            this.tlPanelQAQ1_4.Controls.Add(this.label134);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed1);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_1);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_2);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_3);
-            this.tlPanelQAQ1_4.Controls.Add(this.label134);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory1);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory2);
-            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory3);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType1);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType2);
-            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType3);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_1, 0, 0);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType1, 1, 0);
+            this.tlPanelQAQ1_4.Controls.Add(this.label134, 2, 0);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed1, 3, 0);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory1, 4, 0);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_2, 0, 1);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType2, 1, 1);
+            this.tlPanelQAQ1_4.Controls.Add(this.label133, 2, 1);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed2, 3, 1);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory2, 4, 1);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_3, 0, 2);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_AnimalType3, 1, 2);
+            this.tlPanelQAQ1_4.Controls.Add(this.label132, 2, 2);
+            this.tlPanelQAQ1_4.Controls.Add(this.TB_QA1_4_Breed3, 3, 2);
+            this.tlPanelQAQ1_4.Controls.Add(this.cb_QA1_4_BiteHistory3, 4, 2);
+            this.tlPanelQAQ1_4.RowCount = 3;
             this.tlPanelQAQ1_4.Size = new System.Drawing.Size(760, 256);
             this.tlPanelQAQ1_4.Name = "tlPanelQAQ1_4";
             this.tlPanelQAQ1_4.TabIndex = 251;
             // 
             // TB_QA1_4_Breed3
             // 
+            this.TB_QA1_4_Breed3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_Breed3.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_Breed3.Multiline = true;
             this.TB_QA1_4_Breed3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3025,6 +3062,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_4_Breed2
             // 
+            this.TB_QA1_4_Breed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_Breed2.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_Breed2.Multiline = true;
             this.TB_QA1_4_Breed2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3047,6 +3085,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_4_Breed1
             // 
+            this.TB_QA1_4_Breed1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_Breed1.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_Breed1.Multiline = true;
             this.TB_QA1_4_Breed1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3057,21 +3096,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_QA1_4_1.AutoSize = true;
             this.cb_QA1_4_1.Name = "cb_QA1_4_1";
-            this.cb_QA1_4_1.Text = "QA1 4 1";
+            this.cb_QA1_4_1.Text = "Animal 1";
             this.cb_QA1_4_1.TabIndex = 257;
             // 
             // cb_QA1_4_2
             // 
             this.cb_QA1_4_2.AutoSize = true;
             this.cb_QA1_4_2.Name = "cb_QA1_4_2";
-            this.cb_QA1_4_2.Text = "QA1 4 2";
+            this.cb_QA1_4_2.Text = "Animal 2";
             this.cb_QA1_4_2.TabIndex = 258;
             // 
             // cb_QA1_4_3
             // 
             this.cb_QA1_4_3.AutoSize = true;
             this.cb_QA1_4_3.Name = "cb_QA1_4_3";
-            this.cb_QA1_4_3.Text = "QA1 4 3";
+            this.cb_QA1_4_3.Text = "Animal 3";
             this.cb_QA1_4_3.TabIndex = 259;
             // 
             // label134
@@ -3104,6 +3143,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_4_AnimalType1
             // 
+            this.TB_QA1_4_AnimalType1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_AnimalType1.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_AnimalType1.Multiline = true;
             this.TB_QA1_4_AnimalType1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3112,6 +3152,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_4_AnimalType2
             // 
+            this.TB_QA1_4_AnimalType2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_AnimalType2.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_AnimalType2.Multiline = true;
             this.TB_QA1_4_AnimalType2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3120,6 +3161,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_4_AnimalType3
             // 
+            this.TB_QA1_4_AnimalType3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_4_AnimalType3.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_4_AnimalType3.Multiline = true;
             this.TB_QA1_4_AnimalType3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3144,7 +3186,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel20.Controls.Add(this.label136);
             this.panel20.Controls.Add(this.iB_QA1_5_Acres);
             this.panel20.Controls.Add(this.label137);
-            this.panel20.Controls.Add(this.cb_QA1_9_SafetyNet);
+            this.panel20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel20.Size = new System.Drawing.Size(760, 128);
             this.panel20.Name = "panel20";
             this.panel20.TabIndex = 269;
@@ -3152,7 +3194,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA1_5_AcresDescription
             // 
             this.TB_QA1_5_AcresDescription.Location = new System.Drawing.Point(6, 37);
-            this.TB_QA1_5_AcresDescription.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA1_5_AcresDescription.Size = new System.Drawing.Size(690, 50);
             this.TB_QA1_5_AcresDescription.Multiline = true;
             this.TB_QA1_5_AcresDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_5_AcresDescription.Name = "TB_QA1_5_AcresDescription";
@@ -3183,6 +3225,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_6
             // 
+            this.TB_QA1_6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_6.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_6.Multiline = true;
             this.TB_QA1_6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3215,6 +3258,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_7
             // 
+            this.TB_QA1_7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_7.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_7.Multiline = true;
             this.TB_QA1_7.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3229,6 +3273,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_8
             // 
+            this.TB_QA1_8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_8.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_8.Multiline = true;
             this.TB_QA1_8.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3255,6 +3300,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_11
             // 
+            this.TB_QA1_11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_11.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_11.Multiline = true;
             this.TB_QA1_11.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3299,7 +3345,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_QA1_9_SafetyNet
             // 
-            this.cb_QA1_9_SafetyNet.Location = new System.Drawing.Point(394, 91);
             this.cb_QA1_9_SafetyNet.AutoSize = true;
             this.cb_QA1_9_SafetyNet.Name = "cb_QA1_9_SafetyNet";
             this.cb_QA1_9_SafetyNet.Text = "Safety Net";
@@ -3309,6 +3354,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.panel27.Controls.Add(this.TB_QA1_10_Occupancy);
             this.panel27.Controls.Add(this.label144);
+            this.panel27.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel27.Size = new System.Drawing.Size(760, 97);
             this.panel27.Name = "panel27";
             this.panel27.TabIndex = 293;
@@ -3316,7 +3362,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA1_10_Occupancy
             // 
             this.TB_QA1_10_Occupancy.Location = new System.Drawing.Point(6, 37);
-            this.TB_QA1_10_Occupancy.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA1_10_Occupancy.Size = new System.Drawing.Size(690, 50);
             this.TB_QA1_10_Occupancy.Multiline = true;
             this.TB_QA1_10_Occupancy.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_10_Occupancy.Name = "TB_QA1_10_Occupancy";
@@ -3338,6 +3384,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel29.Controls.Add(this.CB_QA1_12_Limit);
             this.panel29.Controls.Add(this.label147);
             this.panel29.Controls.Add(this.fQACarrier);
+            this.panel29.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel29.Size = new System.Drawing.Size(760, 105);
             this.panel29.Name = "panel29";
             this.panel29.TabIndex = 296;
@@ -3403,6 +3450,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.panel31.Controls.Add(this.TB_QA1_13_Community);
             this.panel31.Controls.Add(this.label150);
+            this.panel31.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel31.Size = new System.Drawing.Size(760, 97);
             this.panel31.Name = "panel31";
             this.panel31.TabIndex = 305;
@@ -3410,7 +3458,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // TB_QA1_13_Community
             // 
             this.TB_QA1_13_Community.Location = new System.Drawing.Point(6, 37);
-            this.TB_QA1_13_Community.Size = new System.Drawing.Size(728, 50);
+            this.TB_QA1_13_Community.Size = new System.Drawing.Size(690, 50);
             this.TB_QA1_13_Community.Multiline = true;
             this.TB_QA1_13_Community.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_13_Community.Name = "TB_QA1_13_Community";
@@ -3456,6 +3504,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel33.Controls.Add(this.cb_QA1_14_Changes);
             this.panel33.Controls.Add(this.CB_QA1_14_ProjectCost);
             this.panel33.Controls.Add(this.label159);
+            this.panel33.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel33.Size = new System.Drawing.Size(760, 260);
             this.panel33.Name = "panel33";
             this.panel33.TabIndex = 310;
@@ -3569,6 +3618,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA1_15
             // 
+            this.TB_QA1_15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA1_15.Size = new System.Drawing.Size(740, 50);
             this.TB_QA1_15.Multiline = true;
             this.TB_QA1_15.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3620,6 +3670,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA2_2
             // 
+            this.TB_QA2_2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA2_2.Size = new System.Drawing.Size(740, 50);
             this.TB_QA2_2.Multiline = true;
             this.TB_QA2_2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3628,6 +3679,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA2_3
             // 
+            this.TB_QA2_3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA2_3.Size = new System.Drawing.Size(740, 50);
             this.TB_QA2_3.Multiline = true;
             this.TB_QA2_3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3642,6 +3694,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA3_4
             // 
+            this.TB_QA3_4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA3_4.Size = new System.Drawing.Size(740, 50);
             this.TB_QA3_4.Multiline = true;
             this.TB_QA3_4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3650,6 +3703,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA3_3
             // 
+            this.TB_QA3_3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA3_3.Size = new System.Drawing.Size(740, 50);
             this.TB_QA3_3.Multiline = true;
             this.TB_QA3_3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3658,6 +3712,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // TB_QA3_2
             // 
+            this.TB_QA3_2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.TB_QA3_2.Size = new System.Drawing.Size(740, 50);
             this.TB_QA3_2.Multiline = true;
             this.TB_QA3_2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -3677,7 +3732,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.GB_BasicCoverages.Controls.Add(this.tlPanelBasicCoverages);
             this.GB_BasicCoverages.Location = new System.Drawing.Point(6, 6);
-            this.GB_BasicCoverages.Size = new System.Drawing.Size(748, 510);
+            this.GB_BasicCoverages.Size = new System.Drawing.Size(730, 294);
             this.GB_BasicCoverages.Name = "GB_BasicCoverages";
             this.GB_BasicCoverages.Text = "Basic Coverages";
             this.GB_BasicCoverages.TabIndex = 339;
@@ -3686,42 +3741,44 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.tlPanelBasicCoverages.AutoSize = true;
             this.tlPanelBasicCoverages.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tlPanelBasicCoverages.ColumnCount = 2;
-            this.tlPanelBasicCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tlPanelBasicCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelBasicCoverages.ColumnCount = 3;
+            this.tlPanelBasicCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 40F));
+            this.tlPanelBasicCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
+            this.tlPanelBasicCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tlPanelBasicCoverages.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_OtherS);
-            this.tlPanelBasicCoverages.Controls.Add(this.cb_C_Dwelling);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_PersonalP);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_LossUse);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Blanket);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Rental);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Expense);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_PersonalLiab);
-            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_MedicalPayments);
-            this.tlPanelBasicCoverages.Controls.Add(this.label118);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_DwellingLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.label119);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_OtherSLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.label122);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalPLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_LossUseLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_BlanketLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_RentalLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_ExpenseLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_DwellingPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_OtherSPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalPPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_LossUsePremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_BlanketPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_RentalPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_ExpensePremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalLiabPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_MedicalPaymentsPremium);
-            this.tlPanelBasicCoverages.Controls.Add(this.DDL_C_PersonalLiabLimit);
-            this.tlPanelBasicCoverages.Controls.Add(this.DDL_C_MedicalPaymentsLimit);
+            this.tlPanelBasicCoverages.Controls.Add(this.label122, 0, 0);
+            this.tlPanelBasicCoverages.Controls.Add(this.label118, 1, 0);
+            this.tlPanelBasicCoverages.Controls.Add(this.label119, 2, 0);
+            this.tlPanelBasicCoverages.Controls.Add(this.cb_C_Dwelling, 0, 1);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_DwellingLimit, 1, 1);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_DwellingPremium, 2, 1);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_OtherS, 0, 2);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_OtherSLimit, 1, 2);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_OtherSPremium, 2, 2);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_PersonalP, 0, 3);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalPLimit, 1, 3);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalPPremium, 2, 3);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_LossUse, 0, 4);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_LossUseLimit, 1, 4);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_LossUsePremium, 2, 4);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Blanket, 0, 5);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_BlanketLimit, 1, 5);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_BlanketPremium, 2, 5);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Rental, 0, 6);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_RentalLimit, 1, 6);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_RentalPremium, 2, 6);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_Expense, 0, 7);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_ExpenseLimit, 1, 7);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_ExpensePremium, 2, 7);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_PersonalLiab, 0, 8);
+            this.tlPanelBasicCoverages.Controls.Add(this.DDL_C_PersonalLiabLimit, 1, 8);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_PersonalLiabPremium, 2, 8);
+            this.tlPanelBasicCoverages.Controls.Add(this.cB_C_MedicalPayments, 0, 9);
+            this.tlPanelBasicCoverages.Controls.Add(this.DDL_C_MedicalPaymentsLimit, 1, 9);
+            this.tlPanelBasicCoverages.Controls.Add(this.CB_C_MedicalPaymentsPremium, 2, 9);
+            this.tlPanelBasicCoverages.RowCount = 10;
             this.tlPanelBasicCoverages.Location = new System.Drawing.Point(6, 20);
-            this.tlPanelBasicCoverages.Size = new System.Drawing.Size(748, 480);
+            this.tlPanelBasicCoverages.Size = new System.Drawing.Size(718, 264);
             this.tlPanelBasicCoverages.Name = "tlPanelBasicCoverages";
             this.tlPanelBasicCoverages.TabIndex = 340;
             // 
@@ -3729,21 +3786,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label118.AutoSize = true;
             this.label118.Name = "label118";
-            this.label118.Text = "Dwelling Limit";
+            this.label118.Text = "Limit";
             this.label118.TabIndex = 341;
             // 
             // label119
             // 
             this.label119.AutoSize = true;
             this.label119.Name = "label119";
-            this.label119.Text = "Other Structures Limit";
+            this.label119.Text = "Premium";
             this.label119.TabIndex = 342;
             // 
             // label122
             // 
             this.label122.AutoSize = true;
             this.label122.Name = "label122";
-            this.label122.Text = "Personal Property Limit";
+            this.label122.Text = "Coverage";
             this.label122.TabIndex = 343;
             // 
             // cB_C_OtherS
@@ -3811,6 +3868,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_C_DwellingLimit
             // 
+            this.CB_C_DwellingLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DwellingLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DwellingLimit.Name = "CB_C_DwellingLimit";
             this.CB_C_DwellingLimit.TabIndex = 353;
@@ -3818,90 +3876,105 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_C_OtherSLimit
             // 
+            this.CB_C_OtherSLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_OtherSLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_OtherSLimit.Name = "CB_C_OtherSLimit";
             this.CB_C_OtherSLimit.TabIndex = 354;
             // 
             // CB_C_PersonalPLimit
             // 
+            this.CB_C_PersonalPLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PersonalPLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PersonalPLimit.Name = "CB_C_PersonalPLimit";
             this.CB_C_PersonalPLimit.TabIndex = 355;
             // 
             // CB_C_LossUseLimit
             // 
+            this.CB_C_LossUseLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossUseLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossUseLimit.Name = "CB_C_LossUseLimit";
             this.CB_C_LossUseLimit.TabIndex = 356;
             // 
             // CB_C_BlanketLimit
             // 
+            this.CB_C_BlanketLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BlanketLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BlanketLimit.Name = "CB_C_BlanketLimit";
             this.CB_C_BlanketLimit.TabIndex = 357;
             // 
             // CB_C_RentalLimit
             // 
+            this.CB_C_RentalLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RentalLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RentalLimit.Name = "CB_C_RentalLimit";
             this.CB_C_RentalLimit.TabIndex = 358;
             // 
             // CB_C_ExpenseLimit
             // 
+            this.CB_C_ExpenseLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_ExpenseLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_ExpenseLimit.Name = "CB_C_ExpenseLimit";
             this.CB_C_ExpenseLimit.TabIndex = 359;
             // 
             // CB_C_DwellingPremium
             // 
+            this.CB_C_DwellingPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DwellingPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DwellingPremium.Name = "CB_C_DwellingPremium";
             this.CB_C_DwellingPremium.TabIndex = 360;
             // 
             // CB_C_OtherSPremium
             // 
+            this.CB_C_OtherSPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_OtherSPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_OtherSPremium.Name = "CB_C_OtherSPremium";
             this.CB_C_OtherSPremium.TabIndex = 361;
             // 
             // CB_C_PersonalPPremium
             // 
+            this.CB_C_PersonalPPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PersonalPPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PersonalPPremium.Name = "CB_C_PersonalPPremium";
             this.CB_C_PersonalPPremium.TabIndex = 362;
             // 
             // CB_C_LossUsePremium
             // 
+            this.CB_C_LossUsePremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossUsePremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossUsePremium.Name = "CB_C_LossUsePremium";
             this.CB_C_LossUsePremium.TabIndex = 363;
             // 
             // CB_C_BlanketPremium
             // 
+            this.CB_C_BlanketPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BlanketPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BlanketPremium.Name = "CB_C_BlanketPremium";
             this.CB_C_BlanketPremium.TabIndex = 364;
             // 
             // CB_C_RentalPremium
             // 
+            this.CB_C_RentalPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RentalPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RentalPremium.Name = "CB_C_RentalPremium";
             this.CB_C_RentalPremium.TabIndex = 365;
             // 
             // CB_C_ExpensePremium
             // 
+            this.CB_C_ExpensePremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_ExpensePremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_ExpensePremium.Name = "CB_C_ExpensePremium";
             this.CB_C_ExpensePremium.TabIndex = 366;
             // 
             // CB_C_PersonalLiabPremium
             // 
+            this.CB_C_PersonalLiabPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PersonalLiabPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PersonalLiabPremium.Name = "CB_C_PersonalLiabPremium";
             this.CB_C_PersonalLiabPremium.TabIndex = 367;
             // 
             // CB_C_MedicalPaymentsPremium
             // 
+            this.CB_C_MedicalPaymentsPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_MedicalPaymentsPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_MedicalPaymentsPremium.Name = "CB_C_MedicalPaymentsPremium";
             this.CB_C_MedicalPaymentsPremium.TabIndex = 368;
@@ -3910,57 +3983,59 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.tlPanelBasicDeductibles.AutoSize = true;
             this.tlPanelBasicDeductibles.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
-            this.tlPanelBasicDeductibles.ColumnCount = 2;
-            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelBasicDeductibles.ColumnCount = 4;
+            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
+            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 26F));
+            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 26F));
+            this.tlPanelBasicDeductibles.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 26F));
             this.tlPanelBasicDeductibles.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelBasicDeductibles.Controls.Add(this.label125);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_AnnualHurricanePercent);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label130);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_WindHailPercent);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label131);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_NamedHurricanePercent);
-            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_WindHail);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label135);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_TheftPercent);
-            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_Base);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label125);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_BasePercent);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label130);
-            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_Theft);
-            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_NamedHurricane);
-            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_AnnualHurricane);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label131);
-            this.tlPanelBasicDeductibles.Controls.Add(this.label135);
-            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_BaseDEDType);
-            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_TheftDEDType);
-            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_AnnualHurricaneDEDType);
-            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_NamedHurricaneDEDType);
-            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_WindHailDEDType);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_AnnualHurricaneAmount);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_TheftAmount);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_BaseAmount);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_WindHailAmount);
-            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_NamedHurricaneAmount);
-            this.tlPanelBasicDeductibles.Location = new System.Drawing.Point(6, 520);
-            this.tlPanelBasicDeductibles.Size = new System.Drawing.Size(748, 384);
+            this.tlPanelBasicDeductibles.Controls.Add(this.label125, 0, 0);
+            this.tlPanelBasicDeductibles.Controls.Add(this.label130, 1, 0);
+            this.tlPanelBasicDeductibles.Controls.Add(this.label131, 2, 0);
+            this.tlPanelBasicDeductibles.Controls.Add(this.label135, 3, 0);
+            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_Base, 0, 1);
+            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_BaseDEDType, 1, 1);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_BaseAmount, 2, 1);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_BasePercent, 3, 1);
+            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_WindHail, 0, 2);
+            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_WindHailDEDType, 1, 2);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_WindHailAmount, 2, 2);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_WindHailPercent, 3, 2);
+            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_Theft, 0, 3);
+            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_TheftDEDType, 1, 3);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_TheftAmount, 2, 3);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_TheftPercent, 3, 3);
+            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_NamedHurricane, 0, 4);
+            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_NamedHurricaneDEDType, 1, 4);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_NamedHurricaneAmount, 2, 4);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_NamedHurricanePercent, 3, 4);
+            this.tlPanelBasicDeductibles.Controls.Add(this.cb_C_AnnualHurricane, 0, 5);
+            this.tlPanelBasicDeductibles.Controls.Add(this.DDL_C_AnnualHurricaneDEDType, 1, 5);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_AnnualHurricaneAmount, 2, 5);
+            this.tlPanelBasicDeductibles.Controls.Add(this.iB_C_AnnualHurricanePercent, 3, 5);
+            this.tlPanelBasicDeductibles.RowCount = 6;
+            this.tlPanelBasicDeductibles.Location = new System.Drawing.Point(6, 304);
+            this.tlPanelBasicDeductibles.Size = new System.Drawing.Size(730, 159);
             this.tlPanelBasicDeductibles.Name = "tlPanelBasicDeductibles";
             this.tlPanelBasicDeductibles.TabIndex = 369;
             // 
             // iB_C_AnnualHurricanePercent
             // 
+            this.iB_C_AnnualHurricanePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_AnnualHurricanePercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_AnnualHurricanePercent.Name = "iB_C_AnnualHurricanePercent";
             this.iB_C_AnnualHurricanePercent.TabIndex = 370;
             // 
             // iB_C_WindHailPercent
             // 
+            this.iB_C_WindHailPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_WindHailPercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_WindHailPercent.Name = "iB_C_WindHailPercent";
             this.iB_C_WindHailPercent.TabIndex = 371;
             // 
             // iB_C_NamedHurricanePercent
             // 
+            this.iB_C_NamedHurricanePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_NamedHurricanePercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_NamedHurricanePercent.Name = "iB_C_NamedHurricanePercent";
             this.iB_C_NamedHurricanePercent.TabIndex = 372;
@@ -3974,6 +4049,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // iB_C_TheftPercent
             // 
+            this.iB_C_TheftPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_TheftPercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_TheftPercent.Name = "iB_C_TheftPercent";
             this.iB_C_TheftPercent.TabIndex = 374;
@@ -3989,11 +4065,12 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label125.AutoSize = true;
             this.label125.Name = "label125";
-            this.label125.Text = "Annual Hurricane Percent";
+            this.label125.Text = "Deductible";
             this.label125.TabIndex = 376;
             // 
             // iB_C_BasePercent
             // 
+            this.iB_C_BasePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_BasePercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_BasePercent.Name = "iB_C_BasePercent";
             this.iB_C_BasePercent.TabIndex = 377;
@@ -4002,7 +4079,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label130.AutoSize = true;
             this.label130.Name = "label130";
-            this.label130.Text = "Wind Hail Percent";
+            this.label130.Text = "Type";
             this.label130.TabIndex = 378;
             // 
             // cb_C_Theft
@@ -4030,18 +4107,19 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label131.AutoSize = true;
             this.label131.Name = "label131";
-            this.label131.Text = "Named Hurricane Percent";
+            this.label131.Text = "Amount";
             this.label131.TabIndex = 382;
             // 
             // label135
             // 
             this.label135.AutoSize = true;
             this.label135.Name = "label135";
-            this.label135.Text = "Theft Percent";
+            this.label135.Text = "Percent";
             this.label135.TabIndex = 383;
             // 
             // DDL_C_BaseDEDType
             // 
+            this.DDL_C_BaseDEDType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_BaseDEDType.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_BaseDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_BaseDEDType.FormattingEnabled = true;
@@ -4050,6 +4128,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_C_TheftDEDType
             // 
+            this.DDL_C_TheftDEDType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_TheftDEDType.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_TheftDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_TheftDEDType.FormattingEnabled = true;
@@ -4058,6 +4137,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_C_AnnualHurricaneDEDType
             // 
+            this.DDL_C_AnnualHurricaneDEDType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_AnnualHurricaneDEDType.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_AnnualHurricaneDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_AnnualHurricaneDEDType.FormattingEnabled = true;
@@ -4066,6 +4146,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_C_NamedHurricaneDEDType
             // 
+            this.DDL_C_NamedHurricaneDEDType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_NamedHurricaneDEDType.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_NamedHurricaneDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_NamedHurricaneDEDType.FormattingEnabled = true;
@@ -4074,6 +4155,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_C_WindHailDEDType
             // 
+            this.DDL_C_WindHailDEDType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_WindHailDEDType.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_WindHailDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_WindHailDEDType.FormattingEnabled = true;
@@ -4082,36 +4164,42 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // iB_C_AnnualHurricaneAmount
             // 
+            this.iB_C_AnnualHurricaneAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_AnnualHurricaneAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_AnnualHurricaneAmount.Name = "iB_C_AnnualHurricaneAmount";
             this.iB_C_AnnualHurricaneAmount.TabIndex = 389;
             // 
             // iB_C_TheftAmount
             // 
+            this.iB_C_TheftAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_TheftAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_TheftAmount.Name = "iB_C_TheftAmount";
             this.iB_C_TheftAmount.TabIndex = 390;
             // 
             // iB_C_BaseAmount
             // 
+            this.iB_C_BaseAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_BaseAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_BaseAmount.Name = "iB_C_BaseAmount";
             this.iB_C_BaseAmount.TabIndex = 391;
             // 
             // iB_C_WindHailAmount
             // 
+            this.iB_C_WindHailAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_WindHailAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_WindHailAmount.Name = "iB_C_WindHailAmount";
             this.iB_C_WindHailAmount.TabIndex = 392;
             // 
             // iB_C_NamedHurricaneAmount
             // 
+            this.iB_C_NamedHurricaneAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_NamedHurricaneAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_NamedHurricaneAmount.Name = "iB_C_NamedHurricaneAmount";
             this.iB_C_NamedHurricaneAmount.TabIndex = 393;
             // 
             // DDL_C_PersonalLiabLimit
             // 
+            this.DDL_C_PersonalLiabLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_PersonalLiabLimit.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_PersonalLiabLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_PersonalLiabLimit.FormattingEnabled = true;
@@ -4120,6 +4208,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_C_MedicalPaymentsLimit
             // 
+            this.DDL_C_MedicalPaymentsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_MedicalPaymentsLimit.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_MedicalPaymentsLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_MedicalPaymentsLimit.FormattingEnabled = true;
@@ -4131,49 +4220,50 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.tlPanelOptionalCoverages.AutoSize = true;
             this.tlPanelOptionalCoverages.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tlPanelOptionalCoverages.ColumnCount = 2;
-            this.tlPanelOptionalCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tlPanelOptionalCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tlPanelOptionalCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 60F));
+            this.tlPanelOptionalCoverages.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 40F));
             this.tlPanelOptionalCoverages.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.AddRows;
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_ReplacementCostContents);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WaterBackupOfSewers);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_ReplacementCostDwelling);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_SinkHoleCollapse);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_IdentityFraudExpenseCoverage);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FireDepartmentServiceCharge);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildingOrdinanceOfLaw);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FloodCoverageBuilding);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FloodCoverageContents);
-            this.tlPanelOptionalCoverages.Controls.Add(this.label138);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_FloodCoverageBuildingLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.label140);
-            this.tlPanelOptionalCoverages.Controls.Add(this.DDL_C_BuildingOrdinanceOfLawLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WatercraftLiability);
-            this.tlPanelOptionalCoverages.Controls.Add(this.label139);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_FloodCoverageContentsLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_BusinessPropertyAtHomeLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_BusinessPropertyAwayFromHomeLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_DebrisRemovalLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_GolfCartsPhysicalDamageLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_LossAssessmentLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_PlantsShrubsTreesLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_RefrigeratedFoodProductsLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_UnitOwnersAdditionsAlterationsLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_WatercraftLiabilityLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BusinessPropertyAtHome);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BusinessPropertyAwayFromHome);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_DebrisRemoval);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_GolfCartsPhysicalDamage);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_LossAssessment);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_PlantsShrubsTrees);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_RefrigeratedFoodProducts);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_UnitOwnersAdditionsAlterations);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WatercraftPhysicalDamage);
-            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_WatercraftPhysicalDamageLimit);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildersRiskCollapseHydroStaticPressure);
-            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildersRiskTheftOfBuildingMaterials);
-            this.tlPanelOptionalCoverages.Controls.Add(this.label139);
-            this.tlPanelOptionalCoverages.Location = new System.Drawing.Point(6, 908);
-            this.tlPanelOptionalCoverages.Size = new System.Drawing.Size(748, 608);
+            this.tlPanelOptionalCoverages.Controls.Add(this.label139, 0, 0);
+            this.tlPanelOptionalCoverages.Controls.Add(this.label138, 0, 1);
+            this.tlPanelOptionalCoverages.Controls.Add(this.label140, 1, 1);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_ReplacementCostContents, 0, 2);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WaterBackupOfSewers, 0, 3);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_ReplacementCostDwelling, 0, 4);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_SinkHoleCollapse, 0, 5);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_IdentityFraudExpenseCoverage, 0, 6);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FireDepartmentServiceCharge, 0, 7);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildingOrdinanceOfLaw, 0, 8);
+            this.tlPanelOptionalCoverages.Controls.Add(this.DDL_C_BuildingOrdinanceOfLawLimit, 1, 8);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FloodCoverageBuilding, 0, 9);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_FloodCoverageBuildingLimit, 1, 9);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_FloodCoverageContents, 0, 10);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_FloodCoverageContentsLimit, 1, 10);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WatercraftLiability, 0, 11);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_WatercraftLiabilityLimit, 1, 11);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BusinessPropertyAtHome, 0, 12);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_BusinessPropertyAtHomeLimit, 1, 12);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BusinessPropertyAwayFromHome, 0, 13);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_BusinessPropertyAwayFromHomeLimit, 1, 13);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_DebrisRemoval, 0, 14);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_DebrisRemovalLimit, 1, 14);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_GolfCartsPhysicalDamage, 0, 15);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_GolfCartsPhysicalDamageLimit, 1, 15);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_LossAssessment, 0, 16);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_LossAssessmentLimit, 1, 16);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_PlantsShrubsTrees, 0, 17);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_PlantsShrubsTreesLimit, 1, 17);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_RefrigeratedFoodProducts, 0, 18);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_RefrigeratedFoodProductsLimit, 1, 18);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_UnitOwnersAdditionsAlterations, 0, 19);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_UnitOwnersAdditionsAlterationsLimit, 1, 19);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_WatercraftPhysicalDamage, 0, 20);
+            this.tlPanelOptionalCoverages.Controls.Add(this.CB_C_WatercraftPhysicalDamageLimit, 1, 20);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildersRiskCollapseHydroStaticPressure, 0, 21);
+            this.tlPanelOptionalCoverages.Controls.Add(this.cb_C_BuildersRiskTheftOfBuildingMaterials, 0, 22);
+            this.tlPanelOptionalCoverages.SetColumnSpan(this.label139, 2);
+            this.tlPanelOptionalCoverages.RowCount = 23;
+            this.tlPanelOptionalCoverages.Location = new System.Drawing.Point(6, 467);
+            this.tlPanelOptionalCoverages.Size = new System.Drawing.Size(730, 589);
             this.tlPanelOptionalCoverages.Name = "tlPanelOptionalCoverages";
             this.tlPanelOptionalCoverages.TabIndex = 396;
             // 
@@ -4195,7 +4285,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label138.AutoSize = true;
             this.label138.Name = "label138";
-            this.label138.Text = "Flood Coverage Building Limit";
+            this.label138.Text = "Coverage";
             this.label138.TabIndex = 399;
             // 
             // cb_C_ReplacementCostDwelling
@@ -4249,6 +4339,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_C_FloodCoverageBuildingLimit
             // 
+            this.CB_C_FloodCoverageBuildingLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_FloodCoverageBuildingLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_FloodCoverageBuildingLimit.Name = "CB_C_FloodCoverageBuildingLimit";
             this.CB_C_FloodCoverageBuildingLimit.TabIndex = 407;
@@ -4257,11 +4348,12 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label140.AutoSize = true;
             this.label140.Name = "label140";
-            this.label140.Text = "Building Ordinance Of Law Limit";
+            this.label140.Text = "Limit";
             this.label140.TabIndex = 408;
             // 
             // DDL_C_BuildingOrdinanceOfLawLimit
             // 
+            this.DDL_C_BuildingOrdinanceOfLawLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DDL_C_BuildingOrdinanceOfLawLimit.Size = new System.Drawing.Size(180, 23);
             this.DDL_C_BuildingOrdinanceOfLawLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_BuildingOrdinanceOfLawLimit.FormattingEnabled = true;
@@ -4277,60 +4369,70 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_C_FloodCoverageContentsLimit
             // 
+            this.CB_C_FloodCoverageContentsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_FloodCoverageContentsLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_FloodCoverageContentsLimit.Name = "CB_C_FloodCoverageContentsLimit";
             this.CB_C_FloodCoverageContentsLimit.TabIndex = 411;
             // 
             // CB_C_BusinessPropertyAtHomeLimit
             // 
+            this.CB_C_BusinessPropertyAtHomeLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BusinessPropertyAtHomeLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BusinessPropertyAtHomeLimit.Name = "CB_C_BusinessPropertyAtHomeLimit";
             this.CB_C_BusinessPropertyAtHomeLimit.TabIndex = 412;
             // 
             // CB_C_BusinessPropertyAwayFromHomeLimit
             // 
+            this.CB_C_BusinessPropertyAwayFromHomeLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BusinessPropertyAwayFromHomeLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BusinessPropertyAwayFromHomeLimit.Name = "CB_C_BusinessPropertyAwayFromHomeLimit";
             this.CB_C_BusinessPropertyAwayFromHomeLimit.TabIndex = 413;
             // 
             // CB_C_DebrisRemovalLimit
             // 
+            this.CB_C_DebrisRemovalLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DebrisRemovalLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DebrisRemovalLimit.Name = "CB_C_DebrisRemovalLimit";
             this.CB_C_DebrisRemovalLimit.TabIndex = 414;
             // 
             // CB_C_GolfCartsPhysicalDamageLimit
             // 
+            this.CB_C_GolfCartsPhysicalDamageLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_GolfCartsPhysicalDamageLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_GolfCartsPhysicalDamageLimit.Name = "CB_C_GolfCartsPhysicalDamageLimit";
             this.CB_C_GolfCartsPhysicalDamageLimit.TabIndex = 415;
             // 
             // CB_C_LossAssessmentLimit
             // 
+            this.CB_C_LossAssessmentLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossAssessmentLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossAssessmentLimit.Name = "CB_C_LossAssessmentLimit";
             this.CB_C_LossAssessmentLimit.TabIndex = 416;
             // 
             // CB_C_PlantsShrubsTreesLimit
             // 
+            this.CB_C_PlantsShrubsTreesLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PlantsShrubsTreesLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PlantsShrubsTreesLimit.Name = "CB_C_PlantsShrubsTreesLimit";
             this.CB_C_PlantsShrubsTreesLimit.TabIndex = 417;
             // 
             // CB_C_RefrigeratedFoodProductsLimit
             // 
+            this.CB_C_RefrigeratedFoodProductsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RefrigeratedFoodProductsLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RefrigeratedFoodProductsLimit.Name = "CB_C_RefrigeratedFoodProductsLimit";
             this.CB_C_RefrigeratedFoodProductsLimit.TabIndex = 418;
             // 
             // CB_C_UnitOwnersAdditionsAlterationsLimit
             // 
+            this.CB_C_UnitOwnersAdditionsAlterationsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.Name = "CB_C_UnitOwnersAdditionsAlterationsLimit";
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.TabIndex = 419;
             // 
             // CB_C_WatercraftLiabilityLimit
             // 
+            this.CB_C_WatercraftLiabilityLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_WatercraftLiabilityLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_WatercraftLiabilityLimit.Name = "CB_C_WatercraftLiabilityLimit";
             this.CB_C_WatercraftLiabilityLimit.TabIndex = 420;
@@ -4400,6 +4502,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_C_WatercraftPhysicalDamageLimit
             // 
+            this.CB_C_WatercraftPhysicalDamageLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_WatercraftPhysicalDamageLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_WatercraftPhysicalDamageLimit.Name = "CB_C_WatercraftPhysicalDamageLimit";
             this.CB_C_WatercraftPhysicalDamageLimit.TabIndex = 430;
@@ -4422,7 +4525,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.label139.AutoSize = true;
             this.label139.Name = "label139";
-            this.label139.Text = "Flood Coverage Contents Limit";
+            this.label139.Text = "Optional Coverages";
             this.label139.TabIndex = 433;
             // 
             // TP_GeneralRemarks
@@ -4447,7 +4550,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.boxLayoutPanel1.AutoSize = true;
             this.boxLayoutPanel1.Controls.Add(this.btnClearQAQG3);
             this.boxLayoutPanel1.Controls.Add(this.btnALLNOQG3);
-            this.boxLayoutPanel1.Location = new System.Drawing.Point(6, 1102);
             this.boxLayoutPanel1.Size = new System.Drawing.Size(748, 32);
             this.boxLayoutPanel1.Name = "boxLayoutPanel1";
             this.boxLayoutPanel1.TabIndex = 435;
@@ -4471,7 +4573,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.boxLayoutPanel3.AutoSize = true;
             this.boxLayoutPanel3.Controls.Add(this.btnClearQAQG1);
             this.boxLayoutPanel3.Controls.Add(this.btnALLNOQG1);
-            this.boxLayoutPanel3.Location = new System.Drawing.Point(6, 1138);
             this.boxLayoutPanel3.Size = new System.Drawing.Size(748, 32);
             this.boxLayoutPanel3.Name = "boxLayoutPanel3";
             this.boxLayoutPanel3.TabIndex = 438;
@@ -4495,7 +4596,6 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.boxLayoutPanel2.AutoSize = true;
             this.boxLayoutPanel2.Controls.Add(this.btnClearQAQG2);
             this.boxLayoutPanel2.Controls.Add(this.btnALLNOQG2);
-            this.boxLayoutPanel2.Location = new System.Drawing.Point(6, 1174);
             this.boxLayoutPanel2.Size = new System.Drawing.Size(748, 32);
             this.boxLayoutPanel2.Name = "boxLayoutPanel2";
             this.boxLayoutPanel2.TabIndex = 441;
