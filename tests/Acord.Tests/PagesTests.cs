@@ -441,6 +441,8 @@ namespace Acord.Tests
                 Assert.True(c[0].Parent == c[1].Parent && c[0].Bottom <= c[1].Top && c[0].Left < c[1].Right && c[1].Left < c[0].Right && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
             foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
                 Assert.True(c[0].Parent == c[1].Parent && c[0].Right <= c[1].Left && c[0].Top < c[1].Bottom && c[1].Top < c[0].Bottom, c[1].Name + " " + c[1].Bounds);
+            Field<CheckBox>(page, "cb_C_Dwelling").Checked = true; // a basic coverage enables its limit
+            Assert.True(Field<Control>(page, "CB_C_DwellingLimit").Enabled);
             Choose(Field<ComboBox>(page, "ucARState1"), "Texas");
             Open<ClientInfoF>("Client Information"); // the menu stores the page's fields first
             var residences = Program.App.PersonalLines.PolicyCollection.ResidentialItem.GetRecord(Field<int>(page, "iItem_ID")).HomeOwnerItem.HomeDataItem.AdditionalResItem;

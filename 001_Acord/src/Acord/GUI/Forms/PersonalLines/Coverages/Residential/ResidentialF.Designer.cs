@@ -3807,6 +3807,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_OtherS.AutoSize = true;
             this.cB_C_OtherS.Name = "cB_C_OtherS";
+            this.cB_C_OtherS.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_OtherS.Text = "Other Structures";
             this.cB_C_OtherS.TabIndex = 344;
             // 
@@ -3814,6 +3815,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cb_C_Dwelling.AutoSize = true;
             this.cb_C_Dwelling.Name = "cb_C_Dwelling";
+            this.cb_C_Dwelling.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cb_C_Dwelling.Text = "Dwelling";
             this.cb_C_Dwelling.TabIndex = 345;
             // 
@@ -3821,6 +3823,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_PersonalP.AutoSize = true;
             this.cB_C_PersonalP.Name = "cB_C_PersonalP";
+            this.cB_C_PersonalP.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_PersonalP.Text = "Personal Property";
             this.cB_C_PersonalP.TabIndex = 346;
             // 
@@ -3828,6 +3831,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_LossUse.AutoSize = true;
             this.cB_C_LossUse.Name = "cB_C_LossUse";
+            this.cB_C_LossUse.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_LossUse.Text = "Loss Of Use";
             this.cB_C_LossUse.TabIndex = 347;
             // 
@@ -3835,6 +3839,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_Blanket.AutoSize = true;
             this.cB_C_Blanket.Name = "cB_C_Blanket";
+            this.cB_C_Blanket.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Blanket.Text = "Blanket";
             this.cB_C_Blanket.TabIndex = 348;
             // 
@@ -3842,6 +3847,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_Rental.AutoSize = true;
             this.cB_C_Rental.Name = "cB_C_Rental";
+            this.cB_C_Rental.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Rental.Text = "Rental";
             this.cB_C_Rental.TabIndex = 349;
             // 
@@ -3849,6 +3855,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_Expense.AutoSize = true;
             this.cB_C_Expense.Name = "cB_C_Expense";
+            this.cB_C_Expense.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Expense.Text = "Expense";
             this.cB_C_Expense.TabIndex = 350;
             // 
@@ -3856,6 +3863,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_PersonalLiab.AutoSize = true;
             this.cB_C_PersonalLiab.Name = "cB_C_PersonalLiab";
+            this.cB_C_PersonalLiab.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_PersonalLiab.Text = "Personal Liab";
             this.cB_C_PersonalLiab.TabIndex = 351;
             // 
@@ -3863,6 +3871,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.cB_C_MedicalPayments.AutoSize = true;
             this.cB_C_MedicalPayments.Name = "cB_C_MedicalPayments";
+            this.cB_C_MedicalPayments.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_MedicalPayments.Text = "Medical Payments";
             this.cB_C_MedicalPayments.TabIndex = 352;
             // 
