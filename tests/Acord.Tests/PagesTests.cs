@@ -439,8 +439,10 @@ namespace Acord.Tests
             }
             foreach (var c in new[] { "label118 CB_C_DwellingLimit", "label135 iB_C_WindHailPercent", "label140 CB_C_FloodCoverageBuildingLimit", "label113 TB_QA1_3" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
                 Assert.True(c[0].Parent == c[1].Parent && c[0].Bottom <= c[1].Top && c[0].Left < c[1].Right && c[1].Left < c[0].Right && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
-            foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
+            foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1", "label112 cb_MHCLNone" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
                 Assert.True(c[0].Parent == c[1].Parent && c[0].Right <= c[1].Left && c[0].Top < c[1].Bottom && c[1].Top < c[0].Bottom, c[1].Name + " " + c[1].Bounds);
+            var occupancy = Field<Control>(page, "DDL_ROccupancy");
+            Assert.Contains(occupancy.Parent.Controls.OfType<Label>(), l => l.Text == "Occupancy" && l.Right <= occupancy.Left && l.Top < occupancy.Bottom && occupancy.Top < l.Bottom);
             Field<CheckBox>(page, "cb_C_Dwelling").Checked = true; // a basic coverage enables its limit
             Assert.True(Field<Control>(page, "CB_C_DwellingLimit").Enabled);
             Choose(Field<ComboBox>(page, "ucARState1"), "Texas");

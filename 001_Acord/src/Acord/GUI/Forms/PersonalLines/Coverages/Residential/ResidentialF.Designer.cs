@@ -1201,7 +1201,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_RCourseConstruction
             // 
-            this.DDL_RCourseConstruction.Location = new System.Drawing.Point(6, 20);
+            this.DDL_RCourseConstruction.Location = new System.Drawing.Point(200, 20);
             this.DDL_RCourseConstruction.Size = new System.Drawing.Size(180, 23);
             this.DDL_RCourseConstruction.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_RCourseConstruction.FormattingEnabled = true;
@@ -1217,7 +1217,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_RUsageType
             // 
-            this.DDL_RUsageType.Location = new System.Drawing.Point(200, 20);
+            this.DDL_RUsageType.Location = new System.Drawing.Point(200, 51);
             this.DDL_RUsageType.Size = new System.Drawing.Size(180, 23);
             this.DDL_RUsageType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_RUsageType.FormattingEnabled = true;
@@ -1247,7 +1247,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // DDL_RHouseKeeping
             // 
-            this.DDL_RHouseKeeping.Location = new System.Drawing.Point(394, 20);
+            this.DDL_RHouseKeeping.Location = new System.Drawing.Point(200, 82);
             this.DDL_RHouseKeeping.Size = new System.Drawing.Size(180, 23);
             this.DDL_RHouseKeeping.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_RHouseKeeping.FormattingEnabled = true;
@@ -1263,7 +1263,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // CB_RPurchasePrice
             // 
-            this.CB_RPurchasePrice.Location = new System.Drawing.Point(6, 51);
+            this.CB_RPurchasePrice.Location = new System.Drawing.Point(200, 113);
             this.CB_RPurchasePrice.Size = new System.Drawing.Size(180, 23);
             this.CB_RPurchasePrice.Name = "CB_RPurchasePrice";
             this.CB_RPurchasePrice.TabIndex = 61;
@@ -1277,7 +1277,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // dBRPurchaseDate
             // 
-            this.dBRPurchaseDate.Location = new System.Drawing.Point(200, 51);
+            this.dBRPurchaseDate.Location = new System.Drawing.Point(200, 144);
             this.dBRPurchaseDate.Size = new System.Drawing.Size(180, 23);
             this.dBRPurchaseDate.Name = "dBRPurchaseDate";
             this.dBRPurchaseDate.TabIndex = 63;
@@ -2396,10 +2396,10 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // label109
             // 
-            this.label109.Location = new System.Drawing.Point(6, 454);
+            this.label109.Location = new System.Drawing.Point(6, 423);
             this.label109.AutoSize = true;
             this.label109.Name = "label109";
-            this.label109.Text = "Other";
+            this.label109.Text = "Foundation";
             this.label109.TabIndex = 183;
             // 
             // DDL_MHTieDown
@@ -2413,7 +2413,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHPCElectricity
             // 
-            this.cb_MHPCElectricity.Location = new System.Drawing.Point(394, 361);
+            this.cb_MHPCElectricity.Location = new System.Drawing.Point(200, 392);
             this.cb_MHPCElectricity.AutoSize = true;
             this.cb_MHPCElectricity.Name = "cb_MHPCElectricity";
             this.cb_MHPCElectricity.Text = "Electricity";
@@ -2421,7 +2421,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHPCWater
             // 
-            this.cb_MHPCWater.Location = new System.Drawing.Point(6, 392);
+            this.cb_MHPCWater.Location = new System.Drawing.Point(394, 392);
             this.cb_MHPCWater.AutoSize = true;
             this.cb_MHPCWater.Name = "cb_MHPCWater";
             this.cb_MHPCWater.Text = "Water";
@@ -2429,7 +2429,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHPCSewer
             // 
-            this.cb_MHPCSewer.Location = new System.Drawing.Point(200, 392);
+            this.cb_MHPCSewer.Location = new System.Drawing.Point(588, 392);
             this.cb_MHPCSewer.AutoSize = true;
             this.cb_MHPCSewer.Name = "cb_MHPCSewer";
             this.cb_MHPCSewer.Text = "Sewer";
@@ -2437,7 +2437,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHFCMasonry
             // 
-            this.cb_MHFCMasonry.Location = new System.Drawing.Point(394, 392);
+            this.cb_MHFCMasonry.Location = new System.Drawing.Point(200, 423);
             this.cb_MHFCMasonry.AutoSize = true;
             this.cb_MHFCMasonry.Name = "cb_MHFCMasonry";
             this.cb_MHFCMasonry.Text = "Masonry";
@@ -2445,7 +2445,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHFCPostPier
             // 
-            this.cb_MHFCPostPier.Location = new System.Drawing.Point(6, 423);
+            this.cb_MHFCPostPier.Location = new System.Drawing.Point(300, 423);
             this.cb_MHFCPostPier.AutoSize = true;
             this.cb_MHFCPostPier.Name = "cb_MHFCPostPier";
             this.cb_MHFCPostPier.Text = "Post Pier";
@@ -2453,7 +2453,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHFCOther
             // 
-            this.cb_MHFCOther.Location = new System.Drawing.Point(200, 423);
+            this.cb_MHFCOther.Location = new System.Drawing.Point(394, 423);
             this.cb_MHFCOther.AutoSize = true;
             this.cb_MHFCOther.Name = "cb_MHFCOther";
             this.cb_MHFCOther.Text = "Other";
@@ -2461,21 +2461,22 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // label111
             // 
-            this.label111.Location = new System.Drawing.Point(6, 20);
+            this.label111.Location = new System.Drawing.Point(6, 392);
             this.label111.AutoSize = true;
             this.label111.Name = "label111";
+            this.label111.Text = "Permanent Connection";
             this.label111.TabIndex = 191;
             // 
             // TB_MHFCOther
             // 
-            this.TB_MHFCOther.Location = new System.Drawing.Point(200, 454);
+            this.TB_MHFCOther.Location = new System.Drawing.Point(470, 423);
             this.TB_MHFCOther.Size = new System.Drawing.Size(180, 23);
             this.TB_MHFCOther.Name = "TB_MHFCOther";
             this.TB_MHFCOther.TabIndex = 192;
             // 
             // cb_MHCLNone
             // 
-            this.cb_MHCLNone.Location = new System.Drawing.Point(394, 454);
+            this.cb_MHCLNone.Location = new System.Drawing.Point(200, 454);
             this.cb_MHCLNone.AutoSize = true;
             this.cb_MHCLNone.Name = "cb_MHCLNone";
             this.cb_MHCLNone.Text = "None";
@@ -2483,7 +2484,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHCLMiddle
             // 
-            this.cb_MHCLMiddle.Location = new System.Drawing.Point(6, 485);
+            this.cb_MHCLMiddle.Location = new System.Drawing.Point(394, 454);
             this.cb_MHCLMiddle.AutoSize = true;
             this.cb_MHCLMiddle.Name = "cb_MHCLMiddle";
             this.cb_MHCLMiddle.Text = "Middle";
@@ -2491,7 +2492,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // cb_MHCLEnd
             // 
-            this.cb_MHCLEnd.Location = new System.Drawing.Point(200, 485);
+            this.cb_MHCLEnd.Location = new System.Drawing.Point(588, 454);
             this.cb_MHCLEnd.AutoSize = true;
             this.cb_MHCLEnd.Name = "cb_MHCLEnd";
             this.cb_MHCLEnd.Text = "End";
@@ -2499,9 +2500,10 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(6, 20);
+            this.label112.Location = new System.Drawing.Point(6, 454);
             this.label112.AutoSize = true;
             this.label112.Name = "label112";
+            this.label112.Text = "Cooking Location";
             this.label112.TabIndex = 196;
             // 
             // tlPanelGeneralQA
@@ -4678,15 +4680,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.groupBox1.Controls.Add(this.CB_RPurchasePrice);
             this.groupBox1.Controls.Add(this.dBRPurchaseDate);
             this.groupBox1.Controls.Add(this.DDL_ROccupancy);
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 20), AutoSize = true, Text = "Construction Course" });
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 51), AutoSize = true, Text = "Usage" });
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 82), AutoSize = true, Text = "Housekeeping" });
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 113), AutoSize = true, Text = "Purchase Price" });
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 144), AutoSize = true, Text = "Purchase Date" });
+            this.groupBox1.Controls.Add(new Label { Location = new System.Drawing.Point(6, 175), AutoSize = true, Text = "Occupancy" });
             this.groupBox1.Location = new System.Drawing.Point(6, 6);
-            this.groupBox1.Size = new System.Drawing.Size(748, 88);
+            this.groupBox1.Size = new System.Drawing.Size(748, 212);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Text = "Main Info";
             this.groupBox1.TabIndex = 447;
             // 
             // DDL_ROccupancy
             // 
-            this.DDL_ROccupancy.Location = new System.Drawing.Point(394, 51);
+            this.DDL_ROccupancy.Location = new System.Drawing.Point(200, 175);
             this.DDL_ROccupancy.Size = new System.Drawing.Size(180, 23);
             this.DDL_ROccupancy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_ROccupancy.FormattingEnabled = true;
