@@ -2605,31 +2605,31 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label113.AutoSize = true;
             this.label113.Name = "label113";
             this.label113.Text = "Description";
-            this.label113.TabIndex = 198;
+            this.label113.TabIndex = 210;
             // 
             // lblQA2_1
             // 
             this.lblQA2_1.AutoSize = true;
             this.lblQA2_1.Name = "lblQA2_1";
-            this.lblQA2_1.TabIndex = 199;
+            this.lblQA2_1.TabIndex = 305;
             // 
             // ucYNC2_1
             // 
             this.ucYNC2_1.Size = new System.Drawing.Size(140, 23);
             this.ucYNC2_1.Name = "ucYNC2_1";
-            this.ucYNC2_1.TabIndex = 200;
+            this.ucYNC2_1.TabIndex = 308;
             // 
             // lblQA2_2
             // 
             this.lblQA2_2.AutoSize = true;
             this.lblQA2_2.Name = "lblQA2_2";
-            this.lblQA2_2.TabIndex = 201;
+            this.lblQA2_2.TabIndex = 310;
             // 
             // lblQA2_3
             // 
             this.lblQA2_3.AutoSize = true;
             this.lblQA2_3.Name = "lblQA2_3";
-            this.lblQA2_3.TabIndex = 202;
+            this.lblQA2_3.TabIndex = 331;
             // 
             // panel4
             // 
@@ -2640,7 +2640,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel4.Size = new System.Drawing.Size(760, 128);
             this.panel4.Name = "panel4";
-            this.panel4.TabIndex = 203;
+            this.panel4.TabIndex = 309;
             // 
             // PB_QA2_1_Phone
             // 
@@ -2678,13 +2678,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC2_2.Size = new System.Drawing.Size(140, 23);
             this.ucYNC2_2.Name = "ucYNC2_2";
-            this.ucYNC2_2.TabIndex = 208;
+            this.ucYNC2_2.TabIndex = 325;
             // 
             // ucYNC2_3
             // 
             this.ucYNC2_3.Size = new System.Drawing.Size(140, 23);
             this.ucYNC2_3.Name = "ucYNC2_3";
-            this.ucYNC2_3.TabIndex = 209;
+            this.ucYNC2_3.TabIndex = 332;
             // 
             // tlPanelGQMobileHome
             // 
@@ -2718,44 +2718,44 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.tlPanelGQMobileHome.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tlPanelGQMobileHome.Size = new System.Drawing.Size(748, 224);
             this.tlPanelGQMobileHome.Name = "tlPanelGQMobileHome";
-            this.tlPanelGQMobileHome.TabIndex = 210;
+            this.tlPanelGQMobileHome.TabIndex = 441;
             // 
             // ucYNC3_4
             // 
             this.ucYNC3_4.Size = new System.Drawing.Size(140, 23);
             this.ucYNC3_4.Name = "ucYNC3_4";
-            this.ucYNC3_4.TabIndex = 211;
+            this.ucYNC3_4.TabIndex = 335;
             // 
             // ucYNC3_2
             // 
             this.ucYNC3_2.Size = new System.Drawing.Size(140, 23);
             this.ucYNC3_2.Name = "ucYNC3_2";
-            this.ucYNC3_2.TabIndex = 212;
+            this.ucYNC3_2.TabIndex = 215;
             // 
             // ucYNC3_1
             // 
             this.ucYNC3_1.Size = new System.Drawing.Size(140, 23);
             this.ucYNC3_1.Name = "ucYNC3_1";
-            this.ucYNC3_1.TabIndex = 213;
+            this.ucYNC3_1.TabIndex = 212;
             // 
             // label114
             // 
             this.label114.AutoSize = true;
             this.label114.Name = "label114";
             this.label114.Text = "Description";
-            this.label114.TabIndex = 214;
+            this.label114.TabIndex = 336;
             // 
             // lblQA3_1
             // 
             this.lblQA3_1.AutoSize = true;
             this.lblQA3_1.Name = "lblQA3_1";
-            this.lblQA3_1.TabIndex = 215;
+            this.lblQA3_1.TabIndex = 211;
             // 
             // lblQA3_2
             // 
             this.lblQA3_2.AutoSize = true;
             this.lblQA3_2.Name = "lblQA3_2";
-            this.lblQA3_2.TabIndex = 216;
+            this.lblQA3_2.TabIndex = 214;
             // 
             // lblQA3_3
             // 
@@ -2773,7 +2773,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel10.Size = new System.Drawing.Size(760, 128);
             this.panel10.Name = "panel10";
-            this.panel10.TabIndex = 218;
+            this.panel10.TabIndex = 213;
             // 
             // PB_QA3_1_Phone
             // 
@@ -2811,7 +2811,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC3_3.Size = new System.Drawing.Size(140, 23);
             this.ucYNC3_3.Name = "ucYNC3_3";
-            this.ucYNC3_3.TabIndex = 223;
+            this.ucYNC3_3.TabIndex = 218;
             // 
             // lblQA3_4
             // 
@@ -2830,7 +2830,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.lblQA1_1.AutoSize = true;
             this.lblQA1_1.Name = "lblQA1_1";
-            this.lblQA1_1.TabIndex = 226;
+            this.lblQA1_1.TabIndex = 198;
             // 
             // panel13
             // 
@@ -2843,7 +2843,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel13.Size = new System.Drawing.Size(760, 74);
             this.panel13.Name = "panel13";
-            this.panel13.TabIndex = 227;
+            this.panel13.TabIndex = 200;
             // 
             // cb_QA1_1_DayCare
             // 
@@ -2881,13 +2881,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC1_3.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_3.Name = "ucYNC1_3";
-            this.ucYNC1_3.TabIndex = 232;
+            this.ucYNC1_3.TabIndex = 209;
             // 
             // lblQA1_3
             // 
             this.lblQA1_3.AutoSize = true;
             this.lblQA1_3.Name = "lblQA1_3";
-            this.lblQA1_3.TabIndex = 233;
+            this.lblQA1_3.TabIndex = 208;
             // 
             // panel16
             // 
@@ -2902,7 +2902,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel16.Size = new System.Drawing.Size(760, 238);
             this.panel16.Name = "panel16";
-            this.panel16.TabIndex = 234;
+            this.panel16.TabIndex = 203;
             // 
             // label129
             // 
@@ -2972,19 +2972,19 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC1_2.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_2.Name = "ucYNC1_2";
-            this.ucYNC1_2.TabIndex = 243;
+            this.ucYNC1_2.TabIndex = 202;
             // 
             // lblQA1_2
             // 
             this.lblQA1_2.AutoSize = true;
             this.lblQA1_2.Name = "lblQA1_2";
-            this.lblQA1_2.TabIndex = 244;
+            this.lblQA1_2.TabIndex = 201;
             // 
             // ucYNC1_1
             // 
             this.ucYNC1_1.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_1.Name = "ucYNC1_1";
-            this.ucYNC1_1.TabIndex = 245;
+            this.ucYNC1_1.TabIndex = 199;
             // 
             // label124
             // 
@@ -3008,19 +3008,19 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_3.Multiline = true;
             this.TB_QA1_3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_3.Name = "TB_QA1_3";
-            this.TB_QA1_3.TabIndex = 248;
+            this.TB_QA1_3.TabIndex = 226;
             // 
             // ucYNC1_4
             // 
             this.ucYNC1_4.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_4.Name = "ucYNC1_4";
-            this.ucYNC1_4.TabIndex = 249;
+            this.ucYNC1_4.TabIndex = 232;
             // 
             // lblQA1_4
             // 
             this.lblQA1_4.AutoSize = true;
             this.lblQA1_4.Name = "lblQA1_4";
-            this.lblQA1_4.TabIndex = 250;
+            this.lblQA1_4.TabIndex = 227;
             // 
             // tlPanelQAQ1_4
             // 
@@ -3051,7 +3051,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.tlPanelQAQ1_4.RowCount = 3;
             this.tlPanelQAQ1_4.Size = new System.Drawing.Size(760, 256);
             this.tlPanelQAQ1_4.Name = "tlPanelQAQ1_4";
-            this.tlPanelQAQ1_4.TabIndex = 251;
+            this.tlPanelQAQ1_4.TabIndex = 233;
             // 
             // TB_QA1_4_Breed3
             // 
@@ -3060,7 +3060,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_Breed3.Multiline = true;
             this.TB_QA1_4_Breed3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_Breed3.Name = "TB_QA1_4_Breed3";
-            this.TB_QA1_4_Breed3.TabIndex = 252;
+            this.TB_QA1_4_Breed3.TabIndex = 265;
             // 
             // TB_QA1_4_Breed2
             // 
@@ -3069,21 +3069,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_Breed2.Multiline = true;
             this.TB_QA1_4_Breed2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_Breed2.Name = "TB_QA1_4_Breed2";
-            this.TB_QA1_4_Breed2.TabIndex = 253;
+            this.TB_QA1_4_Breed2.TabIndex = 260;
             // 
             // label132
             // 
             this.label132.AutoSize = true;
             this.label132.Name = "label132";
             this.label132.Text = "Breed 3";
-            this.label132.TabIndex = 254;
+            this.label132.TabIndex = 264;
             // 
             // label133
             // 
             this.label133.AutoSize = true;
             this.label133.Name = "label133";
             this.label133.Text = "Breed 2";
-            this.label133.TabIndex = 255;
+            this.label133.TabIndex = 259;
             // 
             // TB_QA1_4_Breed1
             // 
@@ -3092,56 +3092,56 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_Breed1.Multiline = true;
             this.TB_QA1_4_Breed1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_Breed1.Name = "TB_QA1_4_Breed1";
-            this.TB_QA1_4_Breed1.TabIndex = 256;
+            this.TB_QA1_4_Breed1.TabIndex = 255;
             // 
             // cb_QA1_4_1
             // 
             this.cb_QA1_4_1.AutoSize = true;
             this.cb_QA1_4_1.Name = "cb_QA1_4_1";
             this.cb_QA1_4_1.Text = "Animal 1";
-            this.cb_QA1_4_1.TabIndex = 257;
+            this.cb_QA1_4_1.TabIndex = 252;
             // 
             // cb_QA1_4_2
             // 
             this.cb_QA1_4_2.AutoSize = true;
             this.cb_QA1_4_2.Name = "cb_QA1_4_2";
             this.cb_QA1_4_2.Text = "Animal 2";
-            this.cb_QA1_4_2.TabIndex = 258;
+            this.cb_QA1_4_2.TabIndex = 257;
             // 
             // cb_QA1_4_3
             // 
             this.cb_QA1_4_3.AutoSize = true;
             this.cb_QA1_4_3.Name = "cb_QA1_4_3";
             this.cb_QA1_4_3.Text = "Animal 3";
-            this.cb_QA1_4_3.TabIndex = 259;
+            this.cb_QA1_4_3.TabIndex = 262;
             // 
             // label134
             // 
             this.label134.AutoSize = true;
             this.label134.Name = "label134";
             this.label134.Text = "Breed 1";
-            this.label134.TabIndex = 260;
+            this.label134.TabIndex = 254;
             // 
             // cb_QA1_4_BiteHistory1
             // 
             this.cb_QA1_4_BiteHistory1.AutoSize = true;
             this.cb_QA1_4_BiteHistory1.Name = "cb_QA1_4_BiteHistory1";
             this.cb_QA1_4_BiteHistory1.Text = "Bite History 1";
-            this.cb_QA1_4_BiteHistory1.TabIndex = 261;
+            this.cb_QA1_4_BiteHistory1.TabIndex = 256;
             // 
             // cb_QA1_4_BiteHistory2
             // 
             this.cb_QA1_4_BiteHistory2.AutoSize = true;
             this.cb_QA1_4_BiteHistory2.Name = "cb_QA1_4_BiteHistory2";
             this.cb_QA1_4_BiteHistory2.Text = "Bite History 2";
-            this.cb_QA1_4_BiteHistory2.TabIndex = 262;
+            this.cb_QA1_4_BiteHistory2.TabIndex = 261;
             // 
             // cb_QA1_4_BiteHistory3
             // 
             this.cb_QA1_4_BiteHistory3.AutoSize = true;
             this.cb_QA1_4_BiteHistory3.Name = "cb_QA1_4_BiteHistory3";
             this.cb_QA1_4_BiteHistory3.Text = "Bite History 3";
-            this.cb_QA1_4_BiteHistory3.TabIndex = 263;
+            this.cb_QA1_4_BiteHistory3.TabIndex = 266;
             // 
             // TB_QA1_4_AnimalType1
             // 
@@ -3150,7 +3150,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_AnimalType1.Multiline = true;
             this.TB_QA1_4_AnimalType1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_AnimalType1.Name = "TB_QA1_4_AnimalType1";
-            this.TB_QA1_4_AnimalType1.TabIndex = 264;
+            this.TB_QA1_4_AnimalType1.TabIndex = 253;
             // 
             // TB_QA1_4_AnimalType2
             // 
@@ -3159,7 +3159,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_AnimalType2.Multiline = true;
             this.TB_QA1_4_AnimalType2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_AnimalType2.Name = "TB_QA1_4_AnimalType2";
-            this.TB_QA1_4_AnimalType2.TabIndex = 265;
+            this.TB_QA1_4_AnimalType2.TabIndex = 258;
             // 
             // TB_QA1_4_AnimalType3
             // 
@@ -3168,19 +3168,19 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_4_AnimalType3.Multiline = true;
             this.TB_QA1_4_AnimalType3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_4_AnimalType3.Name = "TB_QA1_4_AnimalType3";
-            this.TB_QA1_4_AnimalType3.TabIndex = 266;
+            this.TB_QA1_4_AnimalType3.TabIndex = 263;
             // 
             // lblQA1_5
             // 
             this.lblQA1_5.AutoSize = true;
             this.lblQA1_5.Name = "lblQA1_5";
-            this.lblQA1_5.TabIndex = 267;
+            this.lblQA1_5.TabIndex = 234;
             // 
             // ucYNC1_5
             // 
             this.ucYNC1_5.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_5.Name = "ucYNC1_5";
-            this.ucYNC1_5.TabIndex = 268;
+            this.ucYNC1_5.TabIndex = 243;
             // 
             // panel20
             // 
@@ -3191,7 +3191,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel20.Size = new System.Drawing.Size(760, 128);
             this.panel20.Name = "panel20";
-            this.panel20.TabIndex = 269;
+            this.panel20.TabIndex = 244;
             // 
             // TB_QA1_5_AcresDescription
             // 
@@ -3232,31 +3232,31 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_6.Multiline = true;
             this.TB_QA1_6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_6.Name = "TB_QA1_6";
-            this.TB_QA1_6.TabIndex = 274;
+            this.TB_QA1_6.TabIndex = 249;
             // 
             // ucYNC1_6
             // 
             this.ucYNC1_6.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_6.Name = "ucYNC1_6";
-            this.ucYNC1_6.TabIndex = 275;
+            this.ucYNC1_6.TabIndex = 248;
             // 
             // lblQA1_6
             // 
             this.lblQA1_6.AutoSize = true;
             this.lblQA1_6.Name = "lblQA1_6";
-            this.lblQA1_6.TabIndex = 276;
+            this.lblQA1_6.TabIndex = 245;
             // 
             // lblQA1_8
             // 
             this.lblQA1_8.AutoSize = true;
             this.lblQA1_8.Name = "lblQA1_8";
-            this.lblQA1_8.TabIndex = 277;
+            this.lblQA1_8.TabIndex = 268;
             // 
             // ucYNC1_7
             // 
             this.ucYNC1_7.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_7.Name = "ucYNC1_7";
-            this.ucYNC1_7.TabIndex = 278;
+            this.ucYNC1_7.TabIndex = 251;
             // 
             // TB_QA1_7
             // 
@@ -3265,13 +3265,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_7.Multiline = true;
             this.TB_QA1_7.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_7.Name = "TB_QA1_7";
-            this.TB_QA1_7.TabIndex = 279;
+            this.TB_QA1_7.TabIndex = 267;
             // 
             // lblQA1_7
             // 
             this.lblQA1_7.AutoSize = true;
             this.lblQA1_7.Name = "lblQA1_7";
-            this.lblQA1_7.TabIndex = 280;
+            this.lblQA1_7.TabIndex = 250;
             // 
             // TB_QA1_8
             // 
@@ -3280,25 +3280,25 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_8.Multiline = true;
             this.TB_QA1_8.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_8.Name = "TB_QA1_8";
-            this.TB_QA1_8.TabIndex = 281;
+            this.TB_QA1_8.TabIndex = 274;
             // 
             // ucYNC1_8
             // 
             this.ucYNC1_8.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_8.Name = "ucYNC1_8";
-            this.ucYNC1_8.TabIndex = 282;
+            this.ucYNC1_8.TabIndex = 269;
             // 
             // ucYNC1_9
             // 
             this.ucYNC1_9.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_9.Name = "ucYNC1_9";
-            this.ucYNC1_9.TabIndex = 283;
+            this.ucYNC1_9.TabIndex = 276;
             // 
             // lblQA1_9
             // 
             this.lblQA1_9.AutoSize = true;
             this.lblQA1_9.Name = "lblQA1_9";
-            this.lblQA1_9.TabIndex = 284;
+            this.lblQA1_9.TabIndex = 275;
             // 
             // TB_QA1_11
             // 
@@ -3307,50 +3307,50 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_11.Multiline = true;
             this.TB_QA1_11.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_11.Name = "TB_QA1_11";
-            this.TB_QA1_11.TabIndex = 285;
+            this.TB_QA1_11.TabIndex = 283;
             // 
             // ucYNC1_10
             // 
             this.ucYNC1_10.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_10.Name = "ucYNC1_10";
-            this.ucYNC1_10.TabIndex = 286;
+            this.ucYNC1_10.TabIndex = 279;
             // 
             // lblQA1_10
             // 
             this.lblQA1_10.AutoSize = true;
             this.lblQA1_10.Name = "lblQA1_10";
-            this.lblQA1_10.TabIndex = 287;
+            this.lblQA1_10.TabIndex = 278;
             // 
             // lblQA1_11
             // 
             this.lblQA1_11.AutoSize = true;
             this.lblQA1_11.Name = "lblQA1_11";
-            this.lblQA1_11.TabIndex = 288;
+            this.lblQA1_11.TabIndex = 281;
             // 
             // ucYNC1_11
             // 
             this.ucYNC1_11.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_11.Name = "ucYNC1_11";
-            this.ucYNC1_11.TabIndex = 289;
+            this.ucYNC1_11.TabIndex = 282;
             // 
             // lblQA1_12
             // 
             this.lblQA1_12.AutoSize = true;
             this.lblQA1_12.Name = "lblQA1_12";
-            this.lblQA1_12.TabIndex = 290;
+            this.lblQA1_12.TabIndex = 284;
             // 
             // ucYNC1_12
             // 
             this.ucYNC1_12.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_12.Name = "ucYNC1_12";
-            this.ucYNC1_12.TabIndex = 291;
+            this.ucYNC1_12.TabIndex = 285;
             // 
             // cb_QA1_9_SafetyNet
             // 
             this.cb_QA1_9_SafetyNet.AutoSize = true;
             this.cb_QA1_9_SafetyNet.Name = "cb_QA1_9_SafetyNet";
             this.cb_QA1_9_SafetyNet.Text = "Safety Net";
-            this.cb_QA1_9_SafetyNet.TabIndex = 292;
+            this.cb_QA1_9_SafetyNet.TabIndex = 277;
             // 
             // panel27
             // 
@@ -3359,7 +3359,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel27.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel27.Size = new System.Drawing.Size(760, 97);
             this.panel27.Name = "panel27";
-            this.panel27.TabIndex = 293;
+            this.panel27.TabIndex = 280;
             // 
             // TB_QA1_10_Occupancy
             // 
@@ -3389,7 +3389,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel29.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel29.Size = new System.Drawing.Size(760, 105);
             this.panel29.Name = "panel29";
-            this.panel29.TabIndex = 296;
+            this.panel29.TabIndex = 286;
             // 
             // label146
             // 
@@ -3403,7 +3403,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.lblQA1_13.AutoSize = true;
             this.lblQA1_13.Name = "lblQA1_13";
-            this.lblQA1_13.TabIndex = 298;
+            this.lblQA1_13.TabIndex = 287;
             // 
             // CB_QA1_12_SubLimit
             // 
@@ -3446,7 +3446,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC1_13.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_13.Name = "ucYNC1_13";
-            this.ucYNC1_13.TabIndex = 304;
+            this.ucYNC1_13.TabIndex = 288;
             // 
             // panel31
             // 
@@ -3455,7 +3455,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel31.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel31.Size = new System.Drawing.Size(760, 97);
             this.panel31.Name = "panel31";
-            this.panel31.TabIndex = 305;
+            this.panel31.TabIndex = 289;
             // 
             // TB_QA1_13_Community
             // 
@@ -3478,13 +3478,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.ucYNC1_14.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_14.Name = "ucYNC1_14";
-            this.ucYNC1_14.TabIndex = 308;
+            this.ucYNC1_14.TabIndex = 291;
             // 
             // lblQA1_14
             // 
             this.lblQA1_14.AutoSize = true;
             this.lblQA1_14.Name = "lblQA1_14";
-            this.lblQA1_14.TabIndex = 309;
+            this.lblQA1_14.TabIndex = 290;
             // 
             // panel33
             // 
@@ -3509,7 +3509,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.panel33.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.panel33.Size = new System.Drawing.Size(760, 260);
             this.panel33.Name = "panel33";
-            this.panel33.TabIndex = 310;
+            this.panel33.TabIndex = 292;
             // 
             // label153
             // 
@@ -3625,7 +3625,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA1_15.Multiline = true;
             this.TB_QA1_15.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA1_15.Name = "TB_QA1_15";
-            this.TB_QA1_15.TabIndex = 325;
+            this.TB_QA1_15.TabIndex = 298;
             // 
             // cb_QA1_14_HouseOccupied
             // 
@@ -3662,13 +3662,13 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             // 
             this.lblQA1_15.AutoSize = true;
             this.lblQA1_15.Name = "lblQA1_15";
-            this.lblQA1_15.TabIndex = 330;
+            this.lblQA1_15.TabIndex = 293;
             // 
             // ucYNC1_15
             // 
             this.ucYNC1_15.Size = new System.Drawing.Size(140, 23);
             this.ucYNC1_15.Name = "ucYNC1_15";
-            this.ucYNC1_15.TabIndex = 331;
+            this.ucYNC1_15.TabIndex = 296;
             // 
             // TB_QA2_2
             // 
@@ -3677,7 +3677,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA2_2.Multiline = true;
             this.TB_QA2_2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA2_2.Name = "TB_QA2_2";
-            this.TB_QA2_2.TabIndex = 332;
+            this.TB_QA2_2.TabIndex = 330;
             // 
             // TB_QA2_3
             // 
@@ -3701,7 +3701,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA3_4.Multiline = true;
             this.TB_QA3_4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA3_4.Name = "TB_QA3_4";
-            this.TB_QA3_4.TabIndex = 335;
+            this.TB_QA3_4.TabIndex = 337;
             // 
             // TB_QA3_3
             // 
@@ -3710,7 +3710,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA3_3.Multiline = true;
             this.TB_QA3_3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA3_3.Name = "TB_QA3_3";
-            this.TB_QA3_3.TabIndex = 336;
+            this.TB_QA3_3.TabIndex = 223;
             // 
             // TB_QA3_2
             // 
@@ -3719,7 +3719,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.TB_QA3_2.Multiline = true;
             this.TB_QA3_2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_QA3_2.Name = "TB_QA3_2";
-            this.TB_QA3_2.TabIndex = 337;
+            this.TB_QA3_2.TabIndex = 216;
             // 
             // TB_GeneralRemarks
             // 
@@ -3789,21 +3789,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label118.AutoSize = true;
             this.label118.Name = "label118";
             this.label118.Text = "Limit";
-            this.label118.TabIndex = 341;
+            this.label118.TabIndex = 342;
             // 
             // label119
             // 
             this.label119.AutoSize = true;
             this.label119.Name = "label119";
             this.label119.Text = "Premium";
-            this.label119.TabIndex = 342;
+            this.label119.TabIndex = 343;
             // 
             // label122
             // 
             this.label122.AutoSize = true;
             this.label122.Name = "label122";
             this.label122.Text = "Coverage";
-            this.label122.TabIndex = 343;
+            this.label122.TabIndex = 341;
             // 
             // cB_C_OtherS
             // 
@@ -3811,7 +3811,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_OtherS.Name = "cB_C_OtherS";
             this.cB_C_OtherS.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_OtherS.Text = "Other Structures";
-            this.cB_C_OtherS.TabIndex = 344;
+            this.cB_C_OtherS.TabIndex = 347;
             // 
             // cb_C_Dwelling
             // 
@@ -3819,7 +3819,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_C_Dwelling.Name = "cb_C_Dwelling";
             this.cb_C_Dwelling.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cb_C_Dwelling.Text = "Dwelling";
-            this.cb_C_Dwelling.TabIndex = 345;
+            this.cb_C_Dwelling.TabIndex = 344;
             // 
             // cB_C_PersonalP
             // 
@@ -3827,7 +3827,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_PersonalP.Name = "cB_C_PersonalP";
             this.cB_C_PersonalP.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_PersonalP.Text = "Personal Property";
-            this.cB_C_PersonalP.TabIndex = 346;
+            this.cB_C_PersonalP.TabIndex = 350;
             // 
             // cB_C_LossUse
             // 
@@ -3835,7 +3835,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_LossUse.Name = "cB_C_LossUse";
             this.cB_C_LossUse.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_LossUse.Text = "Loss Of Use";
-            this.cB_C_LossUse.TabIndex = 347;
+            this.cB_C_LossUse.TabIndex = 353;
             // 
             // cB_C_Blanket
             // 
@@ -3843,7 +3843,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_Blanket.Name = "cB_C_Blanket";
             this.cB_C_Blanket.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Blanket.Text = "Blanket";
-            this.cB_C_Blanket.TabIndex = 348;
+            this.cB_C_Blanket.TabIndex = 356;
             // 
             // cB_C_Rental
             // 
@@ -3851,7 +3851,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_Rental.Name = "cB_C_Rental";
             this.cB_C_Rental.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Rental.Text = "Rental";
-            this.cB_C_Rental.TabIndex = 349;
+            this.cB_C_Rental.TabIndex = 359;
             // 
             // cB_C_Expense
             // 
@@ -3859,7 +3859,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_Expense.Name = "cB_C_Expense";
             this.cB_C_Expense.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_Expense.Text = "Expense";
-            this.cB_C_Expense.TabIndex = 350;
+            this.cB_C_Expense.TabIndex = 362;
             // 
             // cB_C_PersonalLiab
             // 
@@ -3867,7 +3867,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_PersonalLiab.Name = "cB_C_PersonalLiab";
             this.cB_C_PersonalLiab.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_PersonalLiab.Text = "Personal Liab";
-            this.cB_C_PersonalLiab.TabIndex = 351;
+            this.cB_C_PersonalLiab.TabIndex = 365;
             // 
             // cB_C_MedicalPayments
             // 
@@ -3875,14 +3875,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cB_C_MedicalPayments.Name = "cB_C_MedicalPayments";
             this.cB_C_MedicalPayments.CheckedChanged += new System.EventHandler(this.cB_C_BasicCoverages_CheckedChanged);
             this.cB_C_MedicalPayments.Text = "Medical Payments";
-            this.cB_C_MedicalPayments.TabIndex = 352;
+            this.cB_C_MedicalPayments.TabIndex = 368;
             // 
             // CB_C_DwellingLimit
             // 
             this.CB_C_DwellingLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DwellingLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DwellingLimit.Name = "CB_C_DwellingLimit";
-            this.CB_C_DwellingLimit.TabIndex = 353;
+            this.CB_C_DwellingLimit.TabIndex = 345;
             this.CB_C_DwellingLimit.ValueAccepted += new System.EventHandler(this.CB_C_DwellingLimit_ValueAccepted);
             // 
             // CB_C_OtherSLimit
@@ -3890,21 +3890,21 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.CB_C_OtherSLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_OtherSLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_OtherSLimit.Name = "CB_C_OtherSLimit";
-            this.CB_C_OtherSLimit.TabIndex = 354;
+            this.CB_C_OtherSLimit.TabIndex = 348;
             // 
             // CB_C_PersonalPLimit
             // 
             this.CB_C_PersonalPLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PersonalPLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PersonalPLimit.Name = "CB_C_PersonalPLimit";
-            this.CB_C_PersonalPLimit.TabIndex = 355;
+            this.CB_C_PersonalPLimit.TabIndex = 351;
             // 
             // CB_C_LossUseLimit
             // 
             this.CB_C_LossUseLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossUseLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossUseLimit.Name = "CB_C_LossUseLimit";
-            this.CB_C_LossUseLimit.TabIndex = 356;
+            this.CB_C_LossUseLimit.TabIndex = 354;
             // 
             // CB_C_BlanketLimit
             // 
@@ -3918,63 +3918,63 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.CB_C_RentalLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RentalLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RentalLimit.Name = "CB_C_RentalLimit";
-            this.CB_C_RentalLimit.TabIndex = 358;
+            this.CB_C_RentalLimit.TabIndex = 360;
             // 
             // CB_C_ExpenseLimit
             // 
             this.CB_C_ExpenseLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_ExpenseLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_ExpenseLimit.Name = "CB_C_ExpenseLimit";
-            this.CB_C_ExpenseLimit.TabIndex = 359;
+            this.CB_C_ExpenseLimit.TabIndex = 363;
             // 
             // CB_C_DwellingPremium
             // 
             this.CB_C_DwellingPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DwellingPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DwellingPremium.Name = "CB_C_DwellingPremium";
-            this.CB_C_DwellingPremium.TabIndex = 360;
+            this.CB_C_DwellingPremium.TabIndex = 346;
             // 
             // CB_C_OtherSPremium
             // 
             this.CB_C_OtherSPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_OtherSPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_OtherSPremium.Name = "CB_C_OtherSPremium";
-            this.CB_C_OtherSPremium.TabIndex = 361;
+            this.CB_C_OtherSPremium.TabIndex = 349;
             // 
             // CB_C_PersonalPPremium
             // 
             this.CB_C_PersonalPPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PersonalPPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PersonalPPremium.Name = "CB_C_PersonalPPremium";
-            this.CB_C_PersonalPPremium.TabIndex = 362;
+            this.CB_C_PersonalPPremium.TabIndex = 352;
             // 
             // CB_C_LossUsePremium
             // 
             this.CB_C_LossUsePremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossUsePremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossUsePremium.Name = "CB_C_LossUsePremium";
-            this.CB_C_LossUsePremium.TabIndex = 363;
+            this.CB_C_LossUsePremium.TabIndex = 355;
             // 
             // CB_C_BlanketPremium
             // 
             this.CB_C_BlanketPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BlanketPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BlanketPremium.Name = "CB_C_BlanketPremium";
-            this.CB_C_BlanketPremium.TabIndex = 364;
+            this.CB_C_BlanketPremium.TabIndex = 358;
             // 
             // CB_C_RentalPremium
             // 
             this.CB_C_RentalPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RentalPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RentalPremium.Name = "CB_C_RentalPremium";
-            this.CB_C_RentalPremium.TabIndex = 365;
+            this.CB_C_RentalPremium.TabIndex = 361;
             // 
             // CB_C_ExpensePremium
             // 
             this.CB_C_ExpensePremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_ExpensePremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_ExpensePremium.Name = "CB_C_ExpensePremium";
-            this.CB_C_ExpensePremium.TabIndex = 366;
+            this.CB_C_ExpensePremium.TabIndex = 364;
             // 
             // CB_C_PersonalLiabPremium
             // 
@@ -3988,7 +3988,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.CB_C_MedicalPaymentsPremium.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_MedicalPaymentsPremium.Size = new System.Drawing.Size(180, 23);
             this.CB_C_MedicalPaymentsPremium.Name = "CB_C_MedicalPaymentsPremium";
-            this.CB_C_MedicalPaymentsPremium.TabIndex = 368;
+            this.CB_C_MedicalPaymentsPremium.TabIndex = 395;
             // 
             // tlPanelBasicDeductibles
             // 
@@ -4035,49 +4035,49 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.iB_C_AnnualHurricanePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_AnnualHurricanePercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_AnnualHurricanePercent.Name = "iB_C_AnnualHurricanePercent";
-            this.iB_C_AnnualHurricanePercent.TabIndex = 370;
+            this.iB_C_AnnualHurricanePercent.TabIndex = 393;
             // 
             // iB_C_WindHailPercent
             // 
             this.iB_C_WindHailPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_WindHailPercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_WindHailPercent.Name = "iB_C_WindHailPercent";
-            this.iB_C_WindHailPercent.TabIndex = 371;
+            this.iB_C_WindHailPercent.TabIndex = 381;
             // 
             // iB_C_NamedHurricanePercent
             // 
             this.iB_C_NamedHurricanePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_NamedHurricanePercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_NamedHurricanePercent.Name = "iB_C_NamedHurricanePercent";
-            this.iB_C_NamedHurricanePercent.TabIndex = 372;
+            this.iB_C_NamedHurricanePercent.TabIndex = 389;
             // 
             // cb_C_WindHail
             // 
             this.cb_C_WindHail.AutoSize = true;
             this.cb_C_WindHail.Name = "cb_C_WindHail";
             this.cb_C_WindHail.Text = "Wind Hail";
-            this.cb_C_WindHail.TabIndex = 373;
+            this.cb_C_WindHail.TabIndex = 378;
             // 
             // iB_C_TheftPercent
             // 
             this.iB_C_TheftPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_TheftPercent.Size = new System.Drawing.Size(180, 23);
             this.iB_C_TheftPercent.Name = "iB_C_TheftPercent";
-            this.iB_C_TheftPercent.TabIndex = 374;
+            this.iB_C_TheftPercent.TabIndex = 385;
             // 
             // cb_C_Base
             // 
             this.cb_C_Base.AutoSize = true;
             this.cb_C_Base.Name = "cb_C_Base";
             this.cb_C_Base.Text = "Base";
-            this.cb_C_Base.TabIndex = 375;
+            this.cb_C_Base.TabIndex = 374;
             // 
             // label125
             // 
             this.label125.AutoSize = true;
             this.label125.Name = "label125";
             this.label125.Text = "Deductible";
-            this.label125.TabIndex = 376;
+            this.label125.TabIndex = 370;
             // 
             // iB_C_BasePercent
             // 
@@ -4091,42 +4091,42 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.label130.AutoSize = true;
             this.label130.Name = "label130";
             this.label130.Text = "Type";
-            this.label130.TabIndex = 378;
+            this.label130.TabIndex = 371;
             // 
             // cb_C_Theft
             // 
             this.cb_C_Theft.AutoSize = true;
             this.cb_C_Theft.Name = "cb_C_Theft";
             this.cb_C_Theft.Text = "Theft";
-            this.cb_C_Theft.TabIndex = 379;
+            this.cb_C_Theft.TabIndex = 382;
             // 
             // cb_C_NamedHurricane
             // 
             this.cb_C_NamedHurricane.AutoSize = true;
             this.cb_C_NamedHurricane.Name = "cb_C_NamedHurricane";
             this.cb_C_NamedHurricane.Text = "Named Hurricane";
-            this.cb_C_NamedHurricane.TabIndex = 380;
+            this.cb_C_NamedHurricane.TabIndex = 386;
             // 
             // cb_C_AnnualHurricane
             // 
             this.cb_C_AnnualHurricane.AutoSize = true;
             this.cb_C_AnnualHurricane.Name = "cb_C_AnnualHurricane";
             this.cb_C_AnnualHurricane.Text = "Annual Hurricane";
-            this.cb_C_AnnualHurricane.TabIndex = 381;
+            this.cb_C_AnnualHurricane.TabIndex = 390;
             // 
             // label131
             // 
             this.label131.AutoSize = true;
             this.label131.Name = "label131";
             this.label131.Text = "Amount";
-            this.label131.TabIndex = 382;
+            this.label131.TabIndex = 372;
             // 
             // label135
             // 
             this.label135.AutoSize = true;
             this.label135.Name = "label135";
             this.label135.Text = "Percent";
-            this.label135.TabIndex = 383;
+            this.label135.TabIndex = 373;
             // 
             // DDL_C_BaseDEDType
             // 
@@ -4135,7 +4135,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_BaseDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_BaseDEDType.FormattingEnabled = true;
             this.DDL_C_BaseDEDType.Name = "DDL_C_BaseDEDType";
-            this.DDL_C_BaseDEDType.TabIndex = 384;
+            this.DDL_C_BaseDEDType.TabIndex = 375;
             // 
             // DDL_C_TheftDEDType
             // 
@@ -4144,7 +4144,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_TheftDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_TheftDEDType.FormattingEnabled = true;
             this.DDL_C_TheftDEDType.Name = "DDL_C_TheftDEDType";
-            this.DDL_C_TheftDEDType.TabIndex = 385;
+            this.DDL_C_TheftDEDType.TabIndex = 383;
             // 
             // DDL_C_AnnualHurricaneDEDType
             // 
@@ -4153,7 +4153,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_AnnualHurricaneDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_AnnualHurricaneDEDType.FormattingEnabled = true;
             this.DDL_C_AnnualHurricaneDEDType.Name = "DDL_C_AnnualHurricaneDEDType";
-            this.DDL_C_AnnualHurricaneDEDType.TabIndex = 386;
+            this.DDL_C_AnnualHurricaneDEDType.TabIndex = 391;
             // 
             // DDL_C_NamedHurricaneDEDType
             // 
@@ -4171,42 +4171,42 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_WindHailDEDType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_WindHailDEDType.FormattingEnabled = true;
             this.DDL_C_WindHailDEDType.Name = "DDL_C_WindHailDEDType";
-            this.DDL_C_WindHailDEDType.TabIndex = 388;
+            this.DDL_C_WindHailDEDType.TabIndex = 379;
             // 
             // iB_C_AnnualHurricaneAmount
             // 
             this.iB_C_AnnualHurricaneAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_AnnualHurricaneAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_AnnualHurricaneAmount.Name = "iB_C_AnnualHurricaneAmount";
-            this.iB_C_AnnualHurricaneAmount.TabIndex = 389;
+            this.iB_C_AnnualHurricaneAmount.TabIndex = 392;
             // 
             // iB_C_TheftAmount
             // 
             this.iB_C_TheftAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_TheftAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_TheftAmount.Name = "iB_C_TheftAmount";
-            this.iB_C_TheftAmount.TabIndex = 390;
+            this.iB_C_TheftAmount.TabIndex = 384;
             // 
             // iB_C_BaseAmount
             // 
             this.iB_C_BaseAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_BaseAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_BaseAmount.Name = "iB_C_BaseAmount";
-            this.iB_C_BaseAmount.TabIndex = 391;
+            this.iB_C_BaseAmount.TabIndex = 376;
             // 
             // iB_C_WindHailAmount
             // 
             this.iB_C_WindHailAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_WindHailAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_WindHailAmount.Name = "iB_C_WindHailAmount";
-            this.iB_C_WindHailAmount.TabIndex = 392;
+            this.iB_C_WindHailAmount.TabIndex = 380;
             // 
             // iB_C_NamedHurricaneAmount
             // 
             this.iB_C_NamedHurricaneAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.iB_C_NamedHurricaneAmount.Size = new System.Drawing.Size(180, 23);
             this.iB_C_NamedHurricaneAmount.Name = "iB_C_NamedHurricaneAmount";
-            this.iB_C_NamedHurricaneAmount.TabIndex = 393;
+            this.iB_C_NamedHurricaneAmount.TabIndex = 388;
             // 
             // DDL_C_PersonalLiabLimit
             // 
@@ -4215,7 +4215,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_PersonalLiabLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_PersonalLiabLimit.FormattingEnabled = true;
             this.DDL_C_PersonalLiabLimit.Name = "DDL_C_PersonalLiabLimit";
-            this.DDL_C_PersonalLiabLimit.TabIndex = 394;
+            this.DDL_C_PersonalLiabLimit.TabIndex = 366;
             // 
             // DDL_C_MedicalPaymentsLimit
             // 
@@ -4224,7 +4224,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_MedicalPaymentsLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_MedicalPaymentsLimit.FormattingEnabled = true;
             this.DDL_C_MedicalPaymentsLimit.Name = "DDL_C_MedicalPaymentsLimit";
-            this.DDL_C_MedicalPaymentsLimit.TabIndex = 395;
+            this.DDL_C_MedicalPaymentsLimit.TabIndex = 394;
             // 
             // tlPanelOptionalCoverages
             // 
@@ -4283,84 +4283,84 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_C_ReplacementCostContents.AutoSize = true;
             this.cb_C_ReplacementCostContents.Name = "cb_C_ReplacementCostContents";
             this.cb_C_ReplacementCostContents.Text = "Replacement Cost Contents";
-            this.cb_C_ReplacementCostContents.TabIndex = 397;
+            this.cb_C_ReplacementCostContents.TabIndex = 400;
             // 
             // cb_C_WaterBackupOfSewers
             // 
             this.cb_C_WaterBackupOfSewers.AutoSize = true;
             this.cb_C_WaterBackupOfSewers.Name = "cb_C_WaterBackupOfSewers";
             this.cb_C_WaterBackupOfSewers.Text = "Water Backup Of Sewers";
-            this.cb_C_WaterBackupOfSewers.TabIndex = 398;
+            this.cb_C_WaterBackupOfSewers.TabIndex = 401;
             // 
             // label138
             // 
             this.label138.AutoSize = true;
             this.label138.Name = "label138";
             this.label138.Text = "Coverage";
-            this.label138.TabIndex = 399;
+            this.label138.TabIndex = 398;
             // 
             // cb_C_ReplacementCostDwelling
             // 
             this.cb_C_ReplacementCostDwelling.AutoSize = true;
             this.cb_C_ReplacementCostDwelling.Name = "cb_C_ReplacementCostDwelling";
             this.cb_C_ReplacementCostDwelling.Text = "Replacement Cost Dwelling";
-            this.cb_C_ReplacementCostDwelling.TabIndex = 400;
+            this.cb_C_ReplacementCostDwelling.TabIndex = 402;
             // 
             // cb_C_SinkHoleCollapse
             // 
             this.cb_C_SinkHoleCollapse.AutoSize = true;
             this.cb_C_SinkHoleCollapse.Name = "cb_C_SinkHoleCollapse";
             this.cb_C_SinkHoleCollapse.Text = "Sink Hole Collapse";
-            this.cb_C_SinkHoleCollapse.TabIndex = 401;
+            this.cb_C_SinkHoleCollapse.TabIndex = 403;
             // 
             // cb_C_IdentityFraudExpenseCoverage
             // 
             this.cb_C_IdentityFraudExpenseCoverage.AutoSize = true;
             this.cb_C_IdentityFraudExpenseCoverage.Name = "cb_C_IdentityFraudExpenseCoverage";
             this.cb_C_IdentityFraudExpenseCoverage.Text = "Identity Fraud Expense Coverage";
-            this.cb_C_IdentityFraudExpenseCoverage.TabIndex = 402;
+            this.cb_C_IdentityFraudExpenseCoverage.TabIndex = 404;
             // 
             // cb_C_FireDepartmentServiceCharge
             // 
             this.cb_C_FireDepartmentServiceCharge.AutoSize = true;
             this.cb_C_FireDepartmentServiceCharge.Name = "cb_C_FireDepartmentServiceCharge";
             this.cb_C_FireDepartmentServiceCharge.Text = "Fire Department Service Charge";
-            this.cb_C_FireDepartmentServiceCharge.TabIndex = 403;
+            this.cb_C_FireDepartmentServiceCharge.TabIndex = 405;
             // 
             // cb_C_BuildingOrdinanceOfLaw
             // 
             this.cb_C_BuildingOrdinanceOfLaw.AutoSize = true;
             this.cb_C_BuildingOrdinanceOfLaw.Name = "cb_C_BuildingOrdinanceOfLaw";
             this.cb_C_BuildingOrdinanceOfLaw.Text = "Building Ordinance Of Law";
-            this.cb_C_BuildingOrdinanceOfLaw.TabIndex = 404;
+            this.cb_C_BuildingOrdinanceOfLaw.TabIndex = 406;
             // 
             // cb_C_FloodCoverageBuilding
             // 
             this.cb_C_FloodCoverageBuilding.AutoSize = true;
             this.cb_C_FloodCoverageBuilding.Name = "cb_C_FloodCoverageBuilding";
             this.cb_C_FloodCoverageBuilding.Text = "Flood Coverage Building";
-            this.cb_C_FloodCoverageBuilding.TabIndex = 405;
+            this.cb_C_FloodCoverageBuilding.TabIndex = 408;
             // 
             // cb_C_FloodCoverageContents
             // 
             this.cb_C_FloodCoverageContents.AutoSize = true;
             this.cb_C_FloodCoverageContents.Name = "cb_C_FloodCoverageContents";
             this.cb_C_FloodCoverageContents.Text = "Flood Coverage Contents";
-            this.cb_C_FloodCoverageContents.TabIndex = 406;
+            this.cb_C_FloodCoverageContents.TabIndex = 410;
             // 
             // CB_C_FloodCoverageBuildingLimit
             // 
             this.CB_C_FloodCoverageBuildingLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_FloodCoverageBuildingLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_FloodCoverageBuildingLimit.Name = "CB_C_FloodCoverageBuildingLimit";
-            this.CB_C_FloodCoverageBuildingLimit.TabIndex = 407;
+            this.CB_C_FloodCoverageBuildingLimit.TabIndex = 409;
             // 
             // label140
             // 
             this.label140.AutoSize = true;
             this.label140.Name = "label140";
             this.label140.Text = "Limit";
-            this.label140.TabIndex = 408;
+            this.label140.TabIndex = 399;
             // 
             // DDL_C_BuildingOrdinanceOfLawLimit
             // 
@@ -4369,14 +4369,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.DDL_C_BuildingOrdinanceOfLawLimit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DDL_C_BuildingOrdinanceOfLawLimit.FormattingEnabled = true;
             this.DDL_C_BuildingOrdinanceOfLawLimit.Name = "DDL_C_BuildingOrdinanceOfLawLimit";
-            this.DDL_C_BuildingOrdinanceOfLawLimit.TabIndex = 409;
+            this.DDL_C_BuildingOrdinanceOfLawLimit.TabIndex = 407;
             // 
             // cb_C_WatercraftLiability
             // 
             this.cb_C_WatercraftLiability.AutoSize = true;
             this.cb_C_WatercraftLiability.Name = "cb_C_WatercraftLiability";
             this.cb_C_WatercraftLiability.Text = "Watercraft Liability";
-            this.cb_C_WatercraftLiability.TabIndex = 410;
+            this.cb_C_WatercraftLiability.TabIndex = 412;
             // 
             // CB_C_FloodCoverageContentsLimit
             // 
@@ -4390,112 +4390,112 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.CB_C_BusinessPropertyAtHomeLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BusinessPropertyAtHomeLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BusinessPropertyAtHomeLimit.Name = "CB_C_BusinessPropertyAtHomeLimit";
-            this.CB_C_BusinessPropertyAtHomeLimit.TabIndex = 412;
+            this.CB_C_BusinessPropertyAtHomeLimit.TabIndex = 415;
             // 
             // CB_C_BusinessPropertyAwayFromHomeLimit
             // 
             this.CB_C_BusinessPropertyAwayFromHomeLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_BusinessPropertyAwayFromHomeLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_BusinessPropertyAwayFromHomeLimit.Name = "CB_C_BusinessPropertyAwayFromHomeLimit";
-            this.CB_C_BusinessPropertyAwayFromHomeLimit.TabIndex = 413;
+            this.CB_C_BusinessPropertyAwayFromHomeLimit.TabIndex = 417;
             // 
             // CB_C_DebrisRemovalLimit
             // 
             this.CB_C_DebrisRemovalLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_DebrisRemovalLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_DebrisRemovalLimit.Name = "CB_C_DebrisRemovalLimit";
-            this.CB_C_DebrisRemovalLimit.TabIndex = 414;
+            this.CB_C_DebrisRemovalLimit.TabIndex = 419;
             // 
             // CB_C_GolfCartsPhysicalDamageLimit
             // 
             this.CB_C_GolfCartsPhysicalDamageLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_GolfCartsPhysicalDamageLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_GolfCartsPhysicalDamageLimit.Name = "CB_C_GolfCartsPhysicalDamageLimit";
-            this.CB_C_GolfCartsPhysicalDamageLimit.TabIndex = 415;
+            this.CB_C_GolfCartsPhysicalDamageLimit.TabIndex = 421;
             // 
             // CB_C_LossAssessmentLimit
             // 
             this.CB_C_LossAssessmentLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_LossAssessmentLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_LossAssessmentLimit.Name = "CB_C_LossAssessmentLimit";
-            this.CB_C_LossAssessmentLimit.TabIndex = 416;
+            this.CB_C_LossAssessmentLimit.TabIndex = 423;
             // 
             // CB_C_PlantsShrubsTreesLimit
             // 
             this.CB_C_PlantsShrubsTreesLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_PlantsShrubsTreesLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_PlantsShrubsTreesLimit.Name = "CB_C_PlantsShrubsTreesLimit";
-            this.CB_C_PlantsShrubsTreesLimit.TabIndex = 417;
+            this.CB_C_PlantsShrubsTreesLimit.TabIndex = 425;
             // 
             // CB_C_RefrigeratedFoodProductsLimit
             // 
             this.CB_C_RefrigeratedFoodProductsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_RefrigeratedFoodProductsLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_RefrigeratedFoodProductsLimit.Name = "CB_C_RefrigeratedFoodProductsLimit";
-            this.CB_C_RefrigeratedFoodProductsLimit.TabIndex = 418;
+            this.CB_C_RefrigeratedFoodProductsLimit.TabIndex = 427;
             // 
             // CB_C_UnitOwnersAdditionsAlterationsLimit
             // 
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_UnitOwnersAdditionsAlterationsLimit.Name = "CB_C_UnitOwnersAdditionsAlterationsLimit";
-            this.CB_C_UnitOwnersAdditionsAlterationsLimit.TabIndex = 419;
+            this.CB_C_UnitOwnersAdditionsAlterationsLimit.TabIndex = 429;
             // 
             // CB_C_WatercraftLiabilityLimit
             // 
             this.CB_C_WatercraftLiabilityLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_WatercraftLiabilityLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_WatercraftLiabilityLimit.Name = "CB_C_WatercraftLiabilityLimit";
-            this.CB_C_WatercraftLiabilityLimit.TabIndex = 420;
+            this.CB_C_WatercraftLiabilityLimit.TabIndex = 413;
             // 
             // cb_C_BusinessPropertyAtHome
             // 
             this.cb_C_BusinessPropertyAtHome.AutoSize = true;
             this.cb_C_BusinessPropertyAtHome.Name = "cb_C_BusinessPropertyAtHome";
             this.cb_C_BusinessPropertyAtHome.Text = "Business Property At Home";
-            this.cb_C_BusinessPropertyAtHome.TabIndex = 421;
+            this.cb_C_BusinessPropertyAtHome.TabIndex = 414;
             // 
             // cb_C_BusinessPropertyAwayFromHome
             // 
             this.cb_C_BusinessPropertyAwayFromHome.AutoSize = true;
             this.cb_C_BusinessPropertyAwayFromHome.Name = "cb_C_BusinessPropertyAwayFromHome";
             this.cb_C_BusinessPropertyAwayFromHome.Text = "Business Property Away From Home";
-            this.cb_C_BusinessPropertyAwayFromHome.TabIndex = 422;
+            this.cb_C_BusinessPropertyAwayFromHome.TabIndex = 416;
             // 
             // cb_C_DebrisRemoval
             // 
             this.cb_C_DebrisRemoval.AutoSize = true;
             this.cb_C_DebrisRemoval.Name = "cb_C_DebrisRemoval";
             this.cb_C_DebrisRemoval.Text = "Debris Removal";
-            this.cb_C_DebrisRemoval.TabIndex = 423;
+            this.cb_C_DebrisRemoval.TabIndex = 418;
             // 
             // cb_C_GolfCartsPhysicalDamage
             // 
             this.cb_C_GolfCartsPhysicalDamage.AutoSize = true;
             this.cb_C_GolfCartsPhysicalDamage.Name = "cb_C_GolfCartsPhysicalDamage";
             this.cb_C_GolfCartsPhysicalDamage.Text = "Golf Carts Physical Damage";
-            this.cb_C_GolfCartsPhysicalDamage.TabIndex = 424;
+            this.cb_C_GolfCartsPhysicalDamage.TabIndex = 420;
             // 
             // cb_C_LossAssessment
             // 
             this.cb_C_LossAssessment.AutoSize = true;
             this.cb_C_LossAssessment.Name = "cb_C_LossAssessment";
             this.cb_C_LossAssessment.Text = "Loss Assessment";
-            this.cb_C_LossAssessment.TabIndex = 425;
+            this.cb_C_LossAssessment.TabIndex = 422;
             // 
             // cb_C_PlantsShrubsTrees
             // 
             this.cb_C_PlantsShrubsTrees.AutoSize = true;
             this.cb_C_PlantsShrubsTrees.Name = "cb_C_PlantsShrubsTrees";
             this.cb_C_PlantsShrubsTrees.Text = "Plants Shrubs Trees";
-            this.cb_C_PlantsShrubsTrees.TabIndex = 426;
+            this.cb_C_PlantsShrubsTrees.TabIndex = 424;
             // 
             // cb_C_RefrigeratedFoodProducts
             // 
             this.cb_C_RefrigeratedFoodProducts.AutoSize = true;
             this.cb_C_RefrigeratedFoodProducts.Name = "cb_C_RefrigeratedFoodProducts";
             this.cb_C_RefrigeratedFoodProducts.Text = "Refrigerated Food Products";
-            this.cb_C_RefrigeratedFoodProducts.TabIndex = 427;
+            this.cb_C_RefrigeratedFoodProducts.TabIndex = 426;
             // 
             // cb_C_UnitOwnersAdditionsAlterations
             // 
@@ -4509,35 +4509,35 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.cb_C_WatercraftPhysicalDamage.AutoSize = true;
             this.cb_C_WatercraftPhysicalDamage.Name = "cb_C_WatercraftPhysicalDamage";
             this.cb_C_WatercraftPhysicalDamage.Text = "Watercraft Physical Damage";
-            this.cb_C_WatercraftPhysicalDamage.TabIndex = 429;
+            this.cb_C_WatercraftPhysicalDamage.TabIndex = 430;
             // 
             // CB_C_WatercraftPhysicalDamageLimit
             // 
             this.CB_C_WatercraftPhysicalDamageLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.CB_C_WatercraftPhysicalDamageLimit.Size = new System.Drawing.Size(180, 23);
             this.CB_C_WatercraftPhysicalDamageLimit.Name = "CB_C_WatercraftPhysicalDamageLimit";
-            this.CB_C_WatercraftPhysicalDamageLimit.TabIndex = 430;
+            this.CB_C_WatercraftPhysicalDamageLimit.TabIndex = 431;
             // 
             // cb_C_BuildersRiskCollapseHydroStaticPressure
             // 
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.AutoSize = true;
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.Name = "cb_C_BuildersRiskCollapseHydroStaticPressure";
             this.cb_C_BuildersRiskCollapseHydroStaticPressure.Text = "Builders Risk Collapse Hydro Static Pressure";
-            this.cb_C_BuildersRiskCollapseHydroStaticPressure.TabIndex = 431;
+            this.cb_C_BuildersRiskCollapseHydroStaticPressure.TabIndex = 432;
             // 
             // cb_C_BuildersRiskTheftOfBuildingMaterials
             // 
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.AutoSize = true;
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.Name = "cb_C_BuildersRiskTheftOfBuildingMaterials";
             this.cb_C_BuildersRiskTheftOfBuildingMaterials.Text = "Builders Risk Theft Of Building Materials";
-            this.cb_C_BuildersRiskTheftOfBuildingMaterials.TabIndex = 432;
+            this.cb_C_BuildersRiskTheftOfBuildingMaterials.TabIndex = 433;
             // 
             // label139
             // 
             this.label139.AutoSize = true;
             this.label139.Name = "label139";
             this.label139.Text = "Optional Coverages";
-            this.label139.TabIndex = 433;
+            this.label139.TabIndex = 397;
             // 
             // TP_GeneralRemarks
             // 
@@ -4586,7 +4586,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.boxLayoutPanel3.Controls.Add(this.btnALLNOQG1);
             this.boxLayoutPanel3.Size = new System.Drawing.Size(748, 32);
             this.boxLayoutPanel3.Name = "boxLayoutPanel3";
-            this.boxLayoutPanel3.TabIndex = 438;
+            this.boxLayoutPanel3.TabIndex = 304;
             // 
             // btnClearQAQG1
             // 
@@ -4609,7 +4609,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Residential
             this.boxLayoutPanel2.Controls.Add(this.btnALLNOQG2);
             this.boxLayoutPanel2.Size = new System.Drawing.Size(748, 32);
             this.boxLayoutPanel2.Name = "boxLayoutPanel2";
-            this.boxLayoutPanel2.TabIndex = 441;
+            this.boxLayoutPanel2.TabIndex = 438;
             // 
             // btnClearQAQG2
             // 
