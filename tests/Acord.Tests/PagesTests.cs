@@ -413,7 +413,7 @@ namespace Acord.Tests
             foreach (var pair in new[] { Tuple.Create("label12", page.CBOccupiedArea), Tuple.Create("label17", page.CBOpenToPublicArea), Tuple.Create("label18", page.CBTotalBuildingArea) })
             {
                 var label = Field<Label>(page, pair.Item1);
-                Assert.True(label.Parent == pair.Item2.Parent && label.Right <= pair.Item2.Left && label.Top < pair.Item2.Bottom && pair.Item2.Top < label.Bottom, pair.Item1);
+                Assert.True(LeftOf(label, pair.Item2), pair.Item1);
             }
         }
 
@@ -440,9 +440,9 @@ namespace Acord.Tests
             foreach (var c in new[] { "label118 CB_C_DwellingLimit", "label135 iB_C_WindHailPercent", "label140 CB_C_FloodCoverageBuildingLimit", "label113 TB_QA1_3" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
                 Assert.True(c[0].Parent == c[1].Parent && c[0].Bottom <= c[1].Top && c[0].Left < c[1].Right && c[1].Left < c[0].Right && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
             foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1", "label112 cb_MHCLNone" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
-                Assert.True(c[0].Parent == c[1].Parent && c[0].Right <= c[1].Left && c[0].Top < c[1].Bottom && c[1].Top < c[0].Bottom, c[1].Name + " " + c[1].Bounds);
+                Assert.True(LeftOf(c[0], c[1]), c[1].Name + " " + c[1].Bounds);
             var occupancy = Field<Control>(page, "DDL_ROccupancy");
-            Assert.Contains(occupancy.Parent.Controls.OfType<Label>(), l => l.Text == "Occupancy" && l.Right <= occupancy.Left && l.Top < occupancy.Bottom && occupancy.Top < l.Bottom);
+            Assert.Contains(occupancy.Parent.Controls.OfType<Label>(), l => l.Text == "Occupancy" && LeftOf(l, occupancy));
             Field<CheckBox>(page, "cb_C_Dwelling").Checked = true; // a basic coverage enables its limit
             Assert.True(Field<Control>(page, "CB_C_DwellingLimit").Enabled);
             Choose(Field<ComboBox>(page, "ucARState1"), "Texas");
@@ -451,6 +451,12 @@ namespace Acord.Tests
             Assert.Equal("TX", residences.State1.Value);
             residences.State2.Value = "OH"; // as a client file opened holds it
             Assert.Equal("OH", Field<ComboBox>(Open<Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF>("Personal Lines", "Residential"), "ucARState2").SelectedValue);
+        }
+
+        /// <summary>Whether the label lies in the box's panel, left of it, on its row.</summary>
+        static bool LeftOf(Control label, Control box)
+        {
+            return label.Parent == box.Parent && label.Right <= box.Left && label.Top < box.Bottom && box.Top < label.Bottom;
         }
 
         /// <summary>The nearest control around <paramref name="control"/> that shows a vertical scroll bar.</summary>
