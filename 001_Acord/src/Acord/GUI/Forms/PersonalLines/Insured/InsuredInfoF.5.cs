@@ -249,7 +249,9 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
           // The record is added to the model only after the dialog succeeds, so a cancelled dialog
           // leaves nothing behind.
           LocationRecordTag newLoc = PLines.InsuredInfoItem.LocationInfoItem.AddRecord();
+          int ID = newLoc.Location_ID.Value;
           TagUtils.Assign<LocationRecordTag>(newLoc, form.LocationRecord);
+          newLoc.Location_ID.Value = ID;
           FillDGVLocations();
         }
       }
