@@ -418,6 +418,29 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void PersonalLinesClient_TwoLocationsAdded_EditOfTheSecondChangesTheSecond()
+        {
+            Begin();
+            var page = Open<Acord.GUI.Forms.PersonalLines.Insured.InsuredInfoF>("Personal Lines", "Client Info");
+            var locations = Program.App.PersonalLines.InsuredInfoItem.LocationInfoItem.Record;
+            Action<string, int> fill = (street, year) => Answer<Acord.GUI.Forms.PersonalLines.Insured.LocationFE>(dialog =>
+            {
+                if (street != null) Field<TextBox>(Field<Acord.GUI.SmallForms.UCAddress>(dialog, "ucAddress"), "tbAddress1").Text = street;
+                Field<NumericUpDown>(dialog, "fYearBuilt").Value = year;
+                dialog.AcceptButton.PerformClick();
+            }, Field<Button>(page, street != null ? "btnAddLoc" : "btnEditLoc").PerformClick);
+            fill("78 Year St", 1995);
+            fill("90 Over St", 2010);
+            Field<DataGridView>(page, "DGVLocations").Rows[1].Selected = true;
+            fill(null, 2011);
+            var first = locations.Single(l => l.Address.Address1.Value == "78 Year St");
+            var second = locations.Single(l => l.Address.Address1.Value == "90 Over St");
+            Assert.Equal(1995, first.InformationItem.YearBuilt.Value);
+            Assert.Equal(2011, second.InformationItem.YearBuilt.Value);
+            Assert.NotEqual(first.Location_ID.Value, second.Location_ID.Value);
+        }
+
+        [Fact]
         public void ResidentialTables_EachBoxUnderOrBesideItsCaption_OneRowPerResidence()
         {
             Begin();
