@@ -554,6 +554,37 @@ namespace Acord.Tests
             }
         }
 
+        [Fact]
+        public void GeneralLiabilityLimits_OtherAndItsBoxShowWhole_AndWhatIsTypedThereIsSaved()
+        {
+            Begin();
+            var page = Open<GeneralLiabilityF>("General Liability");
+            var box = Field<TextBox>(page, "cb_OtherValue");
+            for (Control c = box; c != Field<TabPage>(page, "TPLimits"); c = c.Parent)
+                Assert.True(c.Parent.ClientRectangle.Contains(c.Bounds), c.Name + " " + c.Bounds + " in " + c.Parent.Name + " " + c.Parent.ClientSize);
+            Field<CheckBox>(page, "cb_Other").Checked = true;
+            Assert.True(box.Enabled);
+            Type(box, "Per Job Site");
+            Next(page);
+
+            var limits = Program.App.PolicyCollection.GeneralLiability.GLL2;
+            Assert.True(limits.GAOther.Value);
+            Assert.Equal("Per Job Site", limits.GAOtherValue.Value);
+        }
+
+        [Fact]
+        public void Splash_ShowsItsDetailsLine_UnderItsTitle()
+        {
+            Rectangle details = Rectangle.Empty, room = Rectangle.Empty;
+            Acord.GUI.SplashScreenBW.Execute(null, "Loading", "2.0", progress => ((Form)progress).Invoke(new MethodInvoker(() =>
+            {
+                var line = Field<Control>(progress, "blpDetails");
+                details = line.Bounds;
+                room = line.Parent.ClientRectangle;
+            })));
+            Assert.True(room.Contains(details), details + " in " + room);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));

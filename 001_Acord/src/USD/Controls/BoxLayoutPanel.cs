@@ -15,7 +15,10 @@ namespace USD.Controls
 	/// with a Flex above 0, in proportion to it; when none has, HAlign / VAlign place the line in
 	/// the panel. Across the line a control with Stretch fills the panel; the others keep their
 	/// size and are placed by VAlign (in a horizontal panel) or HAlign (in a vertical one). Flex and
-	/// Stretch are the designer's extender properties of the controls in the panel.
+	/// Stretch are the designer's extender properties of the controls in the panel. A control's Dock
+	/// counts too: docked Fill it takes the room the others leave along the line, as a Flex of 1
+	/// would, and fills the panel across; docked to a side that runs along the line (Top or Bottom
+	/// in a vertical panel, Left or Right in a horizontal one) it fills the panel across.
 	/// </summary>
 	[ProvideProperty("Flex", typeof(Control))]
 	[ProvideProperty("Stretch", typeof(Control))]
@@ -185,6 +188,29 @@ namespace USD.Controls
 			return ownSize.TryGetValue(control, out size) ? size : control.Size;
 		}
 
+		private float FlexOf(Control control)
+		{
+			float value = GetFlex(control);
+			return value == 0f && control.Dock == DockStyle.Fill ? 1f : value;
+		}
+
+		private bool StretchOf(Control control, bool horizontal)
+		{
+			DockStyle dock = control.Dock;
+			return GetStretch(control) || dock == DockStyle.Fill || (horizontal
+				? dock == DockStyle.Left || dock == DockStyle.Right
+				: dock == DockStyle.Top || dock == DockStyle.Bottom);
+		}
+
+		/// <summary>
+		/// The length a control takes along the line before the room left over is shared: a control
+		/// docked Fill takes only its share.
+		/// </summary>
+		private float LengthOf(Control control, bool horizontal)
+		{
+			return control.Dock == DockStyle.Fill ? 0f : Along(OwnSize(control), horizontal);
+		}
+
 		private static float Along(SizeF size, bool horizontal)
 		{
 			return horizontal ? size.Width : size.Height;
@@ -254,8 +280,8 @@ namespace USD.Controls
 			float flexSum = 0f;
 			foreach (Control control in controls)
 			{
-				used += Along(OwnSize(control), horizontal) + Along(control.Margin, horizontal);
-				flexSum += GetFlex(control);
+				used += LengthOf(control, horizontal) + Along(control.Margin, horizontal);
+				flexSum += FlexOf(control);
 			}
 			int space = (int)Along(area.Size, horizontal);
 			int extra = Math.Max(0, (int)Math.Round(space - used));
@@ -275,8 +301,8 @@ namespace USD.Controls
 				{
 					SizeF own = OwnSize(control);
 					Padding margin = control.Margin;
-					float length = Along(own, horizontal);
-					float f = GetFlex(control);
+					float length = LengthOf(control, horizontal);
+					float f = FlexOf(control);
 					if (flexSum > 0f && f > 0f)
 					{
 						flexSeen += f;
@@ -286,7 +312,7 @@ namespace USD.Controls
 					}
 
 					int room = (int)Across(area.Size, horizontal) - Across(margin, horizontal);
-					int thickness = GetStretch(control) ? Math.Max(0, room) : (int)Math.Round(Across(own, horizontal));
+					int thickness = StretchOf(control, horizontal) ? Math.Max(0, room) : (int)Math.Round(Across(own, horizontal));
 					int crossStart = (horizontal ? area.Top + margin.Top : area.Left + margin.Left)
 						+ Offset(room - thickness, horizontal ? AlignOf(vAlign) : AlignOf(hAlign));
 
