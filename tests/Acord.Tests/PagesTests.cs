@@ -452,7 +452,7 @@ namespace Acord.Tests
                 foreach (Control box in boxes)
                 {
                     var label = Assert.Single(panel.Controls.OfType<Label>(), l => l.Left < box.Right && box.Left < l.Right);
-                    Assert.True(box.Name.Contains(label.Text.Substring(0, 3)) && check.Bottom <= label.Top && label.Bottom <= box.Top && box.Width >= 100, box.Name + " " + label.Text + " " + box.Bounds);
+                    Assert.True(box.Name.Contains(label.Text.Substring(0, 3)) && check.Bottom <= label.Top && Above(label, box) && box.Width >= 100, box.Name + " " + label.Text + " " + box.Bounds);
                 }
                 foreach (var row in boxes.GroupBy(b => b.Top))
                 {
@@ -461,7 +461,7 @@ namespace Acord.Tests
                 }
             }
             foreach (var c in new[] { "label118 CB_C_DwellingLimit", "label135 iB_C_WindHailPercent", "label140 CB_C_FloodCoverageBuildingLimit", "label113 TB_QA1_3" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
-                Assert.True(c[0].Parent == c[1].Parent && c[0].Bottom <= c[1].Top && c[0].Left < c[1].Right && c[1].Left < c[0].Right && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
+                Assert.True(Above(c[0], c[1]) && c[1].Width >= 80, c[1].Name + " " + c[1].Bounds);
             foreach (var c in new[] { "cb_C_WindHail iB_C_WindHailPercent", "cb_C_FloodCoverageBuilding CB_C_FloodCoverageBuildingLimit", "lblQA1_4 ucYNC1_4", "label134 TB_QA1_4_Breed1", "label112 cb_MHCLNone" }.Select(t => t.Split(' ').Select(n => Field<Control>(page, n)).ToArray()))
                 Assert.True(LeftOf(c[0], c[1]), c[1].Name + " " + c[1].Bounds);
             var occupancy = Field<Control>(page, "DDL_ROccupancy");
@@ -474,6 +474,12 @@ namespace Acord.Tests
             Assert.Equal("TX", residences.State1.Value);
             residences.State2.Value = "OH"; // as a client file opened holds it
             Assert.Equal("OH", Field<ComboBox>(Open<Acord.GUI.Forms.PersonalLines.Coverages.Residential.ResidentialF>("Personal Lines", "Residential"), "ucARState2").SelectedValue);
+        }
+
+        /// <summary>Whether the label lies in the box's panel, above it, over its column.</summary>
+        static bool Above(Control label, Control box)
+        {
+            return label.Parent == box.Parent && label.Bottom <= box.Top && label.Left < box.Right && box.Left < label.Right;
         }
 
         /// <summary>Whether the label lies in the box's panel, left of it, on its row.</summary>
