@@ -394,9 +394,9 @@ namespace Acord.AcordPDFService
                 var attached = new PDFAttachedBlock();
                 attached.AcordDoc = acordDoc;
                 attached.AttachedAcordDoc = item.Item1;
-                // Data.AcordDoc stays None unless the wizard constructor set it. None falls to the
-                // default branch of IsCommLines, so the insured fields are then added as well.
-                attached.PairsCollection = FillValues(false, IsCommLines(Data.AcordDoc), item.Item2);
+                // The line class comes from the resolved document of the form being generated,
+                // so personal-lines attachments do not receive the insured fields.
+                attached.PairsCollection = FillValues(false, IsCommLines(acordDoc), item.Item2);
                 lstattached.Add(attached);
             }
 
