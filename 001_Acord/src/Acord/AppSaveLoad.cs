@@ -111,16 +111,16 @@ namespace Acord
         /// </summary>
         private static void CopyFromBackupFile(string backupfile, string filename)
         {
-            // A missing or empty backup is reported, but the copy is still attempted after the
-            // warning.
+            // A missing or empty backup is reported, and the target is left untouched.
             if (!System.IO.File.Exists(backupfile) || new System.IO.FileInfo(backupfile).Length == 0)
             {
                 MessageBoxC.ShowErrorDialog("Saving backup file error! \r\n" +
                                             "Please see if your original file is correct.");
+                return;
             }
 
             try { myPath.CopyFile(backupfile, filename); }
-            catch { MessageBoxC.ShowErrorDialog("Cannot copy file from backup to original! \r\nBackup file is " + backupfile + "."); }
+            catch { MessageBoxC.ShowErrorDialog("Cannot copy file from backup to original! \r\nBackup file is " + backupfile + "."); return; }
 
             // Failure to delete the backup is ignored because the target already holds the saved
             // data.
