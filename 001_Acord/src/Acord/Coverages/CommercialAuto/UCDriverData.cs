@@ -291,18 +291,20 @@ namespace Acord.Coverages.CommercialAuto
         public bool ShowHeader
         {
             get { return tableLayoutPanel1.Visible; }
-            set { tableLayoutPanel1.Visible = extendedLabel1.Visible = value; UpdateControlHeight(); }
+            set { tableLayoutPanel1.Visible = extendedLabel1.Visible = _showHeader = value; UpdateControlHeight(); }
         }
 
         public bool ShowMVR
         {
             get { return extendedLabel2.Visible; }
-            set { extendedLabel2.Visible = value; UpdateControlHeight(); }
+            set { extendedLabel2.Visible = _showMVR = value; UpdateControlHeight(); }
         }
 
 		#endregion
 		private readonly OBTEDEX.Tags.Acord.App application;
 		private readonly int _baseHeight;
+		private bool _showHeader = true;
+		private bool _showMVR = true;
         
 
 		#region Methods
@@ -407,7 +409,7 @@ namespace Acord.Coverages.CommercialAuto
                         new VehicleSnapshot(DRV.Vehicle_ID.Value, vr.VehicleTag.Vehicle.Model.Year.Value,
                                             vr.VehicleTag.Vehicle.Model.Make.Value, vr.VehicleTag.Vehicle.Model.Model.Value,
                                             vr.VehicleTag.Vehicle.Model.VIN.Value);
-                else
+                else if (OwnVehicle == null || OwnVehicle.Vehicle_ID != DRV.Vehicle_ID.Value)
                     OwnVehicle = null;
             }
             else
@@ -532,9 +534,9 @@ namespace Acord.Coverages.CommercialAuto
         private void UpdateControlHeight()
         {
             int newHeight = _baseHeight;
-            if (!ShowHeader)
+            if (!_showHeader)
                 newHeight -= tableLayoutPanel1.Height + extendedLabel1.Height;
-            if (!ShowMVR)
+            if (!_showMVR)
                 newHeight -= extendedLabel2.Height;
             Height = newHeight;
         }
