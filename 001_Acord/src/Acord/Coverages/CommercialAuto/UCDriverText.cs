@@ -9,6 +9,8 @@ namespace Acord.Coverages.CommercialAuto {
     /// </summary>
     public class UCDriverText : UserControl {
         private readonly int _baseHeight;
+        private bool _showHeader = true;
+        private bool _showMVR = true;
 
         private System.ComponentModel.IContainer components;
         private BoxLayoutPanel blpContainer;
@@ -53,6 +55,7 @@ namespace Acord.Coverages.CommercialAuto {
             get { return extendedLabel1.Visible; }
             set {
                 extendedLabel1.Visible = value;
+                _showHeader = value;
                 UpdateControlHeight();
             }
         }
@@ -61,6 +64,7 @@ namespace Acord.Coverages.CommercialAuto {
             get { return btnMVR.Visible; }
             set {
                 btnMVR.Visible = value;
+                _showMVR = value;
                 UpdateControlHeight();
             }
         }
@@ -71,11 +75,11 @@ namespace Acord.Coverages.CommercialAuto {
             int height = _baseHeight;
 
             // With the header at 63 and the button at 21, hiding both gives 525 - 63 - 21 = 441.
-            if ( !ShowHeader ) {
+            if ( !_showHeader ) {
                 height -= extendedLabel1.Height;
             }
 
-            if ( !ShowMVR ) {
+            if ( !_showMVR ) {
                 height -= btnMVR.Height;
             }
 
