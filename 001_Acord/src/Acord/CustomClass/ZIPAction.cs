@@ -121,16 +121,21 @@ namespace Acord.CustomClass
                     if (theEntry.IsFile && IsInsideTempFolder(theEntry.Name))
                     {
                         // Can't handle directory
-                        FileStream streamWriter = File.Create(TempZipFolderName + "\\" + theEntry.Name, System.Convert.ToInt32(theEntry.Size));
+                        FileStream streamWriter = File.Create(TempZipFolderName + "\\" + theEntry.Name);
                         using (streamWriter)
                         {
                             try
                             {
-                                // Allocates the entry's declared size and writes exactly that many
-                                // bytes; data read is assumed to fill it.
+                                // Allocates the entry's declared size and reads until it is filled
+                                // or the stream ends, then writes the bytes read.
                                 byte[] data = new byte[theEntry.Size];
-                                s.Read(data, 0, data.Length);
-                                streamWriter.Write(data, 0, data.Length);
+                                int offset = 0;
+                                int read;
+                                while (offset < data.Length && (read = s.Read(data, offset, data.Length - offset)) > 0)
+                                {
+                                    offset += read;
+                                }
+                                streamWriter.Write(data, 0, offset);
                                 streamWriter.Close();
                             }
                             catch
@@ -170,13 +175,18 @@ namespace Acord.CustomClass
                         // Creates the entry's subfolders first, since File.Create does not create
                         // missing directories.
                         CreateDirectory(TempZipFolderName, theEntry.Name);
-                        using (FileStream fileStream = File.Create(TempZipFolderName + "\\" + theEntry.Name, System.Convert.ToInt32(theEntry.Size)))
+                        using (FileStream fileStream = File.Create(TempZipFolderName + "\\" + theEntry.Name))
                         {
                             try
                             {
                                 byte[] data = new byte[theEntry.Size];
-                                s.Read(data, 0, data.Length);
-                                fileStream.Write(data, 0, data.Length);
+                                int offset = 0;
+                                int read;
+                                while (offset < data.Length && (read = s.Read(data, offset, data.Length - offset)) > 0)
+                                {
+                                    offset += read;
+                                }
+                                fileStream.Write(data, 0, offset);
                                 fileStream.Close();
                             }
                             catch
