@@ -320,7 +320,7 @@ namespace Acord.EMail
             // edits in memory are discarded by the reset inside Load.
             Program.AppConfig.SharedFiles.EMailListPath.Changed += (sender, e) =>
             {
-                m_EMailListFile = Program.AppConfig.SharedFiles.EMailListFullPath();
+                m_EMailListFile = Program.Cytenix.IsCytenix ? Program.Cytenix.GetCytenixEMailListFile() : Program.AppConfig.SharedFiles.EMailListFullPath();
                 Load();
             };
         }
@@ -414,7 +414,7 @@ namespace Acord.EMail
 
                     XmlDocument xdoc = new XmlDocument();
                     xdoc.XmlResolver = null;
-                    using ( FileStream fs = new FileStream( m_EMailListFile, FileMode.Open ) )
+                    using ( FileStream fs = new FileStream( m_EMailListFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite ) )
                     {
                         xdoc.Load( fs );
                         fs.Close();
