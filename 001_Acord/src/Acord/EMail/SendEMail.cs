@@ -421,7 +421,7 @@ namespace Acord.EMail
 
 			private System.Net.Mail.Attachment CreateAttachmentSMTP(string filename)
 			{
-				System.Net.Mail.Attachment att = new System.Net.Mail.Attachment(filename);
+				System.Net.Mail.Attachment att = null;
 				if (!myPath.IsFileExists(filename)) return att;
 
 				try
@@ -471,10 +471,14 @@ namespace Acord.EMail
 				try
 				{
 					// The sender display name comes from FromName and the single recipient from
-					// ToAddress. CarbonCopy and BlindCarbonCopy are not copied onto this message.
+					// ToAddress. CarbonCopy and BlindCarbonCopy are added when they are not empty.
 					this.mmessage = new System.Net.Mail.MailMessage(
 						new System.Net.Mail.MailAddress(emItem.FromAddress, emItem.FromName),
 						new System.Net.Mail.MailAddress(emItem.ToAddress));
+					if (!string.IsNullOrWhiteSpace(emItem.CarbonCopy.Value))
+						this.mmessage.CC.Add(emItem.CarbonCopy.Value);
+					if (!string.IsNullOrWhiteSpace(emItem.BlindCarbonCopy.Value))
+						this.mmessage.Bcc.Add(emItem.BlindCarbonCopy.Value);
 					this.mmessage.IsBodyHtml = false;
 					this.mmessage.Body = emItem.Body;
 					this.mmessage.Subject = emItem.Subject;
@@ -507,6 +511,7 @@ namespace Acord.EMail
 				catch
 				{
 					retVal = false;
+					throw;
 				}
 				return retVal;
 			}
@@ -589,7 +594,7 @@ namespace Acord.EMail
 
 							try
 							{
-								using (FileStream fs = new FileStream(t, FileMode.Open))
+								using (FileStream fs = new FileStream(t, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
 								{
 									att.Data = new byte[fs.Length];
 									fs.Read(att.Data, 0, att.Data.Length);
