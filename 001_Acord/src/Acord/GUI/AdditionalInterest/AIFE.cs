@@ -166,6 +166,7 @@ namespace Acord.GUI.AdditionalInterest
             if (myF.IsCollectionEmpty(controls)) return;
 
 
+            var otherIndex = 0;
             foreach (var ctrl in controls)
             {
 
@@ -175,8 +176,8 @@ namespace Acord.GUI.AdditionalInterest
                 else if (ctrl is BoxLayoutPanel)
                 {
                     var bothCtrl = GetOtherControls(ctrl);
-                    // The last character of the panel name is the slot number, so slot 1 reads
-                    // Others[0], slot 2 reads Others[1] and slot 3 reads Others[2].
+                    // Others holds the text of the saved slots in slot order, so each shown
+                    // panel reads the next entry.
                     var nCTRL = ctrl.Name
                         .Substring(ctrl.Name.Length - 1, 1);
 
@@ -184,16 +185,9 @@ namespace Acord.GUI.AdditionalInterest
                     var f = bothCtrl.Item2 as TextBox;
 
                     if (cb != null) cb.Checked = true;
-                    if (f != null)
-                        for (int i = 0; i < recordAI.Others.Count; i++)
-                        {
-                            var j = i + 1;
-                            if (nCTRL.ToIntEx() == j)
-                            {
-                                f.Text = recordAI.Others[i];
-                                break;
-                            }
-                        }
+                    if (f != null && otherIndex < recordAI.Others.Count)
+                        f.Text = recordAI.Others[otherIndex];
+                    otherIndex++;
                 }
 
             }
