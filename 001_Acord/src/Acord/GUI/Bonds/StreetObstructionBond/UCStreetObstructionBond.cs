@@ -1099,10 +1099,9 @@ namespace Acord.GUI.Bonds.StreetObstructionBond
 
         protected override void GetData()
         {
-            // On the first visit this seeds the bond record from the insured data and returns
-            // without filling the controls. The controls are filled from the record only when it
-            // already held a name.
-            if (UpdatePreGainedValues()) return;
+            // On the first visit this seeds the bond record from the insured data. The controls
+            // are then filled from the record in every case.
+            UpdatePreGainedValues();
             GetSOB();
         }
 
@@ -1377,7 +1376,7 @@ namespace Acord.GUI.Bonds.StreetObstructionBond
 
         private void UpdateFromAdditionalInterest(AdditionalInterestRecord SelectedRecord)
         {
-            ucAddressB.GetAddress(SelectedRecord.Record.Address);
+            ucAddressB.SetAddress(SelectedRecord.Record.Address);
             // Name and Name2 are joined with a space. Trim removes the extra space when either
             // part is empty.
             fBondCompany.Text = (SelectedRecord.Record.Name + " " + SelectedRecord.Record.Name2).Trim();
