@@ -45,6 +45,10 @@ namespace Acord.GUI.Forms.Binder
             // Without this, image cells with no image would show the grid's default placeholder
             // image.
             DGVBinder.Columns["PDFIcon"].DefaultCellStyle.NullValue = null;
+
+            DGVBinder.Columns["BinderDate"].DefaultCellStyle.Format = "MM/dd/yyyy";
+            DGVBinder.Columns["EffectiveDate"].DefaultCellStyle.Format = "MM/dd/yyyy";
+            DGVBinder.Columns["ExpirationDate"].DefaultCellStyle.Format = "MM/dd/yyyy";
         }
 
         private void Form_Load(object sender, EventArgs e)
@@ -189,9 +193,9 @@ namespace Acord.GUI.Forms.Binder
             result.Columns.Add(new DataColumn("Record_ID", typeof(int)));
             result.Columns.Add(new DataColumn("CarrierName", typeof(string)));
             result.Columns.Add(new DataColumn("CertHolderName", typeof(string)));
-            result.Columns.Add(new DataColumn("BinderDate", typeof(string)));
-            result.Columns.Add(new DataColumn("EffectiveDate", typeof(string)));
-            result.Columns.Add(new DataColumn("ExpirationDate", typeof(string)));
+            result.Columns.Add(new DataColumn("BinderDate", typeof(DateTime)));
+            result.Columns.Add(new DataColumn("EffectiveDate", typeof(DateTime)));
+            result.Columns.Add(new DataColumn("ExpirationDate", typeof(DateTime)));
 
             foreach (OBTEDEX.Tags.Acord.Coverages.Binder.Binders.Binder rec in BindersResult.BinderList)
             {
@@ -214,12 +218,12 @@ namespace Acord.GUI.Forms.Binder
                     row["CertHolderName"] = "";
                 }
                 
-                // The dates are stored as MM/dd/yyyy text, so sorting on these columns compares
-                // strings.
-                row["BinderDate"] = rec.BinderInfo.BinderDate.Value.ToString("MM/dd/yyyy");
+                // The dates are stored as DateTime values, so sorting on these columns compares
+                // dates. They are shown as MM/dd/yyyy through the column format.
+                row["BinderDate"] = rec.BinderInfo.BinderDate.Value.Date;
 
-                row["EffectiveDate"] = rec.BinderInfo.EffectiveDate.Value.ToString("MM/dd/yyyy");
-                row["ExpirationDate"] = rec.BinderInfo.ExpirationDate.Value.ToString("MM/dd/yyyy");
+                row["EffectiveDate"] = rec.BinderInfo.EffectiveDate.Value.Date;
+                row["ExpirationDate"] = rec.BinderInfo.ExpirationDate.Value.Date;
 
                 row["PDFIcon"] = Program.ResourcesContainer.GetPDFMark();
                 
@@ -454,7 +458,7 @@ namespace Acord.GUI.Forms.Binder
         private void DGVBinder_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // PDF Click
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 1 && e.RowIndex > -1)
             {
                 // PreviewPDF takes no binder argument, so the selected binder is copied into
                 // CurrentBinder.Binder before it runs.
