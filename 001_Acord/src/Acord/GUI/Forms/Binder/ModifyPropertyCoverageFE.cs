@@ -134,7 +134,8 @@ namespace Acord.GUI.Forms.Binder
                 // The handler is attached here, so this reloads through
                 // DDL_Locations_SelectedIndexChanged. If index 0 is already selected, no event is
                 // raised and the fields keep their values.
-                DDL_Locations.SelectedIndex = 0;
+                if (DDL_Locations.Items.Count > 0)
+                    DDL_Locations.SelectedIndex = 0;
             }
         }
 
