@@ -153,6 +153,8 @@ namespace Acord.GUI.Forms {
 		}
 		private void UpdateFromAdditionalInterest(AdditionalInterestRecord SelectedRecord) {
 			/* Recupero la prima versione dei dati ed aggiorno soltanto i campi che mi interessano */
+			CertificateHolder original = CertificateHolder;
+			CertificateHolder = new CertificateHolder();
 			GetData();
 			CertificateHolder certHolder = CertificateHolder;
 			certHolder.Name = SelectedRecord.Record.Name;
@@ -173,6 +175,7 @@ namespace Acord.GUI.Forms {
 			}
 			/* Call to SetData */
 			SetData();
+			CertificateHolder = original;
 		}
 		#endregion COPY FROM METHODS ---------------------------------
 
