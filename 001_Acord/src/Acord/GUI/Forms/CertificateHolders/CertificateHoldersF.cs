@@ -469,6 +469,12 @@ namespace Acord.GUI.Forms.CertificateHolders
                 TagUtils.Assign(insurer, Program.App.CertificateHolders.InsurersList.InsurerE);
                 cb.Items.Add(insurer);
             }
+            if (Program.App.CertificateHolders.InsurersList.InsurerF.Name.Value.Trim() != "")
+            {
+                Insurer insurer = TagFactory<Insurer>.Create(new Insurer.Meta());
+                TagUtils.Assign(insurer, Program.App.CertificateHolders.InsurersList.InsurerF);
+                cb.Items.Add(insurer);
+            }
         }
 
         private void SetDDLLiabInsurerValue(ComboBox cb)
