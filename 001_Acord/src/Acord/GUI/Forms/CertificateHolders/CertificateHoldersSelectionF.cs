@@ -176,9 +176,8 @@ namespace Acord.GUI.Forms.CertificateHolders
                 // Commit the checkbox edit at once so CurrentCell.Value already holds the new tick
                 // state before it is copied to the record.
                 DGVCertHolders.CommitEdit(DataGridViewDataErrorContexts.CurrentCellChange);
-                // The record updated is the one for the first selected row, or row 0 when nothing
-                // is selected.
-                int SelectedRowID = GetSelectedRowID();
+                // The record updated is the one for the row that owns the edited cell.
+                int SelectedRowID = DGVCertHolders.CurrentCell.OwningRow.Cells["CertHolder_ID"].Value.ToString().ToIntEx();
 
                 Program.App.CertificateHolders.CertHolders.GetRecord(SelectedRowID).
                     Checked.Value = (bool)DGVCertHolders.CurrentCell.Value;
@@ -257,9 +256,11 @@ namespace Acord.GUI.Forms.CertificateHolders
 
         private void FillAcord45DDL()
         {
+            DDL_AIList.SelectedValueChanged -= DDL_AIList_SelectedValueChanged;
             DDL_AIList.DataSource = PrepareAcord45DDL();
             DDL_AIList.ValueMember = "CertHolder_ID";
             DDL_AIList.DisplayMember = "CertHolder_Name";
+            DDL_AIList.SelectedValueChanged += DDL_AIList_SelectedValueChanged;
         }
 
         private void SetAcord45DDLValue()
