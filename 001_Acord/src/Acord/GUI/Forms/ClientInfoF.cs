@@ -386,12 +386,12 @@ namespace Acord.GUI.Forms
         {
             int hours = this.TBTransTimeH.Value.ToIntEx();
 
-            // Hours outside 1 to 12 become "12". Hours from 0 to 9 then get a leading zero: "7"
+            // Hours outside 1 to 12 become "12". Hours from 1 to 9 then get a leading zero: "7"
             // becomes "07" and "15" becomes "12".
             if (hours < 1 || hours > 12)
                 this.TBTransTimeH.Value = "12";
 
-            if (hours >= 0 && hours <= 9)
+            if (hours >= 1 && hours <= 9)
                 this.TBTransTimeH.Value = string.Format("0{0}", hours);
         }
 
