@@ -45,7 +45,7 @@ namespace Acord.GUI.Forms
             DDL_CI_LawState.SelectedValue = Program.GetDefaultState();
 
             fMailingAddressIsDifferent.Checked = false;
-            panelMAContainer.Enabled = !fMailingAddressIsDifferent.Checked;
+            panelMAContainer.Enabled = fMailingAddressIsDifferent.Checked;
             
             TB_CI_FederalTaxID.Text = "";
             TB_CI_NYSUnemploymentID.Text = "";
