@@ -990,6 +990,14 @@ namespace Acord.GUI.Forms.CommercialAuto
         private void EDCoverages()
         {
             this.EDCoverages(this.tlPanelGarageDealers);
+
+            // Re-apply the comprehensive and direct-basis rules to the leaves enabled above.
+            if (this.DDL_BodilyInjury.Text != "None")
+            {
+                this.EDComprehensivePD();
+                this.EDComprehensiveGK();
+                this.EDDirectBasisGK();
+            }
         }
 
         /// <summary>
@@ -1936,6 +1944,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.RBMP29.TabIndex = 199;
             this.RBMP29.Text = "29";
             this.RBMP29.UseVisualStyleBackColor = true;
+            this.RBMP29.CheckedChanged += new EventHandler(this.RBCoveredSymbol_CheckedChanged);
             // 
             // RBMP28
             // 
@@ -1947,6 +1956,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.RBMP28.TabIndex = 198;
             this.RBMP28.Text = "28";
             this.RBMP28.UseVisualStyleBackColor = true;
+            this.RBMP28.CheckedChanged += new EventHandler(this.RBCoveredSymbol_CheckedChanged);
             // 
             // RBMP27
             // 
