@@ -982,6 +982,13 @@ namespace Acord.GUI.Forms.CommercialAuto {
         #region Routines "ENABLED EVENTS"
         private void EDCoverages() {
             EDCoverages(tlPanelGarageDealers);
+
+            // Re-apply the comprehensive and direct-basis rules to the leaves enabled above.
+            if (DDL_BodilyInjury.Text != "None") {
+                EDComprehensivePD();
+                EDComprehensiveGK();
+                EDDirectBasisGK();
+            }
         }
 
         // ED = enabled and disabled
