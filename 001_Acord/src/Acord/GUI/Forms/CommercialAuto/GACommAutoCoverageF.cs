@@ -225,7 +225,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             }
             DDL_SUMDeductible.SelectedIndex = myF.GetComboboxIndexbyValue(DDL_SUMDeductible, (GAState.GACommAutoTag.SUM.Deductible as BaseEnumTag).Value);
             // The deductible list is enabled only while an uninsured motorist limit is set. This
-            // is evaluated only when this method runs.
+            // is evaluated here and again whenever the uninsured motorist limit changes.
             DDL_SUMDeductible.Enabled = ((string)(GAState.GACommAutoTag.SUM.Limit as BaseEnumTag)) != "";
         }
 
@@ -307,6 +307,7 @@ namespace Acord.GUI.Forms.CommercialAuto
         private void DDL_SUM_SelectedIndexChanged(object sender, EventArgs e)
         {
             (GAState.GACommAutoTag.SUM.Limit as BaseEnumTag).Value = DDL_SUM.Text;
+            DDL_SUMDeductible.Enabled = DDL_SUM.Enabled && ((string)(GAState.GACommAutoTag.SUM.Limit as BaseEnumTag)) != "";
             // The uninsured motorist property damage list and its enabled state are rebuilt after
             // an uninsured motorist limit change.
             FillSUMPropertyDamage();
