@@ -89,6 +89,7 @@ namespace Acord.GUI.Forms.CommercialAuto
                     // Closing also removes the filter, in case the form closes without a
                     // Deactivate first.
                     Application.RemoveMessageFilter(filter);
+                    Program.App.AppSettings.ApplicationState.State.Changed -= State_Changed;
                 };
 
             // Resize the panel, since autoscroll reduces the hide the right scroll area of a panel
