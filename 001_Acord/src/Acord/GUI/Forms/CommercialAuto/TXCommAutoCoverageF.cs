@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -76,7 +77,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             tlPanelCoverage.Dock = DockStyle.Fill;
 
             //Remove the panels that hold covered symbol checkboxes
-            foreach (Control cnt in tlPanelCommAuto.Controls)
+            foreach (Control cnt in tlPanelCommAuto.Controls.Cast<Control>().ToList())
             {
                 // A panel counts as a symbol cell when it holds a checkbox whose name starts with
                 // "RB". Label and input panels are kept.
