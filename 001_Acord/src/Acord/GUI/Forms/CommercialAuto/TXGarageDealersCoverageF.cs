@@ -906,6 +906,12 @@ namespace Acord.GUI.Forms.CommercialAuto
         private void EDCoverages()
 		{
 			EDCoverages(tlPanelGarageDealers);
+			if (DDL_BodilyInjury.Text != "None")
+			{
+				EDComprehensivePD();
+				EDDirectBasisGK();
+				EDComprehensiveGK();
+			}
 		}
 		/// <summary>
 		/// Walks the whole tree. A control with no children is enabled only while bodily injury is
