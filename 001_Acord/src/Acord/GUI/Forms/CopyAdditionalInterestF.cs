@@ -472,7 +472,7 @@ namespace Acord.GUI.Forms
                 // Interests come from the snapshot list stored on each change request.
                 foreach (PolicyChangeRequests.Request.AISnapshot.AdditionalInterest PCRequestAI in PCRequestItem.AISnapshotItem.AIList)
                 {
-                    AdditionalInterestRecord pcrAI = new AdditionalInterestRecord(AdditionalInterestRecord.Document.Binder);
+                    AdditionalInterestRecord pcrAI = new AdditionalInterestRecord(AdditionalInterestRecord.Document.PolicyChangeRequest);
 
                     pcrAI.Record.Name = PCRequestAI.AIRecord.Name.Value;
                     pcrAI.Record.Name2 = PCRequestAI.AIRecord.Name2.Value;
@@ -554,7 +554,7 @@ namespace Acord.GUI.Forms
         {
             foreach (OBTEDEX.Tags.Acord.OtherForms.CancellationRequest.CancellationRequest.AdditionalInterests.AdditionalInterestRecord crAIRecord in Program.App.OtherForms.CancellationRequest.AdditionalInterestsItem.AIRecord)
             {
-                AdditionalInterestRecord crAI = new AdditionalInterestRecord(AdditionalInterestRecord.Document.Truckers);
+                AdditionalInterestRecord crAI = new AdditionalInterestRecord(AdditionalInterestRecord.Document.CancellationRequest);
 
                 crAI.Record.Name = crAIRecord.Name.Value;
                 crAI.Record.Name2 = crAIRecord.Name2.Value;
