@@ -702,7 +702,7 @@ namespace Acord.GUI.Forms.EquipmentFloater
         private void FillEquipmentStorage()
         {
             var REC = Program.App.PolicyCollection.EquipmentFloater.EquipStorage;
-            if (REC.Record.Count == 0)
+            if (REC.Record.Count < 3)
             {
                 cbESLocation1.Checked = cbESLocation2.Checked = cbESLocation3.Checked = false;
                 TB_ESAddress1.Text = TB_ESAddress2.Text = TB_ESAddress3.Text = "";
@@ -710,7 +710,8 @@ namespace Acord.GUI.Forms.EquipmentFloater
                 TB_TypeSecurity1.Text = TB_TypeSecurity2.Text = TB_TypeSecurity3.Text = "";
                 TB_MaxValueBuilding1.Value = TB_MaxValueBuilding2.Value = TB_MaxValueBuilding3.Value = 0;
                 TB_MaxValueOutside1.Value = TB_MaxValueOutside2.Value = TB_MaxValueOutside3.Value = 0;
-                return;
+                if (REC.Record.Count == 0)
+                    return;
             }
 
             // Records after the third have no row and are not shown.
