@@ -123,6 +123,7 @@ namespace Acord.GUI.Forms.FinanceOptions
 
             if (GeneratePDF())
             {
+                this.Success = true;
                 this.Close();
             }
         }
