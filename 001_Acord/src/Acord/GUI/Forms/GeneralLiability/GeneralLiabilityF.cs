@@ -462,7 +462,7 @@ namespace Acord.GUI.Forms.GeneralLiability
             // Accepting an effective date always overwrites the expiration date with the same day
             // one year later, e.g. 03/15/2024 gives 03/15/2025; clearing the effective date also
             // clears the expiration date.
-            dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? null : dBEffectiveDate.Value.AddYears(1);
+            dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? null : (DateTime?)dBEffectiveDate.Value.Value.AddYears(1);
 
             // The expiration box was already set one year after the effective date above, so both
             // stored dates are rewritten here in MM/dd/yyyy form; an empty box stores an empty
