@@ -192,6 +192,8 @@ namespace Acord.GUI.Forms.GeneralLiability
     /// <returns></returns>
     private bool CheckConditions(enumClassificationRecord type)
     {
+      if (type == enumClassificationRecord.Add && GetLocation(iItem_ID) == null)
+        return false;
       // A location holds at most 10 classifications; Add is refused once the count reaches 10.
       if (type == enumClassificationRecord.Add && GetLocation(iItem_ID).ClassificationInfoItem.Record.Count == 10)
       {
