@@ -446,7 +446,7 @@ namespace Acord.GUI.Forms.GeneralLiability
       // Entering an effective date always overwrites the expiration date with one year later, for
       // example 03/15/2024 gives 03/15/2025; clearing the effective date also clears the
       // expiration date.
-      dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? null : dBEffectiveDate.Value.AddYears(1);
+      dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? null : (DateTime?)dBEffectiveDate.Value.Value.AddYears(1);
       // Dates are stored as MM/dd/yyyy strings, and an empty string means no date; GLGetFields
       // reads the empty string back as null.
       gl.EffectiveDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? "" : dBEffectiveDate.Value.Value.ToString("MM/dd/yyyy");
