@@ -500,7 +500,7 @@ namespace Acord.GUI.Forms.Letters
         #region DGVEMailList_Sorted, DGVEMailList_CurrentCellDirtyStateChanged
         private void DGVEMailList_Sorted(object sender, EventArgs e)
         {
-            string SortField = DGVEMailList.SortedColumn.Name;
+            string SortField = DGVEMailList.SortedColumn.DataPropertyName;
             string SortDesc = DGVEMailList.SortOrder.ToString();
             
             if (SortDesc == SortOrder.Ascending.ToString())
