@@ -421,8 +421,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 
             if (index == 2)
             {
-                // Column 2 shows Driver1Index + 1 and column 3 shows Driver1Index + 2, hence the
-                // limit minus one and minus two.
+                // Column 2 shows Driver1Index + 1 and column 3 shows Driver1Index + 2; each title
+                // box is disabled once its own driver index reaches the limit.
                 if (Driver2Index > (MaxDrivers - 1))
                     dc.titleComboBox.Enabled = enabled = false;
                 else
@@ -431,7 +431,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 
             if (index == 3)
             {
-                if (Driver3Index > (MaxDrivers - 2))
+                if (Driver3Index > (MaxDrivers - 1))
                     dc.titleComboBox.Enabled = enabled = false;
                 else
                     dc.titleComboBox.Enabled = true;
