@@ -150,8 +150,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
                 this.fYear.Value = ModelTag.Year.Value.ToString(); this.fYear.InvokeValueAccepted();
                 this.fMake.Value = ModelTag.Make.Value; this.fMake.InvokeValueAccepted();
                 this.fModel.Value = ModelTag.Model.Value; this.fModel.InvokeValueAccepted();
-                this.fEngine.Value = ModelTag.EngineType.Value; this.fEngine.InvokeValueAccepted();
                 this.fBodyStyle.Value = ModelTag.BodyStyle.Value; this.fBodyStyle.InvokeValueAccepted();
+                this.fEngine.Value = ModelTag.EngineType.Value; this.fEngine.InvokeValueAccepted();
                 this.fVIN.Text = ModelTag.VIN.Value;
             }
             else
@@ -387,6 +387,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
                     this.fBodyStyle.Value = s.BodyType.Value;
                     this.fEngine.Value = s.Engine.Value;
                     this.fSymbol.Text = s.Symbol.Value;
+                    this.fSymbol2.Text = s.Symbol2.Value;
                     this.fVIN.Text = s.VIN.Value;
                 }
                 return true;
@@ -571,7 +572,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
                 .Filter("BodyType~" + this.fBodyStyle.Value)
                 .Distinct("Make", "Model", "BodyType", "Symbol", "Symbol2", "Engine", "VIN"))
             {
-                if (s.BodyType.Value != string.Empty)
+                if (s.Engine.Value != string.Empty)
                 {
                     var sn = s.GetRecordSnapshot();
                     sn.CustomToString = (o) => { return ((object)(o["Engine"])).ToString(); };
