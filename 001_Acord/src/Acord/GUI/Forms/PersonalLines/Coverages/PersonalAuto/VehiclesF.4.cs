@@ -1827,7 +1827,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             ucVehicleModel2.Margin = new Padding(0);
             ucVehicleModel2.ModelEnabled = false;
             ucVehicleModel2.Name = "ucVehicleModel2";
-            tlPanelDrivers.SetRowSpan(ucVehicleModel2, 7);
+            tlPanelDrivers.SetRowSpan(ucVehicleModel2, 8);
             ucVehicleModel2.Size = new Size(164, 167);
             ucVehicleModel2.TabIndex = 300;
             // 
@@ -1838,7 +1838,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             ucVehicleModel3.Margin = new Padding(0);
             ucVehicleModel3.ModelEnabled = false;
             ucVehicleModel3.Name = "ucVehicleModel3";
-            tlPanelDrivers.SetRowSpan(ucVehicleModel3, 7);
+            tlPanelDrivers.SetRowSpan(ucVehicleModel3, 8);
             ucVehicleModel3.Size = new Size(165, 167);
             ucVehicleModel3.TabIndex = 500;
             // 
