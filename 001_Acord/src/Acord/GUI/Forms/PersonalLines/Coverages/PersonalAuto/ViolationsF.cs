@@ -143,7 +143,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 					else
 					{
 						var errors = new List<TagError>();
-						return meta.Validate(td.Instance, errors, out valid);
+						if (!meta.Validate(td.Instance, errors, out valid))
+							return false;
 					}
 				}
 			return true;
