@@ -480,13 +480,14 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Umbrella
         }
 
         /// <summary>
-        /// This sequence does not include FillRVSUMPropertyDamage.
+        /// This sequence includes FillRVSUMPropertyDamage.
         /// </summary>
         private void FillRV()
         {
             FillRVLiability();
             FillRVPD();
             FillRVSUM();
+            FillRVSUMPropertyDamage();
         }
         private void FillRVLiability()
         {
