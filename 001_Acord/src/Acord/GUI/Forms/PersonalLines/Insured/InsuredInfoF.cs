@@ -369,7 +369,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
             // Dymanic Toolbar ------------------ 
             Acord.SubForms.DymanicToolbar.Create<InsuredInfoF>(this);
             // This handler is attached to a static toolbar event rather than to this instance, so
-            // every InsuredInfoF that reaches SetDefault keeps receiving the event.
+            // every InsuredInfoF that reaches SetDefault keeps receiving the event until it closes.
             // DoSubmitRequired filters those calls down to the active form.
             Acord.SubForms.DymanicToolbar.OnSubmitRequired += new Acord.SubForms.DymanicToolbar.SubmitRequired(DoSubmitRequired);
 
@@ -415,6 +415,7 @@ namespace Acord.GUI.Forms.PersonalLines.Insured
             FormClosed += (sender, e) =>
             {
                 System.Windows.Forms.Application.RemoveMessageFilter(filter);
+                Acord.SubForms.DymanicToolbar.OnSubmitRequired -= new Acord.SubForms.DymanicToolbar.SubmitRequired(DoSubmitRequired);
             };
 
             SetComboboxDefaultIndex(this);
