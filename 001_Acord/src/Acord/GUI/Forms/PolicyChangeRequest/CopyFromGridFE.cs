@@ -208,7 +208,9 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             public Drivers.DriverRecord SelectedItem()
             {
                 if (DriversItem.Count() == 0) return null;
-                return DriversItem.DriversList[IndexPByIndex(GetSelectedRowID())];
+                int index = IndexPByIndex(GetSelectedRowID());
+                if (index < 0) return null;
+                return DriversItem.DriversList[index];
             }
             #endregion
 
@@ -422,7 +424,9 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             public Vehicles.VehicleRecord SelectedItem()
             {
                 if (VehiclesItem.Count() == 0) return null;
-                return VehiclesItem.VehiclesList[IndexPByIndex(GetSelectedRowID())];
+                int index = IndexPByIndex(GetSelectedRowID());
+                if (index < 0) return null;
+                return VehiclesItem.VehiclesList[index];
             }
             #endregion
 
@@ -603,7 +607,9 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             {
                 // Returns null when there are no locations, which leaves Success false.
                 if (BuildingsItem.Record.Count == 0) return null;
-                return BuildingsItem.Record.GetByIndex(IndexPByIndex(GetSelectedRowID()));
+                int index = IndexPByIndex(GetSelectedRowID());
+                if (index < 0) return null;
+                return BuildingsItem.Record.GetByIndex(index);
             }
             #endregion
 
