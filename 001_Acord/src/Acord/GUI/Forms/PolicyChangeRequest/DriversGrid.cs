@@ -344,7 +344,10 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
                                       // This must run after AddDriver or UpdateDriver, which set
                                       // "Add" or "Change"; the user's choice in the combo box
                                       // overwrites that default.
-                                      item.Action.Value = statusCB.Text;
+                                      if (!string.IsNullOrEmpty(statusCB.Text))
+                                      {
+                                          item.Action.Value = statusCB.Text;
+                                      }
                                       FillDGV();
 
                                       FE.Close();
