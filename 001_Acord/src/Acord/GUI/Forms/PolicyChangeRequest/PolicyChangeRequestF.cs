@@ -210,7 +210,7 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             dtRequest.Columns.Add(new DataColumn("Record_ID", typeof(int)));
             dtRequest.Columns.Add(new DataColumn("CarrierName", typeof(string)));
             dtRequest.Columns.Add(new DataColumn("CertHolderName", typeof(string)));
-            dtRequest.Columns.Add(new DataColumn("RequestDate", typeof(string)));
+            dtRequest.Columns.Add(new DataColumn("RequestDate", typeof(DateTime)));
             dtRequest.Columns.Add(new DataColumn("PolicyType", typeof(string)));
 
             foreach (PolicyChangeRequests.Request request in RequestsResult.RequestList)
@@ -218,8 +218,8 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
                 DataRow row = dtRequest.NewRow();
                 row["Record_ID"] = request.Record_ID.Value;
                 row["CarrierName"] = request.RequestInfoItem.Carrier.Name.Value;
-                // Stored as text, so a sort on this column compares the "MM/dd/yyyy" strings.
-                row["RequestDate"] = request.RequestInfoItem.RequestDate.Value.ToString("MM/dd/yyyy");
+                // Stored as a date, so a sort on this column is chronological. The grid shows it as "MM/dd/yyyy".
+                row["RequestDate"] = request.RequestInfoItem.RequestDate.Value.Date;
                 row["PolicyType"] = request.RequestInfoItem.PolicyType.ToString();
                 row["PDFIcon"] = Program.ResourcesContainer.GetPDFMark();
 
@@ -725,6 +725,7 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
             // 
             this.RequestDate.DataPropertyName = "RequestDate";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.Format = "MM/dd/yyyy";
             this.RequestDate.DefaultCellStyle = dataGridViewCellStyle2;
             this.RequestDate.FillWeight = 110F;
             this.RequestDate.HeaderText = "Request Date";
