@@ -131,7 +131,7 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
 
         private void FillFields()
         {
-            dBRequestDate.Value = RequestResult.RequestInfoItem.RequestDate.Null ? null : RequestResult.RequestInfoItem.RequestDate;
+            dBRequestDate.Value = RequestResult.RequestInfoItem.RequestDate.Null ? null : RequestResult.RequestInfoItem.RequestDate.Value;
             dBEffectiveDate.Value = RequestResult.RequestInfoItem.EffectiveDate.Null ? null : RequestResult.RequestInfoItem.EffectiveDate.Value;
             dBExpirationDate.Value = RequestResult.RequestInfoItem.ExpirationDate.Null ? null : RequestResult.RequestInfoItem.ExpirationDate.Value;
             dBInceptionDate.Value = RequestResult.RequestInfoItem.InceptionDate.Null ? null : RequestResult.RequestInfoItem.InceptionDate.Value;
