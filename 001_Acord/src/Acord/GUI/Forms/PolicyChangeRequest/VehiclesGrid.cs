@@ -394,7 +394,8 @@ namespace Acord.GUI.Forms.PolicyChangeRequest
                 // The chosen type overrides the "Add" or "Change" that AddVehicle and
                 // UpdateVehicle set. Choosing "Delete" only records the type of change; removing a
                 // row is done by btnDelete.
-                response.Action.Value = statusCB.Text;
+                if (!String.IsNullOrEmpty(statusCB.Text))
+                    response.Action.Value = statusCB.Text;
                 
                 FillDGV();
                 fe.Close();
