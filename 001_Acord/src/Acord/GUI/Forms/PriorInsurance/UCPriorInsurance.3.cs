@@ -53,7 +53,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 return;
             }
             
-            dBGenLiabExpDate.Value = dBGenLiabEffDate.Value.AddYears(1);
+            dBGenLiabExpDate.Value = dBGenLiabEffDate.Value.Value.AddYears(1);
         }
 
         private void dBAutoLiabEffDate_ValueAccepted(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 return;
             }
             
-            dBAutoLiabExpDate.Value = dBAutoLiabEffDate.Value.AddYears(1);
+            dBAutoLiabExpDate.Value = dBAutoLiabEffDate.Value.Value.AddYears(1);
         }
 
         private void dBPropertyLiabEffDate_ValueAccepted(object sender, EventArgs e)
@@ -75,7 +75,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 return;
             }
             
-            dBPropertyLiabExpDate.Value = dBPropertyLiabEffDate.Value.AddYears(1);
+            dBPropertyLiabExpDate.Value = dBPropertyLiabEffDate.Value.Value.AddYears(1);
         }
 
         private void dBOtherLiabEffDate_ValueAccepted(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace Acord.GUI.Forms.PriorInsurance
                 return;
             }
             
-            dBOtherLiabExpDate.Value = dBOtherLiabEffDate.Value.AddYears(1);
+            dBOtherLiabExpDate.Value = dBOtherLiabEffDate.Value.Value.AddYears(1);
         }
 
         #endregion
