@@ -476,6 +476,7 @@ namespace Acord.GUI.Forms.PriorInsurance
             tSMAutoLiab.Visible = liabilityEnum != LiabilityEnum.AutoLiab && cbLiabAuto.Checked;
             tSMPropertyLiab.Visible = liabilityEnum != LiabilityEnum.PropertyLiab && cbLiabProperty.Checked;
             tSMOtherLiab.Visible = liabilityEnum != LiabilityEnum.OtherLiab && cbLiabOther.Checked;
+            tSMGenLiab.Tag = tSMAutoLiab.Tag = tSMPropertyLiab.Tag = tSMOtherLiab.Tag = liabilityEnum;
 
             tSMGenLiab.Text = "General Liability. Prior Carrier " + iCarrier;
             tSMAutoLiab.Text = "Automobile Liability. Prior Carrier " + iCarrier;
