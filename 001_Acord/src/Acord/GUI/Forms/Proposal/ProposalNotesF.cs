@@ -131,7 +131,7 @@ namespace Acord.GUI.Forms.Proposal
             DataTable Notes = new DataTable("Note");
             Notes.Columns.Add(new DataColumn("Record_ID", typeof(int)));
             Notes.Columns.Add(new DataColumn("Checked", typeof(bool)));
-            Notes.Columns.Add(new DataColumn("NoteDate", typeof(string)));
+            Notes.Columns.Add(new DataColumn("NoteDate", typeof(DateTime)));
             Notes.Columns.Add(new DataColumn("NoteSubject", typeof(string)));
 
             foreach (ProposalNote note in Program.GlobalSettings.ProposalNotes.NoteList)
@@ -139,7 +139,7 @@ namespace Acord.GUI.Forms.Proposal
                 DataRow dr = Notes.NewRow();
                 dr["Record_ID"] = note.Record_ID.Value;
                 dr["Checked"] = listNotes.Contains(note.Record_ID);
-                dr["NoteDate"] = note.DateStamp.Value.Value.ToString("MM/dd/yyyy");
+                dr["NoteDate"] = note.DateStamp.Value.Value;
                 dr["NoteSubject"] = note.Subject.Value;
                 Notes.Rows.Add(dr);
             }
@@ -326,6 +326,8 @@ namespace Acord.GUI.Forms.Proposal
                 Order = "asc";
 
             DGVSortString = (Name + " " + Order).Trim();
+
+            FillCheckedNotes();
         }
 
         private void UpdateSelectedList(int ID, bool Value)
@@ -531,6 +533,7 @@ namespace Acord.GUI.Forms.Proposal
             // 
             this.NoteDate.DataPropertyName = "NoteDate";
             noteDateStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            noteDateStyle.Format = "MM/dd/yyyy";
             this.NoteDate.DefaultCellStyle = noteDateStyle;
             this.NoteDate.FillWeight = 110F;
             this.NoteDate.HeaderText = "Date";
