@@ -162,13 +162,16 @@ namespace Acord.GUI.Forms.UmbrellaExcess
                 if (CheckConditions(enumPLRecord.Delete))
                 {
                     // PLGetSelectedRowID can return -1 only when the grid is empty, and that case
-                    // is already stopped by CheckConditions. Unlike the watercraft and apartment
-                    // grids, this delete asks for no confirmation.
+                    // is already stopped by CheckConditions. Like the watercraft and apartment
+                    // grids, this delete asks for confirmation.
                     int PLID = PLGetSelectedRowID();
                     if (PLID > -1)
                     {
-                        Program.App.PolicyCollection.UmbrellaExcess.PrimaryLocationsItem.DeleteRecord(PLID);
-                        FillDGVPL();
+                        if (Acord.CustomClass.MessageBoxC.ShowQuestionDialog("Are you sure you want to delete this record ?") == DialogResult.Yes)
+                        {
+                            Program.App.PolicyCollection.UmbrellaExcess.PrimaryLocationsItem.DeleteRecord(PLID);
+                            FillDGVPL();
+                        }
                     }
                 }
             }
