@@ -8,8 +8,8 @@ namespace Acord.GUI.Forms.UmbrellaExcess {
         private void dBEffectiveDate_ValueAccepted(object sender, System.EventArgs e) {
             OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess.UmbrellaExcess up = Program.App.PolicyCollection.UmbrellaExcess;
             //Set the expiration date to a year after the effective date
-            dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? null 
-                : dBEffectiveDate.Value.AddYears(1);
+            dBExpirationDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? (System.DateTime?)null 
+                : dBEffectiveDate.Value.Value.AddYears(1);
 
             //Set changed values in the Acord model
             up.EffectiveDate.Value = myF.IsDateBoxEmpty(dBEffectiveDate) ? "" : dBEffectiveDate.Value.Value.ToString("MM/dd/yyyy");
