@@ -83,7 +83,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
 
             myF.FillCombobox(myF.SelectString, Limits.GetLimits(Limits.LimitType.EachOccurrence), DDL_GenLiabLimEachOccurrence);
 
-            myF.FillCombobox(myF.SelectString, Limits.GetLimits(Limits.LimitType.EachOccurrence), DDL_GenLiabLimGeneralAggregate);
+            myF.FillCombobox(myF.SelectString, Limits.GetLimits(Limits.LimitType.GeneralAggregate), DDL_GenLiabLimGeneralAggregate);
 
             // Unlike the other lists, this one starts with an empty entry instead of the
             // placeholder. SetAutoLiabData sets it by Text, and ApplyAutoLiab turns the
