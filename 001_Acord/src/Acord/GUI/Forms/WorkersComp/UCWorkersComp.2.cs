@@ -275,8 +275,8 @@ namespace Acord.GUI.Forms.WorkersComp
             // Entering an effective date always resets the expiration to exactly one year later,
             // for example 03/15/2024 gives 03/15/2025, overwriting any expiration the user typed
             // before. Clearing the effective date clears the expiration too.
-            fExpirationDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? null :
-                fEffectiveDate.Value.AddYears(1);
+            fExpirationDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? (DateTime?)null :
+                fEffectiveDate.Value.Value.AddYears(1);
             // Both dates are pushed into the policy straight away, in MM/dd/yyyy form, instead of
             // waiting for the screen to be saved, so other sections read the new dates at once.
             wc.EffectiveDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? "" : fEffectiveDate.Value.Value.ToString("MM/dd/yyyy");
