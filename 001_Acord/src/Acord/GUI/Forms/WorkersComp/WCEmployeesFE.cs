@@ -131,6 +131,8 @@ namespace Acord.GUI.Forms.WorkersComp
             if (CRUDValue == myF.CRUDUpdate)
             {
                 FillRecordFields();
+
+                b2009EffDate = Is2009GUI();
             }
 
             // The grid is filled after the record fields so the table follows the record's
@@ -853,7 +855,7 @@ namespace Acord.GUI.Forms.WorkersComp
 
             int ind = -1;
             int ID = -1;
-            int incr = 0;
+            int incr = 1;
 
             for (int i = 0; i < view.Count; i++)
             {
