@@ -148,6 +148,9 @@ namespace Acord.GUI.Forms.WorkersComp
                         // Any matching "TB_QA" text box is cleared along with the choice.
                         Control ctl = myF.FindControl(tlPanelQA, "TB_QA" + QRecord.QuestionGroup_ID + "_" + QRecord.Question_ID);
                         if (ctl != null && ctl is TextBox) (ctl as TextBox).Text = "";
+
+                        Control cb = myF.FindControl(tlPanelQA, "CB_QA" + QRecord.QuestionGroup_ID + "_" + QRecord.Question_ID);
+                        if (cb != null && cb is USD.Controls.CurrencyBox) (cb as USD.Controls.CurrencyBox).Value = 0;
                     }
                 }
             }
