@@ -134,10 +134,10 @@ namespace Acord.GUI.Forms.WorkersComp
 
             PreFillDateField();
             
-            b2009EffDate = Is2009GUI();
-
             if (CRUDValue == myF.CRUDUpdate)
                 FillRecordFields();
+
+            b2009EffDate = Is2009GUI();
 
             FillDGVRating();
 
@@ -754,7 +754,7 @@ namespace Acord.GUI.Forms.WorkersComp
         #region Location Dropdown
         private int SetLocationIndex(int Item_ID)
         {
-            for (int i = 0; i < iItems_ID.Length; i++)
+            for (int i = 0; i < DDL_Locations.Items.Count; i++)
             {
                 if (iItems_ID[i] == Item_ID)
                     return i;
