@@ -375,7 +375,7 @@ namespace Acord.GUI.Forms.WorkersComp
 			// Entering an effective date always resets the expiration date to exactly one year
 			// later, overwriting any expiration the user typed. For example, 03/15/2024 gives
 			// 03/15/2025. Clearing the effective date also clears the expiration date.
-			this.fExpirationDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? null : fEffectiveDate.Value.AddYears(1);
+			this.fExpirationDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? (DateTime?)null : fEffectiveDate.Value.Value.AddYears(1);
 			W.EffectiveDate.Value = myF.IsDateBoxEmpty(fEffectiveDate) ? "" : fEffectiveDate.Value.Value.ToString("MM/dd/yyyy");
 			// The expiration date is read back from the box just set above, so this must stay
 			// after the AddYears assignment or the old expiration would be saved.
