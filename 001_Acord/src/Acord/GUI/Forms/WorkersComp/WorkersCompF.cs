@@ -337,6 +337,7 @@ namespace Acord.GUI.Forms.WorkersComp
         public void InitMultiStateData()
         {
             FillGeneralQuestions();
+            FillRatingState();
             FillStatusSubmission();
             FillPaymentPlan();
             EDNBEmployment();
