@@ -212,7 +212,7 @@ namespace Acord.GUI.Locations
                     fOwners.SelectedIndex = (frm.Owners != "" ? myF.GetComboboxIndexbyValue(fOwners, frm.Owners) : 0);
                     fTypeOfBusiness.Text = frm.TypeOfBusiness;
                 }
-                else
+                else if (LIR.AddressInfoItem.Record.Count == 0)
                 {
                     Success = false;
                     Close();
