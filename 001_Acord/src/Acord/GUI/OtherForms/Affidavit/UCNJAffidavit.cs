@@ -48,9 +48,9 @@ namespace Acord.GUI.OtherForms.Affidavit
 
 		private bool PrefillValues()
 		{
-			// Prefills only while the entity is still the select placeholder and the name is
+			// Prefills only while the saved entity and the saved name are still
 			// blank. Returning true makes SetAffidavit skip the stored producer fields.
-			bool rtn = fOPBusinessEntity.Value == myF.SelectString && fOPName.Value == "";
+			bool rtn = NJState.OriginatingProducer.BusinessEntity.Value == "" && NJState.OriginatingProducer.IndividualName.Value == "";
 			if (rtn) {
 				var agent = Program.App.AppAgency.AppAgent;
 				fOPName.Value = agent.AgentName.GetPersonName();
