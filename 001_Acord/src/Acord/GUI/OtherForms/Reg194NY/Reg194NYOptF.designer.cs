@@ -515,7 +515,7 @@ namespace Acord.GUI.OtherForms.Reg194NY
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btnOK;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(654, 439);
             this.Controls.Add(this.tlPanelBody);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
