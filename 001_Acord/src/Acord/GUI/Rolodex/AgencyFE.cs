@@ -95,8 +95,8 @@ namespace Acord.GUI.Rolodex
         }
         /// <summary>
         /// Success is set before the logo copy, so a failed copy still closes the dialog as
-        /// successful. The logo copy runs before Agency_APPLY, so the file name uses the Company
-        /// value already in Agency.
+        /// successful. Agency_APPLY runs before the logo copy, so the file name uses the Company
+        /// value entered in the form.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -104,6 +104,7 @@ namespace Acord.GUI.Rolodex
             {
                 this.Success = true;
                 
+                Agency_APPLY();
                 UpdateIsAgencyAddress();
                 if (bCopyAgencyLogo)
                 {
