@@ -209,7 +209,7 @@ namespace Acord.GUI.Rolodex
                 string DEFAULT = Signature.GetSignatureByID(GetSelectedRowID()).IsDefault ? " default " : " ";
                 if (MessageBoxC.ShowQuestionDialog("Do you want to delete" + DEFAULT + "signature ?") == DialogResult.Yes)
                 {
-                    Signature.DeleteSignature(GetSelectedSignature().AgentSiganture_ID);
+                    Signature.DeleteSignature(Signature.GetSignatureByID(GetSelectedRowID()).AgentSiganture_ID);
                     FillDGVSignatures();
                 }
             }
