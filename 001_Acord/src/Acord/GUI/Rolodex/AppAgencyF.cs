@@ -43,7 +43,9 @@ namespace Acord.GUI.Rolodex
 			GetData();
 
 			FillAgencyCombobox();
+			SelectStoredAgency();
 			FillAgentsCombobox();
+			SelectStoredAgent();
 			FillSubAgentsCombobox();
 
 			ShowValues();
@@ -122,6 +124,20 @@ namespace Acord.GUI.Rolodex
 			{
 				this.Close();
 			};
+		}
+
+		private void SelectStoredAgency()
+		{
+			int index = AgencyList.FindIndex(delegate(AgencyClass item) { return item.ID == APG.Agency_ID.Value; });
+			if (index >= 0) fAgencies.SelectedIndex = index + 1;
+			oldAgency = fAgencies.InnerControl.Text;
+		}
+
+		private void SelectStoredAgent()
+		{
+			int index = AgentList.FindIndex(delegate(AgentClass item) { return item.ID == APG.AppAgent.Agent_ID.Value; });
+			if (index >= 0) fAgents.SelectedIndex = index + 1;
+			oldAgent = fAgents.InnerControl.Text;
 		}
 
 		private void GetData()
