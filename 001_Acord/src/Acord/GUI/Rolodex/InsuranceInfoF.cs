@@ -498,6 +498,7 @@ namespace Acord.GUI.Rolodex
 
             // reset
             Program.AgencyCollection.ResetToDefaults();
+            FillDGVAgencies();
             
             if (Program.AgencyCollection.IsOneAgency() && Program.App.AppSettings.IsNewApp())
                 Program.App.AppAgency.SetAgencyWithAgent(Program.AgencyCollection.GetDefaultAppAgency());
