@@ -542,26 +542,17 @@ namespace Acord.GUI.Supplementals
 
         private void GeneralInformationClearFields()
         {
-            foreach (Control item in panelGeneralInformation.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelGeneralInformation);
         }
 
         private void HistoryInformationClearFields()
         {
-            foreach (Control item in panelHistory.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelHistory);
         }
 
         private void LiquorLiabilityClearFields()
         {
-            foreach (Control item in panelLiquorLiability.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelLiquorLiability);
         }
 
         /// <summary>
@@ -570,40 +561,19 @@ namespace Acord.GUI.Supplementals
         /// </summary>
         private void CGLClearFields()
         {
-            foreach (Control item in panelEventFeature.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelEventFeature);
 
-            foreach (Control item in panelAthleticEvent.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelAthleticEvent);
 
-            foreach (Control item in panelParadeEvent.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelParadeEvent);
 
-            foreach (Control item in panelVehicleEvent.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelVehicleEvent);
 
-            foreach (Control item in panelHealthFair.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelHealthFair);
 
-            foreach (Control item in panelCarShow.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelCarShow);
 
-            foreach (Control item in panelCGL.Controls)
-            {
-                ClearInsiderFields(item);
-            }
+            ClearInsiderFields(panelCGL);
         }
 
         private void SpecialEventAppFillFields()
