@@ -214,6 +214,7 @@ namespace Acord.GUI.USDApplication
             using (DBIIAppClass = new DBIIApplicationClass())
             {
                 if (!ValidateInstanceCount()) return;
+                m_CurrentPath = GetPathFromDBII();
             }
             
             if (!CreateSavedFilesDirectory(m_CurrentPath)) return;
