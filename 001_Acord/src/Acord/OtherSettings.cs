@@ -39,7 +39,7 @@ namespace Acord{
                     // are skipped.
                     string[] keysvalues = sr.ReadToEnd().Split("\r\n".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
                     foreach (string keyvalue in keysvalues) {
-                        string[] keyvalue2 = keyvalue.Split('=');
+                        string[] keyvalue2 = keyvalue.Split(new char[] { '=' }, 2);
                         // A line without '=' gets an empty value. Keys and values are trimmed.
                         Add(keyvalue2[0].Trim(), keyvalue2.Length > 1 ? keyvalue2[1].Trim() : "");
                     }
