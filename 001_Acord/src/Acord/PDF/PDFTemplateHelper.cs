@@ -305,9 +305,12 @@ namespace Acord.PDF
                     {
                         // Templates are loaded once per short name and kept in a static cache for
                         // the life of the process. If the load returns null because extraction
-                        // failed, null is cached and every later lookup for that form fails
-                        // without retrying.
-                        Templates.Add(ACShort, LoadTemplateFile(ACShort));
+                        // failed, nothing is cached and a later lookup tries the load again.
+                        Template template = LoadTemplateFile(ACShort);
+                        if (template != null)
+                        {
+                            Templates.Add(ACShort, template);
+                        }
                     }
                     return GetTemplateField(ACShort, FieldName);
                 }
