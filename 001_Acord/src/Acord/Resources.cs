@@ -115,6 +115,24 @@ namespace Acord
             return Assembly.GetExecutingAssembly().GetManifestResourceStream(item);
         }
 
+        private static Stream CopyToMemory(Stream source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            MemoryStream copy = new MemoryStream();
+            byte[] buffer = new byte[4096];
+            int read;
+            while ((read = source.Read(buffer, 0, buffer.Length)) > 0)
+            {
+                copy.Write(buffer, 0, read);
+            }
+            copy.Position = 0;
+            return copy;
+        }
+
         /// <summary>
         /// Only 16 and 32 are accepted; any other size returns null without touching the map. A
         /// mapped but absent resource also ends up as null here.
@@ -148,14 +166,14 @@ namespace Acord
         }
 
         /// <summary>
-        /// A Bitmap built from a stream may keep reading from it later, so the returned image can
-        /// depend on the stream that is closed below. A null stream makes the Bitmap constructor
+        /// A Bitmap built from a stream may keep reading from it later, so the image is built from
+        /// an in-memory copy that stays open. A null stream makes the Bitmap constructor
         /// throw.
         /// </summary>
         public Image GetUSDLogo()
         {
             Stream resStream = this["usdlogo.jpg"];
-            Bitmap image = new Bitmap(resStream);
+            Bitmap image = new Bitmap(CopyToMemory(resStream));
             if (resStream.CanRead)
             {
                 resStream.Close();
@@ -171,7 +189,7 @@ namespace Acord
         public Image GetLoadingImage()
         {
             Stream resStream = this["loading.gif"];
-            Bitmap image = new Bitmap(resStream);
+            Bitmap image = new Bitmap(CopyToMemory(resStream));
             if (resStream.CanRead)
             {
                 resStream.Close();
@@ -181,14 +199,13 @@ namespace Acord
         }
 
         /// <summary>
-        /// Image.FromStream expects its stream to stay open for the image's whole lifetime, so the
-        /// returned image can depend on a stream that is closed right after. The same pattern
-        /// repeats in the image getters below.
+        /// Image.FromStream expects its stream to stay open for the image's whole lifetime, so this
+        /// image is read from an in-memory copy that stays open, as are the images of the getters below.
         /// </summary>
         public Image GetCheckBoxMark()
         {
             Stream cmStream = this["checkboxmark.png"];
-            Image cmImage = Image.FromStream(cmStream);
+            Image cmImage = Image.FromStream(CopyToMemory(cmStream));
             if (cmStream.CanRead)
             {
                 cmStream.Close();
@@ -199,7 +216,7 @@ namespace Acord
         public Image GetRedExclaimMark()
         {
             Stream remStream = this["redexclaimmark.png"];
-            Image remImage = Image.FromStream(remStream);
+            Image remImage = Image.FromStream(CopyToMemory(remStream));
             if (remStream.CanRead)
             {
                 remStream.Close();
@@ -210,7 +227,7 @@ namespace Acord
         public Image GetAppMark()
         {
             Stream amStream = this["appmark20.png"];
-            Image amImage = Image.FromStream(amStream);
+            Image amImage = Image.FromStream(CopyToMemory(amStream));
             if (amStream.CanRead)
             {
                 amStream.Close();
@@ -224,7 +241,7 @@ namespace Acord
         public Image GetPDFMark()
         {
             Stream amStream = this["pdficon20.png"];
-            Image amImage = Image.FromStream(amStream);
+            Image amImage = Image.FromStream(CopyToMemory(amStream));
             if (amStream.CanRead)
             {
                 amStream.Close();
@@ -235,7 +252,7 @@ namespace Acord
         public Image GetUpArrow()
         {
             Stream upStream = this["uparrow.png"];
-            Image upImage = Image.FromStream(upStream);
+            Image upImage = Image.FromStream(CopyToMemory(upStream));
             if (upStream.CanRead)
             {
                 upStream.Close();
@@ -246,7 +263,7 @@ namespace Acord
         public Image GetDownArrow()
         {
             Stream downStream = this["downarrow.png"];
-            Image downImage = Image.FromStream(downStream);
+            Image downImage = Image.FromStream(CopyToMemory(downStream));
             if (downStream.CanRead)
             {
                 downStream.Close();
