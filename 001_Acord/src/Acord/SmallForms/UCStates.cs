@@ -39,7 +39,7 @@ namespace Acord.SmallForms {
 
                 // New York always sorts ahead of every other state; the rest sort by name.
                 if (Abbr == "NY") {
-                    return -1;
+                    return p.Abbr == "NY" ? 0 : -1;
                 }
                 if (p.Abbr == "NY") {
                     return 1;
