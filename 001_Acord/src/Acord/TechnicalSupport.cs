@@ -174,13 +174,18 @@ namespace Acord
                 // Slashes are removed from the date so it can be part of a file name.
                 string filename = date_folder + "\\" + Program.App.GetCleansedInsuredName() + " " + myF.CurrentDateS().Replace("/", "") + ".daf";
                 string old_filename = (string)app_settings.AppFullFileName;
-                // The path is swapped only for this save and restored right after, so the loaded
-                // application keeps its own file name; if SaveApplication throws, the restore is
-                // skipped and the catch in PackFiles reads the temporary path instead.
+                // The path is swapped only for this save and restored right after, even if
+                // SaveApplication throws, so the loaded application keeps its own file name.
                 app_settings.AppFullFileName.Value = filename;
-                bool res = Program.SaveApplication((string)app_settings.AppFullFileName);
-
-                app_settings.AppFullFileName.Value = old_filename;
+                bool res;
+                try
+                {
+                    res = Program.SaveApplication((string)app_settings.AppFullFileName);
+                }
+                finally
+                {
+                    app_settings.AppFullFileName.Value = old_filename;
+                }
 
                 // A failed save is reported as an empty name so PackFiles packs nothing for the
                 // application.
