@@ -227,9 +227,9 @@ namespace Acord.XMLSerialization
          {
             if (childNode is XmlElement)
             {
-               // Child elements are looked up by field name with default public instance binding;
-               // a non-public field or an unknown element name leaves fi null.
-               FieldInfo fi = (baseObj.GetType().GetField(childNode.Name));
+               // Child elements are looked up by field name with the same binding flags used on
+               // write; an unknown element name leaves fi null.
+               FieldInfo fi = (baseObj.GetType().GetField(childNode.Name, Flags));
 
                // Obsolete fields are never set on the object; their values are read into the
                // callback's closure and applied later.
@@ -398,8 +398,9 @@ namespace Acord.XMLSerialization
       // Process obsolete tags
       private static void ProcessObsoleteTags(List<ObsoleteTagStruct> ObsoleteTagList)
       {
-         foreach (var struc in ObsoleteTagList)
+         for (int i = 0; i < ObsoleteTagList.Count; i++)
          {
+            var struc = ObsoleteTagList[i];
             var name = struc.FieldName;
             // The obsolete member is looked up as a public instance field on the parent tag's
             // type, and its meta type is looked up under the same name on the parent's meta
@@ -626,6 +627,7 @@ namespace Acord.XMLSerialization
                      XmlElement listElement = fieldElement.OwnerDocument.CreateElement(ValueHeader);
                      fieldElement.AppendChild(listElement);
                      XmlElement arrOfElement = listElement.OwnerDocument.CreateElement(finfo.FieldType.Name);
+                     if (finfo.GetValue(baseObj) != null)
                      Write(finfo.GetValue(baseObj), arrOfElement);                  
                      listElement.AppendChild(arrOfElement);
                   }
@@ -764,9 +766,8 @@ namespace Acord.XMLSerialization
       private static bool IsCorrectField(FieldInfo Info)
       {
          XmlAttributes fieldAttribute = new XmlAttributes();
-         // XmlAttributes().XmlIgnore is false, so this checks for attributes of the type named by
-         // that value, not for [XmlIgnore].
-         object[] Attrs = Info.GetCustomAttributes(fieldAttribute.XmlIgnore);
+         // Only fields marked [XmlIgnore] are skipped by this check.
+         object[] Attrs = Info.GetCustomAttributes(typeof(XmlIgnoreAttribute), false);
 
          bool Ignore = Attrs.Length > 0;
          bool IsLiteral = (Info.Attributes & FieldAttributes.Literal) == FieldAttributes.Literal;
