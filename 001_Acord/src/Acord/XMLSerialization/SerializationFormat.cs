@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Collections;
+using System.IO;
 using Acord.CustomClass;
 
 namespace Acord.XMLSerialization
@@ -103,7 +104,12 @@ namespace Acord.XMLSerialization
 						XmlSerializer ser=new XmlSerializer(info.FieldType);
 						var val=info.GetValue(obj);
 						val = myF.Fix1310("write", val);
-						ser.Serialize(writer,val);
+						StringWriter buffer=new StringWriter();
+						XmlWriterSettings settings=new XmlWriterSettings();
+						settings.OmitXmlDeclaration=true;
+						using(XmlWriter bufferWriter=XmlWriter.Create(buffer,settings))
+							ser.Serialize(bufferWriter,val);
+						writer.WriteRaw(buffer.ToString());
 						writer.WriteEndElement();
 						writer.WriteEndElement();
 					}
@@ -133,7 +139,7 @@ namespace Acord.XMLSerialization
 			reader.MoveToContent();
 			// Advances node by node until an element carrying ClassVersion is found; WriteXml
 			// always writes this attribute on Object, even when it is empty.
-			while(!reader.MoveToAttribute(ClassVersionAttribute))
+			while(!reader.EOF && !reader.MoveToAttribute(ClassVersionAttribute))
 			{
 				reader.Read();
 				reader.MoveToContent();
@@ -158,6 +164,8 @@ namespace Acord.XMLSerialization
 			while(reader.NodeType != XmlNodeType.EndElement)
 				{
 				FieldInfo info=null;
+				int depth=reader.Depth;
+				bool opened=false;
 				try
 					{
 					reader.MoveToAttribute(FieldNameAttribute);
@@ -168,6 +176,7 @@ namespace Acord.XMLSerialization
 					string typeName=reader.GetAttribute(FieldTypeAttribute);
 					reader.MoveToElement();
 					reader.ReadStartElement(FieldHeader);
+					opened=true;
 					reader.MoveToContent();
 
 					reader.ReadStartElement(ValueHeader);
@@ -198,11 +207,15 @@ namespace Acord.XMLSerialization
 					if(Success)
 						MessageBoxC.ShowErrorDialog("Cannot load next field to "+(info!=null?info.Name:name)+" from object "+obj+".\r\nDesktop Acord will try to load next fields.");
 					Success=false;
-					// Unwinds the Value and Field end tags so the loop resumes at the next Field
-					// sibling, which assumes the failure came inside Value.
-					reader.ReadEndElement();
-					reader.MoveToContent();
-					reader.ReadEndElement();
+					// Skips the rest of the current Field so the loop resumes at the next Field
+					// sibling.
+					reader.MoveToElement();
+					if(!opened)
+						reader.Skip();
+					while(reader.Depth>depth)
+						reader.Read();
+					if(reader.Depth==depth && reader.NodeType==XmlNodeType.EndElement)
+						reader.ReadEndElement();
 					reader.MoveToContent();
 				}
 			}
