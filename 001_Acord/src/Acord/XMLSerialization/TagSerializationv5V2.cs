@@ -456,10 +456,10 @@ namespace Acord.XMLSerialization
 				}
 				else if (t is IValueTag)
 				{
-					// An array item writes its value straight into the array element, while any
-					// other value gets its own Value wrapper.
+					// An array item writes its value straight into the array element, except an
+					// enum item, which like any other value gets its own Value wrapper for its key.
 					XmlElement value;
-					if (ArrayItem)
+					if (ArrayItem && !(t is BaseEnumTag))
 						value = parent;
 					else
 					{
@@ -495,7 +495,7 @@ namespace Acord.XMLSerialization
 					if (Reflection.ImplementsInterface(tagsType, typeof(IValueTag)))
 						tn = UpperLetter(tagsType, GetCanonicalType(tagsType));
 					else
-						tn = tagsType.Name; 
+						tn = GetTagName(tagsType); 
 
 					XmlElement arrayElement = doc.CreateElement("ArrayOf" + tn);
 					value.AppendChild(arrayElement);
