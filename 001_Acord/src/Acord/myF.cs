@@ -841,10 +841,14 @@ namespace Acord
 
 				bool isLastEndIsSpaceToken = false;
 				bool spaceNeedsExtra = false;
-				// Drops the last word, or a trailing space, until the line fits. A word that is
-				// cut off is put in front of "next", so the words keep their order.
+				// Drops the last word, or a trailing space, until the line fits or holds a single
+				// word. A word that is cut off is put in front of "next", so the words keep their order.
 				while (lineSize.Width > blockInfo.Item1)
 				{
+					if (line.Trim().IndexOf(' ') == -1)
+					{
+						break;
+					}
 					int spacePos = line.LastIndexOf(' ');
 					// The line ends in a space. Only the space is removed, and the next word cut
 					// off is given the space back through spaceNeedsExtra.
@@ -875,7 +879,10 @@ namespace Acord
 					resultDivide += line;
 					// The cut-off words become a new line right after this one, so the same loop
 					// wraps them again on a later pass.
-					splitted.Insert(i + 1, next + (isLastEndIsSpaceToken ? " " : string.Empty));
+					if (next != string.Empty)
+					{
+						splitted.Insert(i + 1, next + (isLastEndIsSpaceToken ? " " : string.Empty));
+					}
 					if (resultDivations.Count == requiredLinesCount)
 					{
 						return new System.Tuple<List<string>, string>(resultDivations, resultDivide.Trim(new char[] { '\r', '\n' }));
@@ -1088,7 +1095,7 @@ namespace Acord
 
 			bool result = !ie.MoveNext();
 
-			ie.Reset();
+			ie.Dispose();
 
 			return result;
 		}
