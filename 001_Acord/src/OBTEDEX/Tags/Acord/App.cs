@@ -398,6 +398,7 @@ namespace OBTEDEX.Tags.Acord
 			// become 1, 2, 3, and any coverage, rating or property record that pointed at 7 now
 			// points at 2.
 			int indx = 1;
+			var rewritten = new HashSet<object>();
 			foreach (LocationInfo.LocationInfoRecord location in Insured.Location.Record) // по всем локациям
 			{
 				// Each block below rewrites one kind of record that refers to a location. A new
@@ -408,28 +409,28 @@ namespace OBTEDEX.Tags.Acord
 				var propertyCoverages = policy.PropertyCoverageCollection._PropertyCoverage;
 				for (int i = 0; i < propertyCoverages.Count; i++)
 				{
-					if (propertyCoverages.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (propertyCoverages.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(propertyCoverages.GetByIndex(i)))
 						propertyCoverages.GetByIndex(i).Item_ID.Value = indx;
 				}
 
 				var ratings = policy.WorkersComp.WCRI.RatingInformationRecord;
 				for (int i = 0; i < ratings.Count; i++)
 				{
-					if (ratings.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (ratings.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(ratings.GetByIndex(i)))
 						ratings.GetByIndex(i).Item_ID.Value = indx;
 				}
 
 				var primaryLocations = policy.UmbrellaExcess.PrimaryLocationsItem.Record;
 				for (int i = 0; i < primaryLocations.Count; i++)
 				{
-					if (primaryLocations.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (primaryLocations.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(primaryLocations.GetByIndex(i)))
 						primaryLocations.GetByIndex(i).Item_ID.Value = indx;
 				}
 
 				var propertyInfos = policy.PropertyEvidence.PropertyInformationItem.Record;
 				for (int i = 0; i < propertyInfos.Count; i++)
 				{
-					if (propertyInfos.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (propertyInfos.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(propertyInfos.GetByIndex(i)))
 						propertyInfos.GetByIndex(i).Item_ID.Value = indx;
 				}
 
@@ -438,21 +439,21 @@ namespace OBTEDEX.Tags.Acord
 				{
 					// This collection keeps its location reference in Location_ID rather than
 					// Item_ID, unlike the others in this method.
-					if (coverages.GetByIndex(i).Location_ID.Value == location.Location_ID.Value)
+					if (coverages.GetByIndex(i).Location_ID.Value == location.Location_ID.Value && rewritten.Add(coverages.GetByIndex(i)))
 						coverages.GetByIndex(i).Location_ID.Value = indx;
 				}
 
 				var crimePropertyInfos = policy.FidelityCrimeApp.PropertyInformationItem.Record;
 				for (int i = 0; i < crimePropertyInfos.Count; i++)
 				{
-					if (crimePropertyInfos.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (crimePropertyInfos.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(crimePropertyInfos.GetByIndex(i)))
 						crimePropertyInfos.GetByIndex(i).Item_ID.Value = indx;
 				}
 
 				var certificateLocations = policy.CertificateProperty.Insurance.Record;
 				for (int i = 0; i < certificateLocations.Count; i++)
 				{
-					if (certificateLocations.GetByIndex(i).Item_ID.Value == location.Location_ID.Value)
+					if (certificateLocations.GetByIndex(i).Item_ID.Value == location.Location_ID.Value && rewritten.Add(certificateLocations.GetByIndex(i)))
 						certificateLocations.GetByIndex(i).Item_ID.Value = indx;
 				}
 
