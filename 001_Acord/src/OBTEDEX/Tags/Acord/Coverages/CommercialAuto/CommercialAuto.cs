@@ -77,7 +77,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 
         public bool IsAcord163In127()
         {
-            return VehiclesList.VehiclesList.Count > 13;
+            return DriversList.DriversList.Count > 13;
         }
 
         public bool IsAcord129()
@@ -1176,12 +1176,15 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     //set relationship
                     if (IsVehicle())
                     {
-                        // Matches on the display Value. "Spouse" is a valid list item but has no
-                        // case, so it checks no box.
+                        // Matches on the display Value.
                         switch (DataTagItem.TransactionItem.Relationship.Value)
                         {
                             case "None":
                                 Dic.Add("Relationship.None", "X");
+                                break;
+
+                            case "Spouse":
+                                Dic.Add("Relationship.Spouse", "X");
                                 break;
 
                             case "Parent":
