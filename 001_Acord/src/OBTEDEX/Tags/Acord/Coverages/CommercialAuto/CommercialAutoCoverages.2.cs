@@ -1170,12 +1170,12 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 					// SUM
 					if (TXT.SUM.Limit.EnumKey != "none")
 					{
-						// In TX the SUM symbols go to the SUM.Symbol fields, while the CSL/BI
-						// ticks and limits below go to the UM fields.
+						// In TX the SUM symbols, like the CSL/BI ticks and limits below, go to
+						// the UM fields.
 						symbols = TXT.SUM.CoveredAutoSymbols.GetSymbolsKeys();
 						foreach (string symbol in symbols)
 						{
-							dic.Add("BusinessAuto.Coverage.SUM.Symbol" + symbol, "X");
+							dic.Add("BusinessAuto.Coverage.UM.Symbol" + symbol, "X");
 						}
 
 						if (TXT.SUM.Limit.Value.Contains("CSL"))
