@@ -47,7 +47,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 
 						public Meta()
 						{
-							Coverage = GarageDealersCoverageTag.Meta.Create("NYComprehensive");
+							Coverage = GarageDealersCoverageTag.Meta.Create("NYCollision");
 						}
 					}
 				}
