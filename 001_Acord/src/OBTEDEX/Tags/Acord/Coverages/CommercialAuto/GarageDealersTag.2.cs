@@ -162,11 +162,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
 
-                // A "None" selection, or one outside a non-empty range, is replaced with the
-                // bodily injury limit, so SUM follows bodily injury unless a limit from the range
-                // was chosen. An empty range leaves the selection as it is.
-                if ((foundSelection && SUM.Limit.Value == "None") ||
-                    (!foundSelection && rlt.Count > 0))
+                // A selection outside a non-empty range is replaced with the bodily injury limit;
+                // an offered "None" is kept. An empty range leaves the selection as it is.
+                if (!foundSelection && rlt.Count > 0)
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
 
                 #endregion
@@ -416,7 +414,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 
                         public Meta()
                         {
-                            Coverage = GarageDealersCoverageTag.Meta.Create("AZComprehensive");
+                            Coverage = GarageDealersCoverageTag.Meta.Create("AZCollision");
                         }
                     }
 
