@@ -103,7 +103,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto {
                         public GarageDealersCoverageTag.Meta Coverage;
 
                         public Meta() {
-                            Coverage = GarageDealersCoverageTag.Meta.Create("NVComprehensive");
+                            Coverage = GarageDealersCoverageTag.Meta.Create("NVCollision");
                         }
                     }
                 }
