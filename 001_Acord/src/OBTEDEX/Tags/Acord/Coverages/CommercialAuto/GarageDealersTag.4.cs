@@ -235,10 +235,11 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     }
                 }
 
-                // If the current SUM value is "None", or is not in the list while the list has
-                // entries, it is reset to the bodily injury limit. Example: BI "100/300", SUM
-                // "None" gives SUM "100/300". When the list is empty the value is kept.
-                if ((valid && this.SUM.Limit.Value == "None") || (!valid && limitList.Count > 0))
+                // If the current SUM value is not in the list while the list has entries, it is
+                // reset to the bodily injury limit. Example: BI "100/300", SUM "None" gives SUM
+                // "100/300", since "None" is offered only with CSL. When the list is empty the
+                // value is kept.
+                if (!valid && limitList.Count > 0)
                 {
                     this.SUM.Limit.Value = this.BodilyInjury.Limit.Value;
                 }
@@ -304,10 +305,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         }
                     }
 
-                    // As with SUM, a value of "None" or a value missing from the list is replaced
+                    // As with SUM, a value missing from the list is replaced
                     // by the property damage limit. Because "None" is always added, the list is
                     // never empty here, so a value that is no longer valid is always reset.
-                    if ((valid && this.SUMPropertyDamage.Limit.Value == "None") || (!valid && limitList.Count > 0))
+                    if (!valid && limitList.Count > 0)
                     {
                         this.SUMPropertyDamage.Limit.Value = this.PropertyDamage.Limit.Value;
                     }
@@ -615,9 +616,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 
                         public Meta()
                         {
-                            // The collision coverage is built from the "TXComprehensive"
+                            // The collision coverage is built from the "TXCollision"
                             // definition.
-                            Coverage = GarageDealersCoverageTag.Meta.Create("TXComprehensive");
+                            Coverage = GarageDealersCoverageTag.Meta.Create("TXCollision");
                         }
                     }
                     #endregion   
