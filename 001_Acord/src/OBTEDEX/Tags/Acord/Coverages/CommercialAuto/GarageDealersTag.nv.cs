@@ -149,9 +149,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto {
                     }
                 }
 
-                // A remembered "None" is replaced by the BI limit even though "None" is offered,
-                // and any value no longer in the list also falls back to the BI limit.
-                if ((selectedValueExists && SUM.Limit.Value == "None") || (!selectedValueExists && result.Count > 0)) {
+                // A remembered "None" is kept when offered; any value no longer in the list falls
+                // back to the BI limit.
+                if (!selectedValueExists && result.Count > 0) {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
 
