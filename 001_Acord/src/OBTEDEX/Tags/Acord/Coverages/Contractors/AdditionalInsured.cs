@@ -64,7 +64,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
             protected override void InitializeTag()
             {
                 base.InitializeTag();
-                this.ApplicantSubContractor.Changed += (sender, e) => { this.ApplicantAdditionalInsured.Null = this.ApplicantSubContractor.EnumKey == "Yes"; };
+                this.ApplicantSubContractor.Changed += (sender, e) => { this.ApplicantAdditionalInsured.Null = this.ApplicantSubContractor.EnumKey != "Yes"; };
             }
 
             /// <summary>
