@@ -135,7 +135,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
             protected override void InitializeTag()
             {
                 base.InitializeTag();
-                this.LitigationDefectiveWorkmanship.Changed += (sender, e) => { this.LitigationDefectiveWorkmanshipDescription.Null = this.LitigationDefectiveWorkmanship.EnumKey == "Yes"; };
+                this.LitigationDefectiveWorkmanship.Changed += (sender, e) => { this.LitigationDefectiveWorkmanshipDescription.Null = this.LitigationDefectiveWorkmanship.EnumKey != "Yes"; };
                 // The description is nulled whenever the answer is not Yes, and this includes an
                 // unanswered question.
                 this.WorkOver2Stories.Changed += (sender, e) => { this.WorkOver2StoriesDescription.Null = this.WorkOver2Stories.EnumKey != "Yes"; };
