@@ -64,7 +64,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
                 protected override void InitializeTag()
                 {
                     base.InitializeTag();
-                    this.Scaffolding.Changed += (sender, e) => { this.ScaffoldingType.Null = this.Scaffolding.EnumKey == "Yes"; };
+                    this.Scaffolding.Changed += (sender, e) => { this.ScaffoldingType.Null = this.Scaffolding.EnumKey != "Yes"; };
                 }
 
                 /// <summary>
