@@ -421,8 +421,9 @@ if (this.EquipmentItem.TractHousingItem.PerformedOriginalFraming.EnumKey == "No"
 result.Add("CS.EQ.ReceiptsDerivedPercentage", this.EquipmentItem.TractHousingItem.ReceiptsDerivedPercentage.ToString());
 if (this.EquipmentItem.ScaffoldingItem_1.Scaffolding.EnumKey == "Yes")
 {
+    result.Add("CS.EQ.IsScaffolding", "Y");
     // Each scaffolding type ticks its own box, with keys -0 to -2 in the order Owned, Rented,
-    // Leased. Any other key ticks no box. A Yes answer adds no CS.EQ.IsScaffolding key.
+    // Leased. Any other key ticks no box.
     switch (this.EquipmentItem.ScaffoldingItem_1.ScaffoldingType.EnumKey)
     {
         case "Owned":
