@@ -63,7 +63,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
                 protected override void InitializeTag()
                 {
                     base.InitializeTag();
-                    this.RiskInvolvedNewConstruction.Changed += (sender, e) => { this.RiskInvolvedNewConstructionPercentage.Null = this.RiskInvolvedNewConstruction.EnumKey == "Yes"; };
+                    this.RiskInvolvedNewConstruction.Changed += (sender, e) => { this.RiskInvolvedNewConstructionPercentage.Null = this.RiskInvolvedNewConstruction.EnumKey != "Yes"; };
                 }
 
                 /// <summary>
