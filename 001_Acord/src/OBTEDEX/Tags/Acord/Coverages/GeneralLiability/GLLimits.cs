@@ -252,10 +252,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.GeneralLiability
                         
                         if ("AnnualGrossSales" == tagName)
                         {
-                            // The old sales text is parsed as an integer before it goes into the
-                            // currency field, so any fractional part in the saved string is not
+                            // The old sales text is parsed as a decimal before it goes into the
+                            // currency field, so any fractional part in the saved string is
                             // carried over.
-                            AnnualGrossSales_1.Value = ToIntExt.ToIntEx(data as StringTag);
+                            AnnualGrossSales_1.Value = global::Acord.ExtensionMethods.Convert.ToDecimalExt.ToDecimalEx((data as StringTag).Value);
 
                             processed = true;
                         }
