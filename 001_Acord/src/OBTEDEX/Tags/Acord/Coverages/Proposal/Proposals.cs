@@ -444,8 +444,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.Proposal
                     var cl = GLSnapshot.GLC.Contractual.Value;
 
                     // The three coverage names are listed together only when all three flags are
-                    // set. With any two set, only the first in the order CGL, OCP, Contractual is
-                    // shown. The limit lines start at index i, right after whatever was written
+                    // set. With any two set, both are shown in the order CGL, OCP, Contractual.
+                    // The limit lines start at index i, right after whatever was written
                     // here.
                     if (cgl && opc && cl ) {
                         TmpValues.Add("Proposal.GeneralLiability.Coverage-0", "Commercial General Liability");
@@ -457,10 +457,22 @@ namespace OBTEDEX.Tags.Acord.Coverages.Proposal
                     else if (cgl) {
                         TmpValues.Add("Proposal.GeneralLiability.Coverage-0", "Commercial General Liability");
                         i = 1;
+                        if (opc) {
+                            TmpValues.Add("Proposal.GeneralLiability.Coverage-1", "Owner's & Contractor's Protective");
+                            i = 2;
+                        }
+                        else if (cl) {
+                            TmpValues.Add("Proposal.GeneralLiability.Coverage-1", "Contractual");
+                            i = 2;
+                        }
                     }
                     else if (opc) {
                         TmpValues.Add("Proposal.GeneralLiability.Coverage-0", "Owner's & Contractor's Protective");
                         i = 1;
+                        if (cl) {
+                            TmpValues.Add("Proposal.GeneralLiability.Coverage-1", "Contractual");
+                            i = 2;
+                        }
                     }
                     else if (cl) {
                         TmpValues.Add("Proposal.GeneralLiability.Coverage-0", "Contractual");
