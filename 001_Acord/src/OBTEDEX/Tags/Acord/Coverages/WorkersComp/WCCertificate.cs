@@ -52,8 +52,8 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp {
 
             results.Add("C105.2.Carrier", Carrier.Name.Value);
             results.Add("C105.2.PolicyNumber", PolicyNumber.Value);
-            results.Add("C105.2.EffectiveDate", EffectiveDate.Value.Value.ToString("MM/dd/yyyy"));
-            results.Add("C105.2.ExpirationDate", ExpirationDate.Value.Value.ToString("MM/dd/yyyy"));
+            results.Add("C105.2.EffectiveDate", EffectiveDate.Null ? "" : EffectiveDate.Value.Value.ToString("MM/dd/yyyy"));
+            results.Add("C105.2.ExpirationDate", ExpirationDate.Null ? "" : ExpirationDate.Value.Value.ToString("MM/dd/yyyy"));
 
             results.Add("CertHolder.CertHolderName", OBTEDEX.Tags.StringHelpers.Join(" ",CertHolder.Name, CertHolder.Name2));
             results.Add("CertHolder.CertHolderAddress1", CertHolder.Address.Address1);
@@ -72,7 +72,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp {
             results.Add("C105.2.ApprovedBy", AgentName);
             results.Add("C105.2.Title", AgentTitle);
             results.Add("C105.2.Phone", AgencyPhone.Number.Value);
-            results.Add("C105.2.CertificateDate", CertificateDate.Value.Value.ToString("MM/dd/yyyy"));
+            results.Add("C105.2.CertificateDate", CertificateDate.Null ? "" : CertificateDate.Value.Value.ToString("MM/dd/yyyy"));
 
 			return results;
 		}
