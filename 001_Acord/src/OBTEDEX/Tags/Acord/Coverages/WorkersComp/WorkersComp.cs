@@ -546,7 +546,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
 
                 foreach (string temporaryLine in temporaryLines)
                 {
-                    result.Add("WorkersCompPolicy.Employees-" + ind, temporaryLine);
+                    result.Add("WorkersCompPolicy.Employees-" + (indexStateEmployer - indexOfEmployerNY), temporaryLine);
                     indexStateEmployer++;
                 }
             }
@@ -744,7 +744,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
 
                 foreach (string temporaryLine in temporaryLines)
                 {
-                    result.Add("WorkersCompPolicy.NYInsuranceFund_" + ind, temporaryLine);
+                    result.Add("WorkersCompPolicy.NYInsuranceFund_" + (indexStateNYInsuranceFund - indexOfNYInsuranceFund), temporaryLine);
                     indexStateNYInsuranceFund++;
                 }
             }
