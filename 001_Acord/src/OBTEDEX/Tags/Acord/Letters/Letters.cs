@@ -246,9 +246,9 @@ dict.Add("p1CompanyAddress2", CarrierAddress.Address2.Value);
 dict.Add("p1CompanyAddress3", CarrierAddress.GetCityStateZip());
 dict.Add("p1InsuredsName", InsuredName.Value);
 dict.Add("p1PolicyNumber", PolicyNumber.Value); 
-// EffectiveDate is marked NullByDefault, so this line assumes a date was entered before the letter
-// is filled.
-dict.Add("p1EffectiveDate", EffectiveDate.Value.ToString("MM/dd/yyyy"));
+// EffectiveDate is marked NullByDefault, so the date is left blank when none was entered before the
+// letter is filled.
+dict.Add("p1EffectiveDate", EffectiveDate.Null ? "" : EffectiveDate.Value.ToString("MM/dd/yyyy"));
 dict.Add("p1NowDate", global::Acord.myF.CurrentDateS());
 dict.Add("p1ProducerName", ProducerName.Value);
 dict.Add("p1ProducerAddress1", ProducerAddress.Address1.Value);
