@@ -42,8 +42,8 @@ namespace OBTEDEX.Tags.Acord.OtherForms.GeneralLiabilityNoticeOccurrence {
 
 		public Meta() {
 			Sex_1.SetItems(StringHelpers.MakePairs("Male", "Male", "Female", "Female"));
-			// New records default to Male, so the form prints M unless the value is changed.
-			Sex_1.DefaultValue = "Male";
+			// New records start with no sex selected, so the form prints nothing until a value is chosen.
+			Sex_1.DefaultValue = "";
 		}
 
 		} // class Meta
