@@ -93,16 +93,18 @@ namespace OBTEDEX.Tags.Acord.OtherForms.TotalCost
 
             result = new Dictionary<string,string>();
 
-            // Each entry writes the same "TotalCost.*" keys, so Add throws ArgumentException as
-            // soon as a second non-empty entry is found; only one filled entry can be rendered
-            // here.
+            // Each entry writes the same "TotalCost.*" keys, so only the first non-empty entry
+            // is rendered here.
             foreach (InsurerTotalCost i in TotalCost)
             {
                 if (i.IsEmpty() == false)
+                {
                     foreach (KeyValuePair<string, string> kvp in i.GetPDFValues())
                     {
                         result.Add(kvp.Key, kvp.Value);
                     }
+                    break;
+                }
             }
             
             return result;
