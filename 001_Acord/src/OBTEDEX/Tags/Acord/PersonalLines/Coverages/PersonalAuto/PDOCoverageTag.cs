@@ -56,7 +56,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
         public bool Choosen()
         {
             return (!(Comprehensive.Deductible.Null && Collision.Deductible.Null && Towing.Limit.Null && Rental.Limit.Null))
-                && (Comprehensive.Deductible.Value != "None" || Collision.Deductible.Value != "None" || Towing.Limit.EnumKey == "Y" || Rental.Limit.EnumKey == "Y");
+                && (ComprehensiveChoosen() || CollisionChoosen() || Towing.Limit.EnumKey == "Y" || Rental.Limit.EnumKey == "Y");
         }
 
         public bool ComprehensiveChoosen()
