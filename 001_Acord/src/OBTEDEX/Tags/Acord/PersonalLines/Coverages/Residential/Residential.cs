@@ -624,8 +624,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 							str += hoItem.HomeDataItem.AdditionalResItem.GetField("Zip" + indexStr[i]).ToString();
 
 							// These keys can also be written by the AdditionalResidence coverage
-							// below with Add, and Dictionary.Add throws if both paths produce the
-							// same key.
+							// below, whose values then replace these.
 							fields.Add("PLHO.Coverages.ARLoc" + index.ToString(), index.ToString());
 							fields.Add("PLHO.Coverages.ARAddrss" + index.ToString(), str);
 							fields.Add("PLHO.Coverages.ARFam" + index.ToString(),
@@ -1376,13 +1375,13 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 						case KnowledgeBase.CoveragesEnum.BuildersRiskCollapseHydroStaticPressure:
 							fields.Add("PLHO.Coverages.BuildersRiskCollapseHydroStaticPressure", "X");
 							break;
-						// Uses Add on the same keys that the homeowner additional-residence block
-						// writes, so both cannot apply to one record.
+						// Writes by indexer to the same keys that the homeowner additional-residence
+						// block writes, so its values replace those.
 						case KnowledgeBase.CoveragesEnum.AdditionalResidence:
-							fields.Add("PLHO.Coverages.ARAddrss1", item["ARAddrss1"]);
-							fields.Add("PLHO.Coverages.ARAddrss2", item["ARAddrss2"]);
-							fields.Add("PLHO.Coverages.ARFam1", item["Family1"]);
-							fields.Add("PLHO.Coverages.ARFam2", item["Family2"]);
+							fields["PLHO.Coverages.ARAddrss1"] = item["ARAddrss1"];
+							fields["PLHO.Coverages.ARAddrss2"] = item["ARAddrss2"];
+							fields["PLHO.Coverages.ARFam1"] = item["Family1"];
+							fields["PLHO.Coverages.ARFam2"] = item["Family2"];
 							break;
 					}
 				}
@@ -1887,7 +1886,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 					
 					/// <summary>
 					/// Turns the old "None (Fire Extinguisher)" value into IsFireExtinguisher_1 by
-					/// copying it as is. A null or false old value becomes false.
+					/// inverting it. A null or false old value becomes true.
 					/// </summary>
 					public override void LoadObsoleteField(ITag fieldParent, ITag data, string tagName, Dictionary<ITag, string> links, out bool processed)
 					{
@@ -1897,9 +1896,9 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 						{
 							case "IsFireExtinguisher":
 								BooleanTag tag = data as BooleanTag;
-								// This assigns the old value without inverting it, even though the
-								// field comment describes the new field as the reverse.
-								this.IsFireExtinguisher_1.Value = !tag.Null && tag.Value ? true : false;
+								// The new field is the reverse of the old one, so the value is
+								// inverted.
+								this.IsFireExtinguisher_1.Value = !tag.Null && tag.Value ? false : true;
 								processed = true;
 								break;
 						}
@@ -2019,8 +2018,8 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 						#endregion
 
 						/// <summary>
-						/// Turns the old leak flags into the Leaks enum: true becomes "yes", and
-						/// false or null becomes an empty key. "no" is never produced.
+						/// Turns the old leak flags into the Leaks enum: IsLeaks true becomes "yes",
+						/// IsLeaks_1 true becomes "no", and false or null becomes an empty key.
 						/// </summary>
 						public override void LoadObsoleteField(ITag fieldParent, ITag data, string tagName, Dictionary<ITag, string> links, out bool processed)
 						{
@@ -2035,9 +2034,8 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 									break;
 								case "IsLeaks_1":
 									BooleanTag tag1 = data as BooleanTag;
-									// Unlike the IsLeaks case, Null is not checked before Value is
-									// read.
-									this.Leaks.EnumKey = tag1.Value ? "yes" : string.Empty;
+									// IsLeaks_1 is the reverse of IsLeaks, so true means no leaks.
+									this.Leaks.EnumKey = !tag1.Null && tag1.Value ? "no" : string.Empty;
 									processed = true;
 									break;
 							}
