@@ -240,9 +240,10 @@ object IIdentifiedTag.Key
 		
 		public void InitCoverages( Coverages pHOCoverages )
 		{
-			// The map is rebuilt from scratch here, so after a reset or reload it only knows the
-			// coverages registered by this run; lookups of other members fall through to ID 0.
-			this.CovRelation = new Dictionary<CoveragesEnum, int>();
+			// The map is kept while the same tag is passed again, so coverages registered by an
+			// earlier run are still found; unmapped members fall through to ID 0.
+			if ( this.CovRelation == null || this.m_HOCoverages != pHOCoverages )
+				this.CovRelation = new Dictionary<CoveragesEnum, int>();
 			this.m_HOCoverages = pHOCoverages;
 			InitCoverages();
 		}
@@ -276,9 +277,8 @@ object IIdentifiedTag.Key
 				Cov.Coverage_ID.Value = GetNextRecordID();
 				Cov.CoverageName.Value = CoverageName;
 				Cov.IsGroupCoverage.Value = false;
-				// Dictionary.Add throws on a duplicate key, so each enum member must be registered
-				// once per InitCoverages run.
-				this.CovRelation.Add( covEnum, Cov.Coverage_ID.Value );
+				// A member whose mapped record is gone is mapped again to the new record.
+				this.CovRelation[ covEnum ] = Cov.Coverage_ID.Value;
 			}
 			else
 			{
