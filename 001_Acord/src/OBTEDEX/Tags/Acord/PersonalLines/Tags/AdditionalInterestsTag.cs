@@ -373,7 +373,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Tags
             Dictionary<string, string> values = new Dictionary<string, string>();
             // The flag is written on every call, even with no records, so the form field is always
             // filled.
-            values.Add("PriorCarrier.NoPriorInsurance", Record.Count > 0 ? "Y" : "N");
+            values.Add("PriorCarrier.NoPriorInsurance", Record.Count > 0 ? "N" : "Y");
 
             int i = 0;
             // The position i, not Record_ID, numbers the form fields, so records fill
@@ -677,7 +677,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Tags
         {
             Dictionary<string, string> values = new Dictionary<string, string>();
             // This is written once per call, before the per-record fields.
-            values.Add("LossHistory.NoLossHistory", Record.Count > 0 ? "Y" : "N");
+            values.Add("LossHistory.NoLossHistory", Record.Count > 0 ? "N" : "Y");
 
             int i = 0;
             // Fields are numbered by position in enumeration order, not by Record_ID, so after a
