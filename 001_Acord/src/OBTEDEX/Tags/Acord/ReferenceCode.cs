@@ -40,10 +40,10 @@ namespace OBTEDEX.Tags.Acord {
             // list that already holds user entries but none marked default still gets them,
             // possibly as duplicates of existing names.
             if (!IsDefaultExists()) {
-                Add(1, "Yellow Pages", true);
-                Add(2, "Buy Lines", true);
-                Add(3, "Search Engine", true);
-                Add(4, "Walk-in", true);
+                Add(GetNextRecordID(), "Yellow Pages", true);
+                Add(GetNextRecordID(), "Buy Lines", true);
+                Add(GetNextRecordID(), "Search Engine", true);
+                Add(GetNextRecordID(), "Walk-in", true);
             }
         }
         //-------------------------------------------
