@@ -161,11 +161,12 @@ namespace OBTEDEX.Tags.Acord.Rolodex {
         }
         //---------------------------------------------------
         public AppAgency GetDefaultAppAgency() {
-            return Agency2AppAgency(DefaultAgency);
+            Agency defaultAgency = DefaultAgency;
+            return defaultAgency == null ? null : Agency2AppAgency(defaultAgency);
         }
         //---------------------------------------------------
         public bool CompareWithAgent(Agency first, AppAgency second) {
-            if (first == null || second == null) {
+            if (first == null || second == null || first.DefaultAgent == null) {
                 return false;
             }
             // Matching GUIDs for both agency and default agent decide equality outright; otherwise
