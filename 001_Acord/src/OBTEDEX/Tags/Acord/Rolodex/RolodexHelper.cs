@@ -42,10 +42,10 @@ namespace OBTEDEX.Tags.Acord.Rolodex
                 {
 
                     // A chosen carrier whose index or name is not in the rolodex is added under a
-                    // new index. Insurer.Index is not updated to that new index.
+                    // new index. Insurer.Index is updated to that new index.
                     if (!FindRolodexIndex(Insurer.Index.Value) || !FindRolodexName(Insurer.Name))
                     {
-                        global::Acord.Program.GlobalSettings.RolodexFile.AddInsCarrier(Insurer);
+                        Insurer.Index.Value = global::Acord.Program.GlobalSettings.RolodexFile.AddInsCarrier(Insurer);
                     }
                 }
             }
