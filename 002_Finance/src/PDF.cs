@@ -122,7 +122,7 @@ namespace Finance
             bool bGenerateSuccess = m_Generator.GeneratePDF();
 
             // если мы создали временный файл темплейта - то его удаляем
-            if (Path.GetDirectoryName(m_Generator.TemplateFile) == Path.GetDirectoryName(Path.GetTempPath()))
+            if (!string.IsNullOrEmpty(m_Generator.TemplateFile) && Path.GetDirectoryName(m_Generator.TemplateFile) == Path.GetDirectoryName(Path.GetTempPath()))
             {
                 try { File.Delete(m_Generator.TemplateFile); }
                 catch { }
