@@ -595,5 +595,21 @@ namespace Acord.Tests
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
+
+        [Fact]
+        public void StreetObstructionBond_AfterANewApplication_ShowsAndKeepsTheNewInsured()
+        {
+            Begin();
+            Type(Field<TextBox>(Open<ClientInfoF>("Client Information"), "TB_CI_CompanyName"), "First Paving");
+            Next(Open<StreetObstructionBondF>("Other", "Bonds", "Street Obstruction Bond"));
+
+            MenuForm.DoActionsItems.DoAction(MenuForm.ActionsItem.NewBlankApp);
+            Type(Field<TextBox>(Open<ClientInfoF>("Client Information"), "TB_CI_CompanyName"), "Harbor Paving");
+            var page = Open<StreetObstructionBondF>("Other", "Bonds", "Street Obstruction Bond");
+            Assert.Equal("Harbor Paving", Field<TextBox>(Field<UCStreetObstructionBond>(page, "ucStreetObstructionBond"), "fCompanyName").Text);
+            Next(page);
+
+            Assert.Equal("Harbor Paving", Program.App.PolicyCollection.StreetObstructionBond.CompanyInfoItem.Company.Value);
+        }
     }
 }
