@@ -68,6 +68,7 @@ namespace Acord.GUI.Forms.CommercialAuto
             this.Activated += delegate { Application.AddMessageFilter(filter); };
             this.Deactivate += delegate { Application.RemoveMessageFilter(filter); };
             this.FormClosed += (object sender, FormClosedEventArgs e) => Application.RemoveMessageFilter(filter);
+            this.FormClosed += delegate { Program.App.AppSettings.ApplicationState.State.Changed -= State_Changed; };
             tlPanelCoverage.AutoSize = true;                           
             myF.SetComboboxDefaultIndex(this);
 
