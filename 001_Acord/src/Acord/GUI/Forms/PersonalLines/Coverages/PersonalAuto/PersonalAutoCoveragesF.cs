@@ -88,6 +88,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
             FormClosed += delegate(object sender, FormClosedEventArgs e)
             {
                 Application.RemoveMessageFilter(filter);
+                Program.App.AppSettings.ApplicationState.State.Changed -= State_Changed;
             };
 
             // A state change only relabels the header. The liability control is rebuilt only when
