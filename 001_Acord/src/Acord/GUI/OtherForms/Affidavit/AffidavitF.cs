@@ -81,11 +81,11 @@ namespace Acord.GUI.OtherForms.Affidavit
             // deactivation and on close.
             Activated += delegate { Application.AddMessageFilter(filter); };
             Deactivate += delegate { Application.RemoveMessageFilter(filter); };
-            FormClosed += delegate { Application.RemoveMessageFilter(filter); };
+            EventHandler stateChanged = delegate { UpdateState(); };
+            FormClosed += delegate { Application.RemoveMessageFilter(filter); Program.App.AppSettings.ApplicationState.State.Changed -= stateChanged; };
 
             // A state change refreshes only the heading. The hosted control is not rebuilt here.
-            Program.App.AppSettings.ApplicationState.State.Changed +=
-                delegate { UpdateState(); };
+            Program.App.AppSettings.ApplicationState.State.Changed += stateChanged;
 
             // Print Preview and Email Form
             ppe = new UCPrintPreviewEmailSave(PDFClass.GetAcordMultistateName(label_header));
