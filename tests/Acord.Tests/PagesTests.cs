@@ -611,5 +611,27 @@ namespace Acord.Tests
 
             Assert.Equal("Harbor Paving", Program.App.PolicyCollection.StreetObstructionBond.CompanyInfoItem.Company.Value);
         }
+
+        [Fact]
+        public void EquipmentFloater_AClientWithOneStorageLocation_ShowsAndSavesOnlyThatOne()
+        {
+            Begin();
+            foreach (string address in new[] { "1 Dock St", "2 Pier Rd", "3 Yard Ln" })
+                Program.App.PolicyCollection.EquipmentFloater.EquipStorage.AddRecord().Address.Address1.Value = address;
+            var page = Open<Acord.GUI.Forms.EquipmentFloater.EquipmentFloaterF>("Other", "Equipment Floater");
+            page.UpdateFormGUI();
+            Assert.True(Field<CheckBox>(page, "cbESLocation3").Checked);
+
+            // The next client, with a single storage location, is shown on the same page.
+            Program.NewBlankApplication();
+            Program.App.PolicyCollection.EquipmentFloater.EquipStorage.AddRecord().Address.Address1.Value = "9 Harbor Way";
+            page.UpdateFormGUI();
+            Assert.False(Field<CheckBox>(page, "cbESLocation2").Checked);
+            Next(page);
+
+            var storage = Program.App.PolicyCollection.EquipmentFloater.EquipStorage.Record;
+            Assert.Equal(1, storage.Count);
+            Assert.Equal("9 Harbor Way", storage.GetByIndex(0).Address.Address1.Value);
+        }
     }
 }
