@@ -633,5 +633,20 @@ namespace Acord.Tests
             Assert.Equal(1, storage.Count);
             Assert.Equal("9 Harbor Way", storage.GetByIndex(0).Address.Address1.Value);
         }
+
+        [Fact]
+        public void CertificateHolders_ACoverageWithInsurerF_ShowsItAndKeepsItWhenSaved()
+        {
+            Begin();
+            var holders = Program.App.CertificateHolders;
+            holders.InsurersList.InsurerF.Name.Value = "Sixth Mutual";
+            holders.GeneralLiabityCoverage.Insurer.Name.Value = "Sixth Mutual";
+            var page = Open<CertificateHoldersF>("Certificate Holders", "Certificate Holders");
+            page.UpdateFormGUI();
+
+            Assert.Equal("Sixth Mutual", Field<ComboBox>(page, "fGenLiabInsurer").Text);
+            Next(page);
+            Assert.Equal("Sixth Mutual", Program.App.CertificateHolders.GeneralLiabityCoverage.Insurer.Name.Value);
+        }
     }
 }
