@@ -215,6 +215,12 @@ namespace Acord.GUI.Forms.WorkersComp
                         {
                             (C as TextBox).Text = "";
                         }
+
+                        C = myF.FindControl(tlPanelQA, "CB_QA" + row.QuestionGroup_ID + "_" + row.Question_ID);
+                        if (C != null && C is USD.Controls.CurrencyBox)
+                        {
+                            (C as USD.Controls.CurrencyBox).Value = 0;
+                        }
                     }
 
                 }
