@@ -342,7 +342,7 @@ namespace Acord.GUI.Forms.UmbrellaExcess
             if (CheckConditions(DGVPrimaryLocations, true, "rating information"))
             {
                 int PLID = GetSelectedRowID(DGVPrimaryLocations, "PLRecord_ID");
-                if (PLID > -1)
+                if (PLID > -1 && Acord.CustomClass.MessageBoxC.ShowQuestionDialog("Are you sure you want to delete this record ?") == DialogResult.Yes)
                 {
                     Program.App.PolicyCollection.UmbrellaExcess.PrimaryLocationsItem.DeleteRecord(PLID);
                     FillDGVPrimaryLocations();
