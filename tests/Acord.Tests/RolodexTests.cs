@@ -378,5 +378,56 @@ namespace Acord.Tests
                 Program.AgencyCollection.DeleteAgency(id);
             }
         }
+
+        [Fact]
+        public void ActionsAgencyInfo_ReopenedAndOKed_KeepsTheChosenAgencyAndEmployee()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var other = OBTEDEX.Tags.TagFactory<Agency>.Create(new Agency.Meta());
+            other.Company.Value = "Harbor Insurance Group";
+            other.Address.Address1.Value = "12 Pier Road";
+            var agent = OBTEDEX.Tags.TagFactory<Agent>.Create(new Agent.Meta());
+            agent.AgentName.FName.Value = "Mary";
+            agent.AgentName.LName.Value = "Broker";
+            int agentId = other.AddAgent(agent);
+            other.SetAgentDefaultbyID(agentId);
+            int id = Program.AgencyCollection.AddAgency(other);
+            try
+            {
+                var choose = new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(AppAgencyF), f =>
+                        {
+                            var agencies = Field<USD.Controls.TitledDropDownBox>(f, "fAgencies");
+                            agencies.SelectedIndex = agencies.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Harbor Insurance Group");
+                            Field<USD.Controls.TitledDropDownBox>(f, "fAgents").SelectedIndex = 1;
+                            Field<Button>(f, "btnOK").PerformClick();
+                        } },
+                };
+                Assert.Empty(Answering(MenuItem(client, "Actions", "Agency Info").PerformClick, choose));
+
+                // Opened again and closed with OK, nothing changed: the dialog shows the application's agency and employee.
+                string shownAgency = null, shownAgent = null;
+                var reopen = new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(AppAgencyF), f =>
+                        {
+                            shownAgency = Field<USD.Controls.TitledDropDownBox>(f, "fAgencies").InnerControl.Text;
+                            shownAgent = Field<USD.Controls.TitledDropDownBox>(f, "fAgents").InnerControl.Text;
+                            Field<Button>(f, "btnOK").PerformClick();
+                        } },
+                };
+                Assert.Empty(Answering(MenuItem(client, "Actions", "Agency Info").PerformClick, reopen));
+
+                Assert.Equal(id, Program.App.AppAgency.Agency_ID.Value);
+                Assert.Equal(agentId, Program.App.AppAgency.AppAgent.Agent_ID.Value);
+                Assert.Equal("Harbor Insurance Group", shownAgency);
+                Assert.Equal("Mary Broker", shownAgent);
+            }
+            finally
+            {
+                Program.AgencyCollection.DeleteAgency(id);
+            }
+        }
     }
 }
