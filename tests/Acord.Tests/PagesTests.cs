@@ -648,5 +648,24 @@ namespace Acord.Tests
             Next(page);
             Assert.Equal("Sixth Mutual", Program.App.CertificateHolders.GeneralLiabityCoverage.Insurer.Name.Value);
         }
+
+        [Fact]
+        public void NJAffidavit_ShowsTheSavedOriginatingProducer_AndKeepsIt()
+        {
+            Begin();
+            Program.App.AppSettings.ApplicationState.State.Value = "NJ";
+            var producer = Program.App.OtherForms.Affidavit.NJState.OriginatingProducer;
+            producer.IndividualName.Value = "Jane Producer";
+            producer.Title.Value = "Broker";
+
+            var page = Open<Acord.GUI.OtherForms.Affidavit.AffidavitF>("Affidavit", "Affidavit");
+            var nj = Field<Acord.GUI.OtherForms.Affidavit.UCNJAffidavit>(page, "ucNJAffidavit");
+            Assert.Equal("Jane Producer", Field<TitledTextBox>(nj, "fOPName").Value);
+            Assert.Equal("Broker", Field<TitledTextBox>(nj, "fOPTitle").Value);
+
+            Field<Button>(page, "btnPrevious").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("Jane Producer", Program.App.OtherForms.Affidavit.NJState.OriginatingProducer.IndividualName.Value);
+        }
     }
 }
