@@ -509,12 +509,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 
 
 
-                // The && binds tighter than ||. The SUM value is reset to the BI value when it is
-                // "None", or when it is no longer among the offered choices and there is something
-                // to offer. This means an explicit "None" never survives a call, and calling this
-                // method changes SUM.Limit.Value as a side effect.
-                if (is_found && this.SUM.Limit.Value == "None" ||
-                    is_found == false && list.Count > 0
+                // The SUM value is reset to the BI value when it is no longer among the offered
+                // choices and there is something to offer; an offered "None" is kept. Calling this
+                // method can change SUM.Limit.Value as a side effect.
+                if (is_found == false && list.Count > 0
                     )
                     this.SUM.Limit.Value = this.BodilyInjury.Limit.Value;
 
