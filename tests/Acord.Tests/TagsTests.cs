@@ -200,5 +200,33 @@ namespace Acord.Tests
                 while (reader.Read()) { }
             Assert.NotEmpty(errors);
         }
+
+        [Fact]
+        public void Load_OfLocationsOutOfIdOrder_KeepsEachPropertyCoverageOnItsLocation()
+        {
+            string saved = TempFile("locations.daf");
+            Program.NewBlankApplication();
+            var locations = Program.App.Insured.Location;
+            var bakery = locations.Record.GetByIndex(0);
+            var shop = locations.AddRecord();
+            bakery.TypeOfBusiness.Value = "Bakery";
+            shop.TypeOfBusiness.Value = "Shop";
+            // The first location holds ID 2 and the second ID 1, as in a file whose IDs are out of order.
+            bakery.Location_ID.Value = 2;
+            shop.Location_ID.Value = 1;
+            Program.App.RTCommLinesSyncLocation();
+            foreach (var coverage in Program.App.PolicyCollection.PropertyCoverageCollection._PropertyCoverage)
+                coverage.Remarks.Value = coverage.Item_ID.Value == 2 ? "Bakery" : "Shop";
+            Assert.True(Program.SaveApplication(saved));
+
+            Program.NewBlankApplication();
+            Assert.True(Program.LoadApplication(saved));
+
+            // Loading numbers the locations 1, 2 in list order; each coverage follows its location.
+            var coverages = Program.App.PolicyCollection.PropertyCoverageCollection._PropertyCoverage;
+            Assert.Equal(2, coverages.Count);
+            foreach (var coverage in coverages)
+                Assert.Equal(coverage.Remarks.Value, Program.App.Insured.Location.GetRecordByID(coverage.Item_ID.Value).TypeOfBusiness.Value);
+        }
     }
 }
