@@ -87,5 +87,23 @@ namespace Acord.Tests
             // The field's name, then its value on the same line.
             Assert.Matches(@"\(BusinessAuto\.Coverage\.Liability\.Symbol7\)[^()]*\(X\)", text);
         }
+
+        [Fact]
+        public void GenerateAcord_137TX_PrintsTheSUMSymbolsOnTheUMRowWithItsLimit()
+        {
+            Start();
+            Program.App.AppSettings.ApplicationState.State.Value = "TX";
+            var tx = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.TXState;
+            tx.Null = false;
+            tx.TXCommAutoTag.BodilyInjury.Limit.Value = "1,000,000 CSL";
+            tx.TXCommAutoTag.SUM.Limit.Value = "500,000 CSL";
+            tx.TXCommAutoTag.SUM.CoveredAutoSymbols.AddSymbol("2");
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("137TX", false)));
+
+            // The TX form has one uninsured motorists row: the SUM limit and its symbol go there.
+            Assert.Matches(@"\(BusinessAuto\.Coverage\.UM\.CSL\)[^()]*\(X\)", text);
+            Assert.Matches(@"\(BusinessAuto\.Coverage\.UM\.Symbol2\)[^()]*\(X\)", text);
+        }
     }
 }
