@@ -883,6 +883,13 @@ namespace Acord.GUI.Forms.CommercialAuto {
 
         void EDCoverages() {
             EDCoverages( tlPanelGarageDealers );
+
+            // Re-apply the comprehensive and direct-basis rules to the leaves enabled above.
+            if ( DDL_BodilyInjury.Text != "None" ) {
+                EDComprehensivePD();
+                EDComprehensiveGK();
+                EDDirectBasisGK();
+            }
         }
 
         /// <summary>
