@@ -773,11 +773,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                     }
                 }
 
-                // A "None" selection that is still offered, or any value no longer in a non-empty
-                // list, is replaced by the bodily injury limit. That limit may itself be missing
-                // from the returned list, for example when no SUM item matched it and the list
-                // holds only the first item.
-                if ((value_exists_in_list && SUM.Limit.Value == "None") || (!value_exists_in_list && SUM_limits.Count > 0))
+                // An offered "None" is kept; any value no longer in a non-empty list is replaced
+                // by the bodily injury limit. That limit may itself be missing from the returned
+                // list, for example when no SUM item matched it and the list holds only the first item.
+                if (!value_exists_in_list && SUM_limits.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
