@@ -105,7 +105,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
                 base.InitializeTag();
                 // The description's Null flag follows the license answer each time that answer
                 // changes. It is not set again on load unless Changed fires.
-                this.OtherLicenses.Changed += (sender, e) => { this.OtherLicensesDescription.Null = this.OtherLicenses.EnumKey == "Yes"; };
+                this.OtherLicenses.Changed += (sender, e) => { this.OtherLicensesDescription.Null = this.OtherLicenses.EnumKey != "Yes"; };
             }
 
             /// <summary>
