@@ -103,7 +103,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.Contractors
             {
                 base.InitializeTag();
                 // The Null flag of the operations text follows the subcontractor answer.
-                this.SubContractors_1.Changed += (sender, e) => { this.SubContractorsOperations.Null = this.SubContractors_1.EnumKey == "Yes"; };
+                this.SubContractors_1.Changed += (sender, e) => { this.SubContractorsOperations.Null = this.SubContractors_1.EnumKey != "Yes"; };
                 // The Null flag of the certificates answer follows the contract-insured answer.
                 this.ContractInsuredSubContractors.Changed += (sender, e) =>
                                                                   {
