@@ -36,8 +36,10 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 		// MAIN INIT COVERAGES FUNCTION
 		public void InitCoverages(Coverages pHOCoverages)
 		{
-			// The map is rebuilt on every call, so it only holds entries added during this run.
-			CovRelation = new Dictionary<CoveragesEnum, int>();
+			// The map is kept while the same tag is passed again, so coverages registered by an
+			// earlier run are still found.
+			if (CovRelation == null || m_HOCoverages != pHOCoverages)
+				CovRelation = new Dictionary<CoveragesEnum, int>();
 			m_HOCoverages = pHOCoverages;
 			InitCoverages();
 		}
@@ -108,8 +110,8 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Residential
 				Cov.CoverageName.Value = CoverageName;
 				Cov.IsGroupCoverage.Value = bGroupCoverage;
 				// This runs only when a new coverage is added, so the map links the enum value to
-				// the ID just assigned.
-				CovRelation.Add(covEnum, Cov.Coverage_ID.Value); // add assosiation
+				// the ID just assigned, replacing a link to a record that is gone.
+				CovRelation[covEnum] = Cov.Coverage_ID.Value; // add assosiation
 			}
 			else
 			{
