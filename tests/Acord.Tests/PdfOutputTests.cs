@@ -105,5 +105,42 @@ namespace Acord.Tests
             Assert.Matches(@"\(BusinessAuto\.Coverage\.UM\.CSL\)[^()]*\(X\)", text);
             Assert.Matches(@"\(BusinessAuto\.Coverage\.UM\.Symbol2\)[^()]*\(X\)", text);
         }
+
+        [Fact]
+        public void GenerateAcord_C1052_LeavesTheDatesNoOneEnteredBlank()
+        {
+            Start();
+            // The page stores an emptied date box as a null date (WCCertificateF); a new
+            // certificate's dates start null.
+            var certificate = Program.App.PolicyCollection.WorkersComp.WCCertificate;
+            certificate.ExpirationDate.Value = new DateTime(2027, 3, 1);
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("C105.2", false)));
+
+            Assert.Matches(@"\(C105\.2\.ExpirationDate\)[^()]*\(03/01/2027\)", text);
+            Assert.DoesNotContain("01/01/0001", text);
+        }
+
+        [Fact]
+        public void GenerateAcord_ContractorSupplement_MarksTheScaffoldingYesAnswer()
+        {
+            Start();
+            Program.App.Contractors.Supplemental.EquipmentItem.ScaffoldingItem_1.Scaffolding.EnumKey = "Yes";
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("ContractorSupplement", false)));
+
+            Assert.Matches(@"\(CS\.EQ\.IsScaffolding\)[^()]*\(Y\)", text);
+        }
+
+        [Fact]
+        public void GenerateAcord_80_WithoutPriorCarriersOrLosses_MarksNoPriorInsuranceAndNoLossHistory()
+        {
+            Start();
+
+            string text = PdfText.Of(Assert.Single(PDFClass.GenerateAcord("80", false)));
+
+            Assert.Matches(@"\(PriorCarrier\.NoPriorInsurance\)[^()]*\(Y\)", text);
+            Assert.Matches(@"\(LossHistory\.NoLossHistory\)[^()]*\(Y\)", text);
+        }
     }
 }
