@@ -79,6 +79,7 @@ namespace Acord.GUI.Forms.Proposal
             // blank.
             DGVProposal.Columns["PDFIcon"].DefaultCellStyle.NullValue = null;
             DGVProposal.Columns["AppMark"].DefaultCellStyle.NullValue = null;
+            DGVProposal.Columns["ProposalDate"].DefaultCellStyle.Format = "MM/dd/yyyy";
         }
 
         private void SetParams(ProposalModeEnum proposalMode, Proposals prop)
@@ -274,7 +275,7 @@ namespace Acord.GUI.Forms.Proposal
             R.Columns.Add("PDFIcon", typeof(Image));
             R.Columns.Add(new DataColumn("Record_ID", typeof(int)));
             R.Columns.Add(new DataColumn("InsuredName", typeof(string)));
-            R.Columns.Add(new DataColumn("ProposalDate", typeof(string)));
+            R.Columns.Add(new DataColumn("ProposalDate", typeof(DateTime)));
             R.Columns.Add(new DataColumn("Status", typeof(string)));
             R.Columns.Add(new DataColumn("AgentName", typeof(string)));
 
@@ -298,7 +299,8 @@ namespace Acord.GUI.Forms.Proposal
 
                 #endregion Insured Name
 
-                dr["ProposalDate"] = P.AISnapshot.ProposalDate.Value.ToString("MM/dd/yyyy");
+                // Stored as a date, so a sort on this column is chronological; the column format shows MM/dd/yyyy.
+                dr["ProposalDate"] = P.AISnapshot.ProposalDate.Value.Date;
 
                 #region Status
 
