@@ -437,5 +437,26 @@ namespace Acord.Tests
             }
             return null;
         }
+
+        [Fact]
+        public void PolicyChangeRequests_ListsTheRequestsByDate_AcrossAYearEnd()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var requests = Program.App.PolicyCollection.PolicyChangeRequests;
+            foreach (DateTime date in new[] { new DateTime(2026, 1, 10), new DateTime(2025, 12, 15) })
+            {
+                var request = OBTEDEX.Tags.TagFactory<OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request>.Create(new OBTEDEX.Tags.Acord.Coverages.PolicyChangeRequest.PolicyChangeRequests.Request.Meta());
+                request.RequestInfoItem.RequestDate.Value = date;
+                requests.AddRequest(request);
+            }
+            List<string> shown = null;
+
+            OutputTests.WithDialog<PolicyChangeRequestF>(OutputTests.MenuItem(client, "Other", "Policy Change Request").PerformClick, dialog =>
+            {
+                shown = Field<DataGridView>(dialog, "DGVRequest").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["RequestDate"].FormattedValue).ToList();
+            });
+
+            Assert.Equal(new[] { "12/15/2025", "01/10/2026" }, shown);
+        }
     }
 }
