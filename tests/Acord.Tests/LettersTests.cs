@@ -458,5 +458,47 @@ namespace Acord.Tests
 
             Assert.Equal(new[] { "12/15/2025", "01/10/2026" }, shown);
         }
+
+        [Fact]
+        public void FaxMemo_RecipientsSortedByCompany_ATickedRecipientIsTaken()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            var wrapper = Program.GlobalSettings.EMailListWrapper;
+            string file = Program.AppConfig.SharedFiles.EMailListFullPath().Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string kept = System.IO.File.Exists(file) ? System.IO.File.ReadAllText(file) : null;
+            List<string> companies = null;
+            string ticked = null;
+            try
+            {
+                System.IO.File.WriteAllText(file, "<NewDataSet>"
+                    + "<EMail><EMailList_ID>1</EMailList_ID><Checked>false</Checked><CompanyName>Zeta Marine</CompanyName><EmployeeName>Ann Zeller</EmployeeName></EMail>"
+                    + "<EMail><EMailList_ID>2</EMailList_ID><Checked>false</Checked><CompanyName>Alpha Underwriters</CompanyName><EmployeeName>Bob Abel</EmployeeName></EMail>"
+                    + "</NewDataSet>");
+                Assert.True(wrapper.Load());
+
+                OutputTests.WithDialog<FaxMemoF>(OutputTests.MenuItem(client, "Other", "Letters", "Fax Memo").PerformClick, dialog =>
+                {
+                    var grid = Field<DataGridView>(dialog, "DGVEMailList");
+                    grid.Sort(grid.Columns["CompanyNameColumn"], System.ComponentModel.ListSortDirection.Ascending);
+                    // A click on the first row's tick box: the grid reports the cell dirty, the form refills the grid.
+                    grid.CurrentCell = grid.Rows[0].Cells["Checked"];
+                    grid.Rows[0].Selected = true;
+                    typeof(DataGridView).GetMethod("OnCurrentCellDirtyStateChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                    companies = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["CompanyNameColumn"].Value).ToList();
+                    ticked = wrapper.GetCheckedRecepients().Single().CompanyName.Value;
+                });
+
+                Assert.Equal(new[] { "Alpha Underwriters", "Zeta Marine" }, companies);
+                Assert.Equal("Alpha Underwriters", ticked);
+            }
+            finally
+            {
+                if (kept != null)
+                    System.IO.File.WriteAllText(file, kept);
+                else
+                    System.IO.File.Delete(file);
+                wrapper.Load();
+            }
+        }
     }
 }
