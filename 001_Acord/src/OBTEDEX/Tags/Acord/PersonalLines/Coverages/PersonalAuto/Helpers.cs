@@ -95,9 +95,9 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 
                 bool suitableBI = string.IsNullOrEmpty(finder) == false;
 
-                // A "None" SUM or one outside the allowed range is raised to the bodily injury
-                // limit.
-                if ((suitableBI && IsNone(SUM.Limit.Value)) || (!suitableBI && newItems.Count > 0))
+                // A SUM outside the allowed range is raised to the bodily injury limit; an offered
+                // "None" is kept.
+                if (!suitableBI && newItems.Count > 0)
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
 
                 return newItems;
@@ -124,9 +124,9 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.PersonalAuto
 
                 bool suitablePD = string.IsNullOrEmpty(finder) == false;
 
-                // Same rule as for SUM: "None" or an out-of-range value is replaced by the
-                // property damage limit.
-                if ((suitablePD && IsNone(SUMPropertyDamage.Limit.Value)) || (!suitablePD && newItems.Count > 0))
+                // Same rule as for SUM: an out-of-range value is replaced by the property damage
+                // limit; an offered "None" is kept.
+                if (!suitablePD && newItems.Count > 0)
                     SUMPropertyDamage.Limit.Value = PropertyDamage.Limit.Value;
 
                 return newItems;
