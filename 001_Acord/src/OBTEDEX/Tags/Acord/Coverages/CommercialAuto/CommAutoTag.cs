@@ -498,11 +498,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                // && binds tighter than ||, so this reads (Contains and SUM is "None") or (not
-                // Contains and the list is non-empty). Either case resets SUM to the BI value,
-                // which replaces an explicit "None" too.
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                // SUM is reset to the BI value when it is not in a non-empty list; an offered
+                // "None" is kept.
+                if (!Contains && Result.Count > 0)
                 {
                     // SUM follows BodilyInjury, which can be a value outside Result when BI is not
                     // in the SUM item list.
@@ -683,8 +681,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -846,8 +843,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -904,10 +900,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                // "None" or an out-of-range value is replaced by the PD value. The list always has
-                // "None", so the second clause always holds whenever the value is not found.
-                if (Contains && SUMPropertyDamage.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                // An out-of-range value is replaced by the PD value; an offered "None" is kept. The
+                // list always has "None", so it is never empty and the count check always holds.
+                if (!Contains && Result.Count > 0)
                 {
                     SUMPropertyDamage.Limit.Value = PropertyDamage.Limit.Value;
                 }
@@ -1061,10 +1056,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                // An empty Result leaves SUM unchanged here, since the second clause requires
-                // Count > 0.
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                // An offered "None" is kept. An empty Result leaves SUM unchanged here, since the
+                // reset requires Count > 0.
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -1113,8 +1107,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUMPropertyDamage.Limit.Value == "None" ||
-                    !Contains && Result1.Count > 0)
+                if (!Contains && Result1.Count > 0)
                 {
                     SUMPropertyDamage.Limit.Value = PropertyDamage.Limit.Value;
                 }
@@ -1286,8 +1279,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -1430,8 +1422,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -1573,8 +1564,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUM.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUM.Limit.Value = BodilyInjury.Limit.Value;
                 }
@@ -1623,8 +1613,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         break;
                     }
                 }
-                if (Contains && SUMPropertyDamage.Limit.Value == "None" ||
-                    !Contains && Result.Count > 0)
+                if (!Contains && Result.Count > 0)
                 {
                     SUMPropertyDamage.Limit.Value = PropertyDamage.Limit.Value;
                 }
