@@ -1109,9 +1109,8 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
                 }
 
                 // SUM is moved to the liability value when the current choice is outside the list.
-                // It is also moved when the current choice is "None" and "None" is in the list. So
-                // after this call SUM never stays at "None" while the list has entries.
-                if ((bFound && SUM.Value == "None") || (!bFound && lstr.Count > 0))
+                // An offered "None" is kept.
+                if (!bFound && lstr.Count > 0)
                 {
                     SUM.Value = Liability.Value;
                 }
@@ -1235,9 +1234,9 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
                             }
                         }
 
-                        // As in GetSUMLimitValues, a "None" selection or an out-of-range selection
-                        // is replaced by the property-damage value.
-                        if ((bFound && SUMPropertyDamage.Value == "None") || (!bFound && lstr.Count > 0))
+                        // As in GetSUMLimitValues, an out-of-range selection is replaced by the
+                        // property-damage value; an offered "None" is kept.
+                        if (!bFound && lstr.Count > 0)
                         {
                             SUMPropertyDamage.Value = PropertyDamage.Value;
                         }
@@ -1457,7 +1456,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
                             }
                         }
 
-                        if ((bFound && UninsuredBoatersPropertyDamage.Value == "None") || (!bFound && lstr.Count > 0))
+                        if (!bFound && lstr.Count > 0)
                         {
                             UninsuredBoatersPropertyDamage.Value = PropertyDamage.Value;
                         }
@@ -1580,7 +1579,7 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
                             }
                         }
 
-                        if ((bFound && SUMPropertyDamage.Value == "None") || (!bFound && lstr.Count > 0))
+                        if (!bFound && lstr.Count > 0)
                         {
                             SUMPropertyDamage.Value = PropertyDamage.Value;
                         }
