@@ -228,5 +228,25 @@ namespace Acord.Tests
             foreach (var coverage in coverages)
                 Assert.Equal(coverage.Remarks.Value, Program.App.Insured.Location.GetRecordByID(coverage.Item_ID.Value).TypeOfBusiness.Value);
         }
+
+        [Fact]
+        public void SUMChoices_UnderACSLLimit_KeepAChosenNone_AndMoveALimitNoLongerOfferedToTheBodilyInjuryLimit()
+        {
+            Program.NewBlankApplication();
+            var tx = Program.App.PolicyCollection.CommercialAuto.Coverages.BusinessAutoCoverages.Coverage.TXState.TXCommAutoTag;
+            var umbrellaAuto = Program.App.PersonalLines.PolicyCollection.UmbrellaItem.PolicyInformationItem.AutoItem.LimitsItem;
+            tx.BodilyInjury.Limit.Value = umbrellaAuto.Liability.Value = "250 CSL";
+            tx.SUM.Limit.Value = umbrellaAuto.SUM.Value = "None";
+
+            // Rebuilding the choices (as each page load does) keeps the offered None.
+            Assert.Contains("None", tx.GetSUMLimitValues());
+            Assert.Equal("None", tx.SUM.Limit.Value);
+            Assert.Contains("None", umbrellaAuto.GetSUMLimitValues());
+            Assert.Equal("None", umbrellaAuto.SUM.Value);
+
+            tx.SUM.Limit.Value = "500 CSL";
+            tx.GetSUMLimitValues();
+            Assert.Equal("250 CSL", tx.SUM.Limit.Value);
+        }
     }
 }
