@@ -1,8 +1,8 @@
-// Another generation of ClientInfoF, moved here whole from ClientInfoF.3.cs: a client form of a
+// Another generation of ClientInfoF, moved here whole from ClientInfoF.Designer.cs: a client form of a
 // database-backed agency program (its constructor takes an AgencyDB; its load, close, navigation,
 // law-state, office-bearer and tool-strip code use Shared, gGeneralFunctions, the client keepers
 // and data managers), none of which this program has. It stays out of the build; the page built
-// is ClientInfoF.cs, ClientInfoF.2.cs, ClientInfoF.3.cs (designer), ClientInfoF.4.cs and
+// is ClientInfoF.cs, ClientInfoF.ContactInfo.cs, ClientInfoF.Designer.cs, ClientInfoF.Form.cs and
 // ClientInfoF_SubMenus.cs.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Another generation of UCPriorInsurance, moved here whole from UCPriorInsurance.6.cs: its
+// Another generation of UCPriorInsurance, moved here whole from UCPriorInsurance.Designer.cs: its
 // validation and XML request (Validate, Validate_GL/AL/PC/OL, ToXML) use a data layer and an error
 // provider (StateManagement, glbPriorCarriers, PriorCarrierGL, SetControlErrorProvider,
 // failValidate, DBValidate) that this program does not have, and nothing calls them. It stays out

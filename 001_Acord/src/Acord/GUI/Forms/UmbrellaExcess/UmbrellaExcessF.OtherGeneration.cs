@@ -3,7 +3,7 @@
 // agency program (CarrierCollection, Carrier, AppConfig.Company, AcordForm.ePolicyType, the boxes'
 // carrierComboBox and AgencyRolodexButton) that this program does not have; that constructor is
 // gone and nothing calls them. It stays out of the build; the form built fills its carrier boxes
-// with CarrierComboBox.Fill (UmbrellaExcessF.2.cs, SetDefault).
+// with CarrierComboBox.Fill (UmbrellaExcessF.Form.cs, SetDefault).
 using System;
 using System.Windows.Forms;
 
