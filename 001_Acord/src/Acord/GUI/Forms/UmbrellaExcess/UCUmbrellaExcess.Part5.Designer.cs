@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using USD.Common;
-using Abs = USD.Controls;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using myA = Acord;
 using ToIntEx = Acord.ExtensionMethods.ToIntExt;
 using myX = Acord.CustomClass.MessageBoxC;
 using ACORD = OBTEDEX.Tags.Acord;

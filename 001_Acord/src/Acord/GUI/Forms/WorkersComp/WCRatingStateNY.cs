@@ -5,13 +5,6 @@ using System.Windows.Forms;
 
 using USD.Controls;
 
-using myE = System.IO;
-using myG = System.Resources;
-using myP = System.Security.Principal;
-using myS = USD.Services;
-using myT = System.Threading;
-using myV = Acord.GUI;
-
 namespace Acord.GUI.Forms.WorkersComp {
     /// <summary>
     /// Editing panel for the New York rating steps. The table's header row is followed by fifteen
