@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using myFuns = Acord;
 using OBTEDEX.Tags;
 
 namespace Acord.GUI.Forms
@@ -151,7 +150,7 @@ namespace Acord.GUI.Forms
                     rec.question_id.Value = q.question_id.ToString();
                     rec.grouptype_id.Value = 1;
                     rec.allYES.Value = 0;
-                    rec.actualdate.Value = myFuns.myF.CurrentDateD();
+                    rec.actualdate.Value = myF.CurrentDateD();
                     Record.Add(rec);
                 }
             }
@@ -165,7 +164,7 @@ namespace Acord.GUI.Forms
                 rec.question_id.Value = "allYES";
                 rec.grouptype_id.Value = 1;
                 rec.allYES.Value = 1;
-                rec.actualdate.Value = myFuns.myF.CurrentDateD();
+                rec.actualdate.Value = myF.CurrentDateD();
                 Record.Add(rec);
             }
             SetQA();

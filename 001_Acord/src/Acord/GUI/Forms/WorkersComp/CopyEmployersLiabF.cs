@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ToIntEx = Acord.ExtensionMethods.ToIntExt;
-using myX = Acord.CustomClass.MessageBoxC;
+using MessageBoxC = Acord.CustomClass.MessageBoxC;
 using ACORD = OBTEDEX.Tags.Acord;
 using WC = OBTEDEX.Tags.Acord.Coverages.WorkersComp;
 
@@ -211,7 +211,7 @@ namespace Acord.GUI.Forms.WorkersComp
             // Catches the -1 returned for an empty grid.
             if (ID < 1)
             {
-                myX.ShowWarningDialog("You did not select record or no records are exist.");
+                MessageBoxC.ShowWarningDialog("You did not select record or no records are exist.");
                 return false;
             }
             return FillSelectedRecordValues(ID);
