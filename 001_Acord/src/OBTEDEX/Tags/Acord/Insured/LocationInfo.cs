@@ -287,12 +287,12 @@ public partial class LocationInfo : ComplexTag<LocationInfo, LocationInfo.Meta>
                 string cu = __Column1.Substring(0, __Ind6);
                 __Column1 = __Column1.Substring(__Ind6 + 1, __Column1.Length - __Ind6 - 1);
 
-                string cdunnoy = __Column1;
+                string clast = __Column1;
 
                 LocationInfoRecord.ClassificationInfo.ClassificationInfoRecord cir = TagFactory<LocationInfoRecord.ClassificationInfo.ClassificationInfoRecord>.Create(new LocationInfoRecord.ClassificationInfo.ClassificationInfoRecord.Meta());
 
                 // Because each chunk still holds the previous field's "Key=value", the value after
-                // '=' belongs to that previous key. cftg therefore yields the Name and cdunnoy
+                // '=' belongs to that previous key. cftg therefore yields the Name and clast
                 // yields the Unit.
                 string[] cArray1 = cn.Split(new char[] { '=' }, 2);
                 cir.Classification_ID.Value = cArray1[1].ToIntEx();
@@ -306,7 +306,7 @@ public partial class LocationInfo : ComplexTag<LocationInfo, LocationInfo.Meta>
                 cir.GrPayroll_1.Value = cArray1[1].ToDecimalEx();
                 cArray1 = cu.Split(new char[] { '=' }, 2);
                 cir.TotalCost_1.Value = cArray1[1].ToDecimalEx();
-                cArray1 = cdunnoy.Split(new char[] { '=' }, 2);
+                cArray1 = clast.Split(new char[] { '=' }, 2);
                 cir.Unit_1.Value = cArray1[1].ToIntEx();
 
                 // Overrides the parsed ID with a 1-based sequence, so the IDs in the string are
