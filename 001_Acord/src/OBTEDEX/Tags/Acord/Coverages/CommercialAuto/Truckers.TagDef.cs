@@ -104,13 +104,13 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
             // value can match at most one case, so only one CarrierType box is ever marked.
             switch (ra.CarrierType.Value)
             {
-                case (string)"Common Carrier":
+                case "Common Carrier":
                     p.Add("Truckers.CarrierType-0", "X");
                     break;
-                case (string)"Contract Carrier":
+                case "Contract Carrier":
                     p.Add("Truckers.CarrierType-1", "X");
                     break;
-                case (string)"Private Carrier" :
+                case "Private Carrier" :
                     p.Add("Truckers.CarrierType-2", "X");
                     break;
                 default:
@@ -582,10 +582,10 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
                         // The items pair a key with a display text. SetPDFValues switches on the
                         // display texts, and the default is "None", which marks no box.
                         CarrierType.SetItems(StringHelpers.MakePairs(
-                          (string)"none", (string)"None",
-                          (string)"CommonCarrier", (string)"Common Carrier",
-                          (string)"ContractCarrier", (string)"Contract Carrier",
-                          (string)"PrivateCarrier", (string)"Private Carrier"
+                          "none", "None",
+                          "CommonCarrier", "Common Carrier",
+                          "ContractCarrier", "Contract Carrier",
+                          "PrivateCarrier", "Private Carrier"
                    ));
                         this.CarrierType.DefaultValue = "None";
                     }

@@ -65,7 +65,7 @@ namespace OBTEDEX.Tags.Acord.Coverages.UmbrellaExcess
             #region Count
             public int Count()
             {
-                return (int)m_Record.Count;
+                return m_Record.Count;
             }
             #endregion
             #region FindQuestion
