@@ -599,12 +599,12 @@ namespace Acord.GUI.Forms.CommercialAuto
 
         private void btnHelpJumpDrivers_Click(object sender, EventArgs e)
         {
-            Program.GlobalSettings.HelpAction.ShowTextHelp(24);
+            Program.GlobalSettings.HelpAction.ShowTextHelp(TextHelpLookup.CommercialAutoDrivers);
         }
 
         private void btnHelpDrivers_Click(object sender, EventArgs e)
         {
-            Program.GlobalSettings.HelpAction.ShowTextHelp(67);
+            Program.GlobalSettings.HelpAction.ShowTextHelp(TextHelpLookup.CommercialAutoDriversSwitch);
         }
 
         #endregion
