@@ -376,7 +376,7 @@ namespace OBTEDEX.Tags.Acord.Bonds.FidelityCrimeApp
             {
                 List<string> strList = myF.DivideBySpace(questionsItem.InsuredFidelityLossesDescription, 150);
                 for (int index = 0; index < strList.Count; ++index)
-                    dictionary.Add("FCA.InsuredFidelityLossesDescription-" + (object)index, strList[index]);
+                    dictionary.Add("FCA.InsuredFidelityLossesDescription-" + index, strList[index]);
             }
             dictionary.Add("FCA.IsPersonBankWithdravalsDeposits-0", myF.Tags.IsTriBoolTrue(questionsItem.IsPersonBankWithdravalsDeposits) ? "X" : "");
             dictionary.Add("FCA.IsPersonBankWithdravalsDeposits-1", myF.Tags.IsTriBoolFalse(questionsItem.IsPersonBankWithdravalsDeposits) ? "X" : "");
@@ -387,7 +387,7 @@ namespace OBTEDEX.Tags.Acord.Bonds.FidelityCrimeApp
             // The count is printed only with a yes answer and a positive number, so zero stays
             // blank.
             if (myF.Tags.IsTriBoolTrue(questionsItem.IsWelfareProgram) && (int)questionsItem.NumberWelfarePlanEmployees > 0)
-                dictionary.Add("FCA.NumberWelfarePlanEmployees", ((object)questionsItem.NumberWelfarePlanEmployees).ToString());
+                dictionary.Add("FCA.NumberWelfarePlanEmployees", questionsItem.NumberWelfarePlanEmployees.ToString());
             // The yes/no boxes follow whether any location records exist, not any separate answer.
             dictionary.Add("FCA.IsAdditionalLocations-0", this.PropertyInformationItem.IsLocations() ? "X" : "");
             dictionary.Add("FCA.IsAdditionalLocations-1", !this.PropertyInformationItem.IsLocations() ? "X" : "");
@@ -409,7 +409,7 @@ namespace OBTEDEX.Tags.Acord.Bonds.FidelityCrimeApp
                         break;
                     }
                 }
-                dictionary.Add("FCA.AdditionalLocations-" + (object)index1, (object)num1 + ". " + str);
+                dictionary.Add("FCA.AdditionalLocations-" + index1, num1 + ". " + str);
                 ++index1;
                 ++num1;
             }
