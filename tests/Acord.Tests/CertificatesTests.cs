@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Acord.Tests
 {
-    // The certificate holders (D05, D07): Certificate Holders > Certificate Holders opens the page,
+    // The certificate holders: Certificate Holders > Certificate Holders opens the page,
     // whose holder container adds holders through CertificateHolderFE.
     [Collection("Program")]
     public class CertificatesTests : IDisposable

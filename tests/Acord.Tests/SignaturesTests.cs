@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Acord.Tests
 {
-    // The agent's signatures (E09, H04): the employee dialog of Setup Options > Agency chooses the
+    // The agent's signatures: the employee dialog of Setup Options > Agency chooses the
     // digital signature image and opens the employee's signatures; the image signs the forms.
     [Collection("Program")]
     public class SignaturesTests : IDisposable
