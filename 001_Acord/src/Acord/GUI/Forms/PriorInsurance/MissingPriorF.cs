@@ -3,7 +3,6 @@ using USD.Controls;
 using Acord.CustomClass;
 using System;
 using System.Windows.Forms;
-using CRM = Acord.Rolodex;
 using ACORD = OBTEDEX.Tags.Acord;
 
 namespace Acord.GUI.Forms.PriorInsurance

@@ -1,7 +1,7 @@
 using Acord.ExtensionMethods;
 using System;
 using System.Windows.Forms;
-using myz = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft;
+using WatercraftCoverages = OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft;
 using OBTEDEX.Tags;
 using OBTEDEX.Tags.Acord;
 using OBTEDEX.Tags.Acord.PersonalLines.Coverages.Watercraft;
@@ -34,7 +34,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
         /// This is the single working record. Outside data is only copied in and out of it through
         /// SetWatercraft and GetWatercraft.
         /// </summary>
-        readonly myz.Watercraft.WatercraftRecord WCraft = TagFactory<myz.Watercraft.WatercraftRecord>.Create(new myz.Watercraft.WatercraftRecord.Meta());
+        readonly WatercraftCoverages.Watercraft.WatercraftRecord WCraft = TagFactory<WatercraftCoverages.Watercraft.WatercraftRecord>.Create(new WatercraftCoverages.Watercraft.WatercraftRecord.Meta());
 
         private readonly OBTEDEX.Tags.Acord.App application;
         private readonly int _baseHeight;
@@ -140,7 +140,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
         //  Fill All drop down controls
         private void FillCombos()
         {
-            myF.FillCombobox(null, myz.Watercraft.WatercraftRecord.WatercraftTag.Parameters.GetPowerList(), this.fPower);
+            myF.FillCombobox(null, WatercraftCoverages.Watercraft.WatercraftRecord.WatercraftTag.Parameters.GetPowerList(), this.fPower);
         }
         #endregion
 
@@ -148,7 +148,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 
         #region Fetching data from controls
 
-        public void GetWatercraft(myz.Watercraft.WatercraftRecord watercraft)
+        public void GetWatercraft(WatercraftCoverages.Watercraft.WatercraftRecord watercraft)
         {
             // Pulls the current field values into WCraft first, so the caller gets what is on
             // screen and not the last loaded state.
@@ -160,7 +160,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 
         #region Set information to controls
 
-        public void SetWatercraft(myz.Watercraft.WatercraftRecord watercraft)
+        public void SetWatercraft(WatercraftCoverages.Watercraft.WatercraftRecord watercraft)
         {
             cbWatercraft.Checked = (watercraft != null);
 
@@ -228,7 +228,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
         private void SUBMIT()
         {
 
-            myz.Watercraft.WatercraftRecord.WatercraftTag x = WCraft.WatercraftTagItem;
+            WatercraftCoverages.Watercraft.WatercraftRecord.WatercraftTag x = WCraft.WatercraftTagItem;
 
             x.InformationItem.BoatName.Value = fBoat.Text.Trim();
 
@@ -240,7 +240,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
             x.ParametersItem.Power.Value = fPower.Text;
             x.ParametersItem.MaxSpeed.Value = fMaxSpeed.Value;
 
-            myz.Watercraft.WatercraftRecord.WatercraftTag.Information.WatersNavigated waters = x.InformationItem.WatersNavigatedItem;
+            WatercraftCoverages.Watercraft.WatercraftRecord.WatercraftTag.Information.WatersNavigated waters = x.InformationItem.WatersNavigatedItem;
             waters.IsAtlantic.Value = fCAtlantic.Checked;
             waters.IsRivers.Value = fCRivers.Checked;
             waters.IsPacific.Value = fCPacific.Checked;
@@ -265,7 +265,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
 
         private void ShowWatercraft()
         {
-            myz.Watercraft.WatercraftRecord.WatercraftTag x = WCraft.WatercraftTagItem;
+            WatercraftCoverages.Watercraft.WatercraftRecord.WatercraftTag x = WCraft.WatercraftTagItem;
 
             fBoat.Text = x.InformationItem.BoatName.Value;
 
@@ -277,7 +277,7 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.Watercraft
             fPower.SelectedIndex = myF.GetComboboxIndexbyValue(fPower, x.ParametersItem.Power.Value);
             fMaxSpeed.Value = x.ParametersItem.MaxSpeed.Value;
 
-            myz.Watercraft.WatercraftRecord.WatercraftTag.Information.WatersNavigated waters = x.InformationItem.WatersNavigatedItem;
+            WatercraftCoverages.Watercraft.WatercraftRecord.WatercraftTag.Information.WatersNavigated waters = x.InformationItem.WatersNavigatedItem;
             fCAtlantic.Checked = (bool)waters.IsAtlantic;
             fCRivers.Checked = (bool)waters.IsRivers;
             fCPacific.Checked = (bool)waters.IsPacific;
