@@ -578,7 +578,7 @@ namespace Acord.GUI.Forms.EquipmentFloater
             // Only a typed Enter (character 13) is checked. The text is trimmed first, so trailing
             // line breaks are not counted. Two existing line breaks already make three lines, so
             // the new one is swallowed.
-            if ((int)e.KeyChar == (int)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 int crlf = myF.CountSymbolInString(TB_TerritoryOperation.Text.Trim(), "\r\n");
                 if (crlf == 2)
@@ -591,7 +591,7 @@ namespace Acord.GUI.Forms.EquipmentFloater
 
         private void TB_TypeOperation_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 int crlf = myF.CountSymbolInString(TB_TypeOperation.Text.Trim(), "\r\n");
                 if (crlf == 2)
@@ -604,7 +604,7 @@ namespace Acord.GUI.Forms.EquipmentFloater
 
         private void TB_CoverageDeductible_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 int crlf = myF.CountSymbolInString(TB_CoverageDeductible.Text.Trim(), "\r\n");
                 if (crlf == 2)
