@@ -4,13 +4,10 @@ using USD.Common.Helpers;
 
 namespace Acord.GUI
 {
-    using MSG = String;
-    using MSGS = SplashScreenBW;
-
     public partial class SplashScreenBW : Form, ISplashWindow
     {
-        public const MSG MSGEMPTY = "";
-        public const MSG MSGPLEASEWAIT = "Please wait...";
+        public const string MSGEMPTY = "";
+        public const string MSGPLEASEWAIT = "Please wait...";
         public delegate void SplashDelegate(ISplashWindow progress);
         System.ComponentModel.BackgroundWorker BWorker;
         public readonly System.Threading.ManualResetEvent HandleCreatedEvent = new System.Threading.ManualResetEvent(false);
@@ -21,7 +18,7 @@ namespace Acord.GUI
         /// empty one shows as blank. A null code becomes the no-op fz, so DoWork can always invoke
         /// it.
         /// </summary>
-        private SplashScreenBW (MSG title, MSG version, SplashDelegate code)
+        private SplashScreenBW (string title, string version, SplashDelegate code)
         {
             InitializeComponent();
             Title = String.IsNullOrEmpty(title) ? MSGPLEASEWAIT : title;
@@ -52,9 +49,9 @@ namespace Acord.GUI
             BWorker.RunWorkerAsync();
         }
         // Method to Execute Form
-        public static void Execute(Form owner, MSG title, MSG version, SplashDelegate code)
+        public static void Execute(Form owner, string title, string version, SplashDelegate code)
         {
-            MSGS splash = new MSGS(title, version, code);
+            SplashScreenBW splash = new SplashScreenBW(title, version, code);
 
             // The worker starts before ShowDialog, which blocks the caller until the work
             // completes and the form closes.
@@ -63,7 +60,7 @@ namespace Acord.GUI
         }
 
         #region ISplashWindow
-        public MSG Title
+        public string Title
         {
             get { return lblMain.Text; }
             set { 
@@ -78,7 +75,7 @@ namespace Acord.GUI
                 lblMain.Text = value; 
             }
         }
-        public MSG Details
+        public string Details
         {
             get { return lblDetails.Text;}
             set
@@ -94,7 +91,7 @@ namespace Acord.GUI
                 System.Threading.Thread.Sleep(500);
             }
         }
-        public MSG Version
+        public string Version
         {
             get { return lblVersion.Text; }
             set
