@@ -10,7 +10,6 @@ using Acord.GUI.SmallForms;
 using Acord.PDF;
 using USD.Common;
 using USD.Controls;
-using Convert = Acord.ExtensionMethods.Convert;
 
 namespace Acord.GUI.Bonds.StreetObstructionBond
 {

@@ -7,7 +7,6 @@ using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages
 using Acord.ExtensionMethods.Convert;
 using Acord.ExtensionMethods;
 using GA = OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommercialAutoCoverages.BusinessAuto.Coverages.GA;
-using Convert = Acord.ExtensionMethods.Convert.ToDecimalExt;
 using static OBTEDEX.Tags.Acord.Coverages.CommercialAuto.CommAutoTag;
 
 namespace Acord.GUI.Forms.CommercialAuto

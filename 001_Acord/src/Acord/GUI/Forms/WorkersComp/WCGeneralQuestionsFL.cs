@@ -6,8 +6,6 @@ using Acord.GUI.SmallForms;
 using OBTEDEX.Tags;
 using static OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp;
 using WCQuestions = OBTEDEX.Tags.Acord.Coverages.WorkersComp.WorkersComp.WCQuestions;
-using Button = System.Windows.Forms.Button;
-using Control = System.Windows.Forms.Control;
 using Label = System.Windows.Forms.Label;
 using UserControl = System.Windows.Forms.UserControl;
 
