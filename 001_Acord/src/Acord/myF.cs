@@ -310,7 +310,7 @@ namespace Acord
 		public static string DecimalToWords(decimal value)
 		{
 			int fractional = (int)Math.Truncate(value);
-			decimal beforecoma = (value - ((decimal)fractional)) * 100;
+			decimal beforecoma = (value - fractional) * 100;
 			string result = OBTEDEX.Tags.StringHelpers.IntToWords(fractional);
 			result = myF.UpFirstSymbol(result);
 			result = result + " and " + ((int)Math.Round(beforecoma)) + "/100";

@@ -598,7 +598,7 @@ namespace Acord.EMail
 
         public int GetEMailCount()
         {
-            return (int)EMailListItem.Record.Count;
+            return EMailListItem.Record.Count;
         }
 
         public int GetEMailCheckedCount()

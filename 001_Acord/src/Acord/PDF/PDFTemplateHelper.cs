@@ -436,7 +436,7 @@ namespace Acord.PDF
 
                         // Layout font sizes are stored in tenths of a point and rounded up, so 85
                         // becomes 9 and 100 becomes 10.
-                        var size = (int)Math.Ceiling((double)(((double)properties["FontSize"]) / 10.0));
+                        var size = (int)Math.Ceiling(properties["FontSize"] / 10.0);
                         field.TemplateFont = CreateFont(properties["FontID"], size);
                         // The scaled font is derived from the already rounded point size, not from
                         // the raw tenths value.
@@ -453,8 +453,8 @@ namespace Acord.PDF
                     {
                         int num = ((font % 2) == 0) ? font : (font + 1);
                         double num2 = (num > 6) ? (1.5) : (1.25);
-                        bool flag = ((double)num * num2) == ((int)(num * num2));
-                        return (int)Math.Truncate((double)(num * num2)) + (flag ? 0 : 1);
+                        bool flag = (num * num2) == ((int)(num * num2));
+                        return (int)Math.Truncate(num * num2) + (flag ? 0 : 1);
                     }
 
                     // Properties
