@@ -12,10 +12,10 @@ namespace Acord.GUI
         System.ComponentModel.BackgroundWorker BWorker;
         public readonly System.Threading.ManualResetEvent HandleCreatedEvent = new System.Threading.ManualResetEvent(false);
         readonly SplashDelegate DelegateCode;
-        static SplashDelegate fz = delegate { };
+        static SplashDelegate NoOp = delegate { };
         /// <summary>
         /// An empty title falls back to MSGPLEASEWAIT. A version of "2.1" shows as "v. 2.1", and an
-        /// empty one shows as blank. A null code becomes the no-op fz, so DoWork can always invoke
+        /// empty one shows as blank. A null code becomes the no-op NoOp, so DoWork can always invoke
         /// it.
         /// </summary>
         private SplashScreenBW (string title, string version, SplashDelegate code)
@@ -24,7 +24,7 @@ namespace Acord.GUI
             Title = String.IsNullOrEmpty(title) ? MSGPLEASEWAIT : title;
             Version = String.IsNullOrEmpty(version) ? String.Empty : "v. " + version;
             Details = String.Empty;
-            DelegateCode = code ?? fz;
+            DelegateCode = code ?? NoOp;
             blpMain.Dock = DockStyle.Fill;
             blpDetails.Dock = DockStyle.Bottom;
             Shown += delegate { HandleCreatedEvent.Set(); };

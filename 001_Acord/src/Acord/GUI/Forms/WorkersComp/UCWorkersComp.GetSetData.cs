@@ -99,12 +99,12 @@ namespace Acord.GUI.Forms.WorkersComp
         /// </summary>
         private void GetOwnership()
         {
-            var ww = Program.App.PolicyCollection.WorkersComp.WCOwn;
-            cb_IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Checked = ww.IsBusinessOwnMore50ProcentOtherBusinessLast5Years;
-            cb_IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Checked = ww.IsBusinessOwnMajorityInterestAnotherEntityLast5Years;
-            TB_ModificationFactorData.Text = ww.ModificationFactorData;
-            TB_BusinessRelated.Text = ww.BusinessRelated;
-            TB_OwnershipPolicyData.Text = ww.PolicyData;
+            var ownership = Program.App.PolicyCollection.WorkersComp.WCOwn;
+            cb_IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Checked = ownership.IsBusinessOwnMore50ProcentOtherBusinessLast5Years;
+            cb_IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Checked = ownership.IsBusinessOwnMajorityInterestAnotherEntityLast5Years;
+            TB_ModificationFactorData.Text = ownership.ModificationFactorData;
+            TB_BusinessRelated.Text = ownership.BusinessRelated;
+            TB_OwnershipPolicyData.Text = ownership.PolicyData;
         }
         /// <summary>
         /// Get Workers Comp Limits
@@ -219,12 +219,12 @@ namespace Acord.GUI.Forms.WorkersComp
         /// </summary>
         private void SetOwnership()
         {
-            var ww = Program.App.PolicyCollection.WorkersComp.WCOwn;
-            ww.IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Value = cb_IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Checked;
-            ww.IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Value = cb_IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Checked;
-            ww.ModificationFactorData.Value = TB_ModificationFactorData.Text.Trim();
-            ww.BusinessRelated.Value = TB_BusinessRelated.Text.Trim();
-            ww.PolicyData.Value = TB_OwnershipPolicyData.Text.Trim();
+            var ownership = Program.App.PolicyCollection.WorkersComp.WCOwn;
+            ownership.IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Value = cb_IsBusinessOwnMore50ProcentOtherBusinessLast5Years.Checked;
+            ownership.IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Value = cb_IsBusinessOwnMajorityInterestAnotherEntityLast5Years.Checked;
+            ownership.ModificationFactorData.Value = TB_ModificationFactorData.Text.Trim();
+            ownership.BusinessRelated.Value = TB_BusinessRelated.Text.Trim();
+            ownership.PolicyData.Value = TB_OwnershipPolicyData.Text.Trim();
         }
         /// <summary>
         /// Set Worker's Comp Limits

@@ -239,9 +239,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto {
                         /// </summary>
                         public GKComprehensiveRecord AddRecord()
                         {
-                            GKComprehensiveRecord gh = Record.Add();
-                            gh.Record_ID.Value = GetNextRecordID();
-                            return gh;
+                            GKComprehensiveRecord newRecord = Record.Add();
+                            newRecord.Record_ID.Value = GetNextRecordID();
+                            return newRecord;
                         }
                         /// <summary>
                         /// Removes only the first record whose Item_ID matches and returns at once,
@@ -420,9 +420,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto {
                         /// </summary>
                         public GKCollisionRecord AddRecord()
                         {
-                            GKCollisionRecord gh = Record.Add();
-                            gh.Record_ID.Value = GetNextRecordID();
-                            return gh;
+                            GKCollisionRecord newRecord = Record.Add();
+                            newRecord.Record_ID.Value = GetNextRecordID();
+                            return newRecord;
                         }
                         /// <summary>
                         /// Removes only the first record whose Item_ID matches and returns at once,

@@ -142,9 +142,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 					// DeleteRecordItemID removes only the first match, but a duplicate Item_ID is
 					// added to recordsDelete once per record, so every stale duplicate is still
 					// removed.
-					foreach (int rss in recordsDelete)
+					foreach (int itemId in recordsDelete)
 
-						DeleteRecordItemID(rss);
+						DeleteRecordItemID(itemId);
 
 				   }
 
@@ -340,9 +340,9 @@ namespace OBTEDEX.Tags.Acord.Coverages.CommercialAuto
 								recordsDelete.Add(record.Item_ID);
 						}
 
-						foreach (int rss in recordsDelete)
+						foreach (int itemId in recordsDelete)
 
-							DeleteRecordItemID(rss);
+							DeleteRecordItemID(itemId);
 
 					}
 

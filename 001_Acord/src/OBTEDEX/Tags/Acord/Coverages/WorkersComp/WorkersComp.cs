@@ -964,26 +964,26 @@ namespace OBTEDEX.Tags.Acord.Coverages.WorkersComp
             // Only answered questions mark a box. A null answer leaves both boxes empty.
             if (WorkersComp.WCQuestions.WCQA.IsStateSupported(curState))
             {
-                foreach (WorkersComp.WCQuestions.WCQA.Answers.AnswersRecord m_p in tWCQuestions.GetAnswersItem(curState).Record)
+                foreach (WorkersComp.WCQuestions.WCQA.Answers.AnswersRecord answerRecord in tWCQuestions.GetAnswersItem(curState).Record)
                 {
-                    if (!m_p.Answer.Null)
+                    if (!answerRecord.Answer.Null)
                     {
                         // Adding 1 to Question_ID - 1 gives Question_ID back, so question 5 marks
                         // "GeneralInfo.Q5-0" for Yes or "Q5-1" for No.
-                        int indexOfQuestion_1 = m_p.Question_ID.Value - 1;
+                        int indexOfQuestion_1 = answerRecord.Question_ID.Value - 1;
                         int indexOfQuestion_2 = indexOfQuestion_1 + 1;
 
-                        if (m_p.Answer.Value == true)
+                        if (answerRecord.Answer.Value == true)
                             result.Add("GeneralInfo.Q" + indexOfQuestion_2 + "-0", "X");
                         else
                             result.Add("GeneralInfo.Q" + indexOfQuestion_2 + "-1", "X");
 
-                        result.Add("GeneralInfo.Q-" + indexOfQuestion_2, m_p.Answer.Value ? "Y" : "N");
+                        result.Add("GeneralInfo.Q-" + indexOfQuestion_2, answerRecord.Answer.Value ? "Y" : "N");
 
                         // Florida question 23 also prints its description as a dollar amount, but
                         // only when it answers Yes and the amount parses above zero.
-                        if (m_p.Answer.Value == true && Program.GetApplicationState() == "FL" && m_p.Question_ID.Value == 23 && m_p.AnswerDescription.Value.ToIntEx() > 0)
-                            result.Add("GeneralInfo.Q23.Text", myF.DollarFieldLeave(m_p.AnswerDescription.Value));
+                        if (answerRecord.Answer.Value == true && Program.GetApplicationState() == "FL" && answerRecord.Question_ID.Value == 23 && answerRecord.AnswerDescription.Value.ToIntEx() > 0)
+                            result.Add("GeneralInfo.Q23.Text", myF.DollarFieldLeave(answerRecord.AnswerDescription.Value));
                     }
                 }
             }
