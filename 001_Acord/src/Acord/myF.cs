@@ -1475,12 +1475,12 @@ namespace Acord
 		/// </summary>
 		public static int GetDifferenceFrom(int sum, params int[] elements)
 		{
-			int _sum_ = 0;
+			int total = 0;
 
 			foreach (int i in elements)
-				_sum_ += i;
+				total += i;
 
-			return sum - _sum_;
+			return sum - total;
 		}
 
 		public static void TabControl_OnTabDrawItem(object sender, DrawItemEventArgs e)

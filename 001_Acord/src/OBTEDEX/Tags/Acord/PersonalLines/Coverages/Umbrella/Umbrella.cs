@@ -647,14 +647,14 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
             UmbrellaQuestions.UmbrellaQA UmbrellaQAItem = UmbrellaQuestionsItem.UmbrellaQAItem;
 
             int i;
-            int qit = 0;
+            int questionIndex = 0;
             foreach (UmbrellaQuestions.UmbrellaQA.Answers.AnswersRecord answerRecord in UmbrellaQAItem.AnswersItem.Record)
             {
                 if (!answerRecord.Answer.Null)
                 {
                     // Question_ID starts at 1 and the form fields start at 0. For example question
                     // 3 writes "Umbrella.GeneralQuestions-2".
-                    qit = answerRecord.Question_ID.Value - 1;
+                    questionIndex = answerRecord.Question_ID.Value - 1;
                     // Only answered records in the general-questions group are written. A null
                     // answer leaves both the Y/N field and the text field empty.
                     if (answerRecord.QuestionGroup_ID == (int)GeneralQuestions.Questions.QuestionsRecord.QuestionGroup.GeneralQuestions)
@@ -665,28 +665,28 @@ namespace OBTEDEX.Tags.Acord.PersonalLines.Coverages.Umbrella
                         // its description text.
                         if (answerRecord.Question_ID == 1 && answerRecord.Answer && UmbrellaQAItem.Q11DataTagRecord.Count > 0)
                         {
-                            pdf.Add("Umbrella.GeneralQuestions-" + qit, "Y");
+                            pdf.Add("Umbrella.GeneralQuestions-" + questionIndex, "Y");
                         }
                         else if (answerRecord.Question_ID == 2 && answerRecord.Answer && UmbrellaQAItem.Q12DataTagRecord.Count > 0)
                         {
-                            pdf.Add("Umbrella.GeneralQuestions-" + qit, "Y");
+                            pdf.Add("Umbrella.GeneralQuestions-" + questionIndex, "Y");
                         }
                         else if (answerRecord.Question_ID == 3 && answerRecord.Answer && UmbrellaQAItem.Q13DataTagRecord.Count > 0)
                         {
-                            pdf.Add("Umbrella.GeneralQuestions-" + qit, "Y");
+                            pdf.Add("Umbrella.GeneralQuestions-" + questionIndex, "Y");
                         }
                         else if (answerRecord.Question_ID == 4 && answerRecord.Answer && UmbrellaQAItem.Q14DataTagRecord.Count > 0)
                         {
-                            pdf.Add("Umbrella.GeneralQuestions-" + qit, "Y");
+                            pdf.Add("Umbrella.GeneralQuestions-" + questionIndex, "Y");
                         }
                         else
                         {
-                            pdf.Add("Umbrella.GeneralQuestions-" + qit, answerRecord.Answer ? "Y" : "N");
+                            pdf.Add("Umbrella.GeneralQuestions-" + questionIndex, answerRecord.Answer ? "Y" : "N");
                             if (answerRecord.Answer.Value)
                             {
                                 // The text field is written only for a "yes" answer, so a "no"
                                 // answer's description never reaches the form.
-                                pdf.Add("Umbrella.GeneralQuestionsText-" + qit, myF.PDFDOC_MultiLineString(answerRecord.AnswerDescription.Value));
+                                pdf.Add("Umbrella.GeneralQuestionsText-" + questionIndex, myF.PDFDOC_MultiLineString(answerRecord.AnswerDescription.Value));
                             }
                         }
                         
