@@ -1379,8 +1379,7 @@ namespace Acord
 			{
 				return s;
 			}
-			string val = Char.ToUpper(s[0]) + s.Substring(1, s.Length - 1);
-			return val;
+			return Char.ToUpper(s[0]) + s.Substring(1, s.Length - 1);
 		}
 
 		public static string ReplaceSlashes(string _str)

@@ -374,8 +374,7 @@ object IIdentifiedTag.Key
 		{
 			int cov;
 			this.CovRelation.TryGetValue( enumValue, out cov );
-			var result = this.m_HOCoverages.HOCoverages[ cov ];
-			return result;
+			return this.m_HOCoverages.HOCoverages[ cov ];
 		}
 		
 		private void EnableCoverage( CoverageScheme scheme )
@@ -503,8 +502,7 @@ object IIdentifiedTag.Key
 						}
 					}
 				}
-				var summ = Helpers.CalculateSumPremium( premiums.ToArray() );
-				return summ;
+				return Helpers.CalculateSumPremium( premiums.ToArray() );
 			}
 		}
 	}
