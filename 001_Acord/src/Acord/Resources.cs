@@ -123,12 +123,7 @@ namespace Acord
             }
 
             MemoryStream copy = new MemoryStream();
-            byte[] buffer = new byte[4096];
-            int read;
-            while ((read = source.Read(buffer, 0, buffer.Length)) > 0)
-            {
-                copy.Write(buffer, 0, read);
-            }
+            source.CopyTo(copy);
             copy.Position = 0;
             return copy;
         }

@@ -129,13 +129,7 @@ namespace Acord.CustomClass
                                 // Allocates the entry's declared size and reads until it is filled
                                 // or the stream ends, then writes the bytes read.
                                 byte[] data = new byte[theEntry.Size];
-                                int offset = 0;
-                                int read;
-                                while (offset < data.Length && (read = s.Read(data, offset, data.Length - offset)) > 0)
-                                {
-                                    offset += read;
-                                }
-                                streamWriter.Write(data, 0, offset);
+                                streamWriter.Write(data, 0, ReadEntry(s, data));
                                 streamWriter.Close();
                             }
                             catch
@@ -149,6 +143,21 @@ namespace Acord.CustomClass
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// Reads the current entry into data until it is filled or the entry ends, and gives the
+        /// number of bytes read.
+        /// </summary>
+        private static int ReadEntry(ZipInputStream s, byte[] data)
+        {
+            int offset = 0;
+            int read;
+            while (offset < data.Length && (read = s.Read(data, offset, data.Length - offset)) > 0)
+            {
+                offset += read;
+            }
+            return offset;
         }
 
         public bool ExtractZip(string zipfilename, string filename)
@@ -180,13 +189,7 @@ namespace Acord.CustomClass
                             try
                             {
                                 byte[] data = new byte[theEntry.Size];
-                                int offset = 0;
-                                int read;
-                                while (offset < data.Length && (read = s.Read(data, offset, data.Length - offset)) > 0)
-                                {
-                                    offset += read;
-                                }
-                                fileStream.Write(data, 0, offset);
+                                fileStream.Write(data, 0, ReadEntry(s, data));
                                 fileStream.Close();
                             }
                             catch
