@@ -667,5 +667,28 @@ namespace Acord.Tests
             Application.DoEvents();
             Assert.Equal("Jane Producer", Program.App.OtherForms.Affidavit.NJState.OriginatingProducer.IndividualName.Value);
         }
+
+        [Fact]
+        public void Vehicles_APrivatePassengerVehicle_ShowsAndKeepsItsSavedEngine()
+        {
+            Begin();
+            var vehicles = Program.App.PolicyCollection.CommercialAuto.VehiclesList;
+            var vehicle = vehicles.AddVehicle();
+            var tag = vehicle.VehicleTag;
+            tag.Parameters.VehicleType.Value = "Private Passenger";
+            tag.Vehicle.Model.Year.Value = 2024;
+            tag.Vehicle.Model.Make.Value = "FORD";
+            tag.Vehicle.Model.Model.Value = "F150";
+            tag.Vehicle.Model.BodyStyle.Value = "PICKUP";
+            tag.Vehicle.Model.EngineType.Value = "5.0L V8";
+            tag.Null = false;
+            vehicles.UpdateVehicleID(vehicle);
+
+            var page = Open<Vehicles2F>("Business Auto", "Vehicles");
+            page.UpdateFormGUI();
+            Assert.Equal("5.0L V8", Field<ComboBox>(Field<Control>(page, "ucVehicle1"), "fMEngine").Text);
+            Next(page);
+            Assert.Equal("5.0L V8", vehicles.GetVehicle(0).VehicleTag.Vehicle.Model.EngineType.Value);
+        }
     }
 }

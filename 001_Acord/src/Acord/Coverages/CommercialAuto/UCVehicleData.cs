@@ -753,15 +753,15 @@ namespace Acord.Coverages.CommercialAuto
       {
         ModelAccepted();
       }
-      fMEngine.Text = VehTag.Vehicle.Model.EngineType.Value;
-      if (PrivatePassenger)
-      {
-        EngineAccepted();
-      }
       fMBodyStyle.Text = VehTag.Vehicle.Model.BodyStyle.Value;
       if (PrivatePassenger)
       {
         BodyStyleAccepted();
+      }
+      fMEngine.Text = VehTag.Vehicle.Model.EngineType.Value;
+      if (PrivatePassenger)
+      {
+        EngineAccepted();
       }
       fMVIN.Text = VehTag.Vehicle.Model.VIN.Value;
       fMSymbol.Text = VehTag.Symbol.Value;
