@@ -635,6 +635,31 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void EquipmentFloaterControl_AClientWithOneStorageLocation_SavesOnlyThatOne()
+        {
+            Begin();
+            foreach (string address in new[] { "1 Dock St", "2 Pier Rd", "3 Yard Ln" })
+                Program.App.PolicyCollection.EquipmentFloater.EquipStorage.AddRecord().Address.Address1.Value = address;
+            var control = new Acord.GUI.Forms.EquipmentFloater.UCEquipmentFloater();
+            using (var host = new Form())
+            {
+                host.Controls.Add(control);
+                host.Show();
+                Application.DoEvents();
+
+                // The next client, with a single storage location, is shown on the same control.
+                Program.NewBlankApplication();
+                Program.App.PolicyCollection.EquipmentFloater.EquipStorage.AddRecord().Address.Address1.Value = "9 Harbor Way";
+                control.ShowValues();
+                control.SUBMIT();
+            }
+
+            var storage = Program.App.PolicyCollection.EquipmentFloater.EquipStorage.Record;
+            Assert.Equal(1, storage.Count);
+            Assert.Equal("9 Harbor Way", storage.GetByIndex(0).Address.Address1.Value);
+        }
+
+        [Fact]
         public void CertificateHolders_ACoverageWithInsurerF_ShowsItAndKeepsItWhenSaved()
         {
             Begin();

@@ -312,16 +312,19 @@ namespace Acord.GUI.Forms.EquipmentFloater {
 
 		private void GetEquipmentStorage() {
 			EquipmentStorage ES = Program.App.PolicyCollection.EquipmentFloater.EquipStorage;
-			// With no stored records, every slot is reset to unchecked and empty. Otherwise values
-			// from a previously loaded policy would stay on screen.
-			if (ES.Record.Count == 0) {
+			// With fewer than three stored records, every slot is reset to unchecked and empty
+			// before the records are shown. Otherwise values from a previously loaded policy would
+			// stay in the unused slots.
+			if (ES.Record.Count < 3) {
 				cbESLocation1.Checked = cbESLocation2.Checked = cbESLocation3.Checked = false;
 				fESAddress1.Text = fESAddress2.Text = fESAddress3.Text = "";
 				fESMonth1.SelectedIndex = fESMonth2.SelectedIndex = fESMonth3.SelectedIndex = 0;
 				fMaxValueBuilding1.Value = fMaxValueBuilding2.Value = fMaxValueBuilding3.Value = 0;
 				fMaxValueOutside1.Value = fMaxValueOutside2.Value = fMaxValueOutside3.Value = 0;
 				fTypeSecurity1.Text = fTypeSecurity2.Text = fTypeSecurity3.Text = "";
-				return;
+				if (ES.Record.Count == 0) {
+					return;
+				}
 			}
 			// At most three records are shown, because the screen has only three location slots.
 			// Any later records are ignored here but stay in the policy until the next save
