@@ -248,5 +248,16 @@ namespace Acord.Tests
             tx.GetSUMLimitValues();
             Assert.Equal("250 CSL", tx.SUM.Limit.Value);
         }
+
+        [Fact]
+        public void PDFValues_OfABusinessWhoseStartMonthIsStillAheadThisYear_CountOnlyTheYearsPassed()
+        {
+            Program.NewBlankApplication();
+            var insured = Program.App.Insured;
+            insured.DateBusinessStarted.Value = DateTime.Today.AddYears(-2).AddMonths(1);   // its month is still ahead this year, but in December
+            var values = insured.GetPDFValues();
+            Assert.Equal("1", values["Applicant.YearInBusiness"]);
+            Assert.Equal("11", values["Applicant.MonthInBusiness"]);
+        }
     }
 }

@@ -521,10 +521,13 @@ namespace OBTEDEX.Tags.Acord.Insured
 
 			if( ! DateBusinessStarted.Null )
 			{
-				// Counts calendar years only, so a business started in December of last year
-				// already shows 1 in January; the month step below then corrects the remainder. A
-				// start date later than today gives a negative count and adds neither field.
+				// Counts whole years by month: a year is taken off while the start month is still
+				// ahead this year, so a business started in December of last year shows 0 years in
+				// January. A start date later than this month gives a negative count and adds
+				// neither field.
 				i = DateTime.Now.Year - DateBusinessStarted.Value.Year;
+				if( DateTime.Now.Month < DateBusinessStarted.Value.Month )
+					i--;
 
 				if( i >= 0 )
 				{
@@ -532,7 +535,7 @@ namespace OBTEDEX.Tags.Acord.Insured
 						PDFValues.Add("Applicant.YearInBusiness", i.ToString());
 
 					// Months are counted from the start date moved forward by the whole years.
-					// Example: started 2015-09, now 2024-03: years = 9, moved date 2024-09, months
+					// Example: started 2015-09, now 2024-03: years = 8, moved date 2023-09, months
 					// = 3 - 9 = -6, wrapped to 6.
 					DateTime dt = DateBusinessStarted.Value.AddYears(i);
 					i = DateTime.Now.Month - dt.Month;
