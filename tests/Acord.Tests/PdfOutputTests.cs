@@ -142,5 +142,22 @@ namespace Acord.Tests
             Assert.Matches(@"\(PriorCarrier\.NoPriorInsurance\)[^()]*\(Y\)", text);
             Assert.Matches(@"\(LossHistory\.NoLossHistory\)[^()]*\(Y\)", text);
         }
+
+        [Fact]
+        public void Restaurant_GetPDFValues_WithTwoLocations_GivesTheFirstLocationsValues()
+        {
+            Start();
+            // A second location gives the supplement a second record.
+            Program.App.Insured.Location.AddRecord();
+            Program.App.RTCommLinesSyncLocation();
+            var restaurant = Program.App.Supplementals.RestaurantItem;
+            restaurant.Record.GetByIndex(0).GeneralRatingItem.SeatingCapacity.Value = 40;
+            restaurant.Record.GetByIndex(1).GeneralRatingItem.SeatingCapacity.Value = 90;
+
+            var values = restaurant.GetPDFValues();
+
+            Assert.Equal("1", values["Restaurant.LocationNumber"]);
+            Assert.Equal("40", values["Restaurant.SeatingCapacity"]);
+        }
     }
 }

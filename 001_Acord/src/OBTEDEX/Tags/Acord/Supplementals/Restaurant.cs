@@ -132,9 +132,9 @@ namespace OBTEDEX.Tags.Acord.Supplementals
         }
 
         /// <summary>
-        /// This collects the form values of every record into one dictionary. Dictionary.Add throws
-        /// ArgumentException on a key that is already present, and each record uses the same key
-        /// names, such as Restaurant.LocationNumber.
+        /// This gives the form values of the first record only. Every record uses the same field
+        /// names, such as Restaurant.LocationNumber, and the form has one set of them, so each
+        /// location is printed on its own page instead (Acord185, CurrentRestaurant).
         /// </summary>
         public Dictionary<string, string> GetPDFValues()
         {
@@ -143,6 +143,7 @@ namespace OBTEDEX.Tags.Acord.Supplementals
             {
                 foreach (KeyValuePair<string, string> PDFPair in record.GetPDFValues())
                     PDFValues.Add(PDFPair.Key, PDFPair.Value);
+                break;
             }
 
             return PDFValues;
