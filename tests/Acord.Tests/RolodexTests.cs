@@ -429,5 +429,39 @@ namespace Acord.Tests
                 Program.AgencyCollection.DeleteAgency(id);
             }
         }
+
+        [Fact]
+        public void ActionsAgencyInfo_OtherAgencyWithEmployeeLeftUnchosen_SavesNoSignatureFile()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Program.App.AppAgency.AppAgent.DigitalSignatureFile.Value = "former-employee.sig";
+            var other = OBTEDEX.Tags.TagFactory<Agency>.Create(new Agency.Meta());
+            other.Company.Value = "Harbor Insurance Group";
+            other.Address.Address1.Value = "12 Pier Road";
+            int id = Program.AgencyCollection.AddAgency(other);
+            try
+            {
+                var answers = new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(AppAgencyF), f =>
+                        {
+                            var agencies = Field<USD.Controls.TitledDropDownBox>(f, "fAgencies");
+                            agencies.SelectedIndex = agencies.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Harbor Insurance Group");
+                            // The employee is typed in, not chosen from the list.
+                            Field<TextBox>(Field<UCPerson>(f, "ucPerson"), "tbFName").Text = "Jon";
+                            Field<TextBox>(Field<UCPerson>(f, "ucPerson"), "tbLName").Text = "Walker";
+                            Field<Button>(f, "btnOK").PerformClick();
+                        } },
+                };
+                Assert.Empty(Answering(MenuItem(client, "Actions", "Agency Info").PerformClick, answers));
+
+                Assert.Equal(id, Program.App.AppAgency.Agency_ID.Value);
+                Assert.Equal("", Program.App.AppAgency.AppAgent.DigitalSignatureFile.Value);
+            }
+            finally
+            {
+                Program.AgencyCollection.DeleteAgency(id);
+            }
+        }
     }
 }

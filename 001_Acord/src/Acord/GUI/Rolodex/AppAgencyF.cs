@@ -202,8 +202,8 @@ namespace Acord.GUI.Rolodex
 				APG.AppSubAgent.Email.Value = fSAEMail.Text.Trim();
 			}
 
-			// The file is set by FillAPGAgent, FillAgent or ClearAgency. ClearAgent leaves it as
-			// it is, so after an agent is cleared the earlier agent's file is still saved.
+			// The file is set by FillAPGAgent or FillAgent and emptied by ClearAgent, so a cleared
+			// employee saves no file.
 			APG.AppAgent.DigitalSignatureFile.Value = m_AppAgentDigitalSignatureFile;
 		}
 
@@ -337,6 +337,7 @@ namespace Acord.GUI.Rolodex
 		{
 			ucPerson.SetPerson(OBTEDEX.Tags.Acord.BaseItems.BasePersonName.Create());
 			fShowInAcords.Checked = false;
+			m_AppAgentDigitalSignatureFile = String.Empty;
 		}
 
 		private void ClearSubAgent()
