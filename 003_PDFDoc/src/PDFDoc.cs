@@ -458,6 +458,8 @@ namespace PDFDoc
                                             canvas.SaveState();
                                             var s1 = new PdfGState {};
                                             canvas.SetGState(s1);
+                                            // The box is painted before the image, so its fill lies under it.
+                                            PaintCell(canvas, fld);
                                             // Read through the file API, which reaches a path built with
                                             // backslashes under Mono; Image.FromFile does not.
                                             using (var bmp = new Bitmap(System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(data)))))
@@ -635,9 +637,12 @@ namespace PDFDoc
                                         // the RestoreState that follows.
                                         ClipCell(canvas, fld, false);
                                     }
-                                    PaintCell(canvas, fld);
+                                    // An image field's box was painted under its image above.
                                     if ((fld.fldtype & 4) != 4)
+                                    {
+                                        PaintCell(canvas, fld);
                                         font = DrawCellTextEx(canvas, fld, data, font, maxTextWidth, array);
+                                    }
                                     canvas.RestoreState();
                                 }
                                 catch (Exception ex)

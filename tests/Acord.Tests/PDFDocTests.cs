@@ -41,6 +41,36 @@ namespace Acord.Tests
         }
 
         [Fact]
+        public void MakeFromTemplate_DrawsAnImageFieldOverItsFilledBox()
+        {
+            string dir = PdfText.TempDir();
+            string template = Path.Combine(dir, "form.txt");
+            File.WriteAllText(template, "1\nT 72 100 100 50 0 10 1 6 \"Logo\" 0 0 -1 ()\n");
+            string picture = Path.Combine(dir, "logo.png");
+            using (var bmp = new System.Drawing.Bitmap(20, 10))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp))
+                    g.Clear(System.Drawing.Color.Red);
+                bmp.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            PDFDoc.PDFDoc.SetFontsPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonts"));
+
+            string result = Path.Combine(dir, "out.pdf");
+            var nvl = new NameValueCollection
+            {
+                { "_BlankPageCount", "1" },
+                { "_Result", PDFDoc.PDFDoc.Encode(result) },
+                { "Logo", PDFDoc.PDFDoc.Encode(picture) },
+            };
+            string error;
+            Assert.True(PDFDoc.PDFDoc.MakeFromTemplate(nvl, PDFDoc.PDFDoc.ReadPDFTemplate(template), out error), error);
+
+            // The box's fill (f) must come before the image (Do), or it paints over the image.
+            string text = PdfText.Of(result);
+            Assert.InRange(text.IndexOf("\nf\n"), 0, text.IndexOf(" Do"));
+        }
+
+        [Fact]
         public void ReadPDFTemplate_ReportsTheBadLine()
         {
             string dir = PdfText.TempDir();
