@@ -30,5 +30,21 @@ namespace Acord.Tests
             Assert.Equal(2, Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.DriversItem.DriversList.Count);
             Assert.True(MenuTests.Field<TextBox>(page, "fFirstName2").Enabled);
         }
+
+        [Fact]
+        public void Vehicles_EffectiveDateAccepted_KeepsTheFirstVehicleAndResetsOnlyTheEmptyColumns()
+        {
+            Form client = CertificatesTests.StartOnTheClientPage();
+            // A new application holds one vehicle, shown in column 1; columns 2 and 3 are empty.
+            Program.App.PersonalLines.PolicyCollection.PersonalAutoItem.VehiclesItem.VehiclesList[0].VehicleTag.Symbol.Value = "12";
+            OutputTests.MenuItem(client, "Personal Lines", "Personal Auto", "Vehicles").PerformClick();
+            var page = Assert.IsType<VehiclesF>(Program.ApplicationContext.GetActiveForm());
+            var model1 = MenuTests.Field<UCVehicleModel>(page, "ucVehicleModel1");
+            Assert.Equal("12", model1.GetSymbol());
+
+            ControlsTests.Type(MenuTests.Field<USD.Controls.DateBox>(page, "dBEffectiveDate"), "4/15/2024");
+
+            Assert.Equal("12", model1.GetSymbol());
+        }
     }
 }

@@ -626,10 +626,8 @@ namespace Acord.GUI.Forms.PersonalLines.Coverages.PersonalAuto
 					{
 						vehicle.VehicleModel.FlushValues();
 						vehicle.VehicleModel.InitializeModel();
-						// counter only advances inside the branch, so when an earlier slot holds a
-						// vehicle, later resets go to a lower column than i would suggest.
-						counter++;
 					}
+					counter++;
 				}
 			};
 
