@@ -144,20 +144,25 @@ namespace Acord.Tests
         }
 
         [Fact]
-        public void Restaurant_GetPDFValues_WithTwoLocations_GivesTheFirstLocationsValues()
+        public void RestaurantAndAntiArson_GetPDFValues_WithTwoLocations_GiveTheFirstLocationsValues()
         {
             Start();
-            // A second location gives the supplement a second record.
-            Program.App.Insured.Location.AddRecord();
+            // A second location gives each of them a second record.
+            Program.App.Insured.Location.AddRecord().AddressInfoItem.AddRecord().Address.City.Value = "Albany";
             Program.App.RTCommLinesSyncLocation();
             var restaurant = Program.App.Supplementals.RestaurantItem;
             restaurant.Record.GetByIndex(0).GeneralRatingItem.SeatingCapacity.Value = 40;
             restaurant.Record.GetByIndex(1).GeneralRatingItem.SeatingCapacity.Value = 90;
+            var antiArson = Program.App.OtherForms.AntiArson;
+            antiArson.Record.GetByIndex(0).InsuranceAmount.Value = 1000;
+            antiArson.Record.GetByIndex(1).InsuranceAmount.Value = 2000;
 
             var values = restaurant.GetPDFValues();
+            var antiArsonValues = antiArson.GetPDFValues();
 
             Assert.Equal("1", values["Restaurant.LocationNumber"]);
             Assert.Equal("40", values["Restaurant.SeatingCapacity"]);
+            Assert.Equal("1,000", antiArsonValues["AntiArson.InsuranceAmount"]);
         }
     }
 }

@@ -156,10 +156,11 @@ namespace OBTEDEX.Tags.Acord.OtherForms.AntiArson
 
             foreach (AntiArsonRecord record in Record)
             {
-                // Dictionary.Add throws ArgumentException if two records yield the same key, so
-                // the merged keys must not overlap between records.
+                // Every record yields the same keys and the form has one set of them, so only the
+                // first record is given here; each location prints on its own page (CurrentAntiArson).
                 foreach (KeyValuePair<string, string> keyvalue in record.GetPDFValues())
                     retVal.Add(keyvalue.Key, keyvalue.Value);
+                break;
             }
 
             return retVal;
