@@ -1267,7 +1267,7 @@ namespace Acord
 		{
 			System.TimeZone localZone = System.TimeZone.CurrentTimeZone;
 			TimeSpan offset = localZone.GetUtcOffset(DateTime.Now.ToLocalTime());
-			DateTime stamp_date_time = DateTime.Now + offset;
+			DateTime stamp_date_time = DateTime.UtcNow + offset;
 			return stamp_date_time.ToString(format);
 		}
 
@@ -1275,7 +1275,7 @@ namespace Acord
 		{
 			System.TimeZone localZone = System.TimeZone.CurrentTimeZone;
 			TimeSpan offset = localZone.GetUtcOffset(DateTime.Now.ToLocalTime());
-			DateTime stamp_date_time = DateTime.Now + offset;
+			DateTime stamp_date_time = DateTime.UtcNow + offset;
 			return Convert.ToDateTime(myF.Make_Valid_Date(stamp_date_time.ToShortDateString())).Date;
 		}
 
