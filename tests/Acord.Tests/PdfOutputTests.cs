@@ -164,5 +164,22 @@ namespace Acord.Tests
             Assert.Equal("40", values["Restaurant.SeatingCapacity"]);
             Assert.Equal("1,000", antiArsonValues["AntiArson.InsuranceAmount"]);
         }
+
+        [Fact]
+        public void TotalCostPage_PrintsNoDateOnceTheDateBoxIsEmptied()
+        {
+            Start();
+            // The page stores an emptied date box as Null (TotalCostF.SetTotalCostDate); the tag then
+            // holds its metadata's default date, the day the form was made.
+            var tcf = Program.App.OtherForms.TotalCostForm;
+            tcf.TotalCostDate_1.Null = true;
+            tcf.TotalCost[0].Insurer.Name.Value = "Atlantic Mutual";
+
+            var generate = typeof(Acord.GUI.OtherForms.TotalCost.TotalCostF).GetMethod("GenerateTotalCostForm", BindingFlags.Static | BindingFlags.NonPublic);
+            string text = PdfText.Of(Assert.Single((System.Collections.Generic.List<string>)generate.Invoke(null, null)));
+
+            Assert.Contains("(Atlantic Mutual)", text);
+            Assert.DoesNotMatch(@"\(TotalCost\.TotalCostDate\)[^()]*\(\d\d/\d\d/\d{4}\)", text);
+        }
     }
 }

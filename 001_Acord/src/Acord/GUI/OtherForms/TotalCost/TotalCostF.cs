@@ -269,8 +269,8 @@ namespace Acord.GUI.OtherForms.TotalCost
                 tcf.TotalCostDate_1.Value = fTotalCostFormDate.InnerControl.Value;
             }
 
-            // When the date box is empty, the stored Value is left as it was. The Null flag alone
-            // marks it as unset.
+            // When the date box is empty, the Null flag marks it as unset, and setting it puts the
+            // stored Value back to its default date.
             tcf.TotalCostDate_1.Null = myF.IsDateBoxEmpty(fTotalCostFormDate.InnerControl);
         }
 
@@ -497,7 +497,8 @@ namespace Acord.GUI.OtherForms.TotalCost
                 return PDFClass.GenerateAcord("TotalCost");
             }
 
-            CurrentTCF.TCDate = (DateTime)Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Value;
+            // An emptied date box is stored as Null, whose Value is the default date, not one to print.
+            CurrentTCF.TCDate = Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Null ? DateTime.MinValue : (DateTime)Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Value;
 
             // Each non-empty insurer is copied into the shared tag in turn and gets its own pages.
             // Empty insurers produce no pages.

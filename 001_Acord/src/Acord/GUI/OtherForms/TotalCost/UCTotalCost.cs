@@ -296,7 +296,8 @@ namespace Acord.GUI.OtherForms.TotalCost
                 return Acord.PDF.PDFClass.GenerateAcord("TotalCost");
             }
 
-            CurrentTCF.TCDate = (DateTime)Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Value;
+            // An emptied date box is stored as Null, whose Value is the default date, not one to print.
+            CurrentTCF.TCDate = Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Null ? DateTime.MinValue : (DateTime)Program.App.OtherForms.TotalCostForm.TotalCostDate_1.Value;
 
             // Each non-empty insurer is copied into the shared tag in turn, and its pages are
             // generated. For example, if A and C are filled, the output is A's pages followed by
