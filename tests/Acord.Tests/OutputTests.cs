@@ -194,6 +194,32 @@ namespace Acord.Tests
                 Assert.Equal(comm.Items.Count, comm.CheckedItems.Count);
             });
         }
+
+        [Fact]
+        public void PrintForms_ThroughTheACORDPDFService_PrintsTheReg194StatementOfCompensation()
+        {
+            ClientInfoF client = StartOnTheClientPage();
+            Program.App.OtherForms.Reg194NY.OptionalForm.PurchaserName.Value = "Acme Roofing";
+            List<string[]> calls = null;
+
+            using (var service = new StandIns.AcordPDFService(StandIns.AcordPDFService.DefaultUrl, PdfText.TempDir()))
+            {
+                service.Start();
+                WithDialog<PrintFormsF>(MenuItem(client, "Actions", "Print Forms").PerformClick, dialog =>
+                {
+                    var forms = Field<Acord.GUI.PDF.InnerPDFGeneratorF>(dialog, "pdfForm");
+                    var comm = Field<CheckedListBox>(forms, "clbComm");
+                    comm.SetItemChecked(comm.FindString("Reg 194 NY Statement of Compensation"), true);
+                    Field<CheckBox>(forms, "cbService").Checked = true;
+                    Button print = dialog.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Print");
+                    calls = Printing(print.PerformClick);
+                });
+            }
+
+            string text = PdfText.Of(Assert.Single(calls).Last());
+            Assert.Contains("(ACORD Reg194OptNY)", text);
+            Assert.Contains("(Acme Roofing)", text);
+        }
     
         /// <summary>Takes one message over SMTP on the listener and gives its DATA.</summary>
         private static string ReceiveOne(TcpListener listener)

@@ -615,6 +615,14 @@ namespace Acord.AcordPDFService
                 return Acords.Reg194NY.GetPDFValues();
             }
 
+            if (acordDoc == AcordDoc.Reg194OptNY)
+            {
+                return new List<GenerateData>() { new GenerateData(Helpers.ConcatPDFValues(
+                    Program.App.AppAgency.GetPDFValues(),
+                    Program.App.Insured.GetPDFValues(),
+                    Program.App.OtherForms.Reg194NY.OptionalForm.GetPDFValues())) };
+            }
+
             if (acordDoc == AcordDoc.A3)
             {
                 return Acords.Acord3.GetPDFValues();
