@@ -254,7 +254,7 @@ namespace Acord.Tests
         {
             Program.NewBlankApplication();
             var insured = Program.App.Insured;
-            insured.DateBusinessStarted.Value = DateTime.Today.AddYears(-2).AddMonths(1);   // its month is still ahead this year, but in December
+            insured.DateBusinessStarted.Value = DateTime.Today.AddYears(-2).AddMonths(1);   // its month is still ahead this year, except in December
             var values = insured.GetPDFValues();
             Assert.Equal("1", values["Applicant.YearInBusiness"]);
             Assert.Equal("11", values["Applicant.MonthInBusiness"]);
